@@ -1,0 +1,69 @@
+#region Using Directives
+
+using System;
+
+using BravaNor.Localization;
+using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
+using BravaNor.MatrixGUI.DSPLibrary.DSPHardwareON;
+using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
+using BravaNor.MatrixGUI.Resources;
+
+#endregion
+
+namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
+{
+	/// <summary>
+	/// Serial input block. It is valid only when its input is wired, and it needs a hardware block.
+	/// </summary>
+	[Serializable]
+	public class DSPRS232InputBlock : DSPSerialInputBlockBase
+	{
+		public DSPRS232InputBlock(DSPStack stack) : base(stack)
+		{
+			// Repeats the value that the base constructor already set through GetSerialBlockType.
+			Type = DSPBlockType.RS232Input;
+			ParameterPanelAlignment=ParameterPanelAlignmentType.Single;
+			_IsDroppableOntoWireBundle = false;
+			ControlSources.Add(Port.CreateSource(this, 0, PortType.ControlSerial));
+			ControlSinks.Add(Port.CreateSink(this, 0, PortType.ControlSerial));
+		}
+
+		public override DSPBlockType GetSerialBlockType()
+		{
+			return DSPBlockType.RS232Input;
+		}
+		
+		/// <summary>
+		/// The configuration argument is not used; the new block is built on this block's own
+		/// stack.
+		/// </summary>
+		public override DSPBlock CreateNewBlock(DSPConfiguration configuration)
+		{
+			return new DSPRS232InputBlock(DSPStack);
+		}
+
+		public override string GetTypeDescription()
+		{
+			return AppResources.ControlRS232Input;
+		}
+
+		/// <summary>
+		/// An unwired sink adds the missing-input flag to the base result.
+		/// </summary>
+		public override ValidationResult IsValid()
+		{			
+			ValidationResult result = base.IsValid();
+	
+			foreach(Port port in ControlSinks)
+				if(port.RunTimeInfo.ConnectedWires==0)
+					result |=  ValidationResult.NoHardwareInputChannels;
+			
+			return result;
+		}
+
+		public override bool RequiresHardwareBlock()
+		{
+			return true;
+		}
+	}
+}

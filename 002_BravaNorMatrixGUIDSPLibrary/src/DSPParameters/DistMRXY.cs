@@ -1,0 +1,28 @@
+using BravaNor.MatrixGUI.Constants;
+
+namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
+{
+	[System.Serializable()]
+	public class DistMRXY : Parameter
+	{
+		public DistMRXY(DSPBlock dspBlock)
+		    : base(dspBlock)
+		{
+			valueMin = 0;
+			// The range is capped at one second's worth of samples.
+			valueMax = GlobalConstants.samplingrate;
+			valueDefault = 308;
+			interval = 1;
+			unit = UnitType.SampleInterval;
+			Type = ParameterType.DistMRXY;
+
+			// The value type is left as the base class sets it.
+			this.Value = valueDefault;
+		}
+
+		public override string ValueToUnitString(int value)
+		{
+			return value.ToString() + " samples";
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.der;
+using org.bn.types;
+
+
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
+	/// <summary>
+	/// Integer wrapper under application tag 566. Any range check has to happen in the caller.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType( Name = "CobraTxReceivers" )]
+	public class CobraTxReceivers : IASN1PreparedElement
+	{
+
+		private long val;
+		
+	    [ASN1Integer( Name = "" )]
+		[ASN1Element( Name = "CobraTxReceivers", IsOptional =  false , HasTag =  true, Tag = 566, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+	    public  long Value	    {
+			
+			get { return val;  }
+			set { val = value; }
+		}
+				
+		public CobraTxReceivers()
+		{
+		}
+	    
+	    public void initWithDefaults()
+	    {
+	    }
+
+
+	    /// <summary>
+	    /// Static prepared data, shared by all instances.
+	    /// </summary>
+	    private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(CobraTxReceivers));
+	    public IASN1PreparedElementData PreparedData
+	    {
+	        get { return preparedData; }
+	    }
+	}
+}

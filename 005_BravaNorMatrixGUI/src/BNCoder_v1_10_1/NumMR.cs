@@ -1,0 +1,34 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
+    /// <summary>
+    /// Wire type NumMR: a boxed integer under context tag 473. No bounds are declared.
+    /// </summary>
+    [org.bn.attributes.ASN1PreparedElement]
+    [org.bn.attributes.ASN1BoxedType (Name="NumMR")]
+    public class NumMR : org.bn.coders.IASN1PreparedElement
+    {
+        private long val;
+        [org.bn.attributes.ASN1Integer (Name="")]
+        [org.bn.attributes.ASN1Element (Name="NumMR", IsOptional=false, HasTag=true, Tag=473, TagClass=64, HasDefaultValue=false)]
+        public long Value {
+            get {
+                return val;
+            }
+            set {
+                 val = value;
+            }
+        }
+        public NumMR ()
+        {
+        }
+        public void initWithDefaults()
+        {
+        }
+        public org.bn.coders.IASN1PreparedElementData PreparedData {
+            get {
+                return preparedData;
+            }
+        }
+        private static org.bn.coders.IASN1PreparedElementData preparedData = org.bn.CoderFactory.getInstance().newPreparedElementData(typeof(NumMR));
+    }
+
+}

@@ -1,0 +1,46 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_10_1{
+/// <summary>
+/// Wraps a Threshold under application tag 80.
+/// </summary>
+[ASN1PreparedElement]
+[ASN1BoxedType (Name = "ThresholdSensing")]
+public class ThresholdSensing : IASN1PreparedElement {
+    
+    
+    private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(ThresholdSensing));
+    
+    private  	Threshold val ;
+    
+    /// <summary>
+    /// Tag 80 tells this value apart from the other Threshold wrappers, whose content is identical.
+    /// </summary>
+    [ASN1Element(Name = "ThresholdSensing", IsOptional =  false , HasTag =  true, Tag = 80, HasDefaultValue =  false, TagClass = TagClasses.Application)]
+    public  	Threshold Value
+    {
+        get {
+            return this.val;
+        }
+        
+        set {
+            this.val = value;
+        }
+        
+    }
+    public void initWithDefaults() {
+    }
+    
+    public IASN1PreparedElementData PreparedData
+    {
+        get {
+            return preparedData;
+        }
+    }
+}
+}

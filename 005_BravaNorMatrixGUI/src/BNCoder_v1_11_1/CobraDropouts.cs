@@ -1,0 +1,41 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1 {
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "CobraDropouts")]
+	public class CobraDropouts : IASN1PreparedElement {
+		
+		private long val;
+		
+		
+		
+		/// <summary>
+		/// Unconstrained INTEGER under application tag 564.
+		/// </summary>
+		[ASN1Element(Name = "CobraDropouts", IsOptional =  false , HasTag =  true, Tag = 564, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		[ASN1Integer ( Name = "" )]
+		public  long Value
+		{
+			get { return val; }
+			set { val = value; }
+		}
+		
+		
+		public void initWithDefaults() {
+		}
+		
+		
+		/// <summary>
+		/// Shared per-type metadata, built once from the attributes.
+		/// </summary>
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(CobraDropouts));
+		public IASN1PreparedElementData PreparedData
+		{
+			get { return preparedData; }
+		}
+
+	}
+}

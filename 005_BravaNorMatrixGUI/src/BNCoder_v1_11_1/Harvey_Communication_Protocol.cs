@@ -1,0 +1,14 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1 {
+    using org.bn.attributes;
+    using org.bn.attributes.constraints;
+    using org.bn;
+    using org.bn.coders;
+    using org.bn.ctrl;
+    
+    /// <summary>
+    /// The class represents value for BNAPI  ASN1 module Harvey_Communication_Protocol
+    /// </summary>
+    [ASN1Module(Name = "Harvey_Communication_Protocol" ,IsImplicitTags =  false )]
+    public class Harvey_Communication_Protocol {
+    }
+}

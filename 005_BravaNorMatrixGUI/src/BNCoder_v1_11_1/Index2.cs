@@ -1,0 +1,45 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1 {
+    using org.bn.attributes;
+    using org.bn.attributes.constraints;
+    using org.bn;
+    using org.bn.coders;
+    using org.bn.ctrl;
+    
+    /// <summary>
+    /// The class represents value for BNAPI  ASN1 type Index2
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType(Name = "Index2")]
+    public class Index2 : IASN1PreparedElement {
+        /// <summary>
+        /// Encoded as an INTEGER under application tag 276; Index1 uses tag 84 for the same kind of
+        /// number.
+        /// </summary>
+        private long val;
+        
+        [ASN1Integer( Name =  "")]
+        [ASN1Element(Name="Index2" , IsOptional =  false , HasTag =  true, Tag = 276, TagClass = TagClasses.Application, HasDefaultValue =  false)]
+        public long Value {        
+            get {
+                return this.val;
+            }
+            
+            set { 
+                this.val = value;
+            }
+        }
+        
+        public void initWithDefaults() {
+        }
+        /// <summary>
+        /// Prepared metadata shared by all instances.
+        /// </summary>
+        private static IASN1PreparedElementData preparedData =  CoderFactory.getInstance().newPreparedElementData(typeof(Index2));
+        
+        public IASN1PreparedElementData PreparedData {
+            get {
+                return preparedData;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+using org.bn;
+using org.bn.ctypes;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
+{
+    /// <summary>
+    /// Boxed OnOffValue under application tag 396; it shares its payload type with Mute, MuteIn and
+    /// MuteOut, so only the tag tells them apart.
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType (Name = "MuteForChange")]
+    public class MuteForChange 
+        : IASN1PreparedElement
+    {
+        private OnOffValue val;
+    
+
+        /// <summary>
+        /// Mandatory; it must be set before encoding.
+        /// </summary>
+        [ASN1Element (Name = "MuteForChange", IsOptional =  false , HasTag =  true, Tag = 396, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+        public OnOffValue Value
+        {
+            set
+            {
+                this.val = value;
+            }
+            get
+            {
+                return val;
+            }
+        }
+ 
+        public MuteForChange () 
+        {
+        }
+    
+        public void initWithDefaults() 
+        {
+        }
+        /// <summary>
+        /// Static prepared metadata, shared by all instances.
+        /// </summary>
+        private static IASN1PreparedElementData preparedData = org.bn.CoderFactory.getInstance().newPreparedElementData(typeof(MuteForChange));
+
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+using org.bn;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1 {
+	/// <summary>
+	/// Counter under tag 164, an unconstrained integer.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType ( Name = "NextStackID" )]
+	public class NextStackID : IASN1PreparedElement {
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(NextStackID));
+		
+		/// <summary>
+		/// Defaults to 0 when unset.
+		/// </summary>
+		private long val;	
+		
+		[ASN1Element ( Name = "NextStackID" , IsOptional =  false , HasTag =  true, Tag = 164, HasDefaultValue =  false , TagClass =  TagClass.ContextSpecific)]
+		[ASN1Integer ( Name = "" )]
+		public long Value {
+			get { return val; }
+			set { val = value; }
+		}
+
+		public void initWithDefaults() {
+		}
+
+		#region IASN1PreparedElement Members
+
+		public IASN1PreparedElementData PreparedData {
+			get { return preparedData; }
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,41 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn.types;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
+
+{
+    //----------------------------------------------------
+    // Validator class for UARTDatabits
+    //----------------------------------------------------
+    [ASN1PreparedElement()]
+    [ASN1BoxedType(Name="UARTDatabits")]
+    public class UARTDatabits : IASN1PreparedElement
+    {
+        private long val;
+        
+        /// <summary>
+        /// Tag 479 wraps an unconstrained integer; a new instance holds 0 until it is assigned.
+        /// </summary>
+        [ASN1Element(Name="UARTDatabits", IsOptional=false, HasTag=true, Tag=479, TagClass=TagClasses.Application, HasDefaultValue=false)]
+        [ASN1Integer(Name="")]
+        public long Value
+        {
+            get { return val;}
+            set { val = value; }
+        }
+        public UARTDatabits() {}
+        public void initWithDefaults() {}
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+        /// <summary>
+        /// Metadata is built once per type, when the class is first used, and shared by every
+        /// instance.
+        /// </summary>
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(UARTDatabits));
+    }
+}

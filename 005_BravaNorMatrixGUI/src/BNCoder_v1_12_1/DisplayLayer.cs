@@ -1,0 +1,44 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1
+{
+	/// <summary>
+	/// Integer under application tag 169; there is no range constraint, so any long is accepted.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "DisplayLayer")]
+	public class DisplayLayer : IASN1PreparedElement
+	{
+		private long val;		
+		[ASN1Element( Name = "DisplayLayer", IsOptional =  false , HasTag =  true, Tag = 169, TagClass = TagClasses.Application, HasDefaultValue =  false)]
+		[ASN1Integer( Name = "")]
+		public  long Value
+		{
+		    get { return val;}
+		    set { val = value;}
+		}
+		
+		public DisplayLayer ()
+		{
+		}
+		
+		public void  initWithDefaults ()
+		{	
+			
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(DisplayLayer));
+		public IASN1PreparedElementData PreparedData
+		{
+			get
+			{
+				return preparedData;
+			}
+		}
+		
+	}
+	
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.ctypes;
+using org.bn.types;
+using DSPLib;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1 {
+  /// <summary>
+  /// Boxed list of BlockLogicToSerial carried under application tag 245.
+  /// </summary>
+  [ASN1PreparedElement]
+  [ASN1BoxedType(Name = "LstBlockLogicToSerial")]
+  public class LstBlockLogicToSerial : IASN1PreparedElement {
+    /// <summary>
+    /// Built once per type and shared by all instances; the coder reads the attributes through it.
+    /// </summary>
+    private static IASN1PreparedElementData preparedData = CoderFactory
+      .getInstance().newPreparedElementData(typeof(LstBlockLogicToSerial));
+    /// <summary>
+    /// Null until assigned; the constructor and initWithDefaults leave it null.
+    /// </summary>
+    private ICollection<BlockLogicToSerial> val;
+    
+    /// <summary>
+    /// A sequence, not a set, so element order is kept on the wire; tag 245 must match the device.
+    /// </summary>
+    [ASN1SequenceOf(Name = "", IsSetOf = false)]
+    [ASN1Element(Name = "LstBlockLogicToSerial", IsOptional = false,  HasTag = true, Tag = 245, TagClass = TagClasses.Application, HasDefaultValue = false)]
+    public ICollection<BlockLogicToSerial> Value {
+      get {
+        return val;
+      }
+      set {
+        this.val = value;
+      }
+    }
+
+
+    public LstBlockLogicToSerial() {
+    }
+    
+
+    public void initWithDefaults() {
+    }
+
+    public IASN1PreparedElementData PreparedData {
+      get {
+        return preparedData;
+      }
+    }
+  }
+}

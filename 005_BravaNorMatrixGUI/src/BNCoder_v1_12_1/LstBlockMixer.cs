@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.ctypes;
+using org.bn.types;
+using DSPLib;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1 {
+  /// <summary>
+  /// Boxed list of BlockMixer carried under application tag 121.
+  /// </summary>
+  [ASN1PreparedElement]
+  [ASN1BoxedType(Name = "LstBlockMixer")]
+  public class LstBlockMixer : IASN1PreparedElement {
+    /// <summary>
+    /// Built once per type and shared; the coder uses it to find the tag and element type.
+    /// </summary>
+    private static IASN1PreparedElementData preparedData = CoderFactory
+      .getInstance().newPreparedElementData(typeof(LstBlockMixer));
+    /// <summary>
+    /// Null until assigned; the constructor and initWithDefaults leave it null.
+    /// </summary>
+    private ICollection<BlockMixer> val;
+    
+    /// <summary>
+    /// A sequence, not a set, so element order survives encoding; tag 121 must match the device.
+    /// </summary>
+    [ASN1SequenceOf(Name = "", IsSetOf = false)]
+    [ASN1Element(Name = "LstBlockMixer", IsOptional = false,  HasTag = true, Tag = 121, TagClass = TagClasses.Application, HasDefaultValue = false)]
+    public ICollection<BlockMixer> Value {
+      get {
+        return val;
+      }
+      set {
+        this.val = value;
+      }
+    }
+
+
+    public LstBlockMixer() {
+    }
+    
+
+    public void initWithDefaults() {
+    }
+
+    public IASN1PreparedElementData PreparedData {
+      get {
+        return preparedData;
+      }
+    }
+  }
+}

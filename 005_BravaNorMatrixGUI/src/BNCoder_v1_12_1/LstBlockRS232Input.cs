@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.ctypes;
+using org.bn.types;
+using DSPLib;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1 {
+  /// <summary>
+  /// Boxed list of BlockRS232Input carried under application tag 246.
+  /// </summary>
+  [ASN1PreparedElement]
+  [ASN1BoxedType(Name = "LstBlockRS232Input")]
+  public class LstBlockRS232Input : IASN1PreparedElement {
+    /// <summary>
+    /// Built once per type and shared; the coder uses it to find the tag and element type.
+    /// </summary>
+    private static IASN1PreparedElementData preparedData = CoderFactory
+      .getInstance().newPreparedElementData(typeof(LstBlockRS232Input));
+    /// <summary>
+    /// Null until assigned; the constructor and initWithDefaults leave it null.
+    /// </summary>
+    private ICollection<BlockRS232Input> val;
+    
+    /// <summary>
+    /// A sequence, not a set, so element order is kept on the wire; tag 246 must match the device.
+    /// </summary>
+    [ASN1SequenceOf(Name = "", IsSetOf = false)]
+    [ASN1Element(Name = "LstBlockRS232Input", IsOptional = false,  HasTag = true, Tag = 246, TagClass = TagClasses.Application, HasDefaultValue = false)]
+    public ICollection<BlockRS232Input> Value {
+      get {
+        return val;
+      }
+      set {
+        this.val = value;
+      }
+    }
+
+
+    public LstBlockRS232Input() {
+    }
+    
+
+    public void initWithDefaults() {
+    }
+
+    public IASN1PreparedElementData PreparedData {
+      get {
+        return preparedData;
+      }
+    }
+  }
+}

@@ -1,0 +1,42 @@
+using System.Collections;
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.der;
+using org.bn.exceptions;
+using org.bn.types;
+using org.bn.utils;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1
+{
+    /// <summary>
+    /// List of links encoded as one ordered sequence-of.
+    /// </summary>
+    [ASN1BoxedType(Name = "LstLink")]
+    [ASN1PreparedElement]
+    public class LstLink : IASN1PreparedElement
+    {
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstLink));
+
+        [ASN1SequenceOf(Name = "", IsSetOf = false)]
+        [ASN1Element(Name = "LstLink", IsOptional = false, HasTag = true, Tag = 144, TagClass = 64, HasDefaultValue = false)]
+        public ICollection<Link> Value
+        {
+            get { return val; }
+            set { val = value; }
+        }
+
+        ICollection<Link> val;
+
+        public void initWithDefaults()
+        {
+        }
+
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections;
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.der;
+using org.bn.exceptions;
+using org.bn.types;
+using org.bn.utils;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_12_1
+{
+    /// <summary>
+    /// List of indexed output-mute entries kept in the given order.
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType(Name = "LstMuteOut")]
+    public class LstMuteOut : IASN1PreparedElement
+    {
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstMuteOut));
+
+        [ASN1SequenceOf(Name = "", IsSetOf = false)]
+        [ASN1Element(Name = "LstMuteOut", IsOptional = false, HasTag = true, Tag = 62, TagClass = 64, HasDefaultValue = false)]
+        public ICollection<LstMuteOutValue> Value
+        {
+            get { return val; }
+            set { val = value; }
+        }
+
+        ICollection<LstMuteOutValue> val;
+
+        public void initWithDefaults()
+        {
+        }
+
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using Device = System.Int32;
+using PortNumber = System.Int32;
+using DeviceGroupNumber = System.Int32;
+using TriggerEventType = System.Int32;
+using MatrixInput = System.Int32;
+using MatrixInputChassis = System.Int32;
+using ChannelNumber = System.Int64;
+using SecondsVal = System.Int32;
+using LogicVal = System.Int32;
+using Level = System.Double;
+using SchedulerDays = System.Int32;
+using AudioCardLetter = System.Char;
+using ACUInput = System.Int32;
+using AudioClip = System.Int64;
+using AudioAddress = System.Int64;
+using AudioNetworkInput = System.Int32;
+using NetworkOutput = System.Int64;
+using TransLogic = System.Int32;
+using AudioOutput = System.Int32;
+using Route = System.Int32;
+using DcpDevice = System.Int32;
+
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.der;
+using org.bn.utils;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_13_1 {
+	/// <summary>
+	///  Automatically generated from ASN1 file
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "BlockLogicDelay")]
+	public class BlockLogicDelay : IASN1PreparedElement {
+		
+		/// <summary>
+		/// Prepared once per type from its attributes and shared by all instances.
+		/// </summary>
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(BlockLogicDelay));
+		
+		/// <summary>
+		/// Holds the common properties followed by a single delay setting, in that order.
+		/// </summary>
+		[ASN1Sequence ( Name = "BlockLogicDelay", IsSet = false )]
+		[ASN1PreparedElement]
+		public class BlockLogicDelaySequenceType : IASN1PreparedElement {
+			
+			private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(BlockLogicDelaySequenceType));
+			
+			private CommonBlockProperties commonProperties_ = default(CommonBlockProperties);
+			
+			private LogicDelay logicDelay_ = default(LogicDelay);
+			
+			[ASN1Element ( Name = "commonProperties", IsOptional =  false , HasTag =  false  , HasDefaultValue =  false )]
+			public  CommonBlockProperties CommonProperties {
+				get { return commonProperties_; }
+				set { commonProperties_ = value; }
+			}
+			
+			/// <summary>
+			/// Mandatory; it is null by default and must be set before encoding.
+			/// </summary>
+			[ASN1Element ( Name = "logicDelay", IsOptional =  false , HasTag =  false  , HasDefaultValue =  false )]
+			public  LogicDelay LogicDelay {
+				get { return logicDelay_; }
+				set { logicDelay_ = value; }
+			}
+			
+			public void  initWithDefaults() {
+			}
+			
+			public IASN1PreparedElementData PreparedData{
+				get { return preparedData; }
+			}
+			
+		}
+		
+		/// <summary>
+		/// Null until assigned; the element is mandatory.
+		/// </summary>
+		private BlockLogicDelay.BlockLogicDelaySequenceType val = default(BlockLogicDelay.BlockLogicDelaySequenceType);
+		
+		/// <summary>
+		/// Application tag 219 identifies this record on the wire.
+		/// </summary>
+		[ASN1Element ( Name = "BlockLogicDelay", IsOptional =  false , HasTag =  true ,Tag = 219, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		public  BlockLogicDelay.BlockLogicDelaySequenceType Value {
+			get { return val; }
+			set { val = value; }
+		}
+		
+		public BlockLogicDelay() {
+		}
+		
+		public  void  initWithDefaults() {
+		}
+		
+		public IASN1PreparedElementData PreparedData{
+			get { return preparedData; }
+		}
+		
+	}
+}

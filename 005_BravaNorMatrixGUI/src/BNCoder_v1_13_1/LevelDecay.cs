@@ -1,0 +1,43 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.ber;
+using org.bn.types;
+					
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_13_1 {
+		[ASN1PreparedElement]
+		[ASN1BoxedType(Name = "LevelDecay")]
+		public class LevelDecay : IASN1PreparedElement {
+			private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(BravaNor.MatrixGUI.BNCoder_v1_13_1.LevelDecay));
+
+			private long val;
+
+			/// <summary>
+			/// Integer under application tag 525; the code sets no range constraint.
+			/// </summary>
+			[ASN1Element(Name = "LevelDecay", IsOptional = false, HasTag = true, Tag = 525, TagClass = TagClass.Application, HasDefaultValue = false)]
+			[ASN1Integer(Name = "")]
+			public long Value {
+				get {
+					return val;
+				}
+				set {
+					this.val = value;
+				}
+			}
+
+
+			public void initWithDefaults() {
+			}
+
+
+
+			public IASN1PreparedElementData PreparedData {
+				get {
+					return preparedData;
+				}
+			}
+		}
+}

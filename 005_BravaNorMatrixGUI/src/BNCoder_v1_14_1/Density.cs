@@ -1,0 +1,39 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
+	/// <summary>
+	/// Boxed INTEGER under APPLICATION tag 451. No range constraint is declared for the coder.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "Density" )]
+	public class Density : IASN1PreparedElement {
+	
+		private long val;
+		
+		[ASN1Element (Name = "Density", IsOptional =  false , HasTag =  true, Tag = 451, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Integer ( Name = "")]
+		public long Value {
+			get {
+				return val;
+			}
+			
+			set {	
+				val = value;
+			}
+		}
+		
+		public void initWithDefaults() {
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(Density));
+		public IASN1PreparedElementData PreparedData {
+			get {
+				return preparedData;
+			}
+		}
+	}
+}

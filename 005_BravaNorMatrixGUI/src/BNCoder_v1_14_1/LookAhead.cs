@@ -1,0 +1,63 @@
+using org.bn.attributes;
+using org.bn;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
+	/**
+	* Data container class for ASN.1 type    '3AH'
+	*
+	*/
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "LookAhead")]
+
+	public class LookAhead : IASN1PreparedElement {
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LookAhead));
+		/// <summary>
+		/// Encoded as an ASN.1 INTEGER under context tag 58. No range constraint is declared.
+		/// </summary>
+		private long val;
+
+		/**
+		* Getter for Value - gets value of user defined type LookAhead
+		* <p>
+		* Getter for Value - sets value of user defined type LookAhead
+		* </p>
+		*/
+		[ASN1Integer ( Name ="" )]
+		[ASN1Element( Name = "LookAhead", IsOptional =  false , HasTag =  true, Tag = 58, HasDefaultValue =  false, TagClass =  TagClass.CONTEXT_SPECIFIC )]
+		public long Value {
+			get {
+				return val;
+			} 
+			set {
+				this.val = value;
+			} 
+		}
+
+			
+
+		/**
+		* Constructor
+		*/
+		public LookAhead() {
+		}
+
+
+		/**
+		* Method that inits DefaultValues to their default values
+		*/
+		public void initWithDefaults() {
+		}
+
+
+	    /**
+	 	* Getter for Prepared Data
+	    */
+		public IASN1PreparedElementData PreparedData {
+			get {
+				return preparedData;
+			}
+		}
+
+	}
+}

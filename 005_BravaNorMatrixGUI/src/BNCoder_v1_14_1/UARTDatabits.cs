@@ -1,0 +1,47 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
+    using org.bn;
+    using org.bn.types;
+    using org.bn.attributes;
+    using org.bn.attributes.constraints;
+    using org.bn.coders;
+    using org.bn.utils;
+    
+    
+	/*
+	  ASN.1: UARTDatabits
+	  Asn1Type: Integer
+	  AttributeType: long
+	*/
+    [ASN1PreparedElement]
+    [ASN1BoxedType(Name="UARTDatabits")]
+    public class UARTDatabits : IASN1PreparedElement {
+        
+        /// <summary>
+        /// This is an unconstrained integer under application tag 479. No check limits the data-bit
+        /// count.
+        /// </summary>
+        private long val;
+        
+        [ASN1Element(Name="UARTDatabits", IsOptional=false, HasTag=true, Tag=479, HasDefaultValue=false, TagClass=64)]
+        [ASN1Integer(Name="")]
+        public long Value {
+            get {
+                return this.val;
+            }
+            set {
+                this.val = value;
+            }
+        }
+        
+        public void initWithDefaults() {
+        }
+        
+        public IASN1PreparedElementData PreparedData {
+            get {
+                return preparedData;
+            }
+        }
+        
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(UARTDatabits));
+    }
+}

@@ -1,0 +1,119 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+	/// <summary>
+	/// Box for requests that carry no arguments, only a command code from the enum.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "HarIfSimpleRequest")]
+	public class HarIfSimpleRequest : IASN1PreparedElement {
+		
+		private HarIfSimpleRequestEnumType val;
+
+		/// <summary>
+		/// Application tag 361 is shared by every command in the enum; the enum value picks the
+		/// command.
+		/// </summary>
+		[ASN1Element (Name = "HarIfSimpleRequest", IsOptional =  false , HasTag =  true, Tag = 361, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		public HarIfSimpleRequestEnumType Value {
+			set{ 
+				this.val = value;
+			}
+			get{
+				return this.val ;
+			}
+		}
+
+		
+		public HarIfSimpleRequest () {
+		}
+
+		
+		public void  initWithDefaults() {
+		}
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(HarIfSimpleRequest));
+
+		public  IASN1PreparedElementData PreparedData {
+			get {
+				return preparedData;
+			}
+		}
+		
+		[ASN1PreparedElement]
+		[ASN1Enum (Name = "HarIfSimpleRequestEnumType")]
+		public class HarIfSimpleRequestEnumType : IASN1PreparedElement {
+			private EnumType val;
+			
+			public EnumType Value {
+				set {
+					this.val=value;
+				}
+				get {
+					return this.val;
+				}
+			}
+			
+			/// <summary>
+			/// The tags run from 0 to 17 with no gaps, and each tag equals its C# value.
+			/// Renumbering an item changes the command the processor receives.
+			/// </summary>
+			public enum EnumType {
+				[ASN1EnumItem (Name = "getService", HasTag = true, Tag = 0)]
+				getService = 0,
+				[ASN1EnumItem (Name = "getNetwork", HasTag = true, Tag = 1)]
+				getNetwork = 1,
+				[ASN1EnumItem (Name = "getProject", HasTag = true, Tag = 2)]
+				getProject = 2,
+				[ASN1EnumItem (Name = "debugFreezeTransaction", HasTag = true, Tag = 3)]
+				debugFreezeTransaction = 3,
+				[ASN1EnumItem (Name = "debugKillAllTransactions", HasTag = true, Tag = 4)]
+				debugKillAllTransactions = 4,
+				[ASN1EnumItem (Name = "getVersions", HasTag = true, Tag = 5)]
+				getVersions = 5,
+				[ASN1EnumItem (Name = "start", HasTag = true, Tag = 6)]
+				start = 6,
+				[ASN1EnumItem (Name = "globalMute", HasTag = true, Tag = 7)]
+				globalMute = 7,
+				[ASN1EnumItem (Name = "globalUnmute", HasTag = true, Tag = 8)]
+				globalUnmute = 8,
+				[ASN1EnumItem (Name = "getEnv", HasTag = true, Tag = 9)]
+				getEnv = 9,
+				[ASN1EnumItem (Name = "alarmWait", HasTag = true, Tag = 10)]
+				alarmWait = 10,
+				[ASN1EnumItem (Name = "alive", HasTag = true, Tag = 11)]
+				alive = 11,
+				[ASN1EnumItem (Name = "deleteProject", HasTag = true, Tag = 12)]
+				deleteProject = 12,
+				[ASN1EnumItem (Name = "reboot", HasTag = true, Tag = 13)]
+				reboot = 13,
+				[ASN1EnumItem (Name = "enableGlobalMuteOverride", HasTag = true, Tag = 14)]
+				enableGlobalMuteOverride = 14,
+				[ASN1EnumItem (Name = "disableGlobalMuteOverride", HasTag = true, Tag = 15)]
+				disableGlobalMuteOverride = 15,
+				[ASN1EnumItem (Name = "disableProject", HasTag = true, Tag = 16)]
+				disableProject = 16,
+				/// <summary>
+				/// The trailing comma is allowed in C#, so the next item can be added after it with
+				/// its own unused tag.
+				/// </summary>
+				[ASN1EnumItem (Name = "dspFailed", HasTag = true, Tag = 17)]
+				dspFailed = 17,
+			} ;
+
+			public void initWithDefaults() {
+			}
+			private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(HarIfSimpleRequestEnumType));
+			
+			public IASN1PreparedElementData PreparedData {
+				get {
+					return preparedData;
+				}
+			}
+		}
+	
+	}
+
+}

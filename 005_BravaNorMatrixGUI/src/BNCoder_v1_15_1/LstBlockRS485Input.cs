@@ -1,0 +1,47 @@
+using System.Collections;
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.utils;
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+    /// <summary>
+    /// Boxes an ordered list of BlockRS485Input under Application tag 248.
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType (Name = "LstBlockRS485Input")]
+    public class LstBlockRS485Input : IASN1PreparedElement
+    {
+        private ICollection<BlockRS485Input> val;
+        
+
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstBlockRS485Input));
+
+        /// <summary>
+        /// This is a SEQUENCE OF, so order is kept. It is mandatory, so Value must be assigned
+        /// before encoding. Tag 248 must equal the peer's definition.
+        /// </summary>
+        [ASN1SequenceOf(Name = "", IsSetOf = false)]
+        [ASN1Element(Name = "LstBlockRS485Input", IsOptional =  false , HasTag =  true, Tag = 248, TagClass = TagClasses.Application, HasDefaultValue =  false)]
+        public ICollection<BlockRS485Input> Value {
+            get { return val; }
+            set { this.val = value; }
+        }
+
+    
+
+    
+        public void initWithDefaults() {
+            
+        }
+
+
+       
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+	
+    }
+}

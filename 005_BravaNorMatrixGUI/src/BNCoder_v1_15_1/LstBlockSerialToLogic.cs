@@ -1,0 +1,47 @@
+using System.Collections;
+using System.Collections.Generic;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.utils;
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+    /// <summary>
+    /// Boxes an ordered list of BlockSerialToLogic under Application tag 251.
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType (Name = "LstBlockSerialToLogic")]
+    public class LstBlockSerialToLogic : IASN1PreparedElement
+    {
+        private ICollection<BlockSerialToLogic> val;
+        
+
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstBlockSerialToLogic));
+
+        /// <summary>
+        /// This is a SEQUENCE OF, so item order is kept. It is mandatory, so Value must be assigned
+        /// before encoding. Tag 251 must equal the peer's definition.
+        /// </summary>
+        [ASN1SequenceOf(Name = "", IsSetOf = false)]
+        [ASN1Element(Name = "LstBlockSerialToLogic", IsOptional =  false , HasTag =  true, Tag = 251, TagClass = TagClasses.Application, HasDefaultValue =  false)]
+        public ICollection<BlockSerialToLogic> Value {
+            get { return val; }
+            set { this.val = value; }
+        }
+
+    
+
+    
+        public void initWithDefaults() {
+            
+        }
+
+
+       
+        public IASN1PreparedElementData PreparedData
+        {
+            get { return preparedData; }
+        }
+	
+    }
+}

@@ -1,0 +1,76 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn.types;
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+/// <summary>
+/// Wraps one index/value pair for the LstMute list under its own application tag.
+/// </summary>
+[ASN1BoxedType(Name = "LstMuteValue")]
+[ASN1PreparedElement]
+public class LstMuteValue: IASN1PreparedElement{
+	private LstMuteValueSequenceType val = null;
+	/// <summary>
+	/// Application tag 188 identifies each item inside the list tagged 418.
+	/// </summary>
+	[ASN1Element(Name = "LstMuteValue", IsOptional =  false , HasTag =  true, Tag = 188, TagClass =  TagClasses.Application , HasDefaultValue =  false )]
+	public LstMuteValueSequenceType Value {
+		get { return val; }
+		set { val = value; }
+	}
+	
+	/// <summary>
+	/// Empty because no element declares a default value.
+	/// </summary>
+	public void initWithDefaults()
+	{
+		
+	}
+
+	/// <summary>
+	/// Built once per type and shared by all instances.
+	/// </summary>
+	private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstMuteValue));
+	public IASN1PreparedElementData PreparedData
+	{
+		get { return preparedData; }
+	}
+
+	/// <summary>
+	/// Index first, then value; this declaration order is the encoding order.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1Sequence( Name = "LstMuteValue", IsSet = false )]
+	public class LstMuteValueSequenceType: IASN1PreparedElement{
+		private Index1 index_ = null;
+		private Mute value_ = null;
+		[ASN1Element(Name = "index", IsOptional =  false , HasTag =  false, HasDefaultValue =  false )]
+		public Index1 Index {
+			get { return index_; }
+			set { index_ = value; }
+		}
+		
+		/// <summary>
+		/// Not optional, so an encoded pair must hold a Mute as well as an index.
+		/// </summary>
+		[ASN1Element(Name = "value", IsOptional =  false , HasTag =  false, HasDefaultValue =  false )]
+		public Mute Value {
+			get { return value_; }
+			set { value_ = value; }
+		}
+		
+		public void initWithDefaults()
+		{
+			
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstMuteValueSequenceType));
+
+		public IASN1PreparedElementData PreparedData {
+			get{ return preparedData; }
+		}
+	}
+	
+}
+}

@@ -1,0 +1,46 @@
+using org.bn;
+using org.bn.coders;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.metadata.constraints;
+using org.bn.metadata;
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+    /// <summary>
+    /// This class represent ASN.1 type definition
+    /// <code>
+    /// NextLinkID ::=  INTEGER
+    /// </code>
+    /// </summary>
+    [ASN1PreparedElement][ASN1BoxedType (Name = "NextLinkID")]    public class NextLinkID : IASN1PreparedElement
+    {
+        /// <summary>
+        /// Application tag 165. It sits between NextStackID (164) and NextPortID (166), and each
+        /// tag must stay distinct.
+        /// </summary>
+        [ASN1Element (Name = "NextLinkID", IsOptional =  false , HasTag =  true, Tag = 165, TagClass = TagClasses.Application, HasDefaultValue =  false)]
+        [ASN1Integer (Name = "")]
+        
+        public long Value {
+            get { return val; }
+            set { val = value; }
+        }
+        
+        /// <summary>
+        /// Starts at 0 when not set.
+        /// </summary>
+        private long val;
+        
+        public void initWithDefaults()
+        {
+        }
+        
+        /// <summary>
+        /// Shared per-type metadata.
+        /// </summary>
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(NextLinkID));
+        public IASN1PreparedElementData PreparedData {
+            get { return preparedData; }
+        }
+    }
+    
+}

@@ -1,0 +1,46 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+	using org.bn;
+	using org.bn.attributes;
+	using org.bn.attributes.constraints;
+	using org.bn.coders;
+	using org.bn.coders.per;
+	using org.bn.coders.ber;
+
+	/// <summary>
+	/// Ducker threshold under tag 78 around a Threshold; the value is nested in two tags, and an
+	/// unassigned Threshold stays null.
+	/// </summary>
+	[ASN1BoxedType(Name = "ThresholdDucker")]
+	[ASN1PreparedElement]
+	 public class ThresholdDucker : IASN1PreparedElement {
+		private Threshold val;
+
+		[ASN1Element(Name = "ThresholdDucker", IsOptional =  false , HasTag =  true, Tag = 78, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		public Threshold Value {
+			get {
+				return  this.val; 
+			}
+			
+			set {
+				this.val = value;
+			}
+			
+		}
+
+		public ThresholdDucker() {
+		}
+
+
+		public void initWithDefaults() {
+		}
+
+		public IASN1PreparedElementData PreparedData {
+			get {
+				return preparedData; 
+			}
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(ThresholdDucker));
+
+	}
+}

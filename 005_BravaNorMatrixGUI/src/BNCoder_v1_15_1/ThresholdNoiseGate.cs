@@ -1,0 +1,46 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_15_1 {
+	using org.bn;
+	using org.bn.attributes;
+	using org.bn.attributes.constraints;
+	using org.bn.coders;
+	using org.bn.coders.per;
+	using org.bn.coders.ber;
+
+	/// <summary>
+	/// Noise gate threshold under tag 294 around a Threshold; the value is nested in two tags, and
+	/// an unassigned Threshold stays null.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType(Name = "ThresholdNoiseGate")]
+	 public class ThresholdNoiseGate : IASN1PreparedElement {
+		private Threshold val;
+
+		[ASN1Element(Name = "ThresholdNoiseGate", IsOptional =  false , HasTag =  true, Tag = 294, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		public Threshold Value {
+			get {
+				return  this.val; 
+			}
+			
+			set {
+				this.val = value;
+			}
+			
+		}
+
+		public ThresholdNoiseGate() {
+		}
+
+
+		public void initWithDefaults() {
+		}
+
+		public IASN1PreparedElementData PreparedData {
+			get {
+				return preparedData; 
+			}
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(ThresholdNoiseGate));
+
+	}
+}

@@ -1,0 +1,21 @@
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn;
+using org.bn.types;
+using org.bn.coders;
+namespace BravaNor.MatrixGUI.BNCoder_v1_6_5
+{
+	/// <summary>
+	/// Module marker with explicit tagging for the project types.
+	/// </summary>
+	[ASN1Module ( Name = "Harvey_Project", IsImplicitTags = false )]
+	public class Harvey_Project
+	{
+	    public Harvey_Project()
+	    {
+	    	
+	    	
+	    }
+	
+	}
+}

@@ -1,0 +1,48 @@
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn;
+using org.bn.types;
+using org.bn.coders;
+namespace BravaNor.MatrixGUI.BNCoder_v1_6_5
+{
+	/// <summary>
+	/// Boxed integer index under context tag 84, kept separate from Index2 only by its tag.
+	/// </summary>
+	[ASN1BoxedType ( Name = "Index1" )]
+	[ASN1PreparedElement]
+	public class Index1 : IASN1PreparedElement
+	{
+	
+		private  long val;
+		[ASN1Element ( Name = "Index1", IsOptional =  false , HasTag =  true, Tag = 84, HasDefaultValue =  false, TagClass =  64 )]
+		[ASN1Integer ( Name =  "" )]
+		public  long Value
+		{
+			get { return val; }
+			set { val = value; }
+		}
+		
+	    
+	    
+	    public Index1() 
+	    {
+	    }
+	    
+	    public void initWithDefaults() 
+	    {
+	    }
+	    
+	    /// <summary>
+	    /// Shared across instances and built once when the class is first used.
+	    /// </summary>
+	    private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(Index1));
+	    public IASN1PreparedElementData PreparedData
+	    {
+	    	get
+	    	{
+	    		return preparedData;
+	    	}
+	    }
+	
+	}
+}

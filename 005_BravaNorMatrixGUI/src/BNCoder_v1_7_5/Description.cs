@@ -1,0 +1,44 @@
+using System;
+
+using org.bn;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn.coders.per;
+using org.bn.coders.ber;
+using org.bn.coders.xer;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
+{
+	/// <summary>
+	/// Boxed UTF8String with application tag 156. The element is not optional, so a null Value
+	/// cannot be represented as "absent".
+	/// </summary>
+	[ASN1BoxedType( Name = "Description" )]
+	[ASN1PreparedElement]
+	public class Description : IASN1PreparedElement
+	{
+		private System.String val;
+		[ ASN1Element( Name = "Description", IsOptional =  false , HasTag = true, Tag = 156, TagClass = TagClasses.Application, HasDefaultValue = false ) ]
+		[ ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false ) ]
+		public System.String Value
+		{
+			get { return val; }
+			set { val = value; }
+		}
+
+		public Description()
+		{
+		}
+
+		public void initWithDefaults()
+		{
+		}
+
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData( typeof(Description) );
+		public IASN1PreparedElementData PreparedData
+		{
+			get { return preparedData; }
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+
+using org.bn;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn.coders.@per;
+using org.bn.coders.@ber;
+using org.bn.coders.xer;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
+{
+	/// <summary>
+	/// Boxed UTF8String with application tag 519. The element is required, so Value must be set.
+	/// </summary>
+	[ASN1BoxedType( Name = "FeatureCommand" )]
+	[ASN1PreparedElement]
+	public class FeatureCommand : IASN1PreparedElement
+	{
+		private System.String val;
+		[ ASN1Element( Name = "FeatureCommand", IsOptional =  false , HasTag = true, Tag = 519, TagClass = TagClasses.Application, HasDefaultValue = false ) ]
+		[ ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false ) ]
+		public System.String Value
+		{
+			get { return val; }
+			set { val = value; }
+		}
+
+		public FeatureCommand()
+		{
+		}
+
+		public void initWithDefaults()
+		{
+		}
+
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData( typeof(FeatureCommand) );
+		public IASN1PreparedElementData PreparedData
+		{
+			get { return preparedData; }
+		}
+	}
+}

@@ -1,0 +1,54 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
+{
+    using org.bn;
+    using org.bn.attributes;
+    using org.bn.attributes.constraints;
+    using org.bn.coders;
+    using org.bn.ctrl;
+    using org.bn.ctrl.annotations;
+    using org.bn.@types;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    /// Low-pass frequency list under tag 278, with the same entries as the other frequency lists.
+    /// </summary>
+    [ASN1BoxedType(Name="LstFrequencyLP")]
+    [ASN1PreparedElement()]
+    public class LstFrequencyLP : IASN1PreparedElement
+    {
+        
+        /// <summary>
+        /// Must be supplied by the caller before encoding.
+        /// </summary>
+        private ICollection<LstFrequencyValue> val;
+        
+        [ASN1Element(Name="LstFrequencyLP", IsOptional=false, HasTag=true, Tag=(int)(278), HasDefaultValue=false, TagClass=TagClass.CONTEXT_SPECIFIC)]
+        [ASN1SequenceOf(Name="", IsSetOf=false)]
+        public ICollection<LstFrequencyValue> Value
+        {
+            get
+            {
+                return this.val;
+            }
+            set
+            {
+                this.val = value;
+            }
+        }
+        
+        public void initWithDefaults()
+        {
+        }
+        
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstFrequencyLP));
+        
+        public IASN1PreparedElementData PreparedData
+        {
+            get
+            {
+                return preparedData;
+            }
+        }
+    }
+}

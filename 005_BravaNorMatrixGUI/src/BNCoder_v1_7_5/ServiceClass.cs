@@ -1,0 +1,53 @@
+using System;
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.coders.der;
+using org.bn.types;
+namespace BravaNor.MatrixGUI.BNCoder_v1_7_5 { 
+	/// <summary>
+	/// UTF-8 string boxed under application tag 363. It is used as the class field of
+	/// ServiceRegistration.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType( Name = "ServiceClass" )]
+	public class ServiceClass : IASN1PreparedElement
+	{
+		
+		private String val_;
+
+  		/// <summary>
+  		/// UTF8String allows any Unicode text. Non-ASCII characters take several bytes each on the
+  		/// wire.
+  		/// </summary>
+  		[ASN1String( Name = "" ,StringType = UniversalTags.UTF8String ,IsUCS = false)]
+		[ASN1Element(Name = "ServiceClass", IsOptional =  false , HasTag =  true, Tag = 363, TagClass = TagClasses.Application, HasDefaultValue =  false )]
+		public  String Value
+		{
+		  get { return val_;  }
+		  set { val_ = value; }
+		}
+
+	
+		public ServiceClass ()
+		{
+		
+		}
+		
+		public 	void  initWithDefaults() 
+		{
+			
+		} 
+		
+		public IASN1PreparedElementData PreparedData
+		{
+			get 
+			{
+				return preparedData;
+			}
+		}
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(ServiceClass));
+	}
+    
+}

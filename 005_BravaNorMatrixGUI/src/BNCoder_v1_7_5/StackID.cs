@@ -1,0 +1,36 @@
+using org.bn;
+using org.bn.coders;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
+{
+	/// <summary>
+	/// Boxed integer under application tag 313. The long range bounds what can be carried here.
+	/// </summary>
+	[ASN1BoxedType (Name = "StackID")]
+	[ASN1PreparedElement]
+	public class StackID : IASN1PreparedElement
+	{
+
+		private long val = 0;
+		[ASN1Integer (  Name ="" )]
+		[ASN1Element( Name = "StackID", IsOptional =  false , HasTag =  true, Tag =  313, TagClass =  TagClasses.Application , HasDefaultValue =  false)]
+		public  long  Value
+		{
+			get { return val; }
+			set { val = value; }
+		}
+	
+
+		public  void initWithDefaults()
+		{ 
+		}
+
+		public  IASN1PreparedElementData PreparedData
+		{
+			get { return  preparedData; }
+		}
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance ().newPreparedElementData (typeof ( StackID));
+	}
+}

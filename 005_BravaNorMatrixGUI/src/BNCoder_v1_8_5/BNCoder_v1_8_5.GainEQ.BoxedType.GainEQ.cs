@@ -1,0 +1,32 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_8_5
+{
+	using org.bn.attributes;
+	using org.bn.coders;
+	using org.bn.types;
+	
+	/// <summary>
+	/// Integer under application tag 317, used for EQ gain as distinct from Gain's tag 51.
+	/// </summary>
+	[ASN1BoxedType(Name="GainEQ")]
+	[ASN1PreparedElement]	
+	public class GainEQ : IASN1PreparedElement
+	{
+		private long val;
+		[ASN1Element(Name="GainEQ", IsOptional=false, HasTag=true, Tag=317, HasDefaultValue=false, TagClass=64)]
+		[ASN1Integer(Name="")]
+		public long Value { 
+			get { return val; }
+			set { this.val = value; }
+		}
+
+		public void initWithDefaults()
+		{
+		}
+
+		public IASN1PreparedElementData PreparedData
+		{
+			get { return preparedData; }
+		}
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(GainEQ)); 
+	}
+}

@@ -1,0 +1,44 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_8_5{
+    using org.bn;
+    using org.bn.attributes;
+    using org.bn.attributes.constraints;
+    using org.bn.coders;
+    using org.bn.ctypes;
+
+    /// <summary>
+    /// Boxed INTEGER message identifier under application tag 320, with no range constraint.
+    /// </summary>
+    [ASN1PreparedElement]
+    [ASN1BoxedType (Name = "MsgID")]
+    public class MsgID: IASN1PreparedElement
+    {
+        /// <summary>
+        /// Defaults to 0 when unset.
+        /// </summary>
+        private  long val;
+        
+        [ASN1Element ( Name = "MsgID", IsOptional =  false , HasTag = true, Tag = 320, TagClass = TagClasses.Application, HasDefaultValue = false )]
+        [ASN1Integer ( Name = "" )]
+        public long Value {
+            get {
+                return val;
+            }
+            
+            set {
+                this.val = value;
+            }
+        }
+
+        public void initWithDefaults()
+        {
+        }
+
+        /// <summary>
+        /// Shared per-type metadata.
+        /// </summary>
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(MsgID));
+        public IASN1PreparedElementData PreparedData {
+            get { return preparedData; }
+        }
+    }
+}

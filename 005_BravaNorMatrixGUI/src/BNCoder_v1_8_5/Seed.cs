@@ -1,0 +1,37 @@
+namespace BravaNor.MatrixGUI.BNCoder_v1_8_5
+{
+	/// <summary>
+	/// Boxed integer under application tag 510; stored as given with no derivation here.
+	/// </summary>
+	[org.bn.attributes.ASN1PreparedElement]
+	[org.bn.attributes.ASN1BoxedType (Name = "Seed")]
+	public class Seed : org.bn.coders.IASN1PreparedElement
+	{
+		
+		private long val;
+		
+		[org.bn.attributes.ASN1Element (Name = "Seed", IsOptional = false, HasTag = true, Tag = 510, TagClass = org.bn.coders.TagClasses.Application, HasDefaultValue = false)]
+		[org.bn.attributes.ASN1Integer (Name = "")]
+		public long Value {
+			get {
+				return val;
+			}
+			set {
+				val = value;
+			}
+		}
+		
+		private static org.bn.coders.IASN1PreparedElementData preparedData = org.bn.CoderFactory.getInstance().newPreparedElementData(typeof(Seed));
+		
+		public void  initWithDefaults()
+		{
+		}
+		
+		public org.bn.coders.IASN1PreparedElementData PreparedData
+		{
+			get {
+				return preparedData;
+			}
+		}
+	}
+}

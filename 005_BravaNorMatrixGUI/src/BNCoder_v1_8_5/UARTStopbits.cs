@@ -1,0 +1,40 @@
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn;
+using org.bn.coders;
+using org.bn.types;
+namespace BravaNor.MatrixGUI.BNCoder_v1_8_5 {
+    /**
+	 * 
+	 *                     UARTStopbits ::= [APPLICATION 224] INTEGER
+	 *                 
+	 */
+    [ASN1BoxedType (Name = "UARTStopbits")]
+    [ASN1PreparedElement]
+    public class UARTStopbits : IASN1PreparedElement {
+        /// <summary>
+        /// Defaults to 0 until set. No range is declared for this value.
+        /// </summary>
+        private long val;
+        [ASN1Integer (Name = "")]    
+        [ASN1Element (Name = "UARTStopbits", IsOptional =  false , HasTag =  true, Tag = 480, 
+            HasDefaultValue =  false, TagClass = TagClasses.Application)]    
+        public long Value {
+            get { return val;  }
+            set {  val = value;  }
+        }
+    
+        public void initWithDefaults() {
+        }
+        
+        /// <summary>
+        /// Returns metadata shared by instances of the type.
+        /// </summary>
+        new public IASN1PreparedElementData PreparedData {
+            get { return preparedData;  }
+        }
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(UARTStopbits));
+    
+    
+    }
+}

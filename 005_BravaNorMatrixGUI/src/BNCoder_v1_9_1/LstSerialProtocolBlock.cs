@@ -1,0 +1,48 @@
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn;
+namespace BravaNor.MatrixGUI.BNCoder_v1_9_1
+{
+    /// <summary>
+    /// Ordered list of serial protocol blocks under application tag 490.
+    /// </summary>
+    [ASN1BoxedType (Name = "LstSerialProtocolBlock")]
+	[ASN1PreparedElement]
+	public class LstSerialProtocolBlock : IASN1PreparedElement {
+			
+		private System.Collections.Generic.ICollection<SerialProtocolBlock> val;
+	
+		/// <summary>
+		/// Tag 490 must match the peer's schema; order of blocks is kept on the wire.
+		/// </summary>
+		[ASN1Element (Name = "LstSerialProtocolBlock", IsOptional =  false , HasTag =  true, Tag = 490, HasDefaultValue =  false, TagClass = TagClasses.Application)]
+		[ASN1SequenceOf (Name = "", IsSetOf = false)]
+		public   System.Collections.Generic.ICollection<SerialProtocolBlock> Value {
+                    get {
+                return this.val;
+            }
+            set {
+                this.val = value;
+            }
+        }
+
+        public LstSerialProtocolBlock ()
+        {
+		}
+
+        public void initWithDefaults()
+        {
+		    
+		}
+
+		public IASN1PreparedElementData PreparedData { 
+			get {
+			    return preparedData;
+			}
+		}
+
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstSerialProtocolBlock));
+
+	}
+}

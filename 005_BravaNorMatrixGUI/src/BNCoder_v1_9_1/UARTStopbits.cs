@@ -1,0 +1,33 @@
+using org.bn;
+using org.bn.attributes;
+using org.bn.attributes.constraints;
+using org.bn.coders;
+using org.bn.types;
+
+namespace BravaNor.MatrixGUI.BNCoder_v1_9_1
+{
+	/// <summary>
+	/// Boxed count of serial stop bits under application tag 480, with no declared range.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType (Name = "UARTStopbits")]
+	public class UARTStopbits : IASN1PreparedElement
+	{
+	
+		[ASN1Element (Name = "UARTStopbits", IsOptional =  false , HasTag =  true, Tag =  480, HasDefaultValue =  false, TagClass =  TagClasses.Application)]
+		[ASN1Integer (Name = "")]
+		public long Value  { get; set; } 
+			
+		public void initWithDefaults() 
+		{
+			
+		}
+		
+		public IASN1PreparedElementData PreparedData {
+		    get { return preparedData; }
+		}
+		
+		private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(UARTStopbits));    
+	}
+	
+}

@@ -1,0 +1,34 @@
+using System.Numerics;
+using org.bn.attributes;
+using org.bn.coders;
+using org.bn.attributes.constraints;
+using org.bn;
+namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
+	/// <summary>
+	/// Boxed integer under APPLICATION tag 542 with no range constraint, so any long value encodes.
+	/// </summary>
+	[ASN1PreparedElement]
+	[ASN1BoxedType(Name = "UpsamplingFactor")]
+	public class UpsamplingFactor : IASN1PreparedElement {
+		
+		private long val;
+		    
+		[ASN1Integer( Name ="" )]
+		[ASN1Element(Name = "UpsamplingFactor", IsOptional =  false, HasTag =  true, Tag = 542, TagClass = TagClass.APPLICATION,  HasDefaultValue = false)]
+		public long Value
+		{
+		    get { return val; }
+		    set { this.val = value; }
+		}
+		        
+		public void initWithDefaults() {
+		}
+		
+		private static  IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(UpsamplingFactor));
+		public IASN1PreparedElementData PreparedData
+		{
+			get { return preparedData; }
+		}
+	
+	}
+}

@@ -1,0 +1,7 @@
+namespace BravaNor.Forms.Controls.Helpers
+{
+	/// <summary>
+	/// Collection clear delegate
+	/// </summary>
+	public delegate void CollectionClear();
+}

@@ -1,0 +1,7 @@
+namespace BravaNor.Forms.Controls
+{
+	/// <summary>
+	/// Event handler delegate
+	/// </summary>
+	public delegate void TabStripItemClosingHandler(TabStripItemClosingEventArgs e);
+}

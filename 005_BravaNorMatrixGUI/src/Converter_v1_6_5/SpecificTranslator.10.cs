@@ -1,0 +1,41 @@
+using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.NodesV5;
+using BravaNor.MatrixGUI.BaseNodesV5;
+
+namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
+	public partial class SpecificTranslator : CodecTranslator {
+		/// <summary>
+		/// Protocol zoom is in hundredths: 1.5 becomes 150. The cast truncates toward zero, so
+		/// 1.234 gives 123, not a rounded value.
+		/// </summary>
+		private static long zoomFactorFromFloatToInt(float floatZoom) {
+			float magicZoomFactor = 0.01f;
+
+			return (long) (floatZoom/magicZoomFactor);
+		}
+
+		private static BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI) {
+			BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType retval;
+			switch (permissionTypeGUI) {
+				case DSPLibrary.PermissionType.everybody:
+					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.everybody;
+					break;
+
+				case DSPLibrary.PermissionType.guiOnly:
+					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
+					break;
+
+				case DSPLibrary.PermissionType.nobody:
+					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.nobody;
+					break;
+
+				default:
+					// Any value outside the three known permissions falls back to nobody, the most
+					// restrictive access, so an unexpected value never grants wider access.
+					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.nobody;
+					break;
+			}
+			return retval;
+		}
+	}
+}

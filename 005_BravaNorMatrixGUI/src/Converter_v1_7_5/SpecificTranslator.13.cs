@@ -1,0 +1,36 @@
+using BN = BravaNor.MatrixGUI.BNCoder_v1_7_5;
+using DSP = BravaNor.MatrixGUI.DSPLibrary;
+
+namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
+	
+	public partial class SpecificTranslator : CodecTranslator {
+		
+		private static long zoomFactorFromFloatToInt(float floatZoom) {
+			// Divides by 0.01f and truncates toward zero, so 1.5f gives about 150 steps; float
+			// error can land a value just below a whole step and drop one.
+			return (long)(floatZoom / 0.01f);
+		}
+		
+		private static BN.PermissionType.PermissionTypeEnumType.EnumType
+				toPermissionTypeBN(
+					DSP.PermissionType permissionTypeGUI) {
+			switch (permissionTypeGUI) {
+			case DSP.PermissionType.everybody:
+				return BN.PermissionType.
+						PermissionTypeEnumType.EnumType.everybody;
+			case DSP.PermissionType.nobody:
+				return BN.PermissionType.
+						PermissionTypeEnumType.EnumType.nobody;
+			case DSP.PermissionType.guiOnly:
+				return BN.PermissionType.
+						PermissionTypeEnumType.EnumType.guiOnly;
+			// Any unlisted right maps to nobody, denying access.
+			default:
+				return BN.PermissionType.
+						PermissionTypeEnumType.EnumType.nobody;
+			}
+		}
+		
+	}
+	
+}

@@ -1,0 +1,33 @@
+using BravaNor.MatrixGUI.BNCoder_v1_9_1;
+using BravaNor.MatrixGUI.ConverterBase_v1_9_1;
+using BravaNor.MatrixGUI.DSPLibrary;
+
+namespace BravaNor.MatrixGUI.Converter_v1_9_1
+{
+    public class SpecificTranslator : CodecTranslator
+    {
+        private static long zoomFactorFromFloatToInt(float floatZoom)
+        {
+            float millToAdapZoomFactor = 0.01F;
+            // Dividing by 0.01 gives hundredths, so 1.5 becomes about 150. The cast truncates
+            // toward zero, and 0.01F is not exact in binary, so a quotient just under a whole
+            // number loses one.
+            return (long)(floatZoom / millToAdapZoomFactor);
+        }
+
+        private static BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI)
+        {
+            switch (permissionTypeGUI)
+            {
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.everybody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.nobody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.guiOnly: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
+                // Any GUI value without a case here is sent as nobody rather than failing the
+                // conversion.
+                default:
+                    return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
+            }
+        }
+
+    }
+}
