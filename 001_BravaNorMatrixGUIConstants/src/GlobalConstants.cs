@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using Constants.Properties;
 
@@ -40,6 +41,11 @@ namespace BravaNor.MatrixGUI.Constants
         public const string PRODUCT_MX16_AVC = "harvey_mx16_avc";
         public const string UPDATEFILE_MX16_COBRANET = "harvey-mx16-cob-update";
         public const string UPDATEFILE_MX16_DANTE = "harvey-mx16-dan-update";
+
+        /// <summary>
+        /// Colour of the logo lettering; the splash screen draws its border in it.
+        /// </summary>
+        public static readonly Color HARVEY_LOGO_FONT_COLOR = Color.FromArgb(0, 84, 147);
 
         public static readonly float ClippingLevel = Settings.Default.ClippingLevel;
         public static readonly float DefaultReferenceValue = Settings.Default.DefaultReferenceLevel;
