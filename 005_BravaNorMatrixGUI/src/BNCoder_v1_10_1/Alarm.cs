@@ -1,4 +1,5 @@
 using System;
+using org.bn;
 using org.bn.attributes;
 using org.bn.attributes.constraints;
 using org.bn.coders;

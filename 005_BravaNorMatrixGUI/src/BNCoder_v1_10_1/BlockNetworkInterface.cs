@@ -2,7 +2,6 @@ using org.bn.attributes;
 using org.bn.coders;
 using org.bn.attributes.constraints;
 using org.bn;
-using java.math;
 
 namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
 {

@@ -86,7 +86,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
                 /// This is the only member, so a decoded value can only be dspCommLib. Any other
                 /// number cannot map to a member.
                 /// </summary>
-                [org.bn.attributes.ASN1EnumItem(Name="dspCommLib", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="dspCommLib", HasTag=true, Tag=(0))]
                 dspCommLib,
             }
             
@@ -122,7 +122,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
         /// StringType 12 is the ASN.1 universal UTF8String type, so the name is encoded as UTF-8.
         /// The declaration sets no length limit.
         /// </summary>
-        [org.bn.attributes.ASN1String(Name="", StringType=(uint)12)]
+        [org.bn.attributes.ASN1String(Name="", StringType=12)]
         [org.bn.attributes.ASN1Element(Name="FileName", IsOptional=false, HasTag=true, Tag=0xAC, TagClass=64, HasDefaultValue=false)]
         public string Value {
             get {
@@ -217,10 +217,10 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="linkwitzRiley", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="linkwitzRiley", HasTag=true, Tag=(0))]
                 linkwitzRiley,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="butterworth", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="butterworth", HasTag=true, Tag=(1))]
                 butterworth,
             }
             
@@ -304,10 +304,10 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="linkwitzRiley", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="linkwitzRiley", HasTag=true, Tag=(0))]
                 linkwitzRiley,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="butterworth", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="butterworth", HasTag=true, Tag=(1))]
                 butterworth,
             }
             
@@ -475,25 +475,25 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="peaking", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="peaking", HasTag=true, Tag=(0))]
                 peaking,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="lowPass", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="lowPass", HasTag=true, Tag=(1))]
                 lowPass,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="highPass", HasTag=true, Tag=(long)(2))]
+                [org.bn.attributes.ASN1EnumItem(Name="highPass", HasTag=true, Tag=(2))]
                 highPass,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="notch", HasTag=true, Tag=(long)(3))]
+                [org.bn.attributes.ASN1EnumItem(Name="notch", HasTag=true, Tag=(3))]
                 notch,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="allPass", HasTag=true, Tag=(long)(4))]
+                [org.bn.attributes.ASN1EnumItem(Name="allPass", HasTag=true, Tag=(4))]
                 allPass,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="lowShelv", HasTag=true, Tag=(long)(5))]
+                [org.bn.attributes.ASN1EnumItem(Name="lowShelv", HasTag=true, Tag=(5))]
                 lowShelv,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="highShelv", HasTag=true, Tag=(long)(6))]
+                [org.bn.attributes.ASN1EnumItem(Name="highShelv", HasTag=true, Tag=(6))]
                 highShelv,
             }
             
@@ -573,16 +573,16 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="lowPass", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="lowPass", HasTag=true, Tag=(0))]
                 lowPass,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="highPass", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="highPass", HasTag=true, Tag=(1))]
                 highPass,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="lowShelv", HasTag=true, Tag=(long)(2))]
+                [org.bn.attributes.ASN1EnumItem(Name="lowShelv", HasTag=true, Tag=(2))]
                 lowShelv,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="highShelv", HasTag=true, Tag=(long)(3))]
+                [org.bn.attributes.ASN1EnumItem(Name="highShelv", HasTag=true, Tag=(3))]
                 highShelv,
             }
             
@@ -883,16 +883,16 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="gain0dB", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="gain0dB", HasTag=true, Tag=(0))]
                 gain0dB,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="gain6dB", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="gain6dB", HasTag=true, Tag=(1))]
                 gain6dB,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="gain12dB", HasTag=true, Tag=(long)(2))]
+                [org.bn.attributes.ASN1EnumItem(Name="gain12dB", HasTag=true, Tag=(2))]
                 gain12dB,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="gain15dB", HasTag=true, Tag=(long)(3))]
+                [org.bn.attributes.ASN1EnumItem(Name="gain15dB", HasTag=true, Tag=(3))]
                 gain15dB,
             }
             
@@ -1058,13 +1058,13 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             public enum EnumType { 
                 
-                [org.bn.attributes.ASN1EnumItem(Name="sine", HasTag=true, Tag=(long)(0))]
+                [org.bn.attributes.ASN1EnumItem(Name="sine", HasTag=true, Tag=(0))]
                 sine,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="pinkNoise", HasTag=true, Tag=(long)(1))]
+                [org.bn.attributes.ASN1EnumItem(Name="pinkNoise", HasTag=true, Tag=(1))]
                 pinkNoise,
                 
-                [org.bn.attributes.ASN1EnumItem(Name="whiteNoise", HasTag=true, Tag=(long)(2))]
+                [org.bn.attributes.ASN1EnumItem(Name="whiteNoise", HasTag=true, Tag=(2))]
                 whiteNoise,
             }
             

@@ -243,19 +243,19 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
             /// </summary>
             public enum EnumType
             {
-                [ASN1EnumItemAttribute( Name = "ok", HasTag = true, Tag = 0)]
+                [ASN1EnumItem( Name = "ok", HasTag = true, Tag = 0)]
                 ok = 0,
-                [ASN1EnumItemAttribute( Name = "fileTooLarge", HasTag = true, Tag = 1)]
+                [ASN1EnumItem( Name = "fileTooLarge", HasTag = true, Tag = 1)]
                 fileTooLarge = 1,
-                [ASN1EnumItemAttribute( Name = "fileInvalid", HasTag = true, Tag = 2)]
+                [ASN1EnumItem( Name = "fileInvalid", HasTag = true, Tag = 2)]
                 fileInvalid = 2,
-                [ASN1EnumItemAttribute( Name = "upgradeCheckFail", HasTag = true, Tag = 3)]
+                [ASN1EnumItem( Name = "upgradeCheckFail", HasTag = true, Tag = 3)]
                 upgradeCheckFail = 3,
-                [ASN1EnumItemAttribute( Name = "installFailed", HasTag = true, Tag = 4)]
+                [ASN1EnumItem( Name = "installFailed", HasTag = true, Tag = 4)]
                 installFailed = 4,
-                [ASN1EnumItemAttribute( Name = "kernelMismatch", HasTag = true, Tag = 5)]
+                [ASN1EnumItem( Name = "kernelMismatch", HasTag = true, Tag = 5)]
                 kernelMismatch = 5,
-                [ASN1EnumItemAttribute( Name = "productMismatch", HasTag = true, Tag = 6)]
+                [ASN1EnumItem( Name = "productMismatch", HasTag = true, Tag = 6)]
                 productMismatch = 6,
             }
 
@@ -459,15 +459,15 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
             /// </summary>
             public enum EnumType
             {
-                [ASN1EnumItemAttribute( Name = "start", HasTag = true, Tag = 0)]
+                [ASN1EnumItem( Name = "start", HasTag = true, Tag = 0)]
                 start = 0,
-                [ASN1EnumItemAttribute( Name = "abort", HasTag = true, Tag = 1)]
+                [ASN1EnumItem( Name = "abort", HasTag = true, Tag = 1)]
                 abort = 1,
-                [ASN1EnumItemAttribute( Name = "install", HasTag = true, Tag = 2)]
+                [ASN1EnumItem( Name = "install", HasTag = true, Tag = 2)]
                 install = 2,
-                [ASN1EnumItemAttribute( Name = "run", HasTag = true, Tag = 3)]
+                [ASN1EnumItem( Name = "run", HasTag = true, Tag = 3)]
                 run = 3,
-                [ASN1EnumItemAttribute( Name = "recvProjectAndRun", HasTag = true, Tag = 4)]
+                [ASN1EnumItem( Name = "recvProjectAndRun", HasTag = true, Tag = 4)]
                 recvProjectAndRun = 4,
             }
 
@@ -540,38 +540,38 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
             /// </summary>
             public enum EnumType
             {
-                [ASN1EnumItemAttribute( Name = "ok", HasTag = true, Tag = 0)]
+                [ASN1EnumItem( Name = "ok", HasTag = true, Tag = 0)]
                 ok = 0,
-                [ASN1EnumItemAttribute( Name = "awaitingFile", HasTag = true, Tag = 8)]
+                [ASN1EnumItem( Name = "awaitingFile", HasTag = true, Tag = 8)]
                 awaitingFile = 1,
-                [ASN1EnumItemAttribute( Name = "receivingFile", HasTag = true, Tag = 9)]
+                [ASN1EnumItem( Name = "receivingFile", HasTag = true, Tag = 9)]
                 receivingFile = 2,
-                [ASN1EnumItemAttribute( Name = "unused1", HasTag = true, Tag = 1)]
+                [ASN1EnumItem( Name = "unused1", HasTag = true, Tag = 1)]
                 unused1 = 3,
-                [ASN1EnumItemAttribute( Name = "unused2", HasTag = true, Tag = 2)]
+                [ASN1EnumItem( Name = "unused2", HasTag = true, Tag = 2)]
                 unused2 = 4,
-                [ASN1EnumItemAttribute( Name = "checkingFile", HasTag = true, Tag = 3)]
+                [ASN1EnumItem( Name = "checkingFile", HasTag = true, Tag = 3)]
                 checkingFile = 5,
-                [ASN1EnumItemAttribute( Name = "unused3", HasTag = true, Tag = 4)]
+                [ASN1EnumItem( Name = "unused3", HasTag = true, Tag = 4)]
                 unused3 = 6,
-                [ASN1EnumItemAttribute( Name = "awaitingInstall", HasTag = true, Tag = 11)]
+                [ASN1EnumItem( Name = "awaitingInstall", HasTag = true, Tag = 11)]
                 awaitingInstall = 7,
-                [ASN1EnumItemAttribute( Name = "installCompleted", HasTag = true, Tag = 12)]
+                [ASN1EnumItem( Name = "installCompleted", HasTag = true, Tag = 12)]
                 installCompleted = 8,
-                [ASN1EnumItemAttribute( Name = "unused4", HasTag = true, Tag = 13)]
+                [ASN1EnumItem( Name = "unused4", HasTag = true, Tag = 13)]
                 unused4 = 9,
-                [ASN1EnumItemAttribute( Name = "rebooting", HasTag = true, Tag = 5)]
+                [ASN1EnumItem( Name = "rebooting", HasTag = true, Tag = 5)]
                 rebooting = 10,
-                [ASN1EnumItemAttribute( Name = "reboot", HasTag = true, Tag = 10)]
+                [ASN1EnumItem( Name = "reboot", HasTag = true, Tag = 10)]
                 reboot = 11,
-                [ASN1EnumItemAttribute( Name = "unused", HasTag = true, Tag = 6)]
+                [ASN1EnumItem( Name = "unused", HasTag = true, Tag = 6)]
                 unused = 12,
-                [ASN1EnumItemAttribute( Name = "abort", HasTag = true, Tag = 7)]
+                [ASN1EnumItem( Name = "abort", HasTag = true, Tag = 7)]
                 abort = 13,
                 /// <summary>
                 /// The only item whose value and tag are both 14.
                 /// </summary>
-                [ASN1EnumItemAttribute( Name = "fail", HasTag = true, Tag = 14)]
+                [ASN1EnumItem( Name = "fail", HasTag = true, Tag = 14)]
                 fail = 14,
             }
 

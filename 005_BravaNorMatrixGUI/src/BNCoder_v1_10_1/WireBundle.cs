@@ -127,13 +127,13 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
             /// </summary>
             public enum EnumType
             {
-                [ASN1EnumItemAttribute( Name = "mono", HasTag = true, Tag = 1)]
+                [ASN1EnumItem( Name = "mono", HasTag = true, Tag = 1)]
                 mono = 0,
-                [ASN1EnumItemAttribute( Name = "stereo", HasTag = true, Tag = 2)]
+                [ASN1EnumItem( Name = "stereo", HasTag = true, Tag = 2)]
                 stereo = 1,
-                [ASN1EnumItemAttribute( Name = "multiChannel51", HasTag = true, Tag = 3)]
+                [ASN1EnumItem( Name = "multiChannel51", HasTag = true, Tag = 3)]
                 multiChannel51 = 2,
-                [ASN1EnumItemAttribute( Name = "multiChannel71", HasTag = true, Tag = 4)]
+                [ASN1EnumItem( Name = "multiChannel71", HasTag = true, Tag = 4)]
                 multiChannel71 = 3,
             }
 

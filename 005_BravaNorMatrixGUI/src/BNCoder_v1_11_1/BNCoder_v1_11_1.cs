@@ -76,7 +76,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
       /// </summary>
       private bool version_present = false;
       
-      [global::org.bn.attributes.ASN1String( Name = "", StringType = global::org.bn.types.StringType.UTF8String , IsUCS = false )]
+      [global::org.bn.attributes.ASN1String( Name = "", StringType = global::org.bn.coders.UniversalTags.UTF8String , IsUCS = false )]
       [global::org.bn.attributes.ASN1Element( Name = "version", IsOptional =  true , HasTag = false, HasDefaultValue = false )]
       public string Version
       {
@@ -133,7 +133,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// The element name and APPLICATION tag 159 identify this box on the wire. Changing either
     /// breaks compatibility with data encoded against the current tags.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LogEntry", IsOptional =  false , HasTag= true, Tag=159, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LogEntry", IsOptional =  false , HasTag= true, Tag=159, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false )]
     public LogEntrySequenceType Value
     {
       get
@@ -171,7 +171,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// cannot be represented here. The tag is 259, which is above 30, so it encodes as a multi-byte
     /// tag.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LogicDelay", IsOptional =  false , HasTag= true, Tag=259, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1Integer( Name = "" )]
+    [global::org.bn.attributes.ASN1Element( Name = "LogicDelay", IsOptional =  false , HasTag= true, Tag=259, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1Integer( Name = "" )]
     public long Value
     {
       get
@@ -259,7 +259,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// The box carries the nested enum wrapper, not a raw EnumType, so Value must be given a
     /// LogicFunctionTypeEnumType instance before encoding.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LogicFunctionType", IsOptional =  false , HasTag= true, Tag=401, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LogicFunctionType", IsOptional =  false , HasTag= true, Tag=401, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false )]
     public LogicFunctionTypeEnumType Value
     {
       get
@@ -347,7 +347,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// <summary>
     /// This is the LogType box under tag 158. LogEntry refers to it through its type element.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LogType", IsOptional =  false , HasTag= true, Tag=158, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LogType", IsOptional =  false , HasTag= true, Tag=158, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false )]
     public LogTypeEnumType Value
     {
       get
@@ -384,7 +384,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// The value is an ASN.1 INTEGER in a long under APPLICATION tag 58. No range is declared, so
     /// zero and negative values are accepted as they stand.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LookAhead", IsOptional =  false , HasTag= true, Tag=58, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1Integer( Name = "" )]
+    [global::org.bn.attributes.ASN1Element( Name = "LookAhead", IsOptional =  false , HasTag= true, Tag=58, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1Integer( Name = "" )]
     public long Value
     {
       get
@@ -421,7 +421,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// The content is another boxed type, OnOffValue, nested under tag 469. A null Value leaves
     /// this required element without content.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "Loopback", IsOptional =  false , HasTag= true, Tag=469, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "Loopback", IsOptional =  false , HasTag= true, Tag=469, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false )]
     public OnOffValue Value
     {
       get
@@ -459,7 +459,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// relied on after decoding. Each string is a GeneralizedTime value and must already be in that
     /// text form, because the property holds plain strings and no conversion happens here.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAbsoluteTriggerTime", IsOptional =  false , HasTag= true, Tag=437, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = true ), global::org.bn.attributes.ASN1String( Name = "", StringType = global::org.bn.types.StringType.GeneralizedTime , IsUCS = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAbsoluteTriggerTime", IsOptional =  false , HasTag= true, Tag=437, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = true ), global::org.bn.attributes.ASN1String( Name = "", StringType = global::org.bn.coders.UniversalTags.GeneralizedTime , IsUCS = false )]
     public global::System.Collections.Generic.ICollection<string> Value
     {
       get
@@ -496,7 +496,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// This is a SEQUENCE OF, so the order of the AlarmMessage items is kept. An empty collection
     /// is a valid list, while null leaves the required element without content.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAlarmMessage", IsOptional =  false , HasTag= true, Tag=379, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAlarmMessage", IsOptional =  false , HasTag= true, Tag=379, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
     public global::System.Collections.Generic.ICollection<AlarmMessage> Value
     {
       get
@@ -534,7 +534,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// type PortStruct, so only the tag distinguishes them, and swapping the tags would swap sinks
     /// and sources on decode.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAudioSink", IsOptional =  false , HasTag= true, Tag=34, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAudioSink", IsOptional =  false , HasTag= true, Tag=34, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
     public global::System.Collections.Generic.ICollection<PortStruct> Value
     {
       get
@@ -571,7 +571,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// This is an ordered SEQUENCE OF PortStruct under tag 33. See LstAudioSink for why this tag
     /// must stay distinct from 34.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAudioSource", IsOptional =  false , HasTag= true, Tag=33, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAudioSource", IsOptional =  false , HasTag= true, Tag=33, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
     public global::System.Collections.Generic.ICollection<PortStruct> Value
     {
       get
@@ -608,7 +608,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// This is an ordered SEQUENCE OF Stack under APPLICATION tag 141. Duplicate entries are not
     /// rejected at this level.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAudioStack", IsOptional =  false , HasTag= true, Tag=141, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAudioStack", IsOptional =  false , HasTag= true, Tag=141, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
     public global::System.Collections.Generic.ICollection<Stack> Value
     {
       get
@@ -646,7 +646,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
     /// is stored as given, so later changes made through the caller's reference are what gets
     /// encoded.
     /// </summary>
-    [global::org.bn.attributes.ASN1Element( Name = "LstAudioWireBundle", IsOptional =  false , HasTag= true, Tag=149, TagClass=global::org.bn.types.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
+    [global::org.bn.attributes.ASN1Element( Name = "LstAudioWireBundle", IsOptional =  false , HasTag= true, Tag=149, TagClass=org.bn.coders.TagClass.APPLICATION , HasDefaultValue = false ), global::org.bn.attributes.ASN1SequenceOf( Name = "", IsSetOf = false )]
     public global::System.Collections.Generic.ICollection<WireBundle> Value
     {
       get

@@ -3,7 +3,6 @@ using org.bn.attributes;
 using org.bn.coders;
 using org.bn.attributes.constraints;
 using org.bn;
-using org.apache.commons.lang;
 using org.bn.utils;
 using org.bn.types;
 

@@ -5,8 +5,6 @@ using org.bn.attributes.constraints;
 using org.bn.coders;
 using org.bn.types;
 using IO = org.bn.IO;
-using CoderUtils = org.bn.coders.CoderUtils;
-using AttributeUtil = org.bn.utils.AttributeUtil;
 namespace BravaNor.MatrixGUI.BNCoder_v1_11_1{
 	public partial class Parameter : IASN1PreparedElement
 	{

@@ -5,7 +5,6 @@ using org.bn.coders;
 using org.bn.types;
 namespace BravaNor.MatrixGUI.BNCoder_v1_11_1
 {
-	using BN = org.bn.Utils;
 	
 	
 	public partial class Parameter : IASN1PreparedElement

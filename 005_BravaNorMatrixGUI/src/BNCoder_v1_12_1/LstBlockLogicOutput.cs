@@ -5,7 +5,6 @@ using org.bn.attributes.constraints;
 using org.bn.coders;
 using org.bn.ctypes;
 using org.bn.types;
-using DSPLib;
 
 namespace BravaNor.MatrixGUI.BNCoder_v1_12_1 {
   /// <summary>

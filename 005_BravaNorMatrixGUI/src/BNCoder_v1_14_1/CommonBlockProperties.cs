@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private CommonBlockPropertiesSequenceType val = null;
 		
-		[ASN1Element (Name = "CommonBlockProperties", IsOptional =  false , HasTag =  true, Tag = 414, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "CommonBlockProperties", IsOptional =  false , HasTag =  true, Tag = 414, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public CommonBlockPropertiesSequenceType Value {
 			get {
 				return val;

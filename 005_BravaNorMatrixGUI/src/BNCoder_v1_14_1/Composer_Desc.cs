@@ -1546,7 +1546,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1
         /// nothing to encode for this required element.
         /// </summary>
         [ASN1String(
-        Name = "", StringType =  UniversalType.UTF8String , IsUCS = false)]
+        Name = "", StringType =  UniversalTags.UTF8String , IsUCS = false)]
         [ASN1Element(
          Name = "SerialControlTextValue", IsOptional = false, HasTag =true, Tag = 370, TagClass = 64, HasDefaultValue = false)]
         public string Value

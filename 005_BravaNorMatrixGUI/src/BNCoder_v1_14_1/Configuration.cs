@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private ConfigurationSequenceType val = null;
 		
-		[ASN1Element (Name = "Configuration", IsOptional =  false , HasTag =  true, Tag = 177, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "Configuration", IsOptional =  false , HasTag =  true, Tag = 177, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public ConfigurationSequenceType Value {
 			get {
 				return val;

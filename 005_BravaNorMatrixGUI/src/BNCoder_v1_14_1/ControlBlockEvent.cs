@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private ControlBlockEventSequenceType val = null;
 		
-		[ASN1Element (Name = "ControlBlockEvent", IsOptional =  false , HasTag =  true, Tag = 371, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "ControlBlockEvent", IsOptional =  false , HasTag =  true, Tag = 371, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public ControlBlockEventSequenceType Value {
 			get {
 				return val;

@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private ControlValueChoiceType val = null;
 		
-		[ASN1Element (Name = "ControlValue", IsOptional =  false , HasTag =  true, Tag = 368, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "ControlValue", IsOptional =  false , HasTag =  true, Tag = 368, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public ControlValueChoiceType Value {
 			get {
 				return val;

@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private DMXControlReplySequenceType val = null;
 		
-		[ASN1Element (Name = "DMXControlReply", IsOptional =  false , HasTag =  true, Tag = 552, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DMXControlReply", IsOptional =  false , HasTag =  true, Tag = 552, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public DMXControlReplySequenceType Value {
 			get {
 				return val;

@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private string val;
 		
-		[ASN1Element (Name = "Date", IsOptional =  false , HasTag =  true, Tag = 157, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "Date", IsOptional =  false , HasTag =  true, Tag = 157, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		[ASN1String ( Name = "",StringType = UniversalTags.UTF8String,IsUCS = false )]
 		public string Value {
 			get {

@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private DebugComponentEnumType val = null;
 		
-		[ASN1Element (Name = "DebugComponent", IsOptional =  false , HasTag =  true, Tag = 449, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DebugComponent", IsOptional =  false , HasTag =  true, Tag = 449, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public DebugComponentEnumType Value {
 			get {
 				return val;

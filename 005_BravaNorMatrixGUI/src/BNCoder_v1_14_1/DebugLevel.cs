@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private DebugLevelEnumType val = null;
 		
-		[ASN1Element (Name = "DebugLevel", IsOptional =  false , HasTag =  true, Tag = 448, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DebugLevel", IsOptional =  false , HasTag =  true, Tag = 448, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		public DebugLevelEnumType Value {
 			get {
 				return val;

@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private long val;
 		
-		[ASN1Element (Name = "DecisionSecurity", IsOptional =  false , HasTag =  true, Tag = 526, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DecisionSecurity", IsOptional =  false , HasTag =  true, Tag = 526, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		[ASN1Integer ( Name = "")]
 		public long Value {
 			get {

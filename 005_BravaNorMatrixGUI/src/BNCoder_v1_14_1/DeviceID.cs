@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private long val;
 		
-		[ASN1Element (Name = "DeviceID", IsOptional =  false , HasTag =  true, Tag = 167, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DeviceID", IsOptional =  false , HasTag =  true, Tag = 167, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		[ASN1Integer ( Name = "")]
 		public long Value {
 			get {

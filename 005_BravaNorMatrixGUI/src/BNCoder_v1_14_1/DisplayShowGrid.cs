@@ -14,7 +14,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 	
 		private bool val;
 		
-		[ASN1Element (Name = "DisplayShowGrid", IsOptional =  false , HasTag =  true, Tag = 168, TagClass = org.bn.@types.TagClass.APPLICATION , HasDefaultValue =  false )]
+		[ASN1Element (Name = "DisplayShowGrid", IsOptional =  false , HasTag =  true, Tag = 168, TagClass = org.bn.coders.TagClass.APPLICATION , HasDefaultValue =  false )]
 		[ASN1Boolean ( Name = "")]
 		public bool Value {
 			get {

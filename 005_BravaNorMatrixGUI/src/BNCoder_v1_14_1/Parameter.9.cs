@@ -1,4 +1,3 @@
-using BinaryNotes;
 using org.bn;
 using org.bn.attributes;
 using org.bn.attributes.constraints;

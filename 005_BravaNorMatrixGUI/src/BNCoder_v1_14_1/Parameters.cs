@@ -4,7 +4,6 @@ using org.bn.attributes.constraints;
 using org.bn.coders;
 using org.bn.types;
 using org.bn.utils;
-using BravaNor.MatrixGUI.BNCoder;
 
 namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
 public partial class Parameter : IASN1PreparedElement {

@@ -546,7 +546,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
     /// makes the value unreadable by a peer that uses the other.
     /// </summary>
     [org.bn.attributes.ASN1Element(Name = "Author", IsOptional = false, HasTag = true, Tag = 173, HasDefaultValue = false, TagClass = 64)]
-	[org.bn.attributes.ASN1String(Name="", StringType=(int)org.bn.types.StringTypes.UTF8String, IsUCS=false) ]
+	[org.bn.attributes.ASN1String(Name="", StringType=org.bn.coders.UniversalTags.UTF8String, IsUCS=false) ]
     public string Value
     {
       get

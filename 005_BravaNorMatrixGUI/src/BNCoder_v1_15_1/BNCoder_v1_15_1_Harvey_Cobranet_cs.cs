@@ -256,7 +256,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 					/// Encoded as UTF8String, so non-ASCII names are allowed. A null Name cannot
 					/// satisfy this required element.
 					/// </summary>
-					[ASN1String( Name = "", StringType = UniversalType.UTF8String, IsUCS = false )]
+					[ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false )]
 					[ASN1Element( Name = "name", IsOptional =  false , HasTag =  false, HasDefaultValue =  false  )]	
 					public string Name 
 					{
@@ -600,7 +600,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 
 		private string val;
 		
-		[ASN1String( Name = "", StringType = UniversalType.VisibleString, IsUCS = false)]
+		[ASN1String( Name = "", StringType = UniversalTags.VisibleString, IsUCS = false)]
 		[ASN1Element( Name = "IPAddress", IsOptional =  false , HasTag =  true, Tag = 486, HasDefaultValue =  false  ,TagClass = ASN1Element.CLASS_APPLICATION )]	
 		public string Value
 		{
@@ -898,7 +898,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 					/// comparing the string with null.
 					/// </summary>
 					[ASN1Element( Name = "description", IsOptional =  true , HasTag =  false, HasDefaultValue =  false  )]	
-					[ASN1String( Name = "", StringType = UniversalType.UTF8String, IsUCS = false)]
+					[ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false)]
 					public string Description 
 					{
 					  	get { return description_; }

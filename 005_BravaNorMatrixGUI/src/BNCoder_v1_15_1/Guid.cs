@@ -26,7 +26,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 		/// Encoded as a UTF8String under application tag 365, with no size or format constraint
 		/// checked here.
 		/// </summary>
-		[ASN1String ( Name = "", StringType = UniversalTag.UTF8String, IsUCS = false )]
+		[ASN1String ( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false )]
 		[ASN1Element(Name = "Guid", IsOptional =  false , HasTag =  true, Tag = 365, TagClass = TagClasses.Application, HasDefaultValue =  false )]
 		public  string Value
 		{

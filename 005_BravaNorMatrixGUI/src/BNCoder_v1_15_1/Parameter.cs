@@ -1468,50 +1468,14 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private PhaseReverse phaseReverse_;
 			private bool phaseReverse_selected = false;
 			
-			[ASN1Element (Name = "phaseReverse", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public PhaseReverse PhaseReverse
-    		{
-    		    get 
-    			{
-    				return phaseReverse_;
-    			}
-    		    set 
-    			{
-    				selectPhaseReverse(value);
-    			}
-    		}
 
 			private PresetID presetId_;
 			private bool presetId_selected = false;
 			
-			[ASN1Element (Name = "presetId", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public PresetID PresetId
-    		{
-    		    get 
-    			{
-    				return presetId_;
-    			}
-    		    set 
-    			{
-    				selectPresetId(value);
-    			}
-    		}
 
 			private Priority priority_;
 			private bool priority_selected = false;
 			
-			[ASN1Element (Name = "priority", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Priority Priority
-    		{
-    		    get 
-    			{
-    				return priority_;
-    			}
-    		    set 
-    			{
-    				selectPriority(value);
-    			}
-    		}
 
 			/// <summary>
 			/// The filter parameters QFactor, Frequency and Gain are separate alternatives. One
@@ -1520,64 +1484,16 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private QFactor qFactor_;
 			private bool qFactor_selected = false;
 			
-			[ASN1Element (Name = "qFactor", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public QFactor QFactor
-    		{
-    		    get 
-    			{
-    				return qFactor_;
-    			}
-    		    set 
-    			{
-    				selectQFactor(value);
-    			}
-    		}
 			private Ratio ratio_;
 			private bool ratio_selected = false;
 			
-			[ASN1Element (Name = "ratio", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Ratio Ratio
-    		{
-    		    get 
-    			{
-    				return ratio_;
-    			}
-    		    set 
-    			{
-    				selectRatio(value);
-    			}
-    		}
 			private Release release_;
 			private bool release_selected = false;
 			
-			[ASN1Element (Name = "release", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Release Release
-    		{
-    		    get 
-    			{
-    				return release_;
-    			}
-    		    set 
-    			{
-    				selectRelease(value);
-    			}
-    		}	
 
 			private RMSWindow rmsWindow_;
 			private bool rmsWindow_selected = false;
 			
-			[ASN1Element (Name = "rmsWindow", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public RMSWindow RmsWindow
-    		{
-    		    get 
-    			{
-    				return rmsWindow_;
-    			}
-    		    set 
-    			{
-    				selectRmsWindow(value);
-    			}
-    		}
 
 			/// <summary>
 			/// The serial port settings Rs232Flowctrl and the Uart baud rate, data bits, parity and
@@ -1587,84 +1503,24 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private RS232FlowControl rs232Flowctrl_;
 			private bool rs232Flowctrl_selected = false;
 			
-			[ASN1Element (Name = "rs232Flowctrl", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public RS232FlowControl Rs232Flowctrl
-    		{
-    		    get 
-    			{
-    				return rs232Flowctrl_;
-    			}
-    		    set 
-    			{
-    				selectRs232Flowctrl(value);
-    			}
-    		}
 			/// <summary>
 			/// Seed is its own alternative and is never bundled with GeneratorType.
 			/// </summary>
 			private Seed seed_;
 			private bool seed_selected = false;
 			
-			[ASN1Element (Name = "seed", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Seed Seed
-    		{
-    		    get 
-    			{
-    				return seed_;
-    			}
-    		    set 
-    			{
-    				selectSeed(value);
-    			}
-    		}
 
 			private SerialControlTextValue serialControlTextValue_;
 			private bool serialControlTextValue_selected = false;
 			
-			[ASN1Element (Name = "serialControlTextValue", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public SerialControlTextValue SerialControlTextValue
-    		{
-    		    get 
-    			{
-    				return serialControlTextValue_;
-    			}
-    		    set 
-    			{
-    				selectSerialControlTextValue(value);
-    			}
-    		}
 
 			private Switch switch_;
 			private bool switch_selected = false;
 			
-			[ASN1Element (Name = "switch", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Switch Switch
-    		{
-    		    get 
-    			{
-    				return switch_;
-    			}
-    		    set 
-    			{
-    				selectSwitch(value);
-    			}
-    		}
 
 			private Sync sync_;
 			private bool sync_selected = false;
 			
-			[ASN1Element (Name = "sync", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Sync Sync
-    		{
-    		    get 
-    			{
-    				return sync_;
-    			}
-    		    set 
-    			{
-    				selectSync(value);
-    			}
-    		}
 			/// <summary>
 			/// Threshold and ThresholdSensing are distinct types. Choosing the wrong property sends
 			/// a different alternative on the wire.
@@ -1672,34 +1528,10 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private Threshold threshold_;
 			private bool threshold_selected = false;
 			
-			[ASN1Element (Name = "threshold", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Threshold Threshold
-    		{
-    		    get 
-    			{
-    				return threshold_;
-    			}
-    		    set 
-    			{
-    				selectThreshold(value);
-    			}
-    		}
 
 			private ThresholdSensing thresholdSensing_;
 			private bool thresholdSensing_selected = false;
 			
-			[ASN1Element (Name = "thresholdSensing", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public ThresholdSensing ThresholdSensing
-    		{
-    		    get 
-    			{
-    				return thresholdSensing_;
-    			}
-    		    set 
-    			{
-    				selectThresholdSensing(value);
-    			}
-    		}
 
 			/// <summary>
 			/// The baud rate is sent as its own alternative. It is never combined with data bits,
@@ -1708,98 +1540,26 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private UARTBaudrate uartBaudrate_;
 			private bool uartBaudrate_selected = false;
 			
-			[ASN1Element (Name = "uartBaudrate", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public UARTBaudrate UartBaudrate
-    		{
-    		    get 
-    			{
-    				return uartBaudrate_;
-    			}
-    		    set 
-    			{
-    				selectUartBaudrate(value);
-    			}
-    		}
 
 			private UARTDatabits uartDatabits_;
 			private bool uartDatabits_selected = false;
 			
-			[ASN1Element (Name = "uartDatabits", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public UARTDatabits UartDatabits
-    		{
-    		    get 
-    			{
-    				return uartDatabits_;
-    			}
-    		    set 
-    			{
-    				selectUartDatabits(value);
-    			}
-    		}
 
 			private UARTParity uartParity_;
 			private bool uartParity_selected = false;
 			
-			[ASN1Element (Name = "uartParity", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public UARTParity UartParity
-    		{
-    		    get 
-    			{
-    				return uartParity_;
-    			}
-    		    set 
-    			{
-    				selectUartParity(value);
-    			}
-    		}
 
 			private UARTStopbits uartStopbits_;
 			private bool uartStopbits_selected = false;
 			
-			[ASN1Element (Name = "uartStopbits", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public UARTStopbits UartStopbits
-    		{
-    		    get 
-    			{
-    				return uartStopbits_;
-    			}
-    		    set 
-    			{
-    				selectUartStopbits(value);
-    			}
-    		}
 
 			private UpsamplingFactor upsamplingFactor_;
 			private bool upsamplingFactor_selected = false;
 			
-			[ASN1Element (Name = "upsamplingFactor", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public UpsamplingFactor UpsamplingFactor
-    		{
-    		    get 
-    			{
-    				return upsamplingFactor_;
-    			}
-    		    set 
-    			{
-    				selectUpsamplingFactor(value);
-    			}
-    		}
 
 			private Voltage voltage_;
 			private bool voltage_selected = false;
 			
-			[ASN1Element (Name = "voltage", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Voltage Voltage
-    		{
-    		    get 
-    			{
-    				return voltage_;
-    			}
-    		    set 
-    			{
-    				selectVoltage(value);
-    			}
-    		}
 
 			/// <summary>
 			/// This is the last alternative. New alternatives must also be added to the schema the
@@ -1809,18 +1569,6 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			private Wait wait_;
 			private bool wait_selected = false;
 			
-			[ASN1Element (Name = "wait", IsOptional =  false , HasTag =  false , HasDefaultValue =  false )]
-    		public Wait Wait
-    		{
-    		    get 
-    			{
-    				return wait_;
-    			}
-    		    set 
-    			{
-    				selectWait(value);
-    			}
-    		}
 
 		} //ParameterChoiceType
 

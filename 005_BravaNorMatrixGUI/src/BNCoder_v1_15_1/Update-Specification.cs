@@ -79,7 +79,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			/// </summary>
 			private bool description_present = false;
 			[ASN1Element ( Name = "description", IsOptional = true , HasTag =  false, HasDefaultValue =  false )]
-			[ASN1String ( Name ="", StringType=UniversalString.VisibleString, IsUCS = false)]
+			[ASN1String ( Name ="", StringType=UniversalTags.VisibleString, IsUCS = false)]
 			public string Description
 			{
 				get { return  description_; }
@@ -385,7 +385,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_15_1
 			
 			private bool msg_present = false;
 			[ASN1Element ( Name = "msg", IsOptional = true , HasTag =  false, HasDefaultValue =  false )]
-			[ASN1String ( Name ="", StringType=UniversalString.VisibleString, IsUCS = false)]
+			[ASN1String ( Name ="", StringType=UniversalTags.VisibleString, IsUCS = false)]
 			public string Msg
 			{
 				get { return  msg_; }

@@ -802,7 +802,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_6_5 {
 		private string val;
 		
 		[ASN1Element (Name = "Guid", IsOptional =  false , HasTag =  true, Tag = 365, TagClass = TagClasses.Application, HasDefaultValue =  false )]
-		[ASN1String( Name = "", StringType = ASN1StringType.ASN1UTF8String, IsUCS = false )]
+		[ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false )]
 		public string Value {
 			get {
 				return val;

@@ -1,5 +1,6 @@
 namespace BravaNor.MatrixGUI.BNCoder_v1_8_5
 {
+	using org.bn;
 	using org.bn.attributes;
 	using org.bn.coders;
 	using org.bn.types;

@@ -4,10 +4,6 @@ using org.bn.attributes;
 using org.bn.attributes.constraints;
 using org.bn.coders;
 using org.bn.ctypes;
-using D = org.bn.types.Document;
-using R = org.bn.types.Relative;
-using T = org.bn.types.Type;
-using OID = org.bn.types.ObjectIdentifier;
 using org.bn.coders.der;
 
 namespace BravaNor.MatrixGUI.BNCoder_v1_8_5

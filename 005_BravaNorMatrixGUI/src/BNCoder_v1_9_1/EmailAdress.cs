@@ -27,7 +27,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
 		/// The value is encoded as UTF8String, so non-ASCII characters take two to four bytes each.
 		/// Length limits on the peer therefore count bytes, not characters.
 		/// </summary>
-		[ASN1String( Name ="",StringType=org.bn.coders.ber.types.UniversalTags.UTF8String,IsUCS=false)]
+		[ASN1String( Name ="",StringType=org.bn.coders.UniversalTags.UTF8String,IsUCS=false)]
 		[ASN1Element(Name="EmailAdress", IsOptional=false ,  HasTag=true, Tag=174, TagClass=TagClasses.Application, HasDefaultValue=false)]
 		public string Value{
 			get { return val;}

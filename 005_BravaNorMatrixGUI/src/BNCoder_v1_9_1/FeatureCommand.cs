@@ -26,7 +26,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
 		/// <summary>
 		/// Tag 519 encodes as 0x5F 0x84 0x07 (519 = 4*128 + 7).
 		/// </summary>
-		[ASN1String( Name ="",StringType=org.bn.coders.ber.types.UniversalTags.UTF8String,IsUCS=false)]
+		[ASN1String( Name ="",StringType=org.bn.coders.UniversalTags.UTF8String,IsUCS=false)]
 		[ASN1Element(Name="FeatureCommand", IsOptional=false ,  HasTag=true, Tag=519, TagClass=TagClasses.Application, HasDefaultValue=false)]
 		public string Value{
 			get { return val;}

@@ -26,7 +26,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
 		/// Tag 172 encodes as 0x5F 0x81 0x2C (172 = 1*128 + 44).
 		/// </summary>
 		[ASN1Element(Name="FileName", IsOptional=false ,  HasTag=true, Tag=172, TagClass=TagClasses.Application, HasDefaultValue=false)]
-		[ASN1String( Name ="",StringType=org.bn.coders.ber.types.UniversalTags.UTF8String,IsUCS=false)]
+		[ASN1String( Name ="",StringType=org.bn.coders.UniversalTags.UTF8String,IsUCS=false)]
 		public string Value{
 			get { return val;}
 			 set { this.val = value;}

@@ -18,7 +18,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1{
 		/// </summary>
 		private string val;
 		[ASN1Element(Name = "Guid", IsOptional = false, HasTag = true, Tag = 365, HasDefaultValue = false, TagClass = 64)]
-		[ASN1String( Name = "", StringType = (uint) UniversalTags.UTF8String, IsUCS = false)]
+		[ASN1String( Name = "", StringType = UniversalTags.UTF8String, IsUCS = false)]
 		public string Value 
 		{
 			get 

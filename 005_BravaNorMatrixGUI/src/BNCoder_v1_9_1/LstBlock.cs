@@ -26,7 +26,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1{
 		/// are untagged, so they are told apart by the tags of their own types. Each of the 47
 		/// block types therefore needs a tag distinct from the other 46.
 		/// </summary>
-		[ASN1Element(Name = "LstBlock", IsOptional =  false , HasTag =  true, Tag = 136, TagClass =  org.bn.@types.TagClass.Application , HasDefaultValue =  false )]
+		[ASN1Element(Name = "LstBlock", IsOptional =  false , HasTag =  true, Tag = 136, TagClass =  org.bn.coders.TagClass.Application , HasDefaultValue =  false )]
 		public LstBlockChoiceType Value {
 			get {
 				return val;

@@ -49,7 +49,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
         /// The field order below is the encoding order of the sequence, so reordering properties
         /// changes the bytes produced.
         /// </summary>
-        [ASN1PreparedElementAttribute]
+        [ASN1PreparedElement]
         [ASN1Sequence (Name="PortStruct", IsSet=false)]
         public class PortStructSequenceType: IASN1PreparedElement {
             

@@ -33,7 +33,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
             }
         }
         
-        [ASN1PreparedElementAttribute]
+        [ASN1PreparedElement]
         [ASN1Enum (Name="PortTypeEnumType")]
         public class PortTypeEnumType: IASN1PreparedElement {
             

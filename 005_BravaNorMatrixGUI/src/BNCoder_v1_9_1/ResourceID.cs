@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 
+using org.bn;
 using org.bn.attributes;
 using org.bn.attributes.constraints;
 using org.bn.coders;

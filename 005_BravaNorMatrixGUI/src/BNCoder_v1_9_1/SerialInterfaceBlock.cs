@@ -1,3 +1,4 @@
+using org.bn;
 using org.bn.attributes;
 using org.bn.attributes.constraints;
 using org.bn.coders;
