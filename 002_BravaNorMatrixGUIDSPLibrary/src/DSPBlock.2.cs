@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using BravaNor.MatrixGUI.Constants;
-using BravaNor.MatrixGUI.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPModules;
-using BravaNor.MatrixGUI.DSPLibrary.DSPStacks;
 
 
 namespace BravaNor.MatrixGUI.DSPLibrary
@@ -152,6 +149,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		AutoLevel = Audio + 0x6,
 		Function = Audio + 0x7,
 		Reverb = Audio + 0x8,
+		NoInput_Audio_Generator = Audio + 0xB,
 
 		NetworkAudioInputOutput = Audio + Network + MultipleWay + 0x9,
 		NetworkAudioInputOutputSingle = Audio + Network + HardwareConnectable + 0xA,

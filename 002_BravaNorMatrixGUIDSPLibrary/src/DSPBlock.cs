@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using BravaNor.Localization;
 namespace BravaNor.MatrixGUI.DSPLibrary {
+    [Serializable]
     public abstract class ParameterParent {
         protected ParameterParent() { }
     }
@@ -638,6 +639,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 
         public virtual DSPStack GetRequiredHardwareStack() {
             return null;
+        }
+
+        public virtual void ConnectHardwarePorts() {
         }
 
         public virtual bool AllHardwarePortsConnected() {

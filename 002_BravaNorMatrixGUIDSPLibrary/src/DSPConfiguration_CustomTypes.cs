@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using BravaNor.MatrixGUI.DSPLibrary;
 using System.Windows.Forms;
-using BravaNor.MatrixGUI.DSPLibrary.DSPLinkTypes;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.DSPLibrary.DSPBlockTypes;
 
 namespace BravaNor.MatrixGUI.DSPLibrary {
     [Serializable] public struct DSPBlockId : IComparable {

@@ -1,5 +1,4 @@
 using System;
-using BravaNor.MatrixGUI.Interfaces;
 
 namespace BravaNor.MatrixGUI.DSPLibrary
 {

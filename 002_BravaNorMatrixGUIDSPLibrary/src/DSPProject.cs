@@ -506,7 +506,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 			
 				if(project != null) project.PostDeserialize();
             
-                if(updateModified) project.OriginalProject = (DSPProject)project.Clone() ;
+                if(updateModified && project != null) project.OriginalProject = (DSPProject)project.Clone() ;
             
 				return project;
 			}

@@ -8,7 +8,6 @@ using System.Drawing;
 
 // Resources
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Common;
 
 namespace BravaNor.MatrixGUI.DSPLibrary {
 	/// <summary>
@@ -37,10 +36,13 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 		[XmlIgnore]
 		public DSPConfiguration Configuration = null; // Backlink to parent DSPConfiguration, created during adding stack
 
-		public DSPStackRunTime RunTimeInfo = null; // Initialized at beginning of adding to DrawingLayer
+		public DSPStackRunTime RunTimeInfo = new DSPStackRunTime(); // Initialized at beginning of adding to DrawingLayer
 
 
 		/************************************ Constructors ****************************************/
+		public DSPStack() {
+		}
+
 		public DSPStack(DSPConfiguration config) {
 			Configuration = config;
 		}

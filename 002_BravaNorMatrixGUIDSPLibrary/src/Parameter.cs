@@ -408,6 +408,78 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 			}
 		}
 
+		public virtual int SetParameter(int indexIn, int indexOut, string valueString)
+		{
+			if (IsOnline && !IsOnlyGuiParameter)
+			{
+				return SendParameter(new SetParameter(parent, BlockID, StackID, Type, indexIn, indexOut, valueString));
+			}
+			else
+			{
+				return SetParameterValue(indexIn, indexOut, valueString);
+			}
+		}
+
+		public virtual int SetParameter(int indexIn, int indexOut, int[] valueArray)
+		{
+			if (IsOnline && !IsOnlyGuiParameter)
+			{
+				return SendParameter(new SetParameter(parent, BlockID, StackID, Type, indexIn, indexOut, valueArray));
+			}
+			else
+			{
+				return SetParameterValue(indexIn, indexOut, valueArray);
+			}
+		}
+
+		public virtual int SetParameter(object value)
+		{
+			if (IsOnline && !IsOnlyGuiParameter)
+			{
+				return SendParameter(new SetParameter(parent, BlockID, StackID, Type, 0, 0, value));
+			}
+			else
+			{
+				return SetParameterValue(value);
+			}
+		}
+
+		/// <summary>
+		/// The whole-value setters store the value as it is when it fits the value type and throw
+		/// otherwise; subclasses with own value types override them.
+		/// </summary>
+		public virtual int SetParameterValue(int indexIn, int indexOut, string valueString)
+		{
+			if (_valueType != ValueType.String)
+				throw new Exception("SetParameterValue() with a string only valid for string parameters");
+			Value = valueString;
+			OnSingleParameterModified(indexIn, indexOut);
+			return 1;
+		}
+
+		public virtual int SetParameterValue(int indexIn, int indexOut, int[] valueArray)
+		{
+			if (_valueType != ValueType.SingleArray)
+				throw new Exception("SetParameterValue() with an array only valid for array parameters");
+			Value = valueArray;
+			OnSingleParameterModified(indexIn, indexOut);
+			return 1;
+		}
+
+		public virtual int SetParameterValue(object value)
+		{
+			if (value == null || Value == null || value.GetType() != Value.GetType())
+				throw new Exception("Unexpected value type for parameter '" + GetDescription() + "'");
+			Value = value;
+			OnSingleParameterModified(0, 0);
+			return 1;
+		}
+
+		public virtual string ValueToUnitString(int value)
+		{
+			return value.ToString();
+		}
+
 		/// <summary>
 		/// Stores true as 1 and false as 0; GetParameterState reads only 1 as true.
 		/// </summary>

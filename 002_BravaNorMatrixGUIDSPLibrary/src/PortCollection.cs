@@ -151,7 +151,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 		public int GetNumberOfFreeConnectablePorts(PortType type) {
 			int count = 0;
 			lock (this) {
-				foreach (PortBase p in this) {
+				foreach (Port p in this) {
 					if (p.IsConnectableTo(type) && !p.IsConnected) {
 						count++;
 					}
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 		/// </summary>
 		public Port GetFreePort(PortType type) {
 			lock (this) {
-				foreach (PortBase p in this) {
+				foreach (Port p in this) {
 					if (p.IsConnectableTo(type) && !p.IsConnected) {
 						return (Port)p;
 					}
@@ -178,7 +178,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 		public List<Port> GetPorts(PortType type) {
 			List<Port> ports = new List<Port>();
 			lock (this) {
-				foreach (PortBase p in this) {
+				foreach (Port p in this) {
 					if (p.PortType == type) {
 						ports.Add((Port)p);
 					}
@@ -189,7 +189,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 
 		public void PreventDeleting() {
 			lock (this) {
-				foreach (PortBase p in this) {
+				foreach (Port p in this) {
 					p.PreventDeleting();
 				}
 			}
@@ -197,7 +197,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 
 		public void AllowDeleting() {
 			lock (this) {
-				foreach (PortBase p in this) {
+				foreach (Port p in this) {
 					p.AllowDeleting();
 				}
 			}

@@ -183,7 +183,11 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             }
             set
             {
-                ParentWireBundle = value;
+                WireBundle oldBundle = ParentWireBundle;
+                if (oldBundle != null)
+                    oldBundle.Wires.Remove(this);
+                if (value != null)
+                    value.Wires.Add(this);
             }
         }
 

@@ -283,8 +283,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		  @param stack2
 		  Second stack to be checked against wire bundles */
 		/******************************************************************************************/
-		public WireBundle GetWireBundleByStack( DSPStacks.DSPStack stack1,
-												  DSPStacks.DSPStack stack2 )
+		public WireBundle GetWireBundleByStack( DSPStack stack1,
+												  DSPStack stack2 )
 		{
 			lock ( this )
 			{

@@ -1,7 +1,5 @@
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.DSPLibrary.ParameterValidators;
-using BravaNor.MatrixGUI.Ports;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.DSPLibrary.ParameterValidators;
-using BravaNor.MatrixGUI.Ports;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 {

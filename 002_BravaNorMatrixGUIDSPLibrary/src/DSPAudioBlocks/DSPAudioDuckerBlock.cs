@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.DSPLibrary.ParameterValidators;
-using BravaNor.MatrixGUI.Ports;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 {

@@ -1,8 +1,6 @@
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.DSPLibrary.ParameterValidators;
-using BravaNor.MatrixGUI.Ports;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 {

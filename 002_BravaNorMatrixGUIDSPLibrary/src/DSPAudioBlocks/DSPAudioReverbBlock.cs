@@ -117,7 +117,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 
         public override DSPStackFamily GetFamily()
         {
-            return DSPStackFamily.DSPAudio;
+            return DSPStackFamily.Reverb;
         }
 
         public override bool AddOutputChannel()

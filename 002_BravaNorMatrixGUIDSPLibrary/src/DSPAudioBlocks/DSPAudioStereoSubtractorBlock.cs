@@ -1,5 +1,4 @@
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Ports;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 {

@@ -3,7 +3,6 @@
 using System;
 
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 
 #endregion

@@ -3,9 +3,7 @@
 using System;
 
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.Resources;
 
 #endregion
 

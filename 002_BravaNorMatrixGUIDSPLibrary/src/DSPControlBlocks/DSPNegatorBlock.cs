@@ -3,8 +3,6 @@
 using System;
 
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
-using BravaNor.MatrixGUI.DSPLibrary.DSPHardwareON;
 
 #endregion
 

@@ -2,10 +2,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 {
 	using System;
 	using BravaNor.Localization;
-	using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
-	using BravaNor.MatrixGUI.DSPLibrary.DSPHardwareON;
 	using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-	using BravaNor.MatrixGUI.Resources;
 
 
 	/// <summary>

@@ -3,10 +3,7 @@
 using System;
 
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
-using BravaNor.MatrixGUI.DSPLibrary.DSPHardwareON;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.Resources;
 
 #endregion
 
@@ -31,7 +28,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 
 		public override DSPStackFamily GetFamily()
 		{
-			return DSPStackFamily.Special;
+			return DSPStackFamily.SerialInput;
 		}
 
 		/// <summary>

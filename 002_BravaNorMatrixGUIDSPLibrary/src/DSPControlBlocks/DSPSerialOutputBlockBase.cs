@@ -3,10 +3,7 @@
 using System;
 
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
-using BravaNor.MatrixGUI.DSPLibrary.DSPHardwareON;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
-using BravaNor.MatrixGUI.Resources;
 
 #endregion
 

@@ -2,7 +2,6 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 {
 	using System;
 	using BravaNor.Localization;
-	using BravaNor.MatrixGUI.DSPLibrary.DSPConfigurations;
 	using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using BravaNor.Localization;
 
-using BravaNor.MatrixGUI.DSPLibrary.UtilityTypes;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 {

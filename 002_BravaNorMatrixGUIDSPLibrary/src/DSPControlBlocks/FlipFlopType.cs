@@ -1,4 +1,3 @@
-using ApplicationConstants = BravaNor.MatrixGUI.Constants.Constants;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 {

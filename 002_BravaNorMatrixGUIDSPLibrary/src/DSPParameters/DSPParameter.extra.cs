@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.MatrixForm.DSPForm;
 using BravaNor.Localization;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters

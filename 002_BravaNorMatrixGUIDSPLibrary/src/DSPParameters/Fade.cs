@@ -1,6 +1,5 @@
 using System;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.Interface;
 using BravaNor.MatrixGUI.Constants;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.Interface;
 using BravaNor.MatrixGUI.Constants;
-using BravaNor.MatrixGUI.Exceptions;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
 {

@@ -4,6 +4,12 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
 	[System.Serializable()]
 	public class GainLine : Parameter
 	{
+		// Step indices in the order of the combo box lists below.
+		public enum EnumGainLineIn { Gain0 = 0, Gain9 = 1, Gain15 = 2, Gain18 = 3 }
+
+		// Outputs count up to the 0 dB step; Gain3 names that step 3 as default.
+		public enum EnumGainLineOut { Gain_18 = 0, Gain_15 = 1, Gain_9 = 2, Gain0 = 3, Gain3 = 3 }
+
 		public GainLine(DSPBlock dspBlock)
 		    : base(dspBlock)
 		{

@@ -1,8 +1,6 @@
 using System;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.Interface;
 using BravaNor.MatrixGUI.Constants;
-using BravaNor.MatrixGUI.Communication;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
 {
