@@ -16,6 +16,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         /// <summary>
         /// Each entry wraps a byte array; the struct itself sets no length on it.
         /// </summary>
+        [Serializable]
         public struct MacAddress
         {
             public Byte[] bytes;

@@ -15,6 +15,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         /// <summary>
         /// Pairs a file name with its raw content bytes.
         /// </summary>
+        [Serializable]
         public struct WebFile
         {
             public string filename;
