@@ -1,8 +1,6 @@
 using System;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.Interface;
 using BravaNor.MatrixGUI.Constants;
-using BravaNor.MatrixGUI.Communication;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
 {
@@ -18,6 +16,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         /// <summary>
         /// Each entry wraps a byte array; the struct itself sets no length on it.
         /// </summary>
+        [Serializable]
         public struct MacAddress
         {
             public Byte[] bytes;

@@ -1,9 +1,7 @@
 using System;
 using System.Text;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.DSPLibrary.Interface;
 using BravaNor.MatrixGUI.Constants;
-using BravaNor.MatrixGUI.Communication;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
 {
@@ -17,6 +15,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         /// <summary>
         /// Pairs a file name with its raw content bytes.
         /// </summary>
+        [Serializable]
         public struct WebFile
         {
             public string filename;
