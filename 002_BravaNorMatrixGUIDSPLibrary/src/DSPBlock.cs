@@ -9,7 +9,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
     }
 
     [Serializable]
-    public class DSPBlock : ParameterParent, ICloneable, IComparable {
+    public partial class DSPBlock : ParameterParent, ICloneable, IComparable {
         public DSPBlockType Type;
         public int BlockId = -1;
         public int GangId = -1;

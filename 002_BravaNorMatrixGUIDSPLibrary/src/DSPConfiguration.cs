@@ -13,7 +13,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
     /// class describing the structure of the GuiConfiguration
     /// </summary>
     [Serializable]
-    public class DSPConfiguration : ICloneable
+    public partial class DSPConfiguration : ICloneable
     {
         [XmlIgnore, NonSerialized]
         public const int MaximumBlocksPerStack = 16;

@@ -13,7 +13,7 @@ using BravaNor.Localization;
 namespace BravaNor.MatrixGUI.DSPLibrary
 {
 	[Serializable()]
-	public class DSPProject : ICloneable
+	public partial class DSPProject : ICloneable
 	{
 		public delegate void ProjectModifiedChangedHandler(Object sender, bool ProjectModified, string projectName);
 

@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 	/// family, hardware and port behaviour for the whole stack.
 	/// </summary>
 	[System.Serializable()]
-	public class DSPStack : ICloneable { // For XML-Serialisation
+	public partial class DSPStack : ICloneable { // For XML-Serialisation
 		
 		// Save: These are saved in file
 
@@ -713,7 +713,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 	}
 
 	[System.Serializable()]
-	public class DSPStackCollection : List<DSPStack> {
+	public partial class DSPStackCollection : List<DSPStack> {
 
 		public void ReorderToEndOfList(DSPStack stack) {
 			// A stack not in the list is simply appended.

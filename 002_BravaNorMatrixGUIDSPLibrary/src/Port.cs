@@ -11,7 +11,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
     ///     dspblock.h file. Also used to communicate with blocks.
     /// </summary>
     [Serializable]
-    public class Port : IComparable {
+    public partial class Port : IComparable {
 
 	    #region Instance Variables
         /// <summary>

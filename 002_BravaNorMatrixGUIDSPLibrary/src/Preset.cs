@@ -8,7 +8,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
     ///     will be stored in the <see cref="DSPConfiguration" />.
     /// </summary>
     [Serializable]
-    public class Preset : ICloneable {
+    public partial class Preset : ICloneable {
         /// <summary>
         ///     The description of the preset.
         /// </summary>

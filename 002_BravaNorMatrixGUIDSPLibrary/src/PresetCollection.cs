@@ -10,7 +10,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
     /// must re-subscribe after deserialization.
     /// </summary>
     [Serializable]
-    public class PresetCollection : IList<Preset>
+    public partial class PresetCollection : IList<Preset>
     {
         public enum EventReason
         {

@@ -9,7 +9,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
     /// link. Parameter is runtime-only, so it is null after deserialization.
     /// </summary>
     [Serializable]
-    public class PresetParameter : ICloneable
+    public partial class PresetParameter : ICloneable
     {
         public ParameterValueId Id;
         public DSPBlock Block;

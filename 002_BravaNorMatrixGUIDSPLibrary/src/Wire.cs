@@ -10,7 +10,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
     /// the Id fields carry the connection through serialization.
     /// </summary>
     [Serializable]
-    public class Wire : ICloneable
+    public partial class Wire : ICloneable
     {
         public int WireId;
 

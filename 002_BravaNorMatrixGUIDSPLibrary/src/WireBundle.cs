@@ -9,7 +9,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
     /// queries read the first wire, so all wires are assumed to share both stacks.
     /// </summary>
     [Serializable]
-    public class WireBundle
+    public partial class WireBundle
     {
         public DSPWireBundleRunTime RunTime;
         public List<int> TurningLocations = null;

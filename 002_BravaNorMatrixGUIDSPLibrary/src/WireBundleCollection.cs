@@ -11,7 +11,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 	/*******************************************************************************************/
 
 	[Serializable()]
-	public class WireBundleCollection : List<WireBundle>
+	public partial class WireBundleCollection : List<WireBundle>
 	{
 
 		/*****************************************************************************************/
