@@ -106,6 +106,23 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		Audio = 0x04000,
 		Control = 0x08000,
 		Network = 0x10000,
+
+		/// <summary>
+		/// Surround blocks that share one parameter window per group (-8 horizontal, -7 vertical,
+		/// -9 speaker EQ); no block of this library creates them.
+		/// </summary>
+		PerfSurroundHorizontal = 0x04030,
+		PerfSurroundHorizontalEx = 0x04031,
+		PerfSurroundAutoConfigure = 0x04032,
+		PerfSurroundHorz_Vert = 0x04033,
+		PerfSurroundVertical = 0x04034,
+		PerfSurroundVerticalEx = 0x04035,
+		PerfSurroundVert_Horz = 0x04036,
+		PerfSurroundVert_HorzEx = 0x04037,
+		PerfSpkEqSurroundHorz = 0x04038,
+		PerfSpkEqSurroundVert = 0x04039,
+		PerfSpkEqSurroundAutoConfigure = 0x0403A,
+		PerfSpkEqVert_SurroundHorz = 0x0403B,
 	}
 
 
@@ -236,7 +253,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 	  See: @ref wire_bundunle_flow_detection */
 	/*******************************************************************************************/
 	[Serializable()]
-	public struct DSPWireBundleRunTime
+	public partial struct DSPWireBundleRunTime
 	{
 		/*******************************************************************************************************/
 		/**  Indicates if x-movement (horizontal) must be swapped due to relative location of DSPStacks.
@@ -400,7 +417,13 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		None = 0,
 		Vertical = 1,
 		Horizontal = 2,
-		Single = 3
+		Single = 3,
+		/// <summary>
+		/// Both stacks the panels and sets the second one beside the first; SPRING panels get the
+		/// min/max button.
+		/// </summary>
+		Both = 4,
+		SPRING = 5
 	} // ParameterPanelAlignmentType
 
 
@@ -751,7 +774,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		/**  Show "advanced GUI" where relation between first and second layer stacks
 		  could be defined */
 		/********************************************************************************/
-		Link = 1
+		Link = 1,
+
+		NoteForm = 2
 	} // enum TypeOpenForm
 
 

@@ -1255,6 +1255,10 @@ namespace BravaNor.MatrixGUI.DSPLibrary
                 result.Links.Add(cloned);
             }
 
+            result.UserNotes = new Notes.NoteCollection();
+            foreach (Notes.Note note in UserNotes)
+                result.UserNotes.Add(note.GetClone());
+
             return result;
         }
     }
