@@ -106,6 +106,10 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		Audio = 0x04000,
 		Control = 0x08000,
 		Network = 0x10000,
+		/// <summary>
+		/// Family bit of voice stacks; no block of this library carries it.
+		/// </summary>
+		Voice = 0x20000,
 
 		/// <summary>
 		/// Surround blocks that share one parameter window per group (-8 horizontal, -7 vertical,
@@ -419,8 +423,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		Horizontal = 2,
 		Single = 3,
 		/// <summary>
-		/// Both stacks the panels and sets the second one beside the first; SPRING panels get the
-		/// min/max button.
+		/// Both: a window of one panel that resizes as far as the panel allows; SPRING panels get
+		/// the min/max button.
 		/// </summary>
 		Both = 4,
 		SPRING = 5

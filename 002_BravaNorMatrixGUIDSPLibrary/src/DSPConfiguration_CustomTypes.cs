@@ -121,7 +121,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
     /// A group of blocks that share one set of parameters; LinkedBlocks is rebuilt from DSPBlockIds
     /// after deserialization, and each membership is counted in the block's ConnectedLinks.
     /// </summary>
-    [Serializable] public class DSPLink : ParameterParent {
+    [Serializable] public partial class DSPLink : ParameterParent {
         public Int32 LinkId;
         public LinkType Type;
         public string Description;

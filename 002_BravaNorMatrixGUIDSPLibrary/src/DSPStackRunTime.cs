@@ -6,7 +6,7 @@ using System.Drawing;
 namespace BravaNor.MatrixGUI.DSPLibrary
 {
   [Serializable]
-  public struct DSPStackRunTime
+  public partial struct DSPStackRunTime
   {
     #region Constants
 

@@ -1,6 +1,5 @@
 namespace BravaNor.MatrixGUI.Forms
 {
-	using DSPLibrary;
 
 	public class DSPStackBackup : DSPStack
 	{

@@ -3,7 +3,6 @@ namespace BravaNor.MatrixGUI.Forms
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using DSPLibrary;
 	using BravaNor.Localization;
 
 	public partial class ReverseWiringForm : DefaultForm

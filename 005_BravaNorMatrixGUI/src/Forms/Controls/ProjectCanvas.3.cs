@@ -1,33 +1,14 @@
-using BravaNor.Forms.Controls.ProjectCanvasInternal;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Compression;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.Exceptions;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
-using BravaNor.MatrixGUI.Forms.Controls.BindingPathConfigurator;
-using BravaNor.MatrixGUI.Forms.Controls.Frontpanel;
-using BravaNor.MatrixGUI.Forms.Controls.HyperConnection;
 using BravaNor.MatrixGUI.Forms.Controls.ProjectCanvasInternal;
-using BravaNor.MatrixGUI.Forms.Controls.ProjectCanvasInternal.View;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
-using BravaNor.MatrixGUI.Forms.Dialogs;
-using BravaNor.MatrixGUI.Forms.Dialogs.ParametricEditing;
-using BravaNor.MatrixGUI.Forms.Dialogs.Settings;
-using BravaNor.MatrixGUI.Forms.Dialogs.Setup;
-using BravaNor.MatrixGUI.Forms.Dialogs.Upgrade;
-using BravaNor.MatrixGUI.IO;
-using Libraries.Utils;
-using RouteServiceSharedObjects;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using HarveyPlatformConfig;
-using BravaNor.MatrixGUI.Forms.Controls.Allocations;
-using BravaNor.MatrixGUI.Forms.Dialogs.Hardware;
-using BravaNor.MatrixGUI.Forms.Controls.PortPlacement;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
 {

@@ -12,16 +12,8 @@ using System.Threading;
 using System.Windows.Forms;
 
 using BravaNor.Localization;
-using BravaNor.HARVEY.Utility.StateObjects;
-using BravaNor.HARVEY.Utility.StateObjects.Remote;
-using BravaNor.MatrixGUI.Forms.Controls.ColorDialog;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPStackFamilies;
-using BravaNor.MatrixGUI.Forms.Dialogs;
-using BravaNor.MatrixGUI.Remote;
 using BravaNor.MatrixGUI.Utils;
-using BravaNor.MatrixGUI.Volume;
-using BravaNor.MatrixGUI.Volume.Import;
 using Constants;
 
 using BravaNor.MatrixGUI.Properties;

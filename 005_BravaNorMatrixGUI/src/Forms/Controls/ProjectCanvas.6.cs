@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Drawing.Design;
-using BravaNor.HarveyComm.Data;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.HarveyState;

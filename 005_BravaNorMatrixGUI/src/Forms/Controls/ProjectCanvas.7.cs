@@ -7,19 +7,12 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Clipboard.Exchange.V4;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.Errors;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
-using BravaNor.MatrixGUI.DSPMatrixVisuals;
-using BravaNor.MatrixGUI.DSPProcEmbedded;
-using BravaNor.MatrixGUI.DSPProcVisuals;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
-using BravaNor.MatrixGUI.Forms.GraphicProcessingForm;
-using BravaNor.MatrixGUI.Forms.MatrixForms;
 using Serilog;
 
     namespace BravaNor.MatrixGUI.Forms.Controls

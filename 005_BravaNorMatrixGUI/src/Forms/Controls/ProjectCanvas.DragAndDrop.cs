@@ -1,17 +1,8 @@
-using BravaNor.Common;
-using BravaNor.Common.CircuitLineRoutingDataTypes;
-using BravaNor.Common.Containers;
-using BravaNor.Common.Helpers;
 using BravaNor.Localization;
-using BravaNor.LogicEditor.CalcObjectPropertyFramework;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.Headers;
-using BravaNor.MatrixGUI.DSPLibrary.LogicRelated.SignalData;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
-using BravaNor.MatrixGUI.Forms.Factory;
 using BravaNor.MatrixGUI.Properties;
-using BravaNor.MatrixGUIDataTypes.DataVizualization;
 using BravaNor.ProjectEditing.NotesEditing;
 using Serilog.Events;
 using System;
@@ -22,10 +13,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using static BravaNor.MatrixGUI.DSPLibrary.Helper;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation;
-using static BravaNor.MatrixGUIDataTypes.DataVizualization.DataVizConfigurationCanvas;
-using static BravaNor.MatrixGUIDataTypes.DataVizualization.DataVizNodeLayoutSettings;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
 {

@@ -8,12 +8,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using BravaNor.MatrixGUI.Datatypes;
 using BravaNor.MatrixGUI.Properties;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
-using BravaNor.MatrixGUI.DSPLibrary.Serializable;
 using BravaNor.MatrixGUI.Forms.Controls.ProjectCanvasControls;
 using BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal;
 using BravaNor.MatrixGUI.Utils;

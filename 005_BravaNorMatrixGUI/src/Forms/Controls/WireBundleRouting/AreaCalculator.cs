@@ -1,5 +1,5 @@
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using System;
 using System.Drawing;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.AutoSizeConstants;

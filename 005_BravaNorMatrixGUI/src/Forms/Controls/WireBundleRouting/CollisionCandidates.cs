@@ -1,7 +1,5 @@
-using CM.Common.Calculation;
 using BravaNor.MatrixGUI.DSPLibrary;
 using System.Collections.Generic;
-using Util.GreyMatter;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

@@ -2,7 +2,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {
 	using BravaNor.MatrixGUI.Collections;
 	using BravaNor.MatrixGUI.DSPLibrary;
-	using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+	using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 	using BravaNor.MatrixGUI.Properties;
 	using Serilog.Events;
 	using System;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
-using BravaNor.MatrixGUI.Enum;
-using BravaNor.MatrixGUI.Forms.Controls.WireRouting.Algorithms;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using SerilogTraceListener;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting

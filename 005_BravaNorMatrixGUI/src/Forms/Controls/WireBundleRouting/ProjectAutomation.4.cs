@@ -1,25 +1,11 @@
 using System;
-using System.CodeDom;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Diagnostics.SymbolStore;
 using System.Drawing;
-using System.Dynamic;
 using System.Linq;
 using System.Collections;
-using BravaNor.DSPLogging;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.ProjSt;
-using BravaNor.MatrixGUI.Forms.Controls.NodeRouting.Collision;
-using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.Visualisation;
-using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.WireBundleVisualisation;
-using BravaNor.MatrixGUI.DSPLibrary.Enums;
-using BravaNor.RouteService.RuntimeData;
-using BravaNor.RouteService.Settings;
-using IconSet;
-using JetBrains.Annotations;
-using Optimization = BravaNor.MatrixGUI.Utility.Optimization;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

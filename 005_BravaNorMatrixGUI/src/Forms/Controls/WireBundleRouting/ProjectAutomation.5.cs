@@ -4,15 +4,8 @@ using System.Text;
 using System.Linq;
 using System.Drawing;
 using System.Threading;
-using BravaNor.MatrixGUI.AppConfig;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Forms.MainForm;
-using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.NodeLayouters;
-using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.TurningLocationFinder;
-using BravaNor.MatrixGUI.Utility;
-using HarveyPlatformConfig;
-using BravaNor.MatrixGUI.Forms.ProjectManagerControl;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

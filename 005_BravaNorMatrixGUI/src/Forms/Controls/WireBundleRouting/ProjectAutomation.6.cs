@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.WireBundleGraph;
-using Util.Extensions;
-using Util.HarveyTraceSource.ForHarvey469.With_TryCatch;
-using static Localization.Strings2;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

@@ -1,12 +1,8 @@
-using CM.Common.Calculation;
-using CM.Common.Editing;
 using Serilog.Events;
 using System;
 using System.Diagnostics;
 using System.Linq;
 using BravaNor.MatrixGUI.DSPLibrary;
-using Util;
-using Util.GreyMatter;
 using WireBundleLine = BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime.WireBundleLine;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting

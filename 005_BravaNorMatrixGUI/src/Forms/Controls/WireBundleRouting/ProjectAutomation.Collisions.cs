@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 
 
 

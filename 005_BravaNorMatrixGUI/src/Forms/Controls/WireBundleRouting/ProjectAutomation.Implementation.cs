@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 
 
 

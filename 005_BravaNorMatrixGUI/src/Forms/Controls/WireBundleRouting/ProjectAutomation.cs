@@ -6,10 +6,8 @@ using System.Threading;
 
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
-using BravaNor.MatrixGUI.Forms.Controls.Nodes;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
-using BravaNor.MatrixGUI.Forms.Page;
 using BravaNor.MatrixGUI.Properties;
 using static BravaNor.MatrixGUI.Forms.Controls.ProjectCanvas;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation;

@@ -1,10 +1,8 @@
 using BravaNor.MatrixGUI.Collections;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
-using BravaNor.MatrixGUI.DSPLibrary.WireBundleSelector;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using System;
-using BravaNor.MatrixGUI.DSPLibrary.WireBundleCollectionTypes;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Forms.Canvas.WireBundleAutosizingFeatures;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

@@ -2,9 +2,8 @@ using System.Linq;
 using BravaNor.MatrixGUI.Collections;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using System.Drawing;
-using BravaNor.MatrixGUI.DSPLibrary.WireBundleSelector;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting

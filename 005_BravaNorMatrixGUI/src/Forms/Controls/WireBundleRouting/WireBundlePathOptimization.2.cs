@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using BravaNor.MatrixGUI.DSPLibrary;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.Collections;

@@ -2,8 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
-using BravaNor.MatrixGUI.MatrixStackConfiguration;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using System;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting

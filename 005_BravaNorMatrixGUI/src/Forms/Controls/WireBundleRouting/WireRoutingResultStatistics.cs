@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Serilog;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.Serialization;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {

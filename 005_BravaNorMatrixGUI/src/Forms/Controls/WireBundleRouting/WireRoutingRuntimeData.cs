@@ -1,5 +1,4 @@
 using System;
-using BravaNor.MatrixGUI.DSPLibrary.RuntimeData;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {
