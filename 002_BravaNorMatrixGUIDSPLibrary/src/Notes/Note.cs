@@ -8,7 +8,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.Notes
     /// stack's; the colours are ARGB values and Opacity is a percentage.
     /// </summary>
     [Serializable]
-    public class Note
+    public class Note : IBigGridCanvasItem
     {
         public int Id;
         public string Text = "";
