@@ -1124,6 +1124,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             result.sendParameterToTarget = null;	//do not clone events
             result.sendRevertParameterChanges = null;	//do not clone events
             result.startPresetChanged = null;	//do not clone events
+            result.HyperNodes = new List<BravaNor.Hypermatrix.HyperNodeConfig>(HyperNodes);
 
             result.AudioStacks = new DSPStackCollection();
             foreach (DSPStack stack in AudioStacks)

@@ -539,6 +539,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 			this.Configuration.PostDeserialize(this);
             
 			this.Version = DSPProject.CurrentVersion;
+			CalculateWireBundleAndStackRuntime();
 		}
 
 
