@@ -6403,6 +6403,132 @@ namespace  BravaNor.Localization {
             }
         }
         
+        public static string AutoWireRouting {
+            get {
+                return ResourceManager.GetString("AutoWireRouting", resourceCulture);
+            }
+        }
+        
+        public static string AutoWireRoutingActivate {
+            get {
+                return ResourceManager.GetString("AutoWireRoutingActivate", resourceCulture);
+            }
+        }
+        
+        public static string AutoWireRoutingDeactivate {
+            get {
+                return ResourceManager.GetString("AutoWireRoutingDeactivate", resourceCulture);
+            }
+        }
+        
+        public static string ConnectedDeviceNotInHyperConfig {
+            get {
+                return ResourceManager.GetString("ConnectedDeviceNotInHyperConfig", resourceCulture);
+            }
+        }
+        
+        public static string DialogMainFrameOnlineVia {
+            get {
+                return ResourceManager.GetString("DialogMainFrameOnlineVia", resourceCulture);
+            }
+        }
+        
+        public static string ExampleProjects {
+            get {
+                return ResourceManager.GetString("ExampleProjects", resourceCulture);
+            }
+        }
+        
+        public static string FileAccessDenied {
+            get {
+                return ResourceManager.GetString("FileAccessDenied", resourceCulture);
+            }
+        }
+        
+        public static string MenuHideBundlesForExpandedStacks {
+            get {
+                return ResourceManager.GetString("MenuHideBundlesForExpandedStacks", resourceCulture);
+            }
+        }
+        
+        public static string MenuHideBundlesForInactiveLayer {
+            get {
+                return ResourceManager.GetString("MenuHideBundlesForInactiveLayer", resourceCulture);
+            }
+        }
+        
+        public static string MenuHighlightSelectedDevice {
+            get {
+                return ResourceManager.GetString("MenuHighlightSelectedDevice", resourceCulture);
+            }
+        }
+        
+        public static string MenuPaste {
+            get {
+                return ResourceManager.GetString("MenuPaste", resourceCulture);
+            }
+        }
+        
+        public static string MenuProjectHyperSetup {
+            get {
+                return ResourceManager.GetString("MenuProjectHyperSetup", resourceCulture);
+            }
+        }
+        
+        public static string MenuSelectedDevice {
+            get {
+                return ResourceManager.GetString("MenuSelectedDevice", resourceCulture);
+            }
+        }
+        
+        public static string MessageAdaptProjectToDevice {
+            get {
+                return ResourceManager.GetString("MessageAdaptProjectToDevice", resourceCulture);
+            }
+        }
+        
+        public static string MessageProjectNotCompatibleToDevice {
+            get {
+                return ResourceManager.GetString("MessageProjectNotCompatibleToDevice", resourceCulture);
+            }
+        }
+        
+        public static string MessageProjectNotCompatibleToDeviceCheckInterfaces {
+            get {
+                return ResourceManager.GetString("MessageProjectNotCompatibleToDeviceCheckInterfaces", resourceCulture);
+            }
+        }
+        
+        public static string NoteAdd {
+            get {
+                return ResourceManager.GetString("NoteAdd", resourceCulture);
+            }
+        }
+        
+        public static string ProjectDeviceChangeNotAvailable {
+            get {
+                return ResourceManager.GetString("ProjectDeviceChangeNotAvailable", resourceCulture);
+            }
+        }
+        
+        public static string ProjectDeviceChangeOffer {
+            get {
+                return ResourceManager.GetString("ProjectDeviceChangeOffer", resourceCulture);
+            }
+        }
+        
+        public static string ProjectTypenameHypermatrix {
+            get {
+                return ResourceManager.GetString("ProjectTypenameHypermatrix", resourceCulture);
+            }
+        }
+        
+        public static string messageNotAllNodesConnectedForCommand {
+            get {
+                return ResourceManager.GetString("messageNotAllNodesConnectedForCommand", resourceCulture);
+            }
+        }
+        
     }
 }
 #pragma warning restore 1591

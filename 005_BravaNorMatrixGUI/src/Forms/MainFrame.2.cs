@@ -8,8 +8,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using Serilog;
-using Serilog.Sinks.SystemConsole.Themes;
-using Serilog.Sinks.RollingFile;
 using Serilog.Events;
 using BravaNor.ProjectCopyPaste;
 using BravaNor.HarveyPlatform;
@@ -20,14 +18,8 @@ using BravaNor.MatrixGUI.Communication;
 using BravaNor.MatrixGUI.Properties;
 using BravaNor.Forms.Controls;
 using BravaNor.Localization;
-using BravaNor.HarveyState;
-using BravaNor.HarveyState.State;
-using BravaNor.HarveyRemoteControlManager;
 using System.Diagnostics;
-using BravaNor.HarveyUpdate;
-using BravaNor.DeviceUpdate;
 using System.Xml.XPath;
-using BravaNor.Constants;
 
 
 
@@ -841,7 +833,7 @@ namespace BravaNor.MatrixGUI.Forms
             ProjectCanvas activeCanvas = GetActiveProjectCanvas();
             if (activeCanvas == null)
                 return;
-            if (!CloseProjectCanvas(activeCanvas))
+            if (!CloseProjectCanvas(activeCanvas, tabStripItem))
                 return;
             docTabStrip.RemoveTab(tabStripItem);
             activeCanvas = GetActiveProjectCanvas();

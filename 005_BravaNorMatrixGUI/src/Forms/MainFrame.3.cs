@@ -1,8 +1,7 @@
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.HarIfCodecs;
-using BravaNor.MatrixGUI.HvyFileHandling;
+using BravaNor.MatrixGUI.FileHandling;
 using BravaNor.MatrixGUI.ImportExport;
 using System;
 using System.Collections.Generic;
@@ -154,6 +153,7 @@ namespace BravaNor.MatrixGUI.Forms
                             // The conversion log is saved tagged with the current codec's version
                             // triple, next to the converted file's name.
                             ConversionLogger.SaveToFile(
+                                Application.ExecutablePath,
                                 currentCodecTranslator.CodecDescription.HarIfVersion.Major,
                                 currentCodecTranslator.CodecDescription.HarIfVersion.Control,
                                 currentCodecTranslator.CodecDescription.HarIfVersion.Gui,

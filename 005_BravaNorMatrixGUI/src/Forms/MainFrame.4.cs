@@ -1,15 +1,10 @@
-using DSPLib;
 using BravaNor.Forms;
 using BravaNor.Forms.Controls;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPModel;
 using BravaNor.MatrixGUI.Forms;
-using BravaNor.MatrixGUI.Forms.CanvasEditingProperties;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Forms.Scriptwizard;
-using BravaNor.MatrixGUI.Transient;
 using BravaNor.MatrixGUI.Utils;
 using Serilog;
 using System;
@@ -36,9 +31,9 @@ namespace BravaNor.MatrixGUI.Forms
             {
                 // Flips only between the device and control layers; any other visible layer also
                 // switches to the device layer.
-                if (canvas.VisibleLayer == DrawingLayers.Devices)
-                    SetCanvasLayer(DrawingLayers.Controls);
-                else SetCanvasLayer(DrawingLayers.Devices);
+                if (canvas.VisibleLayer == DrawingLayers.Audio)
+                    SetCanvasLayer(DrawingLayers.Control);
+                else SetCanvasLayer(DrawingLayers.Audio);
             }
         }
 

@@ -1,15 +1,9 @@
-using BravaNor.AssetLibrary.Hardware.Test;
 using BravaNor.HarveyPlatform;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Configuration.Hardware;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.Dante;
-using BravaNor.MatrixGUI.DSPLibrary.Harvey;
-using BravaNor.MatrixGUI.DSPLibrary.Misc;
 using BravaNor.MatrixGUI.DSPLibrary.RuntimeData;
 using BravaNor.MatrixGUI.Forms.Controls;
 using BravaNor.MatrixGUI.Properties;
-using BravaNor.TwinVision.DeviceUpdate.Projects;
 using HarveyHelp;
 using System;
 using System.ComponentModel;
@@ -18,8 +12,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Util;
-using Util.PrintUtil;
 
 namespace BravaNor.MatrixGUI.Forms
 {

@@ -17,27 +17,16 @@ using System.Resources;
 
 using Forms = System.Windows.Forms;
 
-using BravaNor.Controls;
-using BravaNor.Core;
-using BravaNor.Devices;
 using BravaNor.Forms;
 using BravaNor.Forms.Controls;
-using BravaNor.License;
-using BravaNor.MatrixGUI.Core.Controls;
 using BravaNor.MatrixGUI.Forms.Controls;
 using BravaNor.MatrixGUI.Properties;
-using BravaNor.Messages;
-using BravaNor.Proxies;
-using BravaNor.Proxies.Matrix;
-using BravaNor.Themes;
 
-using BravaNor.Utility;
 
-using BravaNor.Drawing;
 
 namespace BravaNor.MatrixGUI.Forms
 {
-    public partial class MainFrame : BravaNor.Forms.DefaultForm, INotifyPropertyChanged
+    public partial class MainFrame : DefaultForm, INotifyPropertyChanged
     {
         /// <summary>
         /// Builds the window's controls with layout suspended until the end. The zoom menu is

@@ -10,19 +10,15 @@ using System.IO;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Configuration.Provider;
-using BravaNor.DSPLib.Constants;
 using BravaNor.MatrixGUI.Forms.Controls;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.UI;
 using BravaNor.MatrixGUI.Properties;
 using BravaNor.Forms.Controls;
-using BravaNor.Forms.Format;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.MainFrameExtensions;
 using HarveyHelp;
-using Harvey;
 using HarveyUpdate;
 using Serilog;
 using PerformanceHeuristic;
@@ -49,7 +45,7 @@ namespace BravaNor.MatrixGUI.Forms
 
         public delegate void CanvasActivatedHandler(object sender, ProjectCanvas canvas, bool loadActivePreset);
         public event CanvasActivatedHandler CanvasActivated;
-        public delegate void CanvasClosingHandler(object sender, ProjectCanvas canvas);
+        public delegate void CanvasClosingHandler(object sender, CanvasClosingEventArgs args);
 
         public event CanvasClosingHandler CanvasClosing;
 
@@ -178,11 +174,11 @@ namespace BravaNor.MatrixGUI.Forms
         {
             // Level_offset adds the headroom reserve to the configured offset. Reference_level
             // returns the configured offset without it.
-            get { return Properties.Settings.Default.LevelOffset + MatrixGUI.Constants.GlobalConstants.HeadroomReserve; }
+            get { return (float)Properties.Settings.Default.LevelOffset + MatrixGUI.Constants.GlobalConstants.HeadroomReserve; }
         }
         public float Reference_level
         {
-            get { return Properties.Settings.Default.LevelOffset; }
+            get { return (float)Properties.Settings.Default.LevelOffset; }
         }
 
         public BravaNor.MatrixGUI.DSPLibrary.RuntimeData.PerfResults ActiveProjectRessourceInfoData

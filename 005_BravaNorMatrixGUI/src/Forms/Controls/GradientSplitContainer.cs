@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
-using HSE.CollapsibleSplitContainer;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
 {
@@ -10,7 +9,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
   /// Split container whose background is a gradient header strip GradientHeight pixels tall, with
   /// PanelColor or BackgroundImage filling the rest.
   /// </summary>
-  public class GradientSplitContainer : CollapsibleSplitContainer.CollapsibleSplitContainer
+  public class GradientSplitContainer : CollapsibleSplitContainer
   {
 
     private Color _PanelColor = SystemColors.Control;
