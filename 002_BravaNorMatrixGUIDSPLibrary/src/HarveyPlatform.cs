@@ -28,12 +28,12 @@ namespace BravaNor.HarveyPlatform
         /// <summary>The products the GUI knows (Products.AllConfigs).</summary>
         public static readonly HarveyPlatformConfig[] AllConfigs =
         {
-            new HarveyPlatformConfig(ProductID.Harvey_mx16, "MX16", 16, 16, 0, 1000f, 4000000f, NoNetwork, AllBlocks),
-            new HarveyPlatformConfig(ProductID.Harvey_mx16_cobranet, "MX16 CobraNet", 16, 16, 0, 1000f, 4000000f, Cobranet, AllBlocks),
-            new HarveyPlatformConfig(ProductID.Harvey_mx16_dante, "MX16 Dante", 16, 16, 0, 1000f, 4000000f, Dante, AllBlocks),
+            new HarveyPlatformConfig(ProductID.Harvey_mx16, "MX16", 16, 16, 0, 1000f, 960000f, NoNetwork, AllBlocks),
+            new HarveyPlatformConfig(ProductID.Harvey_mx16_cobranet, "MX16 CobraNet", 16, 16, 0, 1000f, 960000f, Cobranet, AllBlocks),
+            new HarveyPlatformConfig(ProductID.Harvey_mx16_dante, "MX16 Dante", 16, 16, 0, 1000f, 960000f, Dante, AllBlocks),
             // the AVC product runs no automixer (see Connection.CanGoOnlineWithProject)
-            new HarveyPlatformConfig(ProductID.Harvey_mx16_avc, "MX16 AVC", 16, 16, 0, 1000f, 4000000f, NoNetwork, new[] { DSPBlockType.AutoMixer }),
-            new HarveyPlatformConfig(ProductID.Harvey_mx8, "MX8", 8, 8, 1, 500f, 2000000f, NoNetwork, AllBlocks),
+            new HarveyPlatformConfig(ProductID.Harvey_mx16_avc, "MX16 AVC", 16, 16, 0, 1000f, 960000f, NoNetwork, new[] { DSPBlockType.AutoMixer }),
+            new HarveyPlatformConfig(ProductID.Harvey_mx8, "MX8", 8, 8, 1, 500f, 480000f, NoNetwork, AllBlocks),
         };
 
         /// <summary>Throws ArgumentException for a product it does not know (e.g. Unknown).</summary>

@@ -6529,6 +6529,84 @@ namespace  BravaNor.Localization {
             }
         }
         
+        public static string DialogHyperSetupCaption {
+            get {
+                return ResourceManager.GetString("DialogHyperSetupCaption", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupNodeId {
+            get {
+                return ResourceManager.GetString("HyperSetupNodeId", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupNodeName {
+            get {
+                return ResourceManager.GetString("HyperSetupNodeName", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupNodeType {
+            get {
+                return ResourceManager.GetString("HyperSetupNodeType", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupIsServer {
+            get {
+                return ResourceManager.GetString("HyperSetupIsServer", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupServerAddress {
+            get {
+                return ResourceManager.GetString("HyperSetupServerAddress", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupServerPort {
+            get {
+                return ResourceManager.GetString("HyperSetupServerPort", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupAddNode {
+            get {
+                return ResourceManager.GetString("HyperSetupAddNode", resourceCulture);
+            }
+        }
+        
+        public static string HyperSetupRemoveNode {
+            get {
+                return ResourceManager.GetString("HyperSetupRemoveNode", resourceCulture);
+            }
+        }
+        
+        public static string HarveyLoad {
+            get {
+                return ResourceManager.GetString("HarveyLoad", resourceCulture);
+            }
+        }
+        
+        public static string toolTipInvalidDeviceName {
+            get {
+                return ResourceManager.GetString("toolTipInvalidDeviceName", resourceCulture);
+            }
+        }
+        
+        public static string MessageProjectFeaturesNotCompatibleToDeviceFirmware {
+            get {
+                return ResourceManager.GetString("MessageProjectFeaturesNotCompatibleToDeviceFirmware", resourceCulture);
+            }
+        }
+        
+        public static string MessageUacAuthRequired {
+            get {
+                return ResourceManager.GetString("MessageUacAuthRequired", resourceCulture);
+            }
+        }
+        
     }
 }
 #pragma warning restore 1591
