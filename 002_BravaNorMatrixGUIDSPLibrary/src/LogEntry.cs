@@ -21,7 +21,11 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
             /// <summary>
             ///     Some change was done to the configuration.
             /// </summary>
-            Change
+            Change,
+            /// <summary>
+            ///     A note the user wrote for the project when saving it.
+            /// </summary>
+            Project
         }
 
         /// <summary>
