@@ -138,6 +138,35 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
         }
 
         /// <summary>
+        /// Index of the highest input that has a wire, -1 when none has; inputs up to it cannot be removed.
+        /// </summary>
+        public int GetHighestConnectedInputPortIdx()
+        {
+            return this.AudioSinks.FindLastIndex(port => port.IsConnected);
+        }
+
+        public int GetHighestConnectedOutputPortIdx()
+        {
+            return this.AudioSources.FindLastIndex(port => port.IsConnected);
+        }
+
+        /// <summary>
+        /// Removes up to count inputs from the end, stopping at the first one that has a wire or
+        /// cannot be deleted (the last input stays).
+        /// </summary>
+        public void RemoveLastUnconnectedInputChannels(int count)
+        {
+            for (int i = 0; i < count && !this.AudioSinks[this.AudioSinks.Count - 1].IsConnected && this.IsPortDeleteable(this.AudioSinks[this.AudioSinks.Count - 1]); i++)
+                this.DeletePort(this.AudioSinks[this.AudioSinks.Count - 1]);
+        }
+
+        public void RemoveLastUnconnectedOutputChannels(int count)
+        {
+            for (int i = 0; i < count && !this.AudioSources[this.AudioSources.Count - 1].IsConnected && this.IsPortDeleteable(this.AudioSources[this.AudioSources.Count - 1]); i++)
+                this.DeletePort(this.AudioSources[this.AudioSources.Count - 1]);
+        }
+
+        /// <summary>
         /// Removes the row or column for one channel from each node matrix plus its level and mute
         /// entries, keeping every parameter sized to the port count.
         /// </summary>

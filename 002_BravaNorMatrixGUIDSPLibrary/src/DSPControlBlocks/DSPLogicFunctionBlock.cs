@@ -94,6 +94,35 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 			return true;
 		}
 
+		/// <summary>
+		/// Index of the highest input of the stack's blocks that has a wire, -1 when none has.
+		/// </summary>
+		public int GetHighestConnectedControlInputPortIdx()
+		{
+			int highest = -1;
+			foreach (DSPBlock block in DSPStack.DSPBlocks)
+				highest = Math.Max(highest, block.ControlSinks.FindLastIndex(port => port.IsConnected));
+			return highest;
+		}
+
+		/// <summary>
+		/// Gives every block of the stack this many inputs: adds inputs, or removes unwired ones from
+		/// the end (at least two stay).
+		/// </summary>
+		public void ApplyNewControlInputValue(int inputs)
+		{
+			foreach (DSPLogicFunctionBlock block in DSPStack.DSPBlocks)
+			{
+				while (block.ControlSinks.Count < inputs)
+					block.AddInputChannel();
+				while (block.ControlSinks.Count > inputs && !block.ControlSinks[block.ControlSinks.Count - 1].IsConnected
+					&& block.IsPortDeleteable(block.ControlSinks[block.ControlSinks.Count - 1]))
+					block.DeletePort(block.ControlSinks[block.ControlSinks.Count - 1]);
+			}
+			if (DSPStack.Configuration != null)
+				DSPStack.Configuration.GenerateIdsIfNotValid(DSPStack);
+		}
+
 		public override int GetMaximumAdditionalChannels(PortWireFamily portFamily, out ValidationResult reason)
 		{
 			int cnt = base.GetMaximumAdditionalChannels(portFamily, out reason);
