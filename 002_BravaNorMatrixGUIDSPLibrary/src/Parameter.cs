@@ -683,6 +683,29 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		}
 
 		/// <summary>
+		/// The single value (entry 0, 0), as the panels of one-value parameters read it.
+		/// </summary>
+		public int GetParameterValue()
+		{
+			return GetParameterValue(0, 0);
+		}
+
+		public double GetGuiParameterValue()
+		{
+			return GetGuiParameterValue(0, 0);
+		}
+
+		public bool GetParameterState()
+		{
+			return GetParameterState(0, 0);
+		}
+
+		public String GetParameterString()
+		{
+			return GetParameterString(0, 0);
+		}
+
+		/// <summary>
 		/// Link parameters are sent through the configuration of the first linked block; a link
 		/// with no blocks returns -3 without sending.
 		/// </summary>
