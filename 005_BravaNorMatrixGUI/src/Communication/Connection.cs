@@ -1,17 +1,13 @@
 using BravaNor.HarveyComm;
-using BravaNor.HarveyComm.Messages;
 using BravaNor.HarveyPlatform;
 using BravaNor.HarveySetup;
 using BravaNor.HarveyState;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.BNCoder_v1_18_1_compat;
-using BravaNor.MatrixGUI.Converter_v1_18_1_compat;
+using BravaNor.MatrixGUI.BNCoder_v1_15_1;
+using BravaNor.MatrixGUI.Converter_v1_15_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Forms.Dialogs;
-using BravaNor.MatrixGUI.HarIfCodecs;
-using BravaNor.MatrixGUI.Localization;
 using HarveyUpdate;
 using HarveyZeroConfBrowser.Interface;
 using Serilog;
@@ -29,6 +25,10 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using org.bn;
+using Guid = System.Guid;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_15_1.LinkID;
+using Parameter = BravaNor.MatrixGUI.BNCoder_v1_15_1.Parameter;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Communication
 {
@@ -302,7 +302,7 @@ namespace BravaNor.MatrixGUI.Communication
             }
             if (parameter.Count > 0)
             {
-                sendSetParameter(null, -1, -1, ParameterType.ISPOLLBACK, -1, -1, parameter);
+                sendSetParameter(null, -1, -1, ParameterType.Generic, -1, -1, parameter);
             }
         }
 
@@ -711,7 +711,7 @@ namespace BravaNor.MatrixGUI.Communication
             this.OnGlobalMuteNotificationReceived += new OnGlobalMuteNotificationReceivedHandler(Connection_OnGlobalMuteNotificationReceived);
             clientType = new HarIfClientType();
             clientType.Value = new HarIfClientType.HarIfClientTypeEnumType();
-            clientType.Value.Value = HarIfClientType.HarIfClientTypeEnumType.EnumType.Editor;
+            clientType.Value.Value = HarIfClientType.HarIfClientTypeEnumType.EnumType.guiharveymx16;
 
             // creating encoders and decoders that can be used for the given encoding rules
             encoder_ber = CoderFactory.getInstance().newEncoder("BER");
@@ -966,7 +966,7 @@ namespace BravaNor.MatrixGUI.Communication
                     if (!rsc.canConnect(endpoint.Address))
                     {
                         rsc.removeRoute(endpoint, matchService.NetworkAdapter);
-                        Forms.Common.ShowDefaultMessageBox(string.Format(AppResources.CannotConnectToAddress, argResolveThread.target), MessageBoxIcon.Error);
+                        Forms.Common.ShowDefaultMessageBox(string.Format(AppResources.CannotConnectToAddress, argOpenConnectionThread.target), MessageBoxIcon.Error);
                         try
                         {
                             cancelConnection();
@@ -1138,7 +1138,8 @@ namespace BravaNor.MatrixGUI.Communication
         private void StopWaitingForReply(long msgId)
         {
             var trans = RemoveFromWaitingList(msgId);
-            trans.RemoveAllEventHandlers();
+            if (trans != null)
+                trans.RemoveAllEventHandlers();
         }
 
         private void onVersionReplyReceived(HarIfReplyMsg replyMsg)
@@ -1149,7 +1150,7 @@ namespace BravaNor.MatrixGUI.Communication
             {
                 switch (replyMsg.Value.Status.Value.Value)
                 {
-                    case HarIfStatus.HarIfStatusEnumType.EnumType.Ok:
+                    case HarIfStatus.HarIfStatusEnumType.EnumType.success:
                         if (replyMsg.Value.isRepPresent())
                         {
                             if (replyMsg.Value.Rep.Value.isGetVersionsSelected())
@@ -1171,11 +1172,11 @@ namespace BravaNor.MatrixGUI.Communication
                         {
                             break;
                         }
-                    case HarIfStatus.HarIfStatusEnumType.EnumType.Error:
-                    case HarIfStatus.HarIfStatusEnumType.EnumType.InvalidRequest:
+                    case HarIfStatus.HarIfStatusEnumType.EnumType.error:
+                    case HarIfStatus.HarIfStatusEnumType.EnumType.badmsg:
                         Log.Information("Received version reply message.");
                         break;
-                    case HarIfStatus.HarIfStatusEnumType.EnumType.AlarmWait:
+                    case HarIfStatus.HarIfStatusEnumType.EnumType.newconf:
                         break;
                 }
             }
@@ -1843,7 +1844,7 @@ namespace BravaNor.MatrixGUI.Communication
         private static void PrintReplyStatusDiagnostics(IHarveyReply reply)
         {
             Log.Information("Reply {msgid} Status is {status} ", reply.MsgId, reply.RequestStatus);
-            if (reply.RequestStatus == RequestStatus.Error)
+            if (reply.RequestStatus == RequestStatus.DeviceError)
             {
                 Log.Information("(Errorcode: " + reply.DeviceErrorCode + ", " + reply.DeviceErrorDescription + ")");
             }
@@ -1871,7 +1872,7 @@ namespace BravaNor.MatrixGUI.Communication
             request.Value = new HarIfRequest.HarIfRequestChoiceType();
             HarIfSimpleRequest simple = new HarIfSimpleRequest();
             simple.Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType();
-            simple.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.GetVersions;
+            simple.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getVersions;
             request.Value.selectSimple(simple);
             request.Value = new HarIfRequest.HarIfRequestChoiceType();
             request.Value.selectSimple(simple);
@@ -1886,7 +1887,7 @@ namespace BravaNor.MatrixGUI.Communication
             request.Value = new HarIfRequest.HarIfRequestChoiceType();
             HarIfSimpleRequest simple = new HarIfSimpleRequest();
             simple.Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType();
-            simple.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.DeviceReboot;
+            simple.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.reboot;
             request.Value.selectSimple(simple);
             request.Value = new HarIfRequest.HarIfRequestChoiceType();
             request.Value.selectSimple(simple);
@@ -2077,7 +2078,7 @@ namespace BravaNor.MatrixGUI.Communication
                 }
                 else if (msg_BN.Value.Notification.Value.isProjectstateSelected())
                 {   // notifications about loading and unloading projects
-                    if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_18_1_compat.ProjectState.ProjectStateEnumType.EnumType.Loaded)
+                    if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_15_1.ProjectState.ProjectStateEnumType.EnumType.loaded)
                     {
                         Log.Information("Received notification: project loaded");
                         if (((this.ProjectState == ProjectStateEnum.loaded)) && (this.isConnectedToTarget) && (project != null) && (project.Configuration.IsOnline) && !expectingLoadedNotifaction && !ProjectControl.isSendingProject)
@@ -2100,7 +2101,7 @@ namespace BravaNor.MatrixGUI.Communication
                         }
                         expectingLoadedNotifaction = false;
                     }
-                    else if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_18_1_compat.ProjectState.ProjectStateEnumType.EnumType.Unloaded)
+                    else if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_15_1.ProjectState.ProjectStateEnumType.EnumType.unloaded)
                     {
                         Log.Information("Received notification: project unloaded");
                         if (!ProjectControl.isSendingProject)
@@ -2113,7 +2114,7 @@ namespace BravaNor.MatrixGUI.Communication
                             OnProjectDescChanged(this);
                         }
                     }
-                    else if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_18_1_compat.ProjectState.ProjectStateEnumType.EnumType.Disabled)
+                    else if (msg_BN.Value.Notification.Value.Projectstate.Value.Value == BravaNor.MatrixGUI.BNCoder_v1_15_1.ProjectState.ProjectStateEnumType.EnumType.disabled)
                     {
                         Log.Information("Received notification: project disabled");
                         this.goOfflineWithProject();
@@ -2139,31 +2140,31 @@ namespace BravaNor.MatrixGUI.Communication
                 }
                 else if (msg_BN.Value.Notification.Value.isBootstateSelected())
                 {
-                    if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.Ok)
+                    if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.ok)
                     {
                         bootState = BootStateEnum.ok;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.AlarmWait)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.alarmWait)
                     {
                         bootState = BootStateEnum.alarmWait;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.SHDSync)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.shdSync)
                     {
                         bootState = BootStateEnum.shdSync;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.Error)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.error)
                     {
                         bootState = BootStateEnum.error;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.Init)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.init)
                     {
                         bootState = BootStateEnum.init;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.Updating)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.updating)
                     {
                         bootState = BootStateEnum.updating;
                     }
-                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.Rebooting)
+                    else if (msg_BN.Value.Notification.Value.Bootstate.Value.Value == BootState.BootStateEnumType.EnumType.rebooting)
                     {
                         bootState = BootStateEnum.rebooting;
                     }
@@ -2290,7 +2291,7 @@ namespace BravaNor.MatrixGUI.Communication
                                 //imitate byte[] to struct[] conversion
                                 Marshal.Copy(binparams, j * strucSize, ptr, strucSize);
                                 CodecTranslator.bin_int_param pm = (CodecTranslator.bin_int_param)Marshal.PtrToStructure(ptr, typeof(CodecTranslator.bin_int_param));
-                                DSPBlock block = project.Configuration.GetBlockById(new DSPBlockId(pm.stackid, pm.blockid));
+                                DSPBlock block = project.Configuration.GetBlockById(new DSPBlockId(pm.stackid, pm.blockid, -1));
 
                                 //find enum member for bin_param
                                 try
@@ -2326,7 +2327,8 @@ namespace BravaNor.MatrixGUI.Communication
                 DSPBlockId id =
                     new DSPBlockId(
                         (int)notification.Value.ParentID.Value.BlockParam.Value.StackID.Value,
-                        (int)notification.Value.ParentID.Value.BlockParam.Value.BlockID.Value
+                        (int)notification.Value.ParentID.Value.BlockParam.Value.BlockID.Value,
+                        -1
                     );
 
                 //Get Block
@@ -2595,7 +2597,7 @@ namespace BravaNor.MatrixGUI.Communication
                     request.Value = new HarIfRequest.HarIfRequestChoiceType();
                     HarIfPresetRequest presetRequest = new HarIfPresetRequest();
                     presetRequest.Value = new HarIfPresetRequest.HarIfPresetRequestChoiceType();
-                    PresetStoreRequest storeRequest = new SpecificTranslator().saveRequestGuiToBN(preset);
+                    PresetStoreRequest storeRequest = SpecificTranslator.saveRequestGuiToBN(preset);
                     presetRequest.Value.selectStore(storeRequest);
                     request.Value.selectPreset(presetRequest);
                     this.SendRequestDeprecated(request, onDeletePresetReply, onDeletePresetTimeOut);
@@ -2659,8 +2661,8 @@ namespace BravaNor.MatrixGUI.Communication
                     request.Value = new HarIfRequest.HarIfRequestChoiceType();
                     HarIfSetProjectDescriptionReq setProjectDescriptionReq = new HarIfSetProjectDescriptionReq();
                     setProjectDescriptionReq.Value = new HarIfSetProjectDescriptionReq.HarIfSetProjectDescriptionReqSequenceType();
-                    setProjectDescriptionReq.Value.ProjectDescription = new BNCoder_v1_18_1_compat.ProjectDescription();
-                    setProjectDescriptionReq.Value.ProjectDescription.Value = new BNCoder_v1_18_1_compat.ProjectDescription.ProjectDescriptionSequenceType();
+                    setProjectDescriptionReq.Value.ProjectDescription = new BNCoder_v1_15_1.ProjectDescription();
+                    setProjectDescriptionReq.Value.ProjectDescription.Value = new BNCoder_v1_15_1.ProjectDescription.ProjectDescriptionSequenceType();
                     setProjectDescriptionReq.Value.ProjectDescription.Value.ProjectName = new Description();
                     setProjectDescriptionReq.Value.ProjectDescription.Value.ProjectName.Value = projectName;
                     request.Value.selectSetProjectDescription(setProjectDescriptionReq);
@@ -2691,7 +2693,7 @@ namespace BravaNor.MatrixGUI.Communication
                     resource.Value = new ResourceID.ResourceIDChoiceType();
                     OtherResourceID other = new OtherResourceID();
                     other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.Updates;
+                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.update;
                     resource.Value.selectOther(other);
                     subscribe.Value.Value.Add(resource);
                     request.Value.selectSubscribe(subscribe);
@@ -2721,7 +2723,7 @@ namespace BravaNor.MatrixGUI.Communication
                     resource.Value = new ResourceID.ResourceIDChoiceType();
                     OtherResourceID other = new OtherResourceID();
                     other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.ProjectDesc;
+                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.projectdesc;
                     resource.Value.selectOther(other);
                     subscribe.Value.Value.Add(resource);
                     request.Value.selectSubscribe(subscribe);
@@ -2753,7 +2755,7 @@ namespace BravaNor.MatrixGUI.Communication
                     resource.Value = new ResourceID.ResourceIDChoiceType();
                     OtherResourceID other = new OtherResourceID();
                     other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.Mutestate;
+                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.mutestate;
                     resource.Value.selectOther(other);
                     subscribe.Value.Value.Add(resource);
                     msg.Value.selectSubscribe(subscribe);
@@ -2793,7 +2795,7 @@ namespace BravaNor.MatrixGUI.Communication
                     resource.Value = new ResourceID.ResourceIDChoiceType();
                     OtherResourceID other = new OtherResourceID();
                     other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.Projectstate;
+                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.projectstate;
                     resource.Value.selectOther(other);
                     subscribe.Value.Value.Add(resource);
                     msg.Value.selectSubscribe(subscribe);
@@ -2835,7 +2837,7 @@ namespace BravaNor.MatrixGUI.Communication
                     resource.Value = new ResourceID.ResourceIDChoiceType();
                     OtherResourceID other = new OtherResourceID();
                     other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.Bootstate;
+                    other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.bootstate;
                     resource.Value.selectOther(other);
                     subscribe.Value.Value.Add(resource);
                     msg.Value.selectSubscribe(subscribe);
@@ -2909,7 +2911,7 @@ namespace BravaNor.MatrixGUI.Communication
                 resource.Value = new ResourceID.ResourceIDChoiceType();
                 resource.Value.Other = new OtherResourceID();
                 resource.Value.Other.Value = new OtherResourceID.OtherResourceIDEnumType();
-                resource.Value.Other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.HoleProject;
+                resource.Value.Other.Value.Value = OtherResourceID.OtherResourceIDEnumType.EnumType.project;
                 unsubscribe.Value.Value.Add(resource);
 
                 msg.Value.selectUnsubscribe(unsubscribe);
@@ -3018,7 +3020,7 @@ namespace BravaNor.MatrixGUI.Communication
                 foundParams.Value.ParentID = new ParameterParentID();
                 foundParams.Value.ParentID.Value = new ParameterParentID.ParameterParentIDChoiceType();
                 foundParams.Value.LstParams = new LstSetParameter();
-                foundParams.Value.LstParams.Value = new List<BNCoder_v1_18_1_compat.SetParameter>();
+                foundParams.Value.LstParams.Value = new List<BNCoder_v1_15_1.SetParameter>();
                 if (params_List[0].StackID != -1)
                 {
                     foundParams.Value.ParentID.Value.BlockParam = new BlockParamID();
@@ -3045,7 +3047,7 @@ namespace BravaNor.MatrixGUI.Communication
                             foundParams.Value.ParentID = new ParameterParentID();
                             foundParams.Value.ParentID.Value = new ParameterParentID.ParameterParentIDChoiceType();
                             foundParams.Value.LstParams = new LstSetParameter();
-                            foundParams.Value.LstParams.Value = new List<BNCoder_v1_18_1_compat.SetParameter>();
+                            foundParams.Value.LstParams.Value = new List<BNCoder_v1_15_1.SetParameter>();
                             if (params_List[i].StackID != -1)
                             {
 
@@ -3071,8 +3073,8 @@ namespace BravaNor.MatrixGUI.Communication
                     value = params_List[i].value;
                     if (indexIn == -1) indexIn = 0;
                     if (indexOut == -1) indexOut = 0;
-                    BNCoder_v1_18_1_compat.SetParameter setParams = new BNCoder_v1_18_1_compat.SetParameter();
-                    setParams.Value = new BNCoder_v1_18_1_compat.SetParameter.SetParameterSequenceType();
+                    BNCoder_v1_15_1.SetParameter setParams = new BNCoder_v1_15_1.SetParameter();
+                    setParams.Value = new BNCoder_v1_15_1.SetParameter.SetParameterSequenceType();
                     setParams.Value.Id = new ParameterLocalID();
                     setParams.Value.Id.Value = new ParameterLocalID.ParameterLocalIDSequenceType();
                     setParams.Value.Id.Value.Index1 = new Index1();
@@ -3083,7 +3085,7 @@ namespace BravaNor.MatrixGUI.Communication
                     setParams.Value.Id.Value.Name.Value = new ParameterName.ParameterNameEnumType();
                     try
                     {
-                        setParams.Value.Id.Value.Name.Value.Value = new SpecificTranslator().getParameterNameBNfromParameterTypeGui(parameterType, params_List[i].parent);
+                        setParams.Value.Id.Value.Name.Value.Value = SpecificTranslator.getParameterNameBNfromParameterTypeGui(parameterType, params_List[i].parent);
                         setParams.Value.Value = new Parameter();
                         setParams.Value.Value.Value = new Parameter.ParameterChoiceType();
                         setParams.Value.Value = SpecificTranslator.getParameterValueBNfromParameterTypeGui(parameterType, value);
@@ -3115,8 +3117,8 @@ namespace BravaNor.MatrixGUI.Communication
                 value = tmp.value;
                 if (indexIn == -1) indexIn = 0;
                 if (indexOut == -1) indexOut = 0;
-                BNCoder_v1_18_1_compat.SetParameter msg = new BNCoder_v1_18_1_compat.SetParameter();
-                msg.Value = new BNCoder_v1_18_1_compat.SetParameter.SetParameterSequenceType();
+                BNCoder_v1_15_1.SetParameter msg = new BNCoder_v1_15_1.SetParameter();
+                msg.Value = new BNCoder_v1_15_1.SetParameter.SetParameterSequenceType();
                 msg.Value.Id = new ParameterLocalID();
                 msg.Value.Id.Value = new ParameterLocalID.ParameterLocalIDSequenceType();
                 msg.Value.Id.Value.Index1 = new Index1();
@@ -3127,7 +3129,7 @@ namespace BravaNor.MatrixGUI.Communication
                 msg.Value.Id.Value.Name.Value = new ParameterName.ParameterNameEnumType();
                 try
                 {
-                    msg.Value.Id.Value.Name.Value.Value = new SpecificTranslator().getParameterNameBNfromParameterTypeGui(parameterType, tmp.parent);
+                    msg.Value.Id.Value.Name.Value.Value = SpecificTranslator.getParameterNameBNfromParameterTypeGui(parameterType, tmp.parent);
                     msg.Value.Value = SpecificTranslator.getParameterValueBNfromParameterTypeGui(parameterType, value);
                 }
                 catch (ArgumentException e)
@@ -3212,7 +3214,7 @@ namespace BravaNor.MatrixGUI.Communication
             req.Value = new HarIfRequest.HarIfRequestChoiceType();
             HarIfSimpleRequest simp = new HarIfSimpleRequest();
             simp.Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType();
-            simp.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.GetNetwork;
+            simp.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getNetwork;
             req.Value.selectSimple(simp);
             this.SendRequestDeprecated(req, new OnReplyMessageHandlerDeprecated(this.message_OnGetNetworkReplyReceived), new MessageTransaction.OnTimeOutHandler(this.SendRequestDeprecated_OnTimeOut));
         }
@@ -3226,7 +3228,7 @@ namespace BravaNor.MatrixGUI.Communication
             req.Value = new HarIfRequest.HarIfRequestChoiceType();
             HarIfSimpleRequest simp = new HarIfSimpleRequest();
             simp.Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType();
-            simp.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.GetService;
+            simp.Value.Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getService;
             req.Value.selectSimple(simp);
             this.SendRequestDeprecated(req, new OnReplyMessageHandlerDeprecated(this.message_OnGetServiceReplyReceived), new MessageTransaction.OnTimeOutHandler(this.SendRequestDeprecated_OnTimeOut));
         }
@@ -3263,7 +3265,7 @@ namespace BravaNor.MatrixGUI.Communication
             HarIfReplyMsg replyMsg = (HarIfReplyMsg)msg;
             networkSettings.gwAddr = getStringFromIPAdressBN(replyMsg.Value.Rep.Value.GetNetwork.Value.GwAddr);
             networkSettings.ipAddr = getStringFromIPAdressBN(replyMsg.Value.Rep.Value.GetNetwork.Value.IpAddr);
-            networkSettings.isAutoIP = replyMsg.Value.Rep.Value.GetNetwork.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.AutoIp;
+            networkSettings.isAutoIP = replyMsg.Value.Rep.Value.GetNetwork.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.auto;
             networkSettings.nmAddr = getStringFromIPAdressBN(replyMsg.Value.Rep.Value.GetNetwork.Value.NetMask);
 
             if (NetworkSettingsUpdateUpdated != null)
@@ -3376,7 +3378,7 @@ namespace BravaNor.MatrixGUI.Communication
         {
             try
             {
-                if (notification.Value.Value == MuteState.MuteStateEnumType.EnumType.On)
+                if (notification.Value.Value == MuteState.MuteStateEnumType.EnumType.mute)
                 {
                     IsGlobalMuteOn = true;
                 }
@@ -3449,12 +3451,12 @@ namespace BravaNor.MatrixGUI.Communication
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageProjectWithoutAudioConnections, MessageBoxIcon.Error);
                 return false;
             }
-            else if (ProductID != ProductID._6c && projectToSend.ContainsAudioBlockType(DSPBlockType.AVC) && HarveyVersions.Value.Harvey.Value.Minor <= 6 && HarveyVersions.Value.Harvey.Value.Major <= 1)
+            else if (ProductID != ProductID._6c && projectToSend.ContainsAudioBlockType(DSPBlockType.Avc) && HarveyVersions.Value.Harvey.Value.Minor <= 6 && HarveyVersions.Value.Harvey.Value.Major <= 1)
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageNoAvcSupport, MessageBoxIcon.Error);
                 return false;
             }
-            else if (ProductID == ProductID._6c && projectToSend.ContainsAudioBlockType(DSPBlockType.Automixer))
+            else if (ProductID == ProductID._6c && projectToSend.ContainsAudioBlockType(DSPBlockType.AutoMixer))
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageNoAutomixerSupport, MessageBoxIcon.Error);
                 return false;
@@ -3628,9 +3630,9 @@ namespace BravaNor.MatrixGUI.Communication
 
         public void OnGetProjectReplyMsgReceived(HarIfReplyMsg reply)
         {
-            if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.Ok && reply.Value.Rep != null)
+            if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success && reply.Value.Rep != null)
             {
-                receivedProject = SpecificTranslator.ProjectBNToGui(reply.Value.Rep.Value.GetProject, this.FirmwareCodecVersion);
+                receivedProject = SpecificTranslator.ProjectBNToGui(reply.Value.Rep.Value.GetProject);
                 if (receivedProject == null)
                 {
                     MessageBox.Show("Projekt ist beschädigt und konnte nicht geladen werden.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -3640,19 +3642,19 @@ namespace BravaNor.MatrixGUI.Communication
                     CodecMgr.SetStorageCodecVersionTag(receivedProject, this.FirmwareCodecVersion);
                 }
             }
-            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.Ok)
+            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success)
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageBoxNoProjectOnTargetAvailable, MessageBoxIcon.Information);
             }
-            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.Error)
+            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.error)
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageBoxErrorWhileLoadingProjectFromTarget, MessageBoxIcon.Information);
             }
-            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.InvalidRequest)
+            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.badmsg)
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageBoxGetProjectRequestNotUnderstood, MessageBoxIcon.Information);
             }
-            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.AlarmWait)
+            else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.newconf)
             {
                 Forms.Common.ShowDefaultMessageBox(AppResources.MessageBoxGetProjectNewConfState, MessageBoxIcon.Information);
             }
@@ -3700,10 +3702,10 @@ namespace BravaNor.MatrixGUI.Communication
 
         public void SendRequestDeprecated(HarIfRequest req, OnReplyMessageHandlerDeprecated replyMessageReceived, MessageTransaction.OnTimeOutHandler OnTimeOutReceived)
         {
-            var request = new Converter_v1_18_1_compat.HarveyRequest(req);
+            var request = new HarveyCommRequest(req);
             ((IHarveyConnection) this).SendRequest(request, reply =>
             {
-                if (reply.RequestStatus == RequestStatus.TimeOut)
+                if (reply.RequestStatus == RequestStatus.Timeout)
                 {
                     OnTimeOutReceived(req);
                 }
@@ -3724,7 +3726,7 @@ namespace BravaNor.MatrixGUI.Communication
             var internalReplyHandler = new OnReplyMessageHandler(reply =>
             {
                 PrintReplyStatusDiagnostics(reply);
-                if (errorHandler != null && reply.RequestStatus != RequestStatus.Ok) errorHandler(request, reply, replyHandler);
+                if (errorHandler != null && reply.RequestStatus != RequestStatus.Success) errorHandler(request, reply, replyHandler);
                 else replyHandler(reply);
             });
 

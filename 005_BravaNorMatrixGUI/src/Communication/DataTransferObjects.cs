@@ -1,7 +1,10 @@
 namespace BravaNor.MatrixGUI.Communication {
     using System;
-    using BravaNor.MatrixGUI.BNCoder_v1_17_1;
+    using System.Collections.Generic;
+    using System.IO;
+    using BravaNor.MatrixGUI.BNCoder_v1_15_1;
     using BravaNor.HarveyComm;
+    using BravaNor.HarveyComm.Factories;
 
 
     #region "Reply"
@@ -55,9 +58,9 @@ namespace BravaNor.MatrixGUI.Communication {
             
             switch (status)
             {
-                case HarIfStatus.HarIfStatusEnumType.EnumType.HarIfStatusSuccess:
+                case HarIfStatus.HarIfStatusEnumType.EnumType.success:
                     return RequestStatus.Success;
-                case HarIfStatus.HarIfStatusEnumType.EnumType.HarIfStatusError:
+                case HarIfStatus.HarIfStatusEnumType.EnumType.error:
                     return GetStatusFromErrorMsg(msg);
                 // Any status other than success or error is reported as a codec error, not a
                 // device error.
@@ -74,15 +77,12 @@ namespace BravaNor.MatrixGUI.Communication {
         private RequestStatus GetStatusFromErrorMsg(HarIfReplyMsg msg) {
             RequestStatus status = RequestStatus.DeviceError;
 
-            // An error status whose code maps to ECNone is still reported as Success. Only ECBusy
-            // becomes DeviceBusy.
+            // An error status whose code is 0 (none) is still reported as Success. The 1.15.1
+            // protocol names no busy code.
             switch (ErrorCodeToEnum(DeviceErrorCode)) {
 
-                case EC.ECEnumType.EnumType.ECNone:
+                case 0:
                     status = RequestStatus.Success;
-                    break;
-                case EC.ECEnumType.EnumType.ECBusy:
-                    status = RequestStatus.DeviceBusy;
                     break;
                 default:
                     status = RequestStatus.DeviceError;
@@ -93,11 +93,22 @@ namespace BravaNor.MatrixGUI.Communication {
             return status;
         }
 
-        // Wrap the error code to an enum for easier code
-        public static EC.ECEnumType.EnumType ErrorCodeToEnum(Int64 errorcode) {
-            // The Int64 is narrowed to int first, so codes outside the int range wrap. A value
-            // with no enum member still casts, and its ToString gives the number.
-            return (EC.ECEnumType.EnumType)(int)errorcode;
+        // The 1.15.1 reply carries the error code as a plain number (HarIfReply's errorCode)
+        public static Int64 ErrorCodeToEnum(Int64 errorcode) {
+            return errorcode;
+        }
+
+        public long MsgId {
+            get { return ReplyMsg != null ? ReplyMsg.Value.MsgID.Value : 0; }
+        }
+
+        /// <summary>
+        /// Writes the reply as the HarIfMessage it came in.
+        /// </summary>
+        public void Encode(Stream s) {
+            HarIfMessage msg = new HarIfMessage() { Value = new HarIfMessage.HarIfMessageChoiceType() };
+            msg.Value.selectReply(ReplyMsg);
+            org.bn.CoderFactory.getInstance().newEncoder("BER").encode<HarIfMessage>(msg, s);
         }
 
         /// <summary>
@@ -133,6 +144,82 @@ namespace BravaNor.MatrixGUI.Communication {
 
         public object GetCodecObject() {
             return req;
+        }
+
+        public int MsgId { get; set; }
+
+        /// <summary>
+        /// Writes the HarIfMessage that carries this request, sent by the GUI client.
+        /// </summary>
+        public void Encode(Stream s) {
+            HarIfRequestMsg requestMsg = new HarIfRequestMsg() { Value = new HarIfRequestMsg.HarIfRequestMsgSequenceType() };
+            requestMsg.Value.MsgID = new MsgID() { Value = MsgId };
+            requestMsg.Value.Client = new HarIfClientType() { Value = new HarIfClientType.HarIfClientTypeEnumType() { Value = HarIfClientType.HarIfClientTypeEnumType.EnumType.guiharveymx16 } };
+            requestMsg.Value.Req = req;
+            HarIfMessage msg = new HarIfMessage() { Value = new HarIfMessage.HarIfMessageChoiceType() };
+            msg.Value.selectRequest(requestMsg);
+            org.bn.CoderFactory.getInstance().newEncoder("BER").encode<HarIfMessage>(msg, s);
+        }
+
+        public BravaNor.MatrixGUI.CodecMessage GetCodecMessageHandler() {
+            return new BravaNor.MatrixGUI.Converter_v1_15_1.SpecificCodecMessage();
+        }
+    }
+    #endregion
+
+    #region "Notification"
+    /// <summary>
+    /// A notification or parameter notification from the device, as the HarIfMessage it came in.
+    /// </summary>
+    public class HarveyCommNotification : IHarveyNotification, IInternalCodecBackdoor {
+        HarIfMessage Msg;
+
+        internal HarveyCommNotification(HarIfMessage msg) {
+            Msg = msg;
+        }
+
+        object IInternalCodecBackdoor.GetCodecObject() {
+            return Msg;
+        }
+    }
+    #endregion
+
+    #region "Factories"
+    public class HarveyCommMessageFactory : MessageFactory {
+        public override HarveySetupMessageFactory HarveySetup {
+            get { return new HarveyCommSetupMessageFactory(); }
+        }
+
+        public override HarveyStateMessageFactory HarveyState {
+            get { return new HarveyCommStateMessageFactory(); }
+        }
+    }
+
+    public class HarveyCommSetupMessageFactory : HarveySetupMessageFactory {
+        public override IHarveyRequest BuildGlobalMuteRequest(bool mute) {
+            HarIfRequest req = new HarIfRequest() { Value = new HarIfRequest.HarIfRequestChoiceType() };
+            req.Value.selectSimple(new HarIfSimpleRequest() { Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType() {
+                Value = mute ? HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.globalMute : HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.globalUnmute } });
+            return new HarveyCommRequest(req);
+        }
+    }
+
+    public class HarveyCommStateMessageFactory : HarveyStateMessageFactory {
+        public override IHarveyRequest BuildSubscribeBasicProjectStatesRequest() {
+            HarIfSubscribeReq subscribe = new HarIfSubscribeReq() { Value = new LstResourceID() { Value = new List<ResourceID>() } };
+            foreach (OtherResourceID.OtherResourceIDEnumType.EnumType other in new[] {
+                OtherResourceID.OtherResourceIDEnumType.EnumType.projectstate,
+                OtherResourceID.OtherResourceIDEnumType.EnumType.projectdesc,
+                OtherResourceID.OtherResourceIDEnumType.EnumType.lastcalledpreset,
+                OtherResourceID.OtherResourceIDEnumType.EnumType.presetmodified,
+                OtherResourceID.OtherResourceIDEnumType.EnumType.startpreset }) {
+                ResourceID resource = new ResourceID() { Value = new ResourceID.ResourceIDChoiceType() };
+                resource.Value.selectOther(new OtherResourceID() { Value = new OtherResourceID.OtherResourceIDEnumType() { Value = other } });
+                subscribe.Value.Value.Add(resource);
+            }
+            HarIfRequest req = new HarIfRequest() { Value = new HarIfRequest.HarIfRequestChoiceType() };
+            req.Value.selectSubscribe(subscribe);
+            return new HarveyCommRequest(req);
         }
     }
     #endregion

@@ -7,11 +7,11 @@ namespace BravaNor.MatrixGUI.Communication
     using System.Net;
     using System.Threading;
     using System.Windows.Forms;
-    using Bravanor.HarveySetup;
-    using BravaNor.HarveyCommonControls;
+    using BravaNor.HarveySetup;
     using BravaNor.Localization;
     using BravaNor.MatrixGUI;
-	using BravaNor.MatrixGUI.BNCoder_v1_18_1_compat;
+    using BravaNor.MatrixGUI.Forms.Controls;
+	using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 	using BravaNor.MatrixGUI.Forms;
     using Serilog;
 
@@ -80,7 +80,7 @@ namespace BravaNor.MatrixGUI.Communication
                 {
                     Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType()
                     {
-                        Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.c_GetService // Means: Request the service configuration
+                        Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getService // Means: Request the service configuration
                     }
                 };
                 req.Value.selectSimple(simpleReq);
@@ -95,17 +95,16 @@ namespace BravaNor.MatrixGUI.Communication
                 {
                     Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType()
                     {
-                        Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.c_GetNetwork // Means: Request the networking configuration
+                        Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getNetwork // Means: Request the networking configuration
                     }
                 };
                 req2.Value.selectSimple(simpleReq2);
 
                 targetConnection.SendRequestDeprecated(req2, OnReplyMessageGetNetworkReceived, OnMessageGetNetworkTimeOutReceived);
 
-                // The loop ends as soon as either flag is cleared, so the other request may still
-                // be outstanding when the constructor returns. Each flag is cleared by its reply
+                // The loop ends once both flags are cleared. Each flag is cleared by its reply
                 // callback or its timeout callback.
-                while (isWaitingForGetNetworkReply && isWaitingForGetServiceReply)
+                while (isWaitingForGetNetworkReply || isWaitingForGetServiceReply)
                 {
                     Thread.Sleep(100);
                 }
@@ -167,7 +166,7 @@ namespace BravaNor.MatrixGUI.Communication
             if (checkBoxNetworkMode.Checked)
             {
                 networkingModeAuto = true;
-                if (network.Value.Mode.Value.Value != NetworkingMode.NetworkingModeEnumType.EnumType.c_Auto)
+                if (network.Value.Mode.Value.Value != NetworkingMode.NetworkingModeEnumType.EnumType.auto)
                 {
                     applyChanges = true;
                 }
@@ -175,7 +174,7 @@ namespace BravaNor.MatrixGUI.Communication
             else
             {
                 networkingModeAuto = false;
-                if (!(network.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.c_Static))
+                if (!(network.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.manual))
                 {
                     applyChanges = true;
                 }
@@ -298,11 +297,11 @@ namespace BravaNor.MatrixGUI.Communication
                 if (networkingModeAuto)
                 {
                     // Auto mode leaves the address fields as the device reported them.
-                    network.Value.Mode.Value.Value = NetworkingMode.NetworkingModeEnumType.EnumType.c_Auto;
+                    network.Value.Mode.Value.Value = NetworkingMode.NetworkingModeEnumType.EnumType.auto;
                 }
                 else
                 {
-                    network.Value.Mode.Value.Value = NetworkingMode.NetworkingModeEnumType.EnumType.c_Static;
+                    network.Value.Mode.Value.Value = NetworkingMode.NetworkingModeEnumType.EnumType.manual;
 
                     if (ipAddress != null)
                     {
@@ -464,7 +463,7 @@ namespace BravaNor.MatrixGUI.Communication
 
             if (reply != null)
             {
-                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Ok)
+                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success)
                 {
                     this.service = reply.Value.Rep.Value.GetService;
                     // With the handler detached, a device port above MaxTcpPort is shown as
@@ -487,15 +486,15 @@ namespace BravaNor.MatrixGUI.Communication
 
                     isWaitingForGetServiceReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_BadMessage)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.badmsg)
                 {
                     isWaitingForGetServiceReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_NewConf)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.newconf)
                 {
                     isWaitingForGetServiceReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Error)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.error)
                 {
                     isWaitingForGetServiceReply = false;
                 }
@@ -521,22 +520,22 @@ namespace BravaNor.MatrixGUI.Communication
         {
             if (reply != null)
             {
-                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Ok)
+                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success)
                 {
                     Log.Information("System applied new service configuraion successfully.");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_BadMessage)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.badmsg)
                 {
                     Log.Warning("Bad Message status replied on SetServiceRequest");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_NewConf)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.newconf)
                 {
                     Log.Information("NewConf status replied on SetServiceRequest");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Error)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.error)
                 {
                     Log.Error("Error status replied on SetServiceRequest");
                     isWaitingForReaction = false;
@@ -555,22 +554,22 @@ namespace BravaNor.MatrixGUI.Communication
         {
             if (reply != null)
             {
-                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Ok)
+                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success)
                 {
                     Log.Information("System applied new network configuraion successfully.");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_BadMessage)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.badmsg)
                 {
                     Log.Warning("Bad Message status replied on SetNetworkRequest");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_NewConf)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.newconf)
                 {
                     Log.Information("NewConf status replied on SetNetworkRequest");
                     isWaitingForReaction = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Error)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.error)
                 {
                     Log.Error("Error status replied on SetNetworkRequest");
                     isWaitingForReaction = false;
@@ -595,11 +594,11 @@ namespace BravaNor.MatrixGUI.Communication
                     return;
                 }
 
-                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Ok)
+                if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.success)
                 {
                     network = reply.Value.Rep.Value.GetNetwork;
 
-                    if (network.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.c_Auto)
+                    if (network.Value.Mode.Value.Value == NetworkingMode.NetworkingModeEnumType.EnumType.auto)
                     {
                         // Setting Checked fires checkBoxNetworkMode_CheckedChanged, which enables
                         // or disables the address boxes to match the mode.
@@ -633,17 +632,17 @@ namespace BravaNor.MatrixGUI.Communication
 
                     isWaitingForGetNetworkReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_BadMessage)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.badmsg)
                 {
-                    isWaitingForGetServiceReply = false;
+                    isWaitingForGetNetworkReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_NewConf)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.newconf)
                 {
-                    isWaitingForGetServiceReply = false;
+                    isWaitingForGetNetworkReply = false;
                 }
-                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.c_Error)
+                else if (reply.Value.Status.Value.Value == HarIfStatus.HarIfStatusEnumType.EnumType.error)
                 {
-                    isWaitingForGetServiceReply = false;
+                    isWaitingForGetNetworkReply = false;
                 }
                 else
                 {
@@ -652,9 +651,9 @@ namespace BravaNor.MatrixGUI.Communication
             }
             else
             {
-                isWaitingForGetServiceReply = false;
+                isWaitingForGetNetworkReply = false;
 
-                Log.Error("Empty reply message received on GetServiceRequest.");
+                Log.Error("Empty reply message received on GetNetworkRequest.");
             }
         }
         /// <summary>

@@ -31,13 +31,13 @@ namespace BravaNor.MatrixGUI.Communication
             this.labelPR = new System.Windows.Forms.Label();
             this.labelSW = new System.Windows.Forms.Label();
             this.labelSP = new System.Windows.Forms.Label();
-            this.buttonUpdate = new BravaNor.MatrixGUI.Forms.CustomButton();
+            this.buttonUpdate = new BravaNor.MatrixGUI.Controls.CustomButton();
             this.groupBoxVersions = new System.Windows.Forms.GroupBox();
-            this.buttonShowLogDirectory = new BravaNor.MatrixGUI.Forms.CustomButton();
+            this.buttonShowLogDirectory = new BravaNor.MatrixGUI.Controls.CustomButton();
             this.labelMS = new System.Windows.Forms.Label();
             this.labelIF = new System.Windows.Forms.Label();
             this.labelBL = new System.Windows.Forms.Label();
-            this.buttonClose = new BravaNor.MatrixGUI.Forms.CustomButton();
+            this.buttonClose = new BravaNor.MatrixGUI.Controls.CustomButton();
             System.Windows.Forms.Label label3 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label label2 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();

@@ -12,11 +12,11 @@ namespace BravaNor.MatrixGUI.Communication
         private System.Windows.Forms.Label labelPR;
         private System.Windows.Forms.Label labelSW;
         private System.Windows.Forms.Label labelSP;
-        private Forms.CustomButton buttonUpdate;
+        private Controls.CustomButton buttonUpdate;
         private GroupBox groupBoxVersions;
         private Label labelBL;
-        private Forms.CustomButton buttonShowLogDirectory;
-        private Forms.CustomButton buttonClose;
+        private Controls.CustomButton buttonShowLogDirectory;
+        private Controls.CustomButton buttonClose;
         private Label labelMS;
         private Label labelIF;
         #endregion
@@ -29,7 +29,7 @@ namespace BravaNor.MatrixGUI.Communication
             InitializeComponent();
             Localize();
 
-            targetConnection = Program.MainForm.targetConnection;
+            targetConnection = connection;
             try
             {
                 // Unsubscribing first keeps connectionUpdated attached only once to this

@@ -27,8 +27,8 @@ namespace BravaNor.MatrixGUI.Communication
         public delegate void OnTimeOutHandler(object sender);
         public event OnTimeOutHandler OnTimeOut;
 
-        OnReplyMessageHandler onReplyMessageReceivedEvent;
-        public event OnReplyMessageHandler OnReplyMessageReceived
+        OnReplyMessageHandlerDeprecated onReplyMessageReceivedEvent;
+        public event OnReplyMessageHandlerDeprecated OnReplyMessageReceived
         {
             // Subscription changes are serialized under a lock on this instance.
             add { lock (this) onReplyMessageReceivedEvent += value; }
@@ -55,7 +55,7 @@ namespace BravaNor.MatrixGUI.Communication
         /// request. All other requests and any non-request message get the short one. If the
         /// message can't be inspected, the long timeout is used.
         /// </summary>
-        public Message(HarIfMessage message, OnTimeOutHandler Message_OnTimeOut, OnReplyMessageHandler Message_OnReplyMessageReceived)
+        public Message(HarIfMessage message, OnTimeOutHandler Message_OnTimeOut, OnReplyMessageHandlerDeprecated Message_OnReplyMessageReceived)
         {
             msg = message;
             try
@@ -94,10 +94,11 @@ namespace BravaNor.MatrixGUI.Communication
             }
             this.OnTimeOut += new OnTimeOutHandler(Message_OnTimeOut);
             if (Message_OnReplyMessageReceived != null)
-                this.OnReplyMessageReceived += new OnReplyMessageHandler(Message_OnReplyMessageReceived);
-            else this.OnReplyMessageReceived += new OnReplyMessageHandler(OnReplyMessageReceivedDefault);
+                this.OnReplyMessageReceived += new OnReplyMessageHandlerDeprecated(Message_OnReplyMessageReceived);
+            else this.OnReplyMessageReceived += new OnReplyMessageHandlerDeprecated(OnReplyMessageReceivedDefault);
             // The countdown starts here, so the timeout is measured from construction of the
             // Message.
+            timer.Elapsed += timer_Elapsed;
             timer.Start();
         }
 

@@ -1,11 +1,8 @@
-using BNLibsv2.Library.Legacy.BER.Internal.Json;
 using BravaNor.HarveyComm;
-using BravaNor.MatrixGUI.BNCoder_v1_18_1_compat;
+using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 using BravaNor.MatrixGUI.Forms;
-using BravaNor.MatrixGUI.HarIfCodecs;
 using org.bn;
 using org.bn.coders;
-using org.bn.services;
 using System;
 using System.IO;
 using System.Threading;
@@ -80,10 +77,9 @@ namespace BravaNor.MatrixGUI.Communication
                     }
                     else if (msg.Value.Request.Value.Req.Value.isSimpleSelected())
                     {
-                        // Restart-all and shutdown also get the long time-out; all other simple
-                        // requests get the short one.
-                        if (msg.Value.Request.Value.Req.Value.Simple.Value.Value == HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.RESTART_ALL ||
-                            msg.Value.Request.Value.Req.Value.Simple.Value.Value == HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.SHUTDOWN)
+                        // A reboot also gets the long time-out; all other simple requests get the
+                        // short one.
+                        if (msg.Value.Request.Value.Req.Value.Simple.Value.Value == HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.reboot)
                         {
                             timer = new System.Timers.Timer(timeOutTimeLong);
                         }

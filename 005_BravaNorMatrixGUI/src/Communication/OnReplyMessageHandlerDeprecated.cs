@@ -1,4 +1,4 @@
-using BravaNor.MatrixGUI.BNCoder_v1_18_1_compat;
+using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 
 namespace BravaNor.MatrixGUI.Communication
 {

@@ -1,6 +1,5 @@
 using BravaNor.HarveyComm;
 using BravaNor.HarveyComm.Factories;
-using BravaNor.MatrixGUI.HarIfCodecs;
 
 namespace BravaNor.MatrixGUI.Communication
 {
