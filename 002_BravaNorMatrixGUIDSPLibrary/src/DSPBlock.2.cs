@@ -634,6 +634,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		/// is not fixed.
 		/// </summary>
 		DmxChanValue,
+		POSTPROCESSING_ACTIVE,
+		InputSelectorType,
+		PARAM_VMAX,
 
 
 	} // ParameterType
