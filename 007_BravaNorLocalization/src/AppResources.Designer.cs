@@ -6607,6 +6607,180 @@ namespace  BravaNor.Localization {
             }
         }
         
+        public static string MessagePresetModificationBlocked {
+            get {
+                return ResourceManager.GetString("MessagePresetModificationBlocked", resourceCulture);
+            }
+        }
+        
+        public static string MessageInformationTitle {
+            get {
+                return ResourceManager.GetString("MessageInformationTitle", resourceCulture);
+            }
+        }
+        
+        public static string LabelCompatibilityGuiIsNewerCompatibilityLimited {
+            get {
+                return ResourceManager.GetString("LabelCompatibilityGuiIsNewerCompatibilityLimited", resourceCulture);
+            }
+        }
+        
+        public static string LabelRemoteControls {
+            get {
+                return ResourceManager.GetString("LabelRemoteControls", resourceCulture);
+            }
+        }
+        
+        public static string DialogHeadlineRemotesAssignment {
+            get {
+                return ResourceManager.GetString("DialogHeadlineRemotesAssignment", resourceCulture);
+            }
+        }
+        
+        public static string DialogCockpitLabelNewProjectType {
+            get {
+                return ResourceManager.GetString("DialogCockpitLabelNewProjectType", resourceCulture);
+            }
+        }
+        
+        public static string VertAlignTop {
+            get {
+                return ResourceManager.GetString("VertAlignTop", resourceCulture);
+            }
+        }
+        
+        public static string VertAlignBottom {
+            get {
+                return ResourceManager.GetString("VertAlignBottom", resourceCulture);
+            }
+        }
+        
+        public static string VertAlignCenter {
+            get {
+                return ResourceManager.GetString("VertAlignCenter", resourceCulture);
+            }
+        }
+        
+        public static string NoteEditor {
+            get {
+                return ResourceManager.GetString("NoteEditor", resourceCulture);
+            }
+        }
+        
+        public static string CopyPasteWiringChanged {
+            get {
+                return ResourceManager.GetString("CopyPasteWiringChanged", resourceCulture);
+            }
+        }
+        
+        public static string CopyPasteWiringChangedCaption {
+            get {
+                return ResourceManager.GetString("CopyPasteWiringChangedCaption", resourceCulture);
+            }
+        }
+        
+        public static string TalkDetection {
+            get {
+                return ResourceManager.GetString("TalkDetection", resourceCulture);
+            }
+        }
+        
+        public static string DialogStackInputSelectorNumberOfInputs {
+            get {
+                return ResourceManager.GetString("DialogStackInputSelectorNumberOfInputs", resourceCulture);
+            }
+        }
+        
+        public static string DialogStackInputSelectorType {
+            get {
+                return ResourceManager.GetString("DialogStackInputSelectorType", resourceCulture);
+            }
+        }
+        
+        public static string DialogStackInputSelectorTypeCustom {
+            get {
+                return ResourceManager.GetString("DialogStackInputSelectorTypeCustom", resourceCulture);
+            }
+        }
+        
+        public static string DialogStackInputSelectorTypeStereo {
+            get {
+                return ResourceManager.GetString("DialogStackInputSelectorTypeStereo", resourceCulture);
+            }
+        }
+        
+        public static string DialogStackInputSelectorTypeMono {
+            get {
+                return ResourceManager.GetString("DialogStackInputSelectorTypeMono", resourceCulture);
+            }
+        }
+        
+        public static string DialogInputSelectorPropertiesHintCannotRemove {
+            get {
+                return ResourceManager.GetString("DialogInputSelectorPropertiesHintCannotRemove", resourceCulture);
+            }
+        }
+        
+        public static string DecreaseChannelsByDeletingConnectedBlocks {
+            get {
+                return ResourceManager.GetString("DecreaseChannelsByDeletingConnectedBlocks", resourceCulture);
+            }
+        }
+        
+        public static string NumberOfZone {
+            get {
+                return ResourceManager.GetString("NumberOfZone", resourceCulture);
+            }
+        }
+        
+        public static string NumberOfSignals {
+            get {
+                return ResourceManager.GetString("NumberOfSignals", resourceCulture);
+            }
+        }
+        
+        public static string MaxVoltage {
+            get {
+                return ResourceManager.GetString("MaxVoltage", resourceCulture);
+            }
+        }
+        
+        public static string MinVoltage {
+            get {
+                return ResourceManager.GetString("MinVoltage", resourceCulture);
+            }
+        }
+        
+        public static string MaximumSpeed {
+            get {
+                return ResourceManager.GetString("MaximumSpeed", resourceCulture);
+            }
+        }
+        
+        public static string NoteResize {
+            get {
+                return ResourceManager.GetString("NoteResize", resourceCulture);
+            }
+        }
+        
+        public static string UndoPasteFromClipboard {
+            get {
+                return ResourceManager.GetString("UndoPasteFromClipboard", resourceCulture);
+            }
+        }
+        
+        public static string InsertFailed {
+            get {
+                return ResourceManager.GetString("InsertFailed", resourceCulture);
+            }
+        }
+        
+        public static string MenuCopy {
+            get {
+                return ResourceManager.GetString("MenuCopy", resourceCulture);
+            }
+        }
+        
     }
 }
 #pragma warning restore 1591

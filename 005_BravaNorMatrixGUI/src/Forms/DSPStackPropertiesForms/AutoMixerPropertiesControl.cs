@@ -37,7 +37,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
         public static void InitSingleBlockUpDown(DSPStack stack, NumericUpDownWithTooltip numericUpDown)
         {
             ValidationResult portsAndConnectionValidation;
-            int maxNumberOfAdditionalChannels = stack.GetMaximumAdditionalChannels(PortWireFamily.Audio, out portsAndConnectionValidation);
+            int maxNumberOfAdditionalChannels = stack.GetMaximumAdditionalChannels(PortWireFamily.Any, out portsAndConnectionValidation);
             int prevNumberOfChannels = stack.GetMasterBlock().AudioSinks.Count;
             numericUpDown.Maximum = prevNumberOfChannels + maxNumberOfAdditionalChannels;
             numericUpDown.Value = prevNumberOfChannels;
@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             numericUpDown.MinNumChannels = 1;
             numericUpDown.TooLowMessage = AppResources.DecreaseChannelsByDeletingBlocks;
             numericUpDown.TooHighMessage = AppResources.CannotAddMoreChannels;
-            if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareInputsFull))
+            if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareInputChannels))
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareInputsFull;
         }
 

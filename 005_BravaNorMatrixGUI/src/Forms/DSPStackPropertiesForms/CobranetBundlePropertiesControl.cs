@@ -27,8 +27,8 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
 
             // && binds tighter than ||, so this throws when the stack is neither bundle type, or
             // when the master block is not a DSPMultipleLayerBlock.
-            if ((!(parentForm.Stack.DSPStackType == DSPLibrary.DSPStack.DSPStackTypeEnum.DSPStack_CobranetBundleInput)) &&
-                (!(parentForm.Stack.DSPStackType == DSPLibrary.DSPStack.DSPStackTypeEnum.DSPStack_CobranetBundleOutput)) ||
+            if ((!(parentForm.Stack.DSPStackType == DSPBlockType.CobranetAudioInput)) &&
+                (!(parentForm.Stack.DSPStackType == DSPBlockType.CobranetAudioOutput)) ||
                 !(parentForm.Stack.GetMasterBlock() is DSPMultipleLayerBlock))
             {
                 throw new Exception("CobranetBundlePropertiesControl only for CobranetBundle Blocks available.");
@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                 // maximum number of channels is AudioSources plus the maximum possible additional channels.
                 ValidationResult portsAndConnectionValidation;
                 int maxNumberOfAdditionalChannels =
-                        cobranetBundleBlock.GetMaximumAdditionalChannels(PortWireFamily.Audio,
+                        cobranetBundleBlock.GetMaximumAdditionalChannels(PortWireFamily.Any,
                                                                          out portsAndConnectionValidation);
                 // Maximum is set before Value so the current count fits. A Minimum at the current
                 // count means channels can only be added.
@@ -69,11 +69,11 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             // channels already added.
             for (int i = cobranetBundleBlock.AudioSources.Count; i < txtChannelCount.Value; i++)
             {
-                if (cobranetBundleBlock.Type == DSPLibrary.DSPStack.DSPStackTypeEnum.DSPStack_CobranetBundleInput)
+                if (cobranetBundleBlock.Type == DSPBlockType.CobranetAudioInput)
                 {
                     success = cobranetBundleBlock.AddOutputChannel();
                 }
-                else if (cobranetBundleBlock.Type == DSPLibrary.DSPStack.DSPStackTypeEnum.DSPStack_CobranetBundleOutput)
+                else if (cobranetBundleBlock.Type == DSPBlockType.CobranetAudioOutput)
                 {
                     success = cobranetBundleBlock.AddInputChannel();
                 }

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPBlocks;
-using BravaNor.Environment;
 using BravaNor.Localization;
 
 namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms

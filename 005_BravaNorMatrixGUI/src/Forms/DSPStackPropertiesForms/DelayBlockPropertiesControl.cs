@@ -50,7 +50,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
         {
             // The stored value is used directly as the combo index, so it must be 0, 1 or 2; any
             // other value makes setting SelectedIndex throw.
-            paramUpsamplingFactor = stack.GetMasterBlock().GetParameter(ParameterType.Mixer_LayoutKernelSize);
+            paramUpsamplingFactor = stack.GetMasterBlock().GetParameter(ParameterType.UpsamplingFactor);
             prevUpsamplingFactor = paramUpsamplingFactor.GetParameterValue(0, 0);
 
             List<ComboBoxItem> items = new List<ComboBoxItem>();
@@ -77,7 +77,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
 
         private void InitFilterLength(DSPStack stack)
         {
-            paramFilterLength = stack.GetMasterBlock().GetParameter(ParameterType.Mixer_LayoutOverlaySize);
+            paramFilterLength = stack.GetMasterBlock().GetParameter(ParameterType.FilterLength);
             prevFilterLength = paramFilterLength.GetParameterValue(0, 0);
 
             numUpDownFilterLength.Minimum = (decimal)paramFilterLength.valueMin;
@@ -92,7 +92,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
         public static void InitSingleBlockUpDown(DSPStack stack, NumericUpDownWithTooltip numericUpDown)
         {
             ValidationResult portsAndConnectionValidation;
-            int maxNumberOfAdditionalChannels = stack.GetMaximumAdditionalChannels(PortWireFamily.Audio, out portsAndConnectionValidation);
+            int maxNumberOfAdditionalChannels = stack.GetMaximumAdditionalChannels(PortWireFamily.Any, out portsAndConnectionValidation);
             int prevNumberOfChannels = stack.NumberOfBlocks;
             // Maximum is set before Value so the current count fits. Setting Minimum to the
             // current count means channels can only be added here.
@@ -102,11 +102,11 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             numericUpDown.MinNumChannels = 1;
             numericUpDown.TooLowMessage = AppResources.DecreaseChannelsByDeletingBlocks;
             numericUpDown.TooHighMessage = AppResources.CannotAddMoreChannels;
-            if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareInputsFull))
+            if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareInputChannels))
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareInputsFull;
             // This is checked after the inputs flag, so the outputs message wins when both flags
             // are set.
-            if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareOutputsFull))
+            if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareOutputChannels))
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareOutputsFull;
         }
 
@@ -119,7 +119,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             int diff = (int)txtChannelCount.Value - ParentPropertiesForm.Stack.NumberOfBlocks;
             // get # of possible additional channels
             int additionalChannels =
-                ParentPropertiesForm.Stack.GetMaximumAdditionalChannels(PortWireFamily.Audio,
+                ParentPropertiesForm.Stack.GetMaximumAdditionalChannels(PortWireFamily.Any,
                                                                         out portsAndConnectionValidation);
             // check side effects of adding channels -> display warning message
             if (additionalChannels < diff)
@@ -128,9 +128,9 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                 if (additionalChannels == 0)
                 {
                     string message = AppResources.CannotAddMoreChannels;
-                    if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareInputsFull))
+                    if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareInputChannels))
                         message = AppResources.CannotAddChannelsAllHardwareInputsFull;
-                    if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareOutputsFull))
+                    if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareOutputChannels))
                         message = AppResources.CannotAddChannelsAllHardwareOutputsFull;
                     MessageBox.Show(message, Program.MainForm.AppTitle, MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
@@ -139,9 +139,9 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                 else
                 {
                     string message = AppResources.CannotAddMoreChannelsThan;
-                    if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareInputsFull))
+                    if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareInputChannels))
                         message = AppResources.CannotAddChannelsThanAllHardwareInputsFull;
-                    if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareOutputsFull))
+                    if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareOutputChannels))
                         message = AppResources.CannotAddChannelsThanAllHardwareOutputsFull;
 
                     DialogResult result = MessageBox.Show(String.Format(message,
@@ -188,7 +188,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             {
                 // Check if granularity has changed. If, so, adjust delay explicitly.
                 int difference = (prevUpsamplingFactor - selectedIndex);
-                int delayvalue = (int)block.GetParameterValue(ParameterType.Mixer_DelaySamplesPerInput, 0, 0);
+                int delayvalue = (int)block.GetParameterValue(ParameterType.Delay, 0, 0);
                 if (difference != 0)
                 {
                     // there are different granularities, we need to adjust delay
@@ -216,12 +216,12 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                         }
                     }
                 }
-                block.SetParameter(ParameterType.Mixer_DelaySamplesPerInput, 0, 0, delayvalue);
+                block.SetParameter(ParameterType.Delay, 0, 0, delayvalue);
 
                 // Every block, including any just added, gets the new granularity and filter
                 // length.
-                block.SetParameter(ParameterType.Mixer_LayoutKernelSize, 0, 0, selectedIndex);
-                block.SetParameter(ParameterType.Mixer_LayoutOverlaySize, 0, 0, filterLength);
+                block.SetParameter(ParameterType.UpsamplingFactor, 0, 0, selectedIndex);
+                block.SetParameter(ParameterType.FilterLength, 0, 0, filterLength);
             }
             return true;
         }

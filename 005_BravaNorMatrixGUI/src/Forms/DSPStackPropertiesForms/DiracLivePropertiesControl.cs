@@ -40,7 +40,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             ValidationResult portsAndConnectionValidation;
             // The limit comes from the master block rather than the stack. The outputs flag is
             // checked last, so its message wins when both flags are set.
-            int maxNumberOfAdditionalChannels = stack.GetMasterBlock().GetMaximumAdditionalChannels(PortWireFamily.Audio, out portsAndConnectionValidation);
+            int maxNumberOfAdditionalChannels = stack.GetMasterBlock().GetMaximumAdditionalChannels(PortWireFamily.Any, out portsAndConnectionValidation);
             int prevNumberOfChannels = stack.GetMasterBlock().AudioSinks.Count;
             numericUpDown.Maximum = prevNumberOfChannels + maxNumberOfAdditionalChannels;
             numericUpDown.Value = prevNumberOfChannels;
@@ -48,9 +48,9 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             numericUpDown.MinNumChannels = 1;
             numericUpDown.TooLowMessage = AppResources.DecreaseChannelsByDeletingBlocks;
             numericUpDown.TooHighMessage = AppResources.CannotAddMoreChannels;
-            if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareInputsFull))
+            if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareInputChannels))
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareInputsFull;
-            if (portsAndConnectionValidation.HasFlag(ValidationResult.AllHardwareOutputsFull))
+            if (portsAndConnectionValidation.HasFlag(ValidationResult.NoHardwareOutputChannels))
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareOutputsFull;
         }
 

@@ -58,15 +58,15 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                 this.txtOutputChannelCount.ToolTip = this.ParentPropertiesForm.ToolTip;
                 // If the stored value matches none of the three cases, no radio button is checked.
                 // UpdateMatrixType then writes nothing and the parameter keeps its value.
-                switch ((MatrixType.EnumMatrixType)this.block.GetParameterValue(ParameterType.Matrix_Type, 0, 0))
+                switch ((MatrixType.EnumMatrixType)this.block.GetParameterValue(ParameterType.MatrixType, 0, 0))
                 {
-                    case MatrixType.EnumMatrixType.eSwitchingMatrix:
+                    case MatrixType.EnumMatrixType.SwitchingMatrix:
                         this.radioButtonSwitchingMatrix.Checked = true;
                         break;
-                    case MatrixType.EnumMatrixType.eMixingMatrix:
+                    case MatrixType.EnumMatrixType.MixingMatrix:
                         this.radioButtonMixingMatrix.Checked = true;
                         break;
-                    case MatrixType.EnumMatrixType.eMixingMatrixWDelay:
+                    case MatrixType.EnumMatrixType.MixingMatrixWithDelay:
                         this.radioButtonMixingMatrixWithDelay.Checked = true;
                         break;
                 }
@@ -181,15 +181,15 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
         {
             if (this.radioButtonSwitchingMatrix.Checked)
             {
-                this.block.SetParameter(ParameterType.Matrix_Type, 0, 0, (int)MatrixType.EnumMatrixType.eSwitchingMatrix);
+                this.block.SetParameter(ParameterType.MatrixType, 0, 0, (int)MatrixType.EnumMatrixType.SwitchingMatrix);
             }
             else if (this.radioButtonMixingMatrix.Checked)
             {
-                this.block.SetParameter(ParameterType.Matrix_Type, 0, 0, (int)MatrixType.EnumMatrixType.eMixingMatrix);
+                this.block.SetParameter(ParameterType.MatrixType, 0, 0, (int)MatrixType.EnumMatrixType.MixingMatrix);
             }
             else if (this.radioButtonMixingMatrixWithDelay.Checked)
             {
-                this.block.SetParameter(ParameterType.Matrix_Type, 0, 0, (int)MatrixType.EnumMatrixType.eMixingMatrixWDelay);
+                this.block.SetParameter(ParameterType.MatrixType, 0, 0, (int)MatrixType.EnumMatrixType.MixingMatrixWithDelay);
             }
         }
 

@@ -40,7 +40,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
         /// </summary>
         public static void InitSingleBlockUpDown(DSPStack stack, Controls.NumericUpDownWithTooltip numericUpDown)
         {
-            PortWireFamily family = PortWireFamily.Audio;
+            PortWireFamily family = PortWireFamily.Any;
 
             ValidationResult res;
             int add = stack.GetMaximumAdditionalChannels(family, out res);
@@ -53,9 +53,9 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             numericUpDown.TooLowMessage = AppResources.DecreaseChannelsByDeletingBlocks;
             numericUpDown.TooHighMessage = AppResources.CannotAddMoreChannels;
             //Show more accurate reason for not being able to add channels
-            if ((res & ValidationResult.NotEnoughInputsForAllFamilies) != 0)
+            if ((res & ValidationResult.NoHardwareInputChannels) != 0)
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareInputsFull;
-            if ((res & ValidationResult.NotEnoughOutputsForAllFamilies) != 0)
+            if ((res & ValidationResult.NoHardwareOutputChannels) != 0)
                 numericUpDown.TooHighMessage = AppResources.CannotAddChannelsAllHardwareOutputsFull;
         }
 
@@ -64,16 +64,16 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             ValidationResult res;
             // The limit is queried again here rather than trusting the Maximum set at load.
             int change = ((int)this.txtChannelCount.Value) - this.ParentPropertiesForm.Stack.NumberOfBlocks;
-            int maxAdd = ParentPropertiesForm.Stack.GetMaximumAdditionalChannels(PortWireFamily.Audio, out res);
+            int maxAdd = ParentPropertiesForm.Stack.GetMaximumAdditionalChannels(PortWireFamily.Any, out res);
             if (maxAdd < change)
             {
                 //Show more accurate reason for not being able to add channels
                 if (maxAdd == 0)
                 {
                     string msg = AppResources.CannotAddMoreChannels;
-                    if ((res & ValidationResult.NotEnoughInputsForAllFamilies) != 0)
+                    if ((res & ValidationResult.NoHardwareInputChannels) != 0)
                         msg = AppResources.CannotAddChannelsAllHardwareInputsFull;
-                    if ((res & ValidationResult.NotEnoughOutputsForAllFamilies) != 0)
+                    if ((res & ValidationResult.NoHardwareOutputChannels) != 0)
                         msg = AppResources.CannotAddChannelsAllHardwareOutputsFull;
                     MessageBox.Show(msg, Program.MainForm.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
@@ -81,9 +81,9 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
                 else
                 {
                     string msg = AppResources.CannotAddMoreChannelsThan;
-                    if ((res & ValidationResult.NotEnoughInputsForAllFamilies) != 0)
+                    if ((res & ValidationResult.NoHardwareInputChannels) != 0)
                         msg = AppResources.CannotAddChannelsThanAllHardwareInputsFull;
-                    if ((res & ValidationResult.NotEnoughOutputsForAllFamilies) != 0)
+                    if ((res & ValidationResult.NoHardwareOutputChannels) != 0)
                         msg = AppResources.CannotAddChannelsThanAllHardwareOutputsFull;
                     // Yes clamps the request to what fits, No returns true with nothing added, and
                     // Cancel returns false. For example, with 4 blocks, 10 requested and maxAdd 3,

@@ -41,7 +41,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
 
         private void InitUpDowns()
         {
-            paramUMin = block.GetParameter(ParameterType.PARAM_UMIN);
+            paramUMin = block.GetParameter(ParameterType.VoltageMin);
             numericUpDownUMin.Minimum = (decimal)paramUMin.GuiValueMin;
             numericUpDownUMin.Maximum = (decimal)paramUMin.GuiValueMax;
             // Decimal places follow the step size, e.g. an interval of 0.1 gives log10(10) = 1
@@ -52,7 +52,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             // range throws.
             numericUpDownUMin.Value = (decimal)paramUMin.GetGuiParameterValue(0, 0);
 
-            paramUMax = block.GetParameter(ParameterType.PARAM_UMAX);
+            paramUMax = block.GetParameter(ParameterType.VoltageMax);
             // The designer already attached this handler; detaching it while the range and value
             // are loaded keeps the constraint from running mid-setup, and re-adding leaves exactly
             // one subscription.
