@@ -440,6 +440,26 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             return DSPBlockId.Empty;
         }
 
+        /// <summary>
+        /// Selects the row of a block without marking it on the canvas again (SelfSelect); Empty
+        /// selects the first row in the current sort order, as SelectLinkId does with -1.
+        /// </summary>
+        protected void SelectBlockId(DSPBlockId blockId)
+        {
+            SelfSelect = true;
+            list.ClearSelection();
+            foreach (Forms.Controls.CustomDataGrid.CustomDataGridRow row in list.Rows)
+            {
+                if (blockId.Equals(DSPBlockId.Empty) || blockId.Equals(row.Tag))
+                {
+                    row.Selected = true;
+                    list.CurrentCell = row.Cells[0];
+                    break;
+                }
+            }
+            SelfSelect = false;
+        }
+
 
         /// <summary>
         /// Returns the Stack by an Block 
@@ -507,7 +527,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 {
                     foreach (OpenedForm openedForm in Canvas.Project.OpenedFormCollection)
                     {
-                        if (openedForm.Type == TypeOpenForm.DSPStack)
+                        if (openedForm.Type == TypeOpenForm.Stack)
                         {
                             if (openedForm.form is DefaultForm && openedForm.ItemId == selectedBlockId.StackId)
                             {
@@ -587,7 +607,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     // If first is changed first close then StackId Window
                     foreach (OpenedForm openedForm in Canvas.Project.OpenedFormCollection)
                     {
-                        if (openedForm.Type == TypeOpenForm.DSPStack)
+                        if (openedForm.Type == TypeOpenForm.Stack)
                         {
                             if (openedForm.ItemId == selectedBlockId.StackId)
                             {
@@ -636,7 +656,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                                 {
                                     foreach (OpenedForm openedForm in Canvas.Project.OpenedFormCollection)
                                     {
-                                        if (openedForm.Type == TypeOpenForm.DSPStack)
+                                        if (openedForm.Type == TypeOpenForm.Stack)
                                         {
                                             if (openedForm.form is DefaultForm && openedForm.ItemId == selectedBlockId.StackId)
                                             {

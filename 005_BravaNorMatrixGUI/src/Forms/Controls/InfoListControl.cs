@@ -151,7 +151,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     // just the first.
                     foreach (DSPLibrary.OpenedForm of in Canvas.Project.OpenedFormCollection)
                     {
-                        if (of.Type == DSPLibrary.TypeOpenForm.TYPE_DSPBLOCK && of.ItemId == block.DSPStack.StackId)
+                        if (of.Type == DSPLibrary.TypeOpenForm.Stack && of.ItemId == block.DSPStack.StackId)
                         {
                             Program.MatrixGUIExtender.EditItem(block, Canvas);
                         }

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.ImportExport;
-using BravaNor.MatrixGUI.Preferences;
 using BravaNor.MatrixGUI.Forms.Controls.CustomDataGrid;
 using System.Drawing;
-using BravaNor.MatrixGUI.Drawing;
 using BravaNor.MatrixGUI.Utils;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
@@ -74,7 +72,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 				if (Canvas != null)
 				{
 					Canvas.LinkActivated += new ProjectCanvas.ItemChangedHandler(Canvas_LinkActivated);
-                    Canvas.VisibleLayer = DrawingLayers.Blocks;
+                    Canvas.VisibleLayer = DrawingLayers.Audio;
 					if (Canvas.Project.Configuration.Links.Count > 0) Canvas.ActiveLink = Canvas.Project.Configuration.Links[0];
 				}
 				LoadList();

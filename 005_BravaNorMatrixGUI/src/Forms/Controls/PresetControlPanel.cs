@@ -17,6 +17,7 @@ using BravaNor.MatrixGUI.Utils;
 using BravaNor.MatrixGUI.ImportExport;
 using BravaNor.MatrixGUI.Properties;
 using ValueType = BravaNor.MatrixGUI.DSPLibrary.ValueType;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
 #endregion
 
@@ -751,7 +752,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 TreeNode parentNode = null;
                 string parent;
                 // A family with both the audio and control flags set is treated as audio.
-                if ((stack.Family & BlockFamily.AudioBlock) == BlockFamily.AudioBlock)
+                if ((stack.Family & DSPStackFamily.Audio) == DSPStackFamily.Audio)
                 {
                     parent = AppResources.PresetAudioBlocks;
 
@@ -764,7 +765,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         }
                     }
                 }
-                else if ((stack.Family & BlockFamily.Control) == BlockFamily.Control)
+                else if ((stack.Family & DSPStackFamily.Control) == DSPStackFamily.Control)
                 {
                     parent = AppResources.PresetControlBlocks;
 
@@ -860,7 +861,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 DSPBlock block = (DSPBlock)item;
 
                 TreeNode parentNode = null;
-                if ((block.DSPStack.Family & BlockFamily.AudioBlock) == BlockFamily.AudioBlock)
+                if ((block.DSPStack.Family & DSPStackFamily.Audio) == DSPStackFamily.Audio)
                 {
                     foreach (TreeNode node in presetCtrlData.presetTreeNodes)
                     {
@@ -871,7 +872,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         }
                     }
                 }
-                else if ((block.DSPStack.Family & BlockFamily.Control) == BlockFamily.Control)
+                else if ((block.DSPStack.Family & DSPStackFamily.Control) == DSPStackFamily.Control)
                 {
                     foreach (TreeNode node in presetCtrlData.presetTreeNodes)
                     {
@@ -1327,8 +1328,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
             foreach (DSPBlock block in stack.DSPBlocks)
             {
-                if (block.ParameterPanelAlignment == ParameterPanelAlignmentType.Left ||
-                    block.ParameterPanelAlignment == ParameterPanelAlignmentType.Right)
+                if (block.ParameterPanelAlignment == ParameterPanelAlignmentType.Vertical ||
+                    block.ParameterPanelAlignment == ParameterPanelAlignmentType.Horizontal)
                 {
                     if (!block.IsInGang || block.IsGangsMasterBlock)
                     {
@@ -1414,7 +1415,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         /// </summary>
         public void AddBlockParameter(TreeNode blockNode, Parameter parameter)
         {
-            if (parameter.valueType == ValueType.LinearArray)
+            if (parameter.valueType == ValueType.SingleArray)
             {
                 NodeId nodeIdTmp = new NodeId(0);
 
@@ -1463,7 +1464,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     nodeIdTmp.IndexIn++;
                 }
             }
-            else if (parameter.valueType == ValueType.DynamicMatrix)
+            else if (parameter.valueType == ValueType.MatrixArray)
             {
                 NodeId outerNodeId = new NodeId(0);
 
@@ -1558,7 +1559,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
         public void AddLinkParameter(TreeNode parentNode, Parameter parameter, DSPLink link)
         {
-            if (parameter.valueType == ValueType.SingleValue)
+            if (parameter.valueType == ValueType.SingleParameter)
             {
                 TreeNode valueNode = new TreeNode(parameter.GetDescription(), 0, 0);
                 parentNode.Nodes.Add(valueNode);
@@ -2543,7 +2544,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 // selected block.
                 foreach (OpenedForm openedForm in presetCtrlData.Project.OpenedFormCollection)
                 {
-                    if (openedForm.Type == TypeOpenForm.Block && openedForm.ItemId == blockToHighlight.DSPStack.StackId)
+                    if (openedForm.Type == TypeOpenForm.Stack && openedForm.ItemId == blockToHighlight.DSPStack.StackId)
                     {
                         Program.MatrixGUIExtender.EditItem(blockToHighlight, Canvas);
                     }
@@ -2605,9 +2606,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
                     foreach (DSPStack stack in presetCtrlData.Project.Configuration.AudioStacks)
                     {
-                        // Under the links group, only audio stacks whose first block is a link
-                        // port block stay enabled.
-                        if (stack.DSPBlocks[0].Type == DSPBlockType.linkPortBlock)
+                        // Under the links group, only audio stacks with a connected link stay
+                        // enabled.
+                        if (stack.HasConnectedLink())
                         {
                             Canvas.EnableStack(stack, true);
                         }

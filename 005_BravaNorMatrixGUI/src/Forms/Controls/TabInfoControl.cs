@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Drawing;
 using BravaNor.MatrixGUI.Utils;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
@@ -90,7 +89,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     bool checkButton = false;
                     // Checked only while the fx-plan layer is visible. With no active canvas, the
                     // button stays unchecked.
-                    if (canvas != null && canvas.VisibleLayer == DrawingLayers.FxPlan) checkButton = true;
+                    if (canvas != null && canvas.VisibleLayer == DrawingLayers.Control) checkButton = true;
                     button.Checked = checkButton;
                 }
             }
