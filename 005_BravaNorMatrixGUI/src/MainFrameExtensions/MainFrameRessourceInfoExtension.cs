@@ -129,7 +129,7 @@ namespace BravaNor.MatrixGUI.MainFrameExtensions
                 {
                     // Above 500 the DSP field shows fixed text instead of a number; RAM is still
                     // rounded up.
-                    resInfoToolStripElementSingle.Text = string.Format(AppResources.HarveyLoad, "> 150", Math.Ceiling(ramPercent).ToString());
+                    resInfoToolStripElementSingle.Text = string.Format(AppResources.HarveyLoad, "> 500", Math.Ceiling(ramPercent).ToString());
                     resInfoToolStripElementSingle.BackColor = Color.Red;                    
                 }
                 else
