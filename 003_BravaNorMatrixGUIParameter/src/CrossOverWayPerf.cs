@@ -4,10 +4,6 @@ using System.Drawing;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Parameter;
-using BravaNor.Constants.EnumParameterType;
-using BravaNor.Constants.EnumConstantLimit;
-using BravaNor.Constants;
-using BravaNor.Constants.EnumConstantDD;
 
 namespace BravaNor.MatrixGUI.Parameter
 {
@@ -127,13 +123,13 @@ namespace BravaNor.MatrixGUI.Parameter
 
             if (this.highPassAvailable) {
                 this.paramFilterDesignHP = this.block.GetParameter(ParameterType.FilterDesign_CrossOverHP);
-                this.paramFreqHP = this.block.GetParameter(ParameterType.Frequency_CrossOverHP);
-                this.paramOrderHP = this.block.GetParameter(ParameterType.Order_CrossOverHP);
+                this.paramFreqHP = this.block.GetParameter(ParameterType.FrequencyHP);
+                this.paramOrderHP = this.block.GetParameter(ParameterType.FilterOrderHP);
             }
             if (this.lowPassAvailable) {
                 this.paramFilterDesignLP = this.block.GetParameter(ParameterType.FilterDesign_CrossOverLP);
-                this.paramFreqLP = this.block.GetParameter(ParameterType.Frequency_CrossOverLP);
-                this.paramOrderLP = this.block.GetParameter(ParameterType.Order_CrossOverLP);
+                this.paramFreqLP = this.block.GetParameter(ParameterType.FrequencyLP);
+                this.paramOrderLP = this.block.GetParameter(ParameterType.FilterOrderLP);
             }
             this.paramGain = this.block.GetParameter(ParameterType.GainOut);
             this.paramMuteOut = this.block.GetParameter(ParameterType.MuteOut);
@@ -456,8 +452,8 @@ namespace BravaNor.MatrixGUI.Parameter
             // 2π·1000/48000 ≈ 0.1309.
             double omega_c = 2.0 * Math.PI * fc / (double)diagramCrossover.Fs;
             int filterOrder = this.paramOrderLP.GetParameterValue(this.wayIndex, 0);
-            DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver filterType
-                = (DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver)this.paramFilterDesignLP.GetParameterValue(this.wayIndex, 0);
+            DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver filterType
+                = (DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver)this.paramFilterDesignLP.GetParameterValue(this.wayIndex, 0);
 
             // Initialisierung mit Durchgang
             newCoeff[0].a0 = 1.0;
@@ -476,7 +472,7 @@ namespace BravaNor.MatrixGUI.Parameter
             int r = filterOrder, i = 0;
             double q = 1.0;
 
-            if (filterType == DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+            if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                 // Linkwitz-Riley is built as a Butterworth of half the order, with every section
                 // doubled. Order 4 gives r = 2, so one q = 0.707 biquad is placed twice.
                 r = filterOrder / 2; // 2nd order Butterworth twice
@@ -495,7 +491,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     newCoeff[i].a2 = 1.0 - (Math.Sin(omega_c) / (2.0 * q));
                     i += 1;
 
-                    if (filterType == DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                    if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                         // The duplicate takes the next slot, so LR uses twice as many slots as r.
                         // The four slots fit at most four biquads, for example a Butterworth of
                         // order 8, or LR at order 8, which is r = 4 with two sections doubled.
@@ -519,7 +515,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 newCoeff[i].a2 = 0.0;
                 i += 1;
 
-                if (filterType == DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                     newCoeff[i] = newCoeff[i - 1];
                     i += 1;
                 }
@@ -534,7 +530,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     newCoeff[i].a2 = 1.0 - (Math.Sin(omega_c) / (2.0 * q));
                     i += 1;
                     
-                    if (filterType == DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                    if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverLP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                         newCoeff[i] = newCoeff[i-1];
                         i += 1;
                     }
@@ -560,8 +556,8 @@ namespace BravaNor.MatrixGUI.Parameter
             double fc = this.markerGainHP.Frequency;
             double omega_c = 2.0 * Math.PI * fc / (double)diagramCrossover.Fs;
             int filterOrder = this.paramOrderHP.GetParameterValue(this.wayIndex, 0);
-            DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver filterType
-                = (DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver)this.paramFilterDesignHP.GetParameterValue(this.wayIndex, 0);
+            DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver filterType
+                = (DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver)this.paramFilterDesignHP.GetParameterValue(this.wayIndex, 0);
 
             // Initialisierung mit Durchgang
             newCoeff[0].a0 = 1.0;
@@ -578,7 +574,7 @@ namespace BravaNor.MatrixGUI.Parameter
             int r = filterOrder, i = 0;
             double q = 1.0;
 
-            if (filterType == DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+            if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                 r = filterOrder / 2; // 2nd order Butterworth twice
             }
 
@@ -594,7 +590,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     newCoeff[i].a2 = 1.0 - (Math.Sin(omega_c) / (2.0 * q));
                     i += 1;
 
-                    if (filterType == DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                    if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                         newCoeff[i] = newCoeff[i - 1];
                         i += 1;
                     }
@@ -611,7 +607,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 newCoeff[i].a2 = 0.0;
                 i += 1;
 
-                if (filterType == DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                     newCoeff[i] = newCoeff[i - 1];
                     i += 1;
                 }
@@ -626,7 +622,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     newCoeff[i].a2 = 1.0 - (Math.Sin(omega_c) / (2.0 * q));
                     i += 1;
 
-                    if (filterType == DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver._4thOrderLinkwitzRiley) { // Linkwitz-Riley
+                    if (filterType == DSPLibrary.DSPParameters.FilterDesign_CrossOverHP.EnumFilterDesign_CrossOver.LR) { // Linkwitz-Riley
                         newCoeff[i] = newCoeff[i - 1];
                         i += 1;
                     }
@@ -884,7 +880,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 }
                 this.diagramCrossover.Update();
                 // An order change alters the processing load, so the main form recalculates it.
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 
@@ -912,7 +908,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     this.CalcCoeffHP();
                 }
                 this.diagramCrossover.Update();
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 
@@ -1022,7 +1018,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 }
                 this.diagramCrossover.Update();
                 // A type change alters the processing load, so the main form recalculates it.
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 
@@ -1055,7 +1051,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     this.CalcCoeffHP();
                 }
                 this.diagramCrossover.Update();
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 

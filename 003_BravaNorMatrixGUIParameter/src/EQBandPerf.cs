@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
 
-using BravaNor.MatrixGUI.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 
 namespace BravaNor.MatrixGUI.Parameter
@@ -105,8 +104,8 @@ namespace BravaNor.MatrixGUI.Parameter
 
             paramFrequency = block.GetParameter(ParameterType.Frequency);
             paramGain = block.GetParameter(ParameterType.Gain);
-            paramFilterType = block.GetParameter(ParameterType.EqType);
-            paramQFactor = block.GetParameter(ParameterType.Bandwidth);
+            paramFilterType = block.GetParameter(ParameterType.FilterType_EQ);
+            paramQFactor = block.GetParameter(ParameterType.QFactor);
             paramBypassBand = block.GetParameter(ParameterType.Bypass);
 
             gainMin = paramGain.valueMin * paramGain.interval;

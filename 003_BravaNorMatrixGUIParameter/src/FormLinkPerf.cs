@@ -268,7 +268,7 @@ namespace BravaNor.MatrixGUI.Parameter
                paramLink.Show(Program.MainForm);
                paramLink.Activate();
 
-               paramLink.AssociatedProject.OpenedFormCollection.Add(new OpenedForm(paramLink, linkOrigin.LinkId, TypeOpenForm.ParameterForm));
+               paramLink.AssociatedProject.OpenedFormCollection.Add(new OpenedForm(paramLink, linkOrigin.LinkId, TypeOpenForm.Link));
            }
         }
         #region Original
@@ -516,7 +516,7 @@ namespace BravaNor.MatrixGUI.Parameter
             }
         }
         public void OnCanvasClosed(object sender, 
-            CanvasClosingArgs arg)  
+            CanvasClosingEventArgs arg)  
         {
             if (sender == null || arg == null)
                 throw new System.ArgumentNullException();
@@ -540,7 +540,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     foreach (OpenedForm openForm in this.AssociatedProject.OpenedFormCollection)
                     {
                         if (openForm.ItemId == this.linkOrigin.LinkId &&
-                            openForm.Type == TypeOpenForm.ParameterForm)
+                            openForm.Type == TypeOpenForm.Link)
                         {
                             this.Close();
                             return;
@@ -591,7 +591,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     foreach (OpenedForm openForm in this.AssociatedProject.OpenedFormCollection)
                     {
                         if (openForm.ItemId == this.linkOrigin.LinkId &&
-                            openForm.Type == TypeOpenForm.ParameterForm)
+                            openForm.Type == TypeOpenForm.Link)
                         {
                             // The method returns right after Remove, so the foreach never moves
                             // its enumerator past the change to the collection. If Remove fails,

@@ -107,7 +107,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 
 					// Any alignment other than Horinzontal, including Both, stacks panels
 					// downward. Mixed alignments in one stack would lay out inconsistently.
-					if (block.ParameterPanelAlignment != ParameterPanelAlignmentType.Horinzontal) {
+					if (block.ParameterPanelAlignment != ParameterPanelAlignmentType.Horizontal) {
 						formSize.Width = panel.ClientSize.Width;
 						formSize.Height += panel.ClientSize.Height;
 						parameterPanels.Controls[panelCounter].Location = new Point(0, getNewPanelLocationY(panelCounter));
@@ -149,7 +149,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 					((PanelParameterPerf)panel).OriginalCanvas = OriginalCanvas;
 					parameterPanels.Controls.Add(panel);
 
-					if (block.ParameterPanelAlignment != ParameterPanelAlignmentType.Horinzontal) {
+					if (block.ParameterPanelAlignment != ParameterPanelAlignmentType.Horizontal) {
 						formSize.Width = panel.ClientSize.Width;
 						formSize.Height += panel.ClientSize.Height;
 						parameterPanels.Controls[panelCounter].Location = new Point(0, getNewPanelLocationY(panelCounter));
@@ -226,14 +226,14 @@ namespace BravaNor.MatrixGUI.Parameter {
 				// Opens the window at its largest allowed size, which later steps clamp to the
 				// screen.
 				Size = MaximumSize;
-			} else if (currentPanel.block.ParameterPanelAlignment == ParameterPanelAlignmentType.Horinzontal) {
+			} else if (currentPanel.block.ParameterPanelAlignment == ParameterPanelAlignmentType.Horizontal) {
 				// The first panel sets the one-panel size, which becomes the minimum window size
 				// before it is widened for all panels.
 				ClientSize = parameterPanels.Controls[0].ClientSize;
 				clientSizeOffset = Size - ClientSize;
 				MinimumSize = Size;
 				onePanelSize = MinimumSize;
-				if (stackOrigin.DSPStackType == DSPStackType.Voice && panelCounter > 1) {
+				if (stackOrigin.DSPStackType == DSPBlockType.Voice && panelCounter > 1) {
 					// Voice stacks widen by the last panel's width for each extra panel,
 					// presumably because their first panel differs in width. Other stacks multiply
 					// the focused panel's width by the count. Example: 3 panels of 200 px give a
@@ -543,25 +543,25 @@ namespace BravaNor.MatrixGUI.Parameter {
 				case DSPBlockType.AudioOutput:
 					panel = new PanelAudioOutputPerf(block, label, minimized);
 					break;
-				case DSPBlockType.AutoGainControl:
+				case DSPBlockType.AutoLevel:
 					panel = new PanelAutoGainControlPerf(block, label, minimized);
 					break;
 				case DSPBlockType.AutoMixer:
 					panel = new PanelAutoMixerPerf(block, label, minimized);
 					break;
-				case DSPBlockType.CobranetInputBundle:
+				case DSPBlockType.CobranetAudioInput:
 					panel = new PanelCobranetInputBundlePerf(block, label, minimized);
 					break;
-				case DSPBlockType.CobranetOutputBundle:
+				case DSPBlockType.CobranetAudioOutput:
 					panel = new PanelCobranetOutputBundlePerf(block, label, minimized);
 					break;
-				case DSPBlockType.CrossOver:
+				case DSPBlockType.Crossover:
 					panel = new PanelCrossOverPerf(block, label, minimized);
 					break;
 				case DSPBlockType.Delay:
 					panel = new PanelDelayPerf(block, label, minimized);
 					break;
-				case DSPBlockType.Dmx:
+				case DSPBlockType.DmxControl:
 					panel = new PanelDmxControlPerf(block, label, minimized);
 					break;
 				case DSPBlockType.DmxToControl:
@@ -576,7 +576,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 				case DSPBlockType.Dynamics:
 					panel = new PanelDynamicsPerf(block, label, minimized);
 					break;
-				case DSPBlockType.Equalizer:
+				case DSPBlockType.EQ:
 					panel = new PanelEqualizerPerf(block, label, minimized);
 					break;
 				case DSPBlockType.Filter:
@@ -606,10 +606,10 @@ namespace BravaNor.MatrixGUI.Parameter {
 				case DSPBlockType.LogicToSerial:
 					panel = new PanelLogicToSerialPerf(block, label, minimized);
 					break;
-				case DSPBlockType.Matrix:
+				case DSPBlockType.Mixer:
 					panel = new PanelMatrixPerf(block, label, minimized);
 					break;
-				case DSPBlockType.LevelMeter:
+				case DSPBlockType.VUMeter:
 					panel = new PanelLevelMeterPerf(block, label, minimized);
 					break;
 				case DSPBlockType.SerialToLogic:
@@ -627,7 +627,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 				case DSPBlockType.WebInterface:
 					panel = new PanelWebInterfacePerf(block, label, minimized);
 					break;
-				case DSPBlockType.AVC:
+				case DSPBlockType.Avc:
 					panel = new PanelAvcPerf(block, label, minimized);
 					break;
 				case DSPBlockType.DiracLive:
@@ -702,7 +702,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 				FormParameterPerf form = new FormParameterPerf(stackOrigin, OriginalCanvas);
 				// The new form is registered here, and FormClosing removes it again. If it is
 				// missing from the collection, closing throws.
-				form.AssociatedProject.OpenedFormCollection.Add(new OpenedForm(form, originStackID, TypeOpenForm.ParameterForm));
+				form.AssociatedProject.OpenedFormCollection.Add(new OpenedForm(form, originStackID, TypeOpenForm.Stack));
 				// The window position is taken from RestoreBounds when the form is minimized, so
 				// the replacement opens where the user last saw the window.
 				if (WindowState == FormWindowState.Normal)
@@ -830,7 +830,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 			}
 		}
 
-		public void OnCanvasClosed(object sender, CanvasClosingArgs arg) {
+		public void OnCanvasClosed(object sender, CanvasClosingEventArgs arg) {
 			if (sender == null || arg == null)
 				throw new ArgumentNullException();
 			if (OriginalCanvas.Equals(arg.Canvas)) {
@@ -856,7 +856,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 
 				// close this window
 				foreach (OpenedForm form in AssociatedProject.OpenedFormCollection) {
-					if (form.ItemId == originStackID && form.Type == TypeOpenForm.ParameterForm) {
+					if (form.ItemId == originStackID && form.Type == TypeOpenForm.Stack) {
 						Close();
 						return;
 					}
@@ -903,7 +903,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 				// after the entry is removed.
 				lock (AssociatedProject.OpenedFormCollection) {
 					foreach (OpenedForm form in AssociatedProject.OpenedFormCollection) {
-						if (form.ItemId == originStackID && form.Type == TypeOpenForm.ParameterForm) {
+						if (form.ItemId == originStackID && form.Type == TypeOpenForm.Stack) {
 							she = form;
 							flag = true;
 							break;
@@ -940,8 +940,8 @@ namespace BravaNor.MatrixGUI.Parameter {
 			Invalidate(true);
 
 			//subscribe by voice oder audio stack
-			if (stackOrigin.IsOnline && (stackOrigin.DSPStackType == DSPStackType.Audio ||
-			   stackOrigin.DSPStackType == DSPStackType.Control || stackOrigin.DSPStackType == DSPStackType.Voice)) {
+			if (stackOrigin.IsOnline && ((stackOrigin.DSPStackType & DSPBlockType.Audio) == DSPBlockType.Audio ||
+			   (stackOrigin.DSPStackType & DSPBlockType.Control) == DSPBlockType.Control || (stackOrigin.DSPStackType & DSPBlockType.Voice) == DSPBlockType.Voice)) {
 				if (Program.MainForm.targetConnection != null) {
 					Program.MainForm.targetConnection.sendSubscription(stackOrigin);
 				}

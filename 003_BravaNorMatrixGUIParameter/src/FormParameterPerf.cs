@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Forms.Dialogs;
 using BravaNor.MatrixGUI.Parameter.Properties;
 
 namespace BravaNor.MatrixGUI.Parameter {

@@ -4,7 +4,7 @@
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPParameters.MicLine;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPParameters.MicLine;
 
 using System;
 using System.ComponentModel;
@@ -113,7 +113,7 @@ namespace BravaNor.MatrixGUI.Parameter
             }
             else
             {
-                paramMicLine = block.GetParameter(ParameterType.AudioInMicLine);
+                paramMicLine = block.GetParameter(ParameterType.MicLine);
                 currentInputMode = (EnumMicLine) paramMicLine.GetParameterValue(0, 0);
 
                 buttonLine.IsToggled = currentInputMode == EnumMicLine.Line;
@@ -136,7 +136,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             if (!isLineOnly)
             {
-                paramPhantomPower = block.GetParameter(ParameterType.AudioInPhantomPower);
+                paramPhantomPower = block.GetParameter(ParameterType.PhantomPower);
                 RectangleF phantomPos = new RectangleF(base_x, base_y, buttonSize.Width, buttonSize.Height);
                 buttonPhantomPower = new ParameterCanvasButton(this, phantomPos, OriginType.TopLeft, paramPhantomPower.GetPanelDescription(), Font, ButtonType.ToggleButton,
                                                 ColorPhantomPowerBtnNotToggled, ColorPhantomPowerBtnToggled, Color.Black, true, null, paramPhantomPower, 0, 0);
@@ -146,7 +146,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             base_y += buttonSize.Height + 4 * base_offset;
 
-            Parameter gainLevelSwitch = block.GetParameter(ParameterType.TextSelectGainLevel);
+            Parameter gainLevelSwitch = block.GetParameter(ParameterType.GainLine);
 
             ParameterCanvasLabelControl labelGain = new ParameterCanvasLabelControl(this, gainLevelSwitch.GetPanelDescription(),
   new RectangleF(base_x, base_y, buttonSize.Width, buttonSize.Height), OriginType.TopLeft, Font, true, null);
@@ -159,7 +159,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             if (!isLineOnly)
             {
-                paramGainMic = block.GetParameter(ParameterType.AudioInMicrophoneGain);
+                paramGainMic = block.GetParameter(ParameterType.GainMic);
 
                 currentGainMic = paramGainMic.GetParameterValue(0, 0);
                 // Pick the step size to match the stored value before the spinner exists;

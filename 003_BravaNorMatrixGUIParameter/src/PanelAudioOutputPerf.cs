@@ -36,7 +36,7 @@ namespace BravaNor.MatrixGUI.Parameter
             int base_offset = 2;
 
             Size labelSize = new Size(75, 18);
-            Parameter gainLevelSwitch = block.GetParameter(ParameterType.TextSelectGainLevel);
+            Parameter gainLevelSwitch = block.GetParameter(ParameterType.GainLine);
 
             RectangleF labelGainPos = new RectangleF(base_x, base_y, labelSize.Width, labelSize.Height);
 
@@ -55,7 +55,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             base_y += labelSize.Height + 4 * base_offset;
 
-            Parameter paramMute = block.GetParameter(ParameterType.ParameterTextMute);
+            Parameter paramMute = block.GetParameter(ParameterType.Mute);
             RectangleF muteButtonPosF = new RectangleF(base_x, base_y, labelSize.Width, labelSize.Height);
             buttonMute = new ParameterCanvasButton(this, muteButtonPosF, OriginType.TopLeft, paramMute.GetPanelDescription(), Font, ButtonType.ToggleButton,
                                                    ColorMuteBtnNotToggled, ColorMuteBtnToggled, Color.Black, true, null, paramMute, 0, 0);

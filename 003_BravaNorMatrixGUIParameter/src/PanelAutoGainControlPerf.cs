@@ -89,17 +89,17 @@ namespace BravaNor.MatrixGUI.Parameter
             RectangleF boundsDiagram = new RectangleF(x0, y0, 175, 175);
 
             // get all parameters to edit
-            paramTargetGain = block.GetParameter(ParameterType.dalevel);
+            paramTargetGain = block.GetParameter(ParameterType.Threshold_AGC_Target);
             // The second field holds the daleveltarget parameter, and it is shown and used as the
             // threshold, while dalevel is used as the target.
-            paramThresholdGain = block.GetParameter(ParameterType.daleveltarget);
-            paramRatio = block.GetParameter(ParameterType.daratio);
-            paramBypass = block.GetParameter(ParameterType.dabypa);
+            paramThresholdGain = block.GetParameter(ParameterType.Threshold_AGC);
+            paramRatio = block.GetParameter(ParameterType.Ratio);
+            paramBypass = block.GetParameter(ParameterType.Bypass);
 
-            BravaNor.MatrixGUI.DSPLibrary.Parameter paramAttackTime = block.GetParameter(ParameterType.atdelay);	// "Attack Time"(ms)
-            BravaNor.MatrixGUI.DSPLibrary.Parameter paramReleaseTime = block.GetParameter(ParameterType.retdelay);	// "Release Time"(ms)
-            BravaNor.MatrixGUI.DSPLibrary.Parameter paramRMSWidth = block.GetParameter(ParameterType.rmsint);		// "RMS Width"(ms)
-            BravaNor.MatrixGUI.DSPLibrary.Parameter paramLookAheadTime = block.GetParameter(ParameterType.lkahtime);// "LookAhead time"(ms)
+            BravaNor.MatrixGUI.DSPLibrary.Parameter paramAttackTime = block.GetParameter(ParameterType.Attack);	// "Attack Time"(ms)
+            BravaNor.MatrixGUI.DSPLibrary.Parameter paramReleaseTime = block.GetParameter(ParameterType.Release);	// "Release Time"(ms)
+            BravaNor.MatrixGUI.DSPLibrary.Parameter paramRMSWidth = block.GetParameter(ParameterType.RMS_Window);		// "RMS Width"(ms)
+            BravaNor.MatrixGUI.DSPLibrary.Parameter paramLookAheadTime = block.GetParameter(ParameterType.LookAhead);// "LookAhead time"(ms)
 
 
             #region 1. ParameterDiagramControl

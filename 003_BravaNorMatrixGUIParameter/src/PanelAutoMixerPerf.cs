@@ -5,7 +5,6 @@ namespace BravaNor.MatrixGUI.Parameter
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Constants;
     using DSPLibrary;
     using DSPLibrary.DSPAudioBlocks;
     using Localization;
@@ -43,7 +42,7 @@ namespace BravaNor.MatrixGUI.Parameter
             int num = 2;
             int num4 = 0;
             this.paramPriority = base.block.GetParameter(ParameterType.Priority);
-            this.paramInputState = base.block.GetParameter(ParameterType.InLevelState);
+            this.paramInputState = base.block.GetParameter(ParameterType.InputEnabled);
             Parameter parameter = base.block.GetParameter(ParameterType.Threshold);
             Parameter parameter2 = base.block.GetParameter(ParameterType.HoldTime);
             Size size = new Size(60, 0x12);
@@ -58,7 +57,7 @@ namespace BravaNor.MatrixGUI.Parameter
             this.numUpDownHoldTime = new ParamNumericUpDown(new Rectangle(new Point(x, ((int) rectF.Bottom) - num), size), ShowInfinity.none, null, parameter2, 0, 0);
             this.numUpDownHoldTime.TabIndex = num4++;
             base.Controls.Add(this.numUpDownHoldTime);
-            Parameter parameter3 = base.block.GetParameter(ParameterType.Mic_Control);
+            Parameter parameter3 = base.block.GetParameter(ParameterType.MaxNoM);
             rectF = new RectangleF((float) x, (float) (this.numUpDownHoldTime.Bottom + num), (float) size.Width, (float) size.Height);
             base.ParameterControls.Add(new ParameterCanvasLabelControl(this, parameter3.GetPanelDescription(), rectF, OriginType.TopLeft, this.Font, false));
             rectangle.Y = ((int) rectF.Bottom) - num;

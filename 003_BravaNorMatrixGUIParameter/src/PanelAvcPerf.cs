@@ -74,21 +74,21 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			Size cbButtonSize = new Size(60, 18);
 
-			paramGapThreshold = block.GetParameter(ParameterType.AvcGapThreshold);
-			paramGapLevelRef = block.GetParameter(ParameterType.AvcGapLevelRef);
-			paramBypass = block.GetParameter(ParameterType.PartEnable);
+			paramGapThreshold = block.GetParameter(ParameterType.GapThreshold_Avc);
+			paramGapLevelRef = block.GetParameter(ParameterType.GapLevelRef_Avc);
+			paramBypass = block.GetParameter(ParameterType.Bypass);
 
-			BravaNor.MatrixGUI.DSPLibrary.Parameter paramDuration = block.GetParameter(ParameterType.AvcDuration);
-			BravaNor.MatrixGUI.DSPLibrary.Parameter paramGainMin = block.GetParameter(ParameterType.AvcGainMin);
-			BravaNor.MatrixGUI.DSPLibrary.Parameter paramGainMax = block.GetParameter(ParameterType.AvcGainMax);
-			BravaNor.MatrixGUI.DSPLibrary.Parameter paramRatio = block.GetParameter(ParameterType.AvcRatio);
-			BravaNor.MatrixGUI.DSPLibrary.Parameter paramFadeTime = block.GetParameter(ParameterType.AvcFadeTime);
+			BravaNor.MatrixGUI.DSPLibrary.Parameter paramDuration = block.GetParameter(ParameterType.Duration_Avc);
+			BravaNor.MatrixGUI.DSPLibrary.Parameter paramGainMin = block.GetParameter(ParameterType.GainMin_Avc);
+			BravaNor.MatrixGUI.DSPLibrary.Parameter paramGainMax = block.GetParameter(ParameterType.GainMax_Avc);
+			BravaNor.MatrixGUI.DSPLibrary.Parameter paramRatio = block.GetParameter(ParameterType.Ratio_Avc);
+			BravaNor.MatrixGUI.DSPLibrary.Parameter paramFadeTime = block.GetParameter(ParameterType.Fadetime_Avc);
 
 			// When offline, the level parameter is forced to -1000 so that the meter shows no live
 			// level.
 			if (!block.IsOnline)
 			{
-				block.SetParameter(ParameterType.AvcVolOutDb, 0, 0, -1000);
+				block.SetParameter(ParameterType.GapLevelMeasured_Avc, 0, 0, -1000);
 			}
             
             // GapThreshold Text
@@ -162,7 +162,7 @@ namespace BravaNor.MatrixGUI.Parameter
 				dropDownRect,
 				OriginType.TopLeft,
 				ScaleType.Linear,
-				block.GetParameter(ParameterType.AvcVolOutDb),
+				block.GetParameter(ParameterType.GapLevelMeasured_Avc),
 				scale,
 				show_label,
 				mark_zero,
@@ -328,7 +328,7 @@ namespace BravaNor.MatrixGUI.Parameter
 		{
 			if (!block.IsOnline)
 			{
-				block.SetParameter(ParameterType.AvcVolOutDb, 0, 0, -1000);
+				block.SetParameter(ParameterType.GapLevelMeasured_Avc, 0, 0, -1000);
 			}
 		}
 		
@@ -385,7 +385,7 @@ namespace BravaNor.MatrixGUI.Parameter
 		/// </summary>
 		private void SetGapLevelRef()
 		{
-			block.SetParameter(ParameterType.AvcGapLevelRef, 0, 0, block.GetParameterValue(ParameterType.AvcVolOutDb, 0, 0));
+			block.SetParameter(ParameterType.GapLevelRef_Avc, 0, 0, block.GetParameterValue(ParameterType.GapLevelMeasured_Avc, 0, 0));
 		}
 
 		#endregion

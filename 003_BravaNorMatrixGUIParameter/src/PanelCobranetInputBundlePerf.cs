@@ -55,11 +55,11 @@ namespace BravaNor.MatrixGUI.Parameter
             }
 
             // get parameters
-            paramCobranetBundleNumber = block.GetParameter(ParameterType.BLOCK_COBRANET_BUNDLE_NUMBER);
-            paramCobranetSubMap       = block.GetParameter(ParameterType.BLOCK_COBRANET_SUBMAP);
-            paramCobranetSubFormat    = block.GetParameter(ParameterType.BLOCK_COBRANET_SUBFORMAT);
-            paramCobranetSubMapGui    = block.GetParameter(ParameterType.BLOCK_COBRANET_SUBMAP_GUI);
-            paramCobranetRxStatus     = block.GetParameter(ParameterType.BLOCK_COBRANET_RX_STATUS);
+            paramCobranetBundleNumber = block.GetParameter(ParameterType.CobranetRxBundleNumber);
+            paramCobranetSubMap       = block.GetParameter(ParameterType.CobranetRxSubMap);
+            paramCobranetSubFormat    = block.GetParameter(ParameterType.CobranetRxSubFormat);
+            paramCobranetSubMapGui    = block.GetParameter(ParameterType.CobranetSubMapGui);
+            paramCobranetRxStatus     = block.GetParameter(ParameterType.CobranetRxStatus);
 
             Size cboSize = new Size(60, 18);
 
@@ -228,13 +228,13 @@ namespace BravaNor.MatrixGUI.Parameter
                 string format;
                 switch((CobranetRxSubFormat.EnumCobranetSubFormat)subFormatValue)
                 {
-                    case CobranetRxSubFormat.EnumCobranetSubFormat.subLow:
+                    case CobranetRxSubFormat.EnumCobranetSubFormat.Format_24Bit_48kHz_low:
                         format = AppResources.CobranetSubFormatLow;
                         break;
-                    case CobranetRxSubFormat.EnumCobranetSubFormat.subMiddle:
+                    case CobranetRxSubFormat.EnumCobranetSubFormat.Format_24Bit_48kHz_middle:
                         format = AppResources.CobranetSubFormatMiddle;
                         break;
-                    case CobranetRxSubFormat.EnumCobranetSubFormat.subHigh:
+                    case CobranetRxSubFormat.EnumCobranetSubFormat.Format_24Bit_48kHz_high:
                         format = AppResources.CobranetSubFormatHigh;
                         break;
                     default:

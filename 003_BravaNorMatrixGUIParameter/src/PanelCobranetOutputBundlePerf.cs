@@ -58,11 +58,11 @@ namespace BravaNor.MatrixGUI.Parameter
             }
 
             // get parameters
-            paramCobranetBundleNumber = block.GetParameter(ParameterType.BLOCK_COBRANET_TX_BUNDLE_NUMBER);
-            paramCobranetSubMap       = block.GetParameter(ParameterType.BLOCK_COBRANET_TX_SUBMAP);
-            paramCobranetSubMapGui    = block.GetParameter(ParameterType.BLOCK_COBRANET_SUBMAP_GUI);
-            paramCobranetUnicastMode  = block.GetParameter(ParameterType.BLOCK_COBRANET_UNICAST_MODE);
-            paramCobranetMaxUnicast   = block.GetParameter(ParameterType.BLOCK_COBRANET_MAX_UNICASTS);
+            paramCobranetBundleNumber = block.GetParameter(ParameterType.CobranetTxBundleNumber);
+            paramCobranetSubMap       = block.GetParameter(ParameterType.CobranetTxSubMap);
+            paramCobranetSubMapGui    = block.GetParameter(ParameterType.CobranetSubMapGui);
+            paramCobranetUnicastMode  = block.GetParameter(ParameterType.CobranetTxUnicastMode);
+            paramCobranetMaxUnicast   = block.GetParameter(ParameterType.CobranetTxMaxUnicast);
 
             // Bundle number label
             ParameterCanvasControl parameterControl;

@@ -55,8 +55,8 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			#region Get Parameters for different purposes
 			// for diagram
-			DSPLibrary.Parameter paramFrequency = block.GetParameter(ParameterType.xofrequencyrange);
-			DSPLibrary.Parameter paramGain = block.GetParameter(ParameterType.xodb);
+			DSPLibrary.Parameter paramFrequency = block.GetParameter(ParameterType.FrequencyHP);
+			DSPLibrary.Parameter paramGain = block.GetParameter(ParameterType.GainOut);
 			#endregion
 
             // create bounds
@@ -74,7 +74,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			// create diagram...
 			diagram = new ParameterCanvasFrequencyDiagramCrossover(this, boundsDiagram, OriginType.TopLeft,
-                true, minF, maxF, minA, maxA, null);
+                true, minA, maxA, minF, maxF, null);
             ParameterControls.Add(diagram);
 
             // From here on, y0 is the row just below the diagram, where the per-way controls and
@@ -92,7 +92,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			ParameterControls.Add( canvas_label_control);
 
 			bounds = new RectangleF(x0, y0 + 2 * sizeBound.Height + 2 * intW, sizeBound.Width, sizeBound.Height);
-            canvas_label_control = new ParameterCanvasLabelControl(this, block.GetParameter( ParameterType.xofrequency).GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
+            canvas_label_control = new ParameterCanvasLabelControl(this, block.GetParameter( ParameterType.FrequencyHP).GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
 			ParameterControls.Add( canvas_label_control);
 
 			// HP...

@@ -149,7 +149,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                 if (link.LinkedBlocks.Contains(block)) // For each link that is connected to the DiracLive Block
                 {
-                    connectedLinkParameters.Add(link.GetParameter(ParameterType.PartEnable));
+                    connectedLinkParameters.Add(link.GetParameter(ParameterType.Bypass));
                 }
 
             }
@@ -170,7 +170,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // loadFilter Button erstellen			
             RectangleF cb_rect;
 
-            BravaNor.MatrixGUI.DSPLibrary.Parameter FilterSetIndex = block.GetParameter(ParameterType.DiracliveFIRCoeffs);
+            BravaNor.MatrixGUI.DSPLibrary.Parameter FilterSetIndex = block.GetParameter(ParameterType.FIRTaps);
 
 
             // The load button sits right of the bypass button: x = 10 + 75 + 5 = 90.
@@ -180,7 +180,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 
             // Bypass Button erstellen			
-            BravaNor.MatrixGUI.DSPLibrary.Parameter bypassParam = block.GetParameter(ParameterType.PartEnable);
+            BravaNor.MatrixGUI.DSPLibrary.Parameter bypassParam = block.GetParameter(ParameterType.Bypass);
             string bypassLabel = bypassParam.GetPanelDescription();
             cb_rect = new RectangleF(margin, y_pos, bypassButtonSize.Width, bypassButtonSize.Height);
             buttonBypass = new ParameterCanvasButton(this, cb_rect, OriginType.TopLeft, bypassLabel, Font, ButtonType.ToggleButton, ColorBypassBtnNotToggled, ColorBypassBtnToggled, Color.Black, true, null, bypassParam, 0, 0);
@@ -299,7 +299,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                                 //A. Minimalphasenanteil
                                 int index = k * 2 + j;
-                                block.SetParameter(ParameterType.DiracliveMigPhase, index, 0, (int)filter.Live.Channel[k].Coefficients[i].MinPhase);
+                                block.SetParameter(ParameterType.MinPhase, index, 0, (int)filter.Live.Channel[k].Coefficients[i].MinPhase);
 
                                 //B. FIR Anteil
                                 uint nbrOfTaps, nbrOfIirSos;
@@ -324,11 +324,11 @@ namespace BravaNor.MatrixGUI.Parameter
                                     // The float's bit pattern is passed through as an int, so the
                                     // parameter holds raw IEEE 754 bits, not a rounded number.
                                     byte[] tapsByte = BitConverter.GetBytes(tapsFloatArray[p]);
-                                    block.SetParameter(ParameterType.DiracliveFIRCoeffs, index, p, BitConverter.ToInt32(tapsByte, 0));
+                                    block.SetParameter(ParameterType.FIRTaps, index, p, BitConverter.ToInt32(tapsByte, 0));
                                 }
 
                                 //Eintrag in Block
-                                block.SetParameter(ParameterType.DiracliveNumberOfSOSsFIR, index, 0, (int)nbrOfTaps);
+                                block.SetParameter(ParameterType.FIRTapsCount, index, 0, (int)nbrOfTaps);
 
                                 //C. IIR Anteil
                                 nbrOfIirSos = filter.Live.Channel[k].Coefficients[i].IIR.NbrOfSections;
@@ -365,17 +365,17 @@ namespace BravaNor.MatrixGUI.Parameter
                                         if (p < 2)
                                         {
                                             byte[] spByte = BitConverter.GetBytes(-1.0f * iirSosFloatArray[p]);
-                                            block.SetParameter(ParameterType.DiracliveSOSCoeffs, index, paramIndex, BitConverter.ToInt32(spByte, 0));
+                                            block.SetParameter(ParameterType.IIRSections, index, paramIndex, BitConverter.ToInt32(spByte, 0));
                                         }
                                         else
                                         {
                                             byte[] spByte = BitConverter.GetBytes(iirSosFloatArray[p]);
-                                            block.SetParameter(ParameterType.DiracliveSOSCoeffs, index, paramIndex, BitConverter.ToInt32(spByte, 0));
+                                            block.SetParameter(ParameterType.IIRSections, index, paramIndex, BitConverter.ToInt32(spByte, 0));
                                         }
                                     }
                                 }
                                 //Eintrag in Block
-                                block.SetParameter(ParameterType.DiracliveNumberOfSOSsIIR, index, 0, (int)nbrOfIirSos);
+                                block.SetParameter(ParameterType.IIRSectCount, index, 0, (int)nbrOfIirSos);
                             }
 
                         }

@@ -62,8 +62,8 @@ namespace BravaNor.MatrixGUI.Parameter
 
             Size fadeTimeControlSize = buttonSize;
 
-            this.paramEnable = block.GetParameter(ParameterType.dmx_enable);
-            DSPLibrary.Parameter paramDmxValues = block.GetParameter(ParameterType.dmx_values);
+            this.paramEnable = block.GetParameter(ParameterType.Enable);
+            DSPLibrary.Parameter paramDmxValues = block.GetParameter(ParameterType.DmxValue);
 
             Rectangle positionNumericUpDown = new System.Drawing.Rectangle();
             Rectangle positionLabel = new System.Drawing.Rectangle();
@@ -83,7 +83,7 @@ namespace BravaNor.MatrixGUI.Parameter
             this.paramEnable.SingleParameterModified += new DSPLibrary.Parameter.ParameterModifiedHandler(paramEnable_SingleParameterModified);
 
             // Create fade time controls
-            DSPLibrary.Parameter paramFadeTime = block.GetParameter(DSPLibrary.ParameterType.dmx_fade_time);
+            DSPLibrary.Parameter paramFadeTime = block.GetParameter(DSPLibrary.ParameterType.Fadetime_Dmx);
             yOffset = yOffset + buttonSize.Height + borderDistance;
             positionLabelPrimary = new RectangleF(xOffset, yOffset, labelWidthLong, buttonSize.Height);
             controlLabelName = new ParameterCanvasLabelControl(this, paramFadeTime.GetPanelDescription(), positionLabelPrimary, OriginType.MiddleLeft, this.Font);

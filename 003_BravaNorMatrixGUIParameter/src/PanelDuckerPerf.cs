@@ -30,7 +30,7 @@ namespace BravaNor.MatrixGUI.Parameter
         /// <summary>
         /// Headroom reserve from global constants, truncated to whole units.
         /// </summary>
-        private readonly int headroomReserve = (int) Constants.GlobalConstants.HeadroomReserve;
+        private readonly int headroomReserve = (int) MatrixGUI.Constants.GlobalConstants.HeadroomReserve;
         private IContainer components = null;
 
         /// <summary>
@@ -64,13 +64,13 @@ namespace BravaNor.MatrixGUI.Parameter
             int num = 2;
             Size size = new Size(60, 18);
 
-            this.paramRange = base.block.GetParameter(ParameterType.DuckRange);
-            this.paramThreshold = base.block.GetParameter(ParameterType.DuckThresh);
+            this.paramRange = base.block.GetParameter(ParameterType.Range_Ducker);
+            this.paramThreshold = base.block.GetParameter(ParameterType.Threshold_Ducker);
             this.paramBypass = base.block.GetParameter(ParameterType.Bypass);
-            Parameter param_attackTime = base.block.GetParameter(ParameterType.AttackTime);
-            Parameter param_lookAheadTime = base.block.GetParameter(ParameterType.LookAheadTime);
-            Parameter param_releaseTime = base.block.GetParameter(ParameterType.ReleaseTime);
-            Parameter param_RMSWidth = base.block.GetParameter(ParameterType.RMS_width);
+            Parameter param_attackTime = base.block.GetParameter(ParameterType.Attack);
+            Parameter param_lookAheadTime = base.block.GetParameter(ParameterType.LookAhead);
+            Parameter param_releaseTime = base.block.GetParameter(ParameterType.Release);
+            Parameter param_RMSWidth = base.block.GetParameter(ParameterType.RMS_Window);
             Parameter param_holdTime = base.block.GetParameter(ParameterType.HoldTime);
 
             // create Diagram
@@ -82,13 +82,13 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // create treshold label
             var tmpRect = new RectangleF(x + num, y, size.Width, size.Height);
-            var tmpLabel = new ParameterCanvasLabelControl(this, this.paramThreshold.GetPanelDescription(), tmpRect, OriginType.TopLeft, this.Font, isBold: true);
+            var tmpLabel = new ParameterCanvasLabelControl(this, this.paramThreshold.GetPanelDescription(), tmpRect, OriginType.TopLeft, this.Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
 
             // create threshold slider
             tmpRect = new RectangleF(x, y + size.Height + num, size.Width, 130);
-            this.sliderThreshold = new ParameterCanvasSlider(this, tmpRect, OriginType.TopLeft, "Test", this.Font, Color.White, hasBorder: true, invertedDock: false,
-                                                             isXOriented: false, scaleType: ScaleType.Linear, parameter: this.paramThreshold, indexIn: 0, indexOut: 0);
+            this.sliderThreshold = new ParameterCanvasSlider(this, tmpRect, OriginType.TopLeft, "Test", this.Font, Color.White, userData: true, showInfinityButton: false,
+                                                             showUnityButon: false, scale: ScaleType.Linear, param: this.paramThreshold, idxIn: 0, intIdxOut: 0);
             this.ParameterControls.Add(this.sliderThreshold);
 
             // create thresh numeric up down
@@ -98,7 +98,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // create threshold units label
             tmpRect = new RectangleF(this.numUpDownThreshold.Right, this.numUpDownThreshold.Top + num, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, "dBr", tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, "dBr", tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
 
             // update x for new parameter column
@@ -107,13 +107,13 @@ namespace BravaNor.MatrixGUI.Parameter
             // create range label
             rect.Location = new Point(x, y);
             tmpRect = new RectangleF(x + 6 * num, y, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, this.paramRange.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, this.paramRange.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
 
             // create Range slider
             tmpRect = new RectangleF(x, y + size.Height + num, size.Width, 130);
-            this.sliderRange = new ParameterCanvasSlider(this, tmpRect, OriginType.TopLeft, "Test", this.Font, Color.White, hasBorder: true, invertedDock: false,
-                                                         isXOriented: false, scaleType: ScaleType.Linear, parameter: this.paramRange, indexIn: 0, indexOut: 0);
+            this.sliderRange = new ParameterCanvasSlider(this, tmpRect, OriginType.TopLeft, "Test", this.Font, Color.White, userData: true, showInfinityButton: false,
+                                                         showUnityButon: false, scale: ScaleType.Linear, param: this.paramRange, idxIn: 0, intIdxOut: 0);
             this.ParameterControls.Add(this.sliderRange);
 
             // create Range numeric up down
@@ -123,7 +123,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // create range units label
             tmpRect = new RectangleF(this.numUpDownRange.Right, this.numUpDownRange.Top + num, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, "dB", tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, "dB", tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
 
             // update x for next parameter column
@@ -134,7 +134,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // create attack time numeric up down
             tmpRect = new RectangleF(x, tmpY, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, param_attackTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, param_attackTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
             // Each timing box sits 15 pixels past its 60-pixel label, and rows step down by 20
             // pixels (18 + 2).
@@ -145,7 +145,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // create release time numeric up down
             tmpY += size.Height + num;
             tmpRect = new RectangleF(x, tmpY, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, param_releaseTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, param_releaseTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
             rect.Location = new Point(x + size.Width + 15, tmpY);
             this.numUpDownReleaseTime = new ParamNumericUpDown(rect, ShowInfinity.none, null, param_releaseTime, 0, 0) {TabIndex = 3, TabStop = true};
@@ -154,7 +154,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // create RMS width numeric up down
             tmpY += size.Height + num;
             tmpRect = new RectangleF(x, tmpY, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, param_RMSWidth.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, param_RMSWidth.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
             rect.Location = new Point(x + size.Width + 15, tmpY);
             this.numUpDownRMSWidth = new ParamNumericUpDown(rect, ShowInfinity.none, null, param_RMSWidth, 0, 0) {TabIndex = 4, TabStop = true};
@@ -163,7 +163,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // create look ahead time numeric up down
             tmpY += size.Height + num;
             tmpRect = new RectangleF(x, tmpY, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, param_lookAheadTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, param_lookAheadTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
             rect.Location = new Point(x + size.Width + 15, tmpY);
             // Look-ahead is the only timing box built with an explicit millisecond unit.
@@ -173,7 +173,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // create hold time numeric up down
             tmpY += size.Height + num;
             tmpRect = new RectangleF(x, tmpY, size.Width, size.Height);
-            tmpLabel = new ParameterCanvasLabelControl(this, param_holdTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, isBold: true);
+            tmpLabel = new ParameterCanvasLabelControl(this, param_holdTime.GetPanelDescription(), tmpRect, OriginType.TopLeft, Font, userData: true);
             this.ParameterControls.Add(tmpLabel);
             rect.Location = new Point(x + size.Width + 15, tmpY);
             this.numUpDownHoldTime = new ParamNumericUpDown(rect, ShowInfinity.none, null, param_holdTime, 0, 0) {TabIndex = 6, TabStop = true};

@@ -96,15 +96,15 @@ public class PanelDynamicsPerf : PanelParameterPerf
             paramAttack = block.GetParameter(ParameterType.Attack);
             paramBypass = block.GetParameter(ParameterType.Bypass);
             paramGain = block.GetParameter(ParameterType.Gain);
-            paramLookAhead = block.GetParameter(ParameterType.Lookahead);
+            paramLookAhead = block.GetParameter(ParameterType.LookAhead);
             paramRatioCompressor = block.GetParameter(ParameterType.RatioCompressor);
             paramRatioExpander = block.GetParameter(ParameterType.RatioExpander);
             paramRelease = block.GetParameter(ParameterType.Release);
-            paramRMS = block.GetParameter(ParameterType.RMSWindow);
-            paramThresholdLimiter = block.GetParameter(ParameterType.ThresholdLimiter);
-            paramThresholdCompressor = block.GetParameter(ParameterType.ThresholdCompressor);
-            paramThresholdExpander = block.GetParameter(ParameterType.ThresholdExpander);
-            paramThresholdNoiseGate = block.GetParameter(ParameterType.ThresholdNoiseGate);
+            paramRMS = block.GetParameter(ParameterType.RMS_Window);
+            paramThresholdLimiter = block.GetParameter(ParameterType.Threshold_Limiter);
+            paramThresholdCompressor = block.GetParameter(ParameterType.Threshold_Compressor);
+            paramThresholdExpander = block.GetParameter(ParameterType.Threshold_Expander);
+            paramThresholdNoiseGate = block.GetParameter(ParameterType.Threshold_NoiseGate);
 
             RectangleF rec1 = new RectangleF(currentX, currentY, 175f, 175f);
 

@@ -8,14 +8,12 @@ namespace BravaNor.MatrixGUI.Parameter
   using System.Linq;
   using System.Threading;
   using System.Windows.Forms;
-  using Constants = BravaNor.MatrixGUI.Constants.GlobalConstants;
+  using GlobalConstants = BravaNor.MatrixGUI.Constants.GlobalConstants;
   using Localization = BravaNor.Localization.AppResources;
-  using DSPLib;
 
   using BravaNor.MatrixGUI.DSPLibrary;
   using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
   using BravaNor.MatrixGUI.Forms;
-  using BravaNor.MatrixGUI.CustomControls;
 
   /// <summary>
   /// Settings panel for an EQ audio block: a frequency diagram, one column of controls per band,
@@ -80,19 +78,19 @@ namespace BravaNor.MatrixGUI.Parameter
 
       Size sizeButton = new Size(60, 18);
 
-      paramBypassAll = block.GetParameter(ParameterType.EqualizerBypassAll);
-      paramNumBand = block.GetParameter(ParameterType.EqualizerNumberBands);
+      paramBypassAll = block.GetParameter(ParameterType.Bypass);
+      paramNumBand = block.GetParameter(ParameterType.NumBand);
 
-      Parameter paramFreq = block.GetParameter(ParameterType.EqualizerFrequencyBand1);
-      Parameter paramGain = block.GetParameter(ParameterType.EqualizerGain);
+      Parameter paramFreq = block.GetParameter(ParameterType.Frequency);
+      Parameter paramGain = block.GetParameter(ParameterType.Gain);
 
       // The diagram is as wide as the largest possible number of band columns, so adding bands
       // never has to resize it.
-      RectangleF rectFrequencyDiagram = new RectangleF(posX, posY, (Constants.MaxNumberEQBands) * (sizeButton.Width + delta), 200);
+      RectangleF rectFrequencyDiagram = new RectangleF(posX, posY, (GlobalConstants.MaxNumberEQBands) * (sizeButton.Width + delta), 200);
 
       // Frequency and gain limits are the parameters' raw min/max multiplied by their interval,
       // which gives the diagram its axis ranges in display units.
-      diagram = new ParameterCanvasFrequencyDiagramEQ(this, rectFrequencyDiagram, OriginType.TopLeft, true, paramFreq.valueMin * paramFreq.interval, paramFreq.valueMax * paramFreq.interval, paramGain.valueMin * paramGain.interval, paramGain.valueMax * paramGain.interval, null);
+      diagram = new ParameterCanvasFrequencyDiagramEQ(this, rectFrequencyDiagram, OriginType.TopLeft, true, (float)(paramGain.valueMin * paramGain.interval), (float)(paramGain.valueMax * paramGain.interval), (float)(paramFreq.valueMin * paramFreq.interval), (float)(paramFreq.valueMax * paramFreq.interval), null);
       ParameterControls.Add(diagram);
 
       posY += (int)rectFrequencyDiagram.Height + 5;
@@ -102,15 +100,15 @@ namespace BravaNor.MatrixGUI.Parameter
       paramBypassAll.SingleParameterModified += paramBypassAll_SingleParameterModified;
 
       rect = new RectangleF(posX, posY + sizeButton.Height + delta, sizeButton.Width, sizeButton.Height);
-      ParameterCanvasLabelControl control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.EqualizerBandEnable).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      ParameterCanvasLabelControl control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.BypassBand).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 2 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.EqualizerFrequencyBand1).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Frequency).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 3 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.EqualizerGain).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Gain).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 4 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
@@ -118,7 +116,7 @@ namespace BravaNor.MatrixGUI.Parameter
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 5 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.EqualizerFilterType).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.FilterType_EQ).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       // Band columns start one button width plus the gap to the right of the row labels.
@@ -458,7 +456,7 @@ namespace BravaNor.MatrixGUI.Parameter
       }
       ParameterForm.ResumeLayout(false);
       Refresh();
-      Program.MainForm.calcDSP_Perf();
+      Program.MainForm.calc_Perf_Async();
 
       /* Update preset control */
       Program.MainForm.PresetControl.UpdateItemInTreeview(block.DSPStack);
@@ -551,7 +549,7 @@ namespace BravaNor.MatrixGUI.Parameter
             {
               /* Setting ganged band paramNumBand to last band 
                * so paramemeters are not cleared in those bands */
-              dspBlock.SetParameter(ParameterType.EqualizerNumberBands, 0, 0, numBands);
+              dspBlock.SetParameter(ParameterType.NumBand, 0, 0, numBands);
 
               /* Removing Parameter presets */
               foreach (Preset preset in block.DSPStack.Configuration.Presets)
@@ -617,7 +615,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
       this.ResumeLayout();
       Refresh();
-      Program.MainForm.calcDSP_Perf();
+      Program.MainForm.calc_Perf_Async();
 
       /* Update preset control */
       Program.MainForm.PresetControl.UpdateItemInTreeview(block.DSPStack);

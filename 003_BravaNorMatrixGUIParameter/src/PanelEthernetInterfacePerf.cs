@@ -69,14 +69,14 @@ namespace BravaNor.MatrixGUI.Parameter
 			Rectangle nextLocation = new Rectangle(new Point(left + parameterControlSize.Width + delta, top), parameterControlSize);
 			RectangleF LabelRectangle;
 
-			paramTransportProto = block.GetParameter(ParameterType.TransportProtocol);
+			paramTransportProto = block.GetParameter(ParameterType.TransportProtocolNet);
 			currentTransport = (TransportProtocolNet.EnumTransportProtocolNet) paramTransportProto.GetParameterValue();
 
-			paramPortType = (PortTypeNet) block.GetParameter(ParameterType.PortType);
+			paramPortType = (PortTypeNet) block.GetParameter(ParameterType.PortTypeNet);
 			currentPortType = (PortTypeNet.EnumPortTypeNet) paramPortType.GetParameterValue();
 			paramPortType.SingleParameterModified += paramPortType_SingleParameterModified;
 
-			paramPort = block.GetParameter(ParameterType.Port);
+			paramPort = block.GetParameter(ParameterType.PortNet);
 			currentPort = paramPort.GetParameterValue();
 			
 			LabelRectangle = new RectangleF(left, top, parameterControlSize.Width, parameterControlSize.Height);
@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			Controls.Add(numUpDownPort);
 			top += parameterControlSize.Height + delta;
 
-			paramDestAddress = (IPAddress) block.GetParameter(ParameterType.DestinationAddress);
+			paramDestAddress = (IPAddress) block.GetParameter(ParameterType.IPAddress);
 			LabelRectangle = new RectangleF(left, top, parameterControlSize.Width, parameterControlSize.Height);
 			LabeltextBoxDestAddress = new ParameterCanvasLabelControl(this, paramDestAddress.GetPanelDescription(), LabelRectangle, OriginType.TopLeft, Font, true);
 			ParameterControls.Add(LabeltextBoxDestAddress);
@@ -129,7 +129,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			// toggle instead.
 			clientSize = new Size(numUpDownPort.Right + 10, textBoxDestAddress.Bottom + 10);
 
-			paramSerialProtocolID = block.GetParameter(ParameterType.HNetMessageParserEnable);
+			paramSerialProtocolID = block.GetParameter(ParameterType.SerialProtocolID);
 			LabelRectangle = new RectangleF(left, top, parameterControlSize.Width, parameterControlSize.Height);
 			LabelbuttonHNet = new ParameterCanvasLabelControl(this, AppResources.LabelHNetActive, LabelRectangle, OriginType.TopLeft, Font, true);
 			ParameterControls.Add(LabelbuttonHNet);
@@ -519,14 +519,14 @@ namespace BravaNor.MatrixGUI.Parameter
 			// needless parameter updates.
 			switch (currentTransport)
 			{
-				case TransportProtocolNet.EnumTransportProtocolNet.Tcp:
+				case TransportProtocolNet.EnumTransportProtocolNet.TCP:
 					if (currentPortType != PortTypeNet.EnumPortTypeNet.Server)
 					{
 						paramPortType.SetParameter(0, 0, (int) PortTypeNet.EnumPortTypeNet.Server);
 					}
 					break;
 
-				case TransportProtocolNet.EnumTransportProtocolNet.Udp:
+				case TransportProtocolNet.EnumTransportProtocolNet.UDP:
 					if (currentPortType != PortTypeNet.EnumPortTypeNet.Client)
 					{
 						paramPortType.SetParameter(0, 0, (int) PortTypeNet.EnumPortTypeNet.Client);

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BravaNor.Localization;
-using BravaNor.MatrixGUI.Device;
-using BravaNor.MatrixGUI.Device.DeviceControl;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
@@ -130,13 +128,13 @@ namespace BravaNor.MatrixGUI.Parameter
             Int32 space = 2;
             Size controlSize = new Size(60, 18);
 
-            paramBypass = block.GetParameter(ParameterType.FilterBypass);
-            paramFilterDesign = block.GetParameter(ParameterType.FilterDesign);
+            paramBypass = block.GetParameter(ParameterType.Bypass);
+            paramFilterDesign = block.GetParameter(ParameterType.FilterDesign_SingleFilter);
             paramFilterOrder = block.GetParameter(ParameterType.FilterOrder);
-            paramFilterType = block.GetParameter(ParameterType.FilterType);
-            paramFrequency = block.GetParameter(ParameterType.FilterFrequency);
-            paramGain = block.GetParameter(ParameterType.FilterGain);
-            paramQFactor = block.GetParameter(ParameterType.FilterQFactor);
+            paramFilterType = block.GetParameter(ParameterType.FilterType_SingleFilter);
+            paramFrequency = block.GetParameter(ParameterType.Frequency);
+            paramGain = block.GetParameter(ParameterType.Gain);
+            paramQFactor = block.GetParameter(ParameterType.QFactor);
 
             // Parameters store integer steps. Physical limits are the step limits times interval.
             // Example: valueMin = -240 with interval 0.1 gives -24.0.
@@ -378,7 +376,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             #region The Initalizing of the Panel
 
-            if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Bessel)
+            if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)
             {
                 numUpDownOrder.IncrementValue = new decimal(1.0);
                 numUpDownOrder.MinValue = new decimal(1.0);
@@ -445,7 +443,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // The flag is set inverted here, so that UpdatePanel applies the layout for the current filter type.
 
-            if (paramFilterType.GetParameterValue(0,0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HighPass || paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass)
+            if (paramFilterType.GetParameterValue(0,0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HiPass || paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass)
             {
                 diagram.IsHiOrLoPass = false;
             }
@@ -849,7 +847,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 // For low-pass and high-pass, the gain marker is pinned at a fixed level that
                 // depends on the design: -3 for Bessel and -6 otherwise. The order step follows
                 // too: Bessel allows any order from 1, and other designs use even orders from 2.
-                if (paramFilterDesign.GetParameterValue(0, 0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Bessel)
+                if (paramFilterDesign.GetParameterValue(0, 0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)
                 {
                     numUpDownOrder.IncrementValue = new decimal(1.0);
                     numUpDownOrder.MinValue = new decimal(1.0);
@@ -883,7 +881,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 diagram.Update();
                 // A change of design or order changes the number of sections, so the main form
                 // recomputes the DSP load.
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 
@@ -901,7 +899,7 @@ namespace BravaNor.MatrixGUI.Parameter
             else
             {
                 // Only Butterworth is forced even here. A Bessel order keeps odd values.
-                if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)
+                if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.LinkwitzRiley)
                 {
                     Int32 orderValue = paramFilterOrder.GetParameterValue(0, 0);
 
@@ -919,7 +917,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 }
                 diagram.filterCoeff = calcCoeff();
                 diagram.Update();
-                Program.MainForm.calcDSP_Perf();
+                Program.MainForm.calc_Perf_Async();
             }
         }
 
@@ -1071,7 +1069,7 @@ namespace BravaNor.MatrixGUI.Parameter
         /// </summary>
         private void UpdatePanel()
         {
-            if (paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass || paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HighPass)
+            if (paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass || paramFilterType.GetParameterValue(0, 0) == (int)DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HiPass)
             {
                 if (diagram.IsHiOrLoPass == false)
                 {
@@ -1109,7 +1107,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         markerGain.HorizontalMoveEnabled = false;
                     }
 
-                    if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Bessel)
+                    if (paramFilterDesign.GetParameterValue(0,0) == (int)DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)
                     {
                         this.markerGain.Gain = -3;
                     }
@@ -1280,13 +1278,13 @@ namespace BravaNor.MatrixGUI.Parameter
             Coeffs[2] = Coeffs[0];
             Coeffs[3] = Coeffs[0];
 
-            if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass || Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HighPass)
+            if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass || Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HiPass)
             {
                 int M = Order;
                 int N = 0;
                 double beta = 1.0;
 
-                if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)
+                if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.LinkwitzRiley)
                 {
                     // Butterworth orders are always even here, because the order handlers round
                     // odd values down. M counts the distinct sections, and each is duplicated
@@ -1307,7 +1305,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         // beta acts as the section Q in the term sin(omega)/(2*beta). Example: M =
                         // 2, ii = 1 gives cos(pi/4) = 0.707, so beta = 1/1.414 = 0.707.
                         beta = 1 / (2 * Math.Cos((2 * ii - 1) * Math.PI / (2 * M)));
-                        if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass)
+                        if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass)
                         {
                             Coeffs[N].b0 = 0.5 - 0.5 * Math.Cos(omega);
                             Coeffs[N].b1 = 1 - Math.Cos(omega);
@@ -1330,7 +1328,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                         // The copy goes into the next slot, and N advances twice, so the following
                         // section starts after the copy.
-                        if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)     // Double because Butterworth Q=0.707
+                        if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.LinkwitzRiley)     // Double because Butterworth Q=0.707
                         {
                             Coeffs[N] = Coeffs[N - 1];
                             N++;
@@ -1344,7 +1342,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     // first-order terms.
                     N = 0;
 
-                    if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass)
+                    if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass)
                     {
                         Coeffs[N].b0 = 1;
                         Coeffs[N].b1 = 1;
@@ -1365,7 +1363,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                     N++;
 
-                    if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)     // Double because Butterworth Q=0.707
+                    if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.LinkwitzRiley)     // Double because Butterworth Q=0.707
                     {
                         Coeffs[N] = Coeffs[N - 1];
                         N++;
@@ -1380,7 +1378,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         // cos(pi/3) = 0.5, so beta = 1.0.
                         beta = 1 / (2 * Math.Cos((ii - 1) * Math.PI / M));
 
-                        if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LowPass)
+                        if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoPass)
                         {
                             Coeffs[N].b0 = 0.5 - 0.5 * Math.Cos(omega);
                             Coeffs[N].b1 = 1 - Math.Cos(omega);
@@ -1401,7 +1399,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                         N++;
 
-                        if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.Butterworth)     // Double because Butterworth Q=0.707
+                        if (Design == DSPParameters.FilterDesign_SingleFilter.EnumFilterDesign_SingleFilter.LinkwitzRiley)     // Double because Butterworth Q=0.707
                         {
                             Coeffs[N] = Coeffs[N - 1];
                             N++;
@@ -1427,7 +1425,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
                 // Only Highshelf2 and Lowshelf2 set coefficients. Any other non-pass type returns
                 // the pass-through sections from above.
-                if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.Highshelf2)
+                if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.HiShelf)
                 {
                     // Boost and cut use different coefficient sets. The cut set moves A into the
                     // denominator terms, so the cut mirrors the boost of the same magnitude.
@@ -1450,7 +1448,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         Coeffs[0].a2 = 1 - alpha * root_A + adaptedA;
                     }
                 }
-                else if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.Lowshelf2)
+                else if (Type == DSPParameters.FilterType_SingleFilter.EnumFilterType_SingleFilter.LoShelf)
                 {
                     if (gain >= 0)
                     {

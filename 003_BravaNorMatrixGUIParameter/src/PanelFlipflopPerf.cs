@@ -38,7 +38,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             Size labelSize = new Size(50, 18);
 
-            paramState = block.GetParameter(ParameterType.PresetFlipflopState);
+            paramState = block.GetParameter(ParameterType.FlipflopState);
             RectangleF stateLabelPos = new RectangleF(base_x, base_y, labelSize.Width, labelSize.Height);
             ParameterCanvasLabelControl stateLabel = new ParameterCanvasLabelControl(this, paramState.GetPanelDescription() + ":", stateLabelPos,
                                                                                     OriginType.TopLeft, Font, true, null);

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BravaNor.InternalConstants;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
@@ -45,7 +44,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // -60 mark, and the meter shows empty.
             if (!block.IsOnline)
             { 
-                block.SetParameter(ParameterType.AudioVUMeterLevel, 0, 0, -1000);
+                block.SetParameter(ParameterType.LevelAbsolute, 0, 0, -1000);
             }
             RectangleF rectF;
             // Scale marks in dB from -60 to +20, passed to the meter as it is drawn.
@@ -59,13 +58,13 @@ namespace BravaNor.MatrixGUI.Parameter
             {
                 this.Size = new Size(4 * (textBoxSize.Width - xOffset), ((int)rectF.Bottom) + 30);
                 this.controlLevelMeter = new ParameterCanvasLevelMeterInternalControl
-                    (this, rectF, OriginType.TopLeft, ScaleType.Linear, block.GetParameter(ParameterType.AudioVUMeterLevel), vuLevels, true, true, ParameterCanvasLevelMeterInternalControl.LevelValueOrientation.sideways);
+                    (this, rectF, OriginType.TopLeft, ScaleType.Linear, block.GetParameter(ParameterType.LevelAbsolute), vuLevels, true, true, ParameterCanvasLevelMeterInternalControl.LevelValueOrientation.sideways);
             }
             else
             {
                 this.Size = new Size(textBoxSize.Width + xOffset, ((int)rectF.Bottom) + 30);
                 this.controlLevelMeter = new ParameterCanvasLevelMeterInternalControl
-                    (this, rectF, OriginType.TopLeft, ScaleType.Linear, block.GetParameter(ParameterType.AudioVUMeterLevel), vuLevels, false, true, ParameterCanvasLevelMeterInternalControl.LevelValueOrientation.sideways);
+                    (this, rectF, OriginType.TopLeft, ScaleType.Linear, block.GetParameter(ParameterType.LevelAbsolute), vuLevels, false, true, ParameterCanvasLevelMeterInternalControl.LevelValueOrientation.sideways);
             }
                       
             this.ParameterControls.Add(controlLevelMeter);
@@ -83,7 +82,7 @@ namespace BravaNor.MatrixGUI.Parameter
         {
             if (!block.IsOnline)
             {
-                block.SetParameter(ParameterType.AudioVUMeterLevel, 0, 0, -1000);
+                block.SetParameter(ParameterType.LevelAbsolute, 0, 0, -1000);
             }
         }
 

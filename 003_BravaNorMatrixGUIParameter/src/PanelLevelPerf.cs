@@ -73,7 +73,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			#region Phase Reverse, Mute buttons and Fade and Wait Time
 			// Phase reverse button
-			DSPLibrary.Parameter phaseParameter = block.GetParameter(ParameterType.IsPhaseReversed);
+			DSPLibrary.Parameter phaseParameter = block.GetParameter(ParameterType.PhaseReverse);
 			RectangleF pPhaseReverseBounds = new RectangleF(verticalMargin, y, numericUpDownSize.Width, numericUpDownSize.Height);
 			buttonPhaseReverse = new ParameterCanvasButton(this, pPhaseReverseBounds, OriginType.TopLeft, phaseParameter.GetPanelDescription(), Font,
 				ButtonType.ToggleButton, ColorPhaseReverseBtnNotToggled, ColorPhaseReverseBtnToggled, Color.Black, true, null, phaseParameter, 0, 0);
@@ -81,7 +81,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			y += numericUpDownSize.Height + padding; // One extra padding for better readability
 
 			// Mute button
-			DSPLibrary.Parameter muteParameter = block.GetParameter(ParameterType.IsMuted);
+			DSPLibrary.Parameter muteParameter = block.GetParameter(ParameterType.Mute);
 			RectangleF pMuteBounds = new RectangleF(verticalMargin, y, numericUpDownSize.Width, numericUpDownSize.Height);
 			buttonMute = new ParameterCanvasButton(this, pMuteBounds, OriginType.TopLeft, muteParameter.GetPanelDescription(), Font,
 				ButtonType.ToggleButton, ColorMuteBtnNotToggled, ColorMuteBtnToggled, Color.Black, true, null, muteParameter, 0, 0);
@@ -91,7 +91,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			y = (int)pMuteBounds.Bottom + padding; // One extra padding for better readability
 
 			// Fade Time label
-			DSPLibrary.Parameter fadeParameter = block.GetParameter(ParameterType.FadeTime);
+			DSPLibrary.Parameter fadeParameter = block.GetParameter(ParameterType.Fade);
 			RectangleF fadeLabelBounds = new RectangleF(verticalMargin, y, numericUpDownSize.Width, numericUpDownSize.Height);
 			ParameterCanvasLabelControl fadeLabel = new ParameterCanvasLabelControl(this, fadeParameter.GetPanelDescription(), fadeLabelBounds,
 				OriginType.TopLeft, Font, true);
@@ -107,7 +107,7 @@ namespace BravaNor.MatrixGUI.Parameter
 			y = numUpDownFade.Bottom;
 
 			// Wait Time label
-			DSPLibrary.Parameter waitParameter = block.GetParameter(ParameterType.WaitTime);
+			DSPLibrary.Parameter waitParameter = block.GetParameter(ParameterType.Wait);
 			fadeLabelBounds = new RectangleF(verticalMargin, y, numericUpDownSize.Width, numericUpDownSize.Height);
 			fadeLabel = new ParameterCanvasLabelControl(this, waitParameter.GetPanelDescription(), fadeLabelBounds, OriginType.TopLeft, Font, true);
 			ParameterControls.Add(fadeLabel);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BravaNor.InternalConstants;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
@@ -69,7 +68,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 true,
                 true,
                 true,
-                BravaNor.InternalConstants.ScaleType.PseudoLogarithmic,
+                ScaleType.PseudoLogarithmic,
                 levelParm,
                 0,
                 0,
@@ -181,7 +180,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 true,
                 true,
                 true,
-                BravaNor.InternalConstants.ScaleType.PseudoLogarithmic,
+                ScaleType.PseudoLogarithmic,
                 block.GetParameter(ParameterType.Level),
                 0,
                 0,

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BravaNor.InternalConstants;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
@@ -49,7 +48,7 @@ namespace BravaNor.MatrixGUI.Parameter
             InitializeComponent();
 
             // Invert state for this input, bound to the toggle button at index 0,0.
-            paramInvert = block.GetParameter(ParameterType.LogicInputInvert);
+            paramInvert = block.GetParameter(ParameterType.Invert);
 
             ParameterCanvasLabelControl parameterCanvasLabelControl;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BravaNor.InternalConstants;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
@@ -50,7 +49,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // The invert flag is read through the LogicInputInvert parameter type, the same one
             // the logic input panel uses.
-            paramInvert = block.GetParameter(ParameterType.LogicInputInvert);
+            paramInvert = block.GetParameter(ParameterType.Invert);
 
             ParameterCanvasLabelControl parameterCanvasLabelControl;
 

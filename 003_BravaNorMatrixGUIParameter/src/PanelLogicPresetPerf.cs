@@ -41,7 +41,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             Size sizePreset = new Size(120, 18);
 
-            paramPresetId = block.GetParameter(ParameterType.PresetPerformancePresetId);
+            paramPresetId = block.GetParameter(ParameterType.PresetId);
 
             RectangleF labelPresetIdPos = new RectangleF(base_x, base_y, sizePreset.Width / 2,
                                                           sizePreset.Height);

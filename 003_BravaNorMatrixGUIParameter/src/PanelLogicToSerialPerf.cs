@@ -1,13 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using HarveyComposer.Harvey.GUIClasses.Schematic;
-using HarveyComposer.Harvey.DataFlow;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMatrixBlesser;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMath;
 using BravaNor.Localization;
 
 namespace BravaNor.MatrixGUI.Parameter
@@ -54,8 +50,8 @@ namespace BravaNor.MatrixGUI.Parameter
             Size smallButtonSize = new Size(50, 18);
 
 
-            paramStringTrue = (StringForTrue)block.GetParameter(ParameterType.ParamStringForTrue);
-            paramStringFalse = (StringForFalse)block.GetParameter(ParameterType.ParamStringForFalse);
+            paramStringTrue = (StringForTrue)block.GetParameter(ParameterType.StringForTrue);
+            paramStringFalse = (StringForFalse)block.GetParameter(ParameterType.StringForFalse);
 
             RectangleF rectangle;
             // The description of the relevant parameter.

@@ -74,14 +74,14 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // Add Labels
             RectangleF rec = new RectangleF(10, 30, som.Width * 2, som.Height);
-            if (matrixType != MatrixType.EnumMatrixType.MatrixBasic)
+            if (matrixType != MatrixType.EnumMatrixType.SwitchingMatrix)
             {
                 label2 = new ParameterCanvasLabelControl(this, AppResources.LabelMatrixNodeView, rec, OriginType.TopLeft, Font, true, null);
                 ParameterControls.Add(label2);
             }
 
             rec = new RectangleF(15, rec.Bottom, som.Width * 1.5f, som.Height);
-            if (matrixType != MatrixType.EnumMatrixType.MatrixBasic)
+            if (matrixType != MatrixType.EnumMatrixType.SwitchingMatrix)
             {
                 label2 = new ParameterCanvasLabelControl(this, AppResources.LabelDiagramGain, rec, OriginType.TopLeft, Font, true, null);
                 ParameterControls.Add(label2);
@@ -90,7 +90,7 @@ namespace BravaNor.MatrixGUI.Parameter
             // The radio button sits 30 px left of the label's right edge and 2 px lower. It is
             // square, 0.75 * 18 = 13.5 px per side.
             rec = new RectangleF(rec.Right - 30, rec.Top + 2, 0.75f * som.Height, 0.75f * som.Height);
-            if (matrixType == MatrixType.EnumMatrixType.MatrixDelay)
+            if (matrixType == MatrixType.EnumMatrixType.MixingMatrixWithDelay)
             {
                 buttonShowLevel = new ParameterCanvasButton(this, rec, OriginType.TopLeft, "", Font, ButtonType.RadioButton, ColorStandardBtnNotToggled, ColorStandardBtnToggled, Color.Black, true, new EventHandler(OnClickedButtonShowLevel), null, -1, -1);
                 // Level view is the initial state, which matches the delay inputs being created
@@ -100,7 +100,7 @@ namespace BravaNor.MatrixGUI.Parameter
             }
 
             rec = new RectangleF(15, rec.Bottom, som.Width * 1.5f, som.Height);
-            if (matrixType == MatrixType.EnumMatrixType.MatrixDelay)
+            if (matrixType == MatrixType.EnumMatrixType.MixingMatrixWithDelay)
             {
                 label2 = new ParameterCanvasLabelControl(this, AppResources.LabelMatrixDelay, rec, OriginType.TopLeft, Font, true, null);
                 ParameterControls.Add(label2);
@@ -112,13 +112,13 @@ namespace BravaNor.MatrixGUI.Parameter
 
 
             // Add Buttons & numUpDowns
-            DSPLibrary.Parameter paramMuteAudioIn = block.GetParameter(ParameterType.MuteAudioIn);
-            DSPLibrary.Parameter paramMuteAudioOut = block.GetParameter(ParameterType.MuteAudioOut);
-            DSPLibrary.Parameter paramLevelMutedOut = block.GetParameter(ParameterType.LevelMutedOut);
-            DSPLibrary.Parameter paramLevelUnMuted = block.GetParameter(ParameterType.LevelUnMuted);
-            DSPLibrary.Parameter paramMatrix = block.GetParameter(ParameterType.Matrix);
-            DSPLibrary.Parameter paramLevelMuted = block.GetParameter(ParameterType.LevelMuted);
-            DSPLibrary.Parameter paramDelayMuted = block.GetParameter(ParameterType.DelayMuted);
+            DSPLibrary.Parameter paramMuteAudioIn = block.GetParameter(ParameterType.MuteIn);
+            DSPLibrary.Parameter paramMuteAudioOut = block.GetParameter(ParameterType.MuteOut);
+            DSPLibrary.Parameter paramLevelMutedOut = block.GetParameter(ParameterType.LevelIn);
+            DSPLibrary.Parameter paramLevelUnMuted = block.GetParameter(ParameterType.LevelOut);
+            DSPLibrary.Parameter paramMatrix = block.GetParameter(ParameterType.NodeSwitch);
+            DSPLibrary.Parameter paramLevelMuted = block.GetParameter(ParameterType.NodeLevel);
+            DSPLibrary.Parameter paramDelayMuted = block.GetParameter(ParameterType.NodeDelay);
 
             for (int i = 0; i < dspBlock.AudioSinks.Count; i++)
             {
@@ -174,7 +174,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         // tabIndex of LevelMutedOut:    {0 ... ##numSinks - 1##, numSinks, ... , ##numSinks * ( 1 + numSources ) - 1##}
                         // tabIndex of LevelUnMuted;     ##numSinks * (numSources + 1)##, ... , ##2 * numSinks * (1 + numSources) - 1##
                         // tabIndex of Matrix-Value:     ##2 * numSinks * (1 + numSources)##, ...
-                        if (matrixType == MatrixType.EnumMatrixType.MatrixBasic)
+                        if (matrixType == MatrixType.EnumMatrixType.SwitchingMatrix)
                         {
                             // With 3 sinks, a non-basic matrix gives output j = 0 tab 3 and its
                             // nodes tabs 4 to 6. Output j = 1 gets tab 7 and its nodes 8 to 10. So
@@ -196,7 +196,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     }
 
                     rec.Location = new PointF(gap + (j + 1) * (yBorder + som.Width) + borderLargeSquares, gap + ((i + 1) * (2 * yBorder + 2 * som.Height + gapLevelDelayNum) + borderLargeSquares));
-                    if (matrixType == MatrixType.EnumMatrixType.MatrixBasic)
+                    if (matrixType == MatrixType.EnumMatrixType.SwitchingMatrix)
                     {
                         // A basic matrix has no node inputs, so each switch becomes a larger 36 x
                         // 36 square using the space they would occupy.
@@ -211,7 +211,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     ParameterControls.Add(connectButton);
                     buttonsNode.Add(connectButton);
 
-                    if (matrixType != MatrixType.EnumMatrixType.MatrixBasic)
+                    if (matrixType != MatrixType.EnumMatrixType.SwitchingMatrix)
                     {
                         // The node input sits right below its switch. The delay input reuses this
                         // same rectangle, so the two overlap and only one is shown at a time.
@@ -222,7 +222,7 @@ namespace BravaNor.MatrixGUI.Parameter
                         Controls.Add(numUpDownLevel);
                         numUpDownNodeLevel.Add(numUpDownLevel);
                     }
-                    if (matrixType == MatrixType.EnumMatrixType.MatrixDelay)
+                    if (matrixType == MatrixType.EnumMatrixType.MixingMatrixWithDelay)
                     {
                         numUpDownLevel = new ParamNumericUpDown(recNUD, ShowInfinity.none, null, paramDelayMuted, i, j, DelayUnit.MilliSeconds);
                         // The delay input shares the level input's tab index because only one of

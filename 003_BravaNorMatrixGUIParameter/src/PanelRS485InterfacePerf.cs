@@ -32,7 +32,7 @@ namespace BravaNor.MatrixGUI.Parameter
         public PanelRS485InterfacePerf(DSPBlock dspBlock, string label, bool isMinimized) : base(dspBlock,label,isMinimized) {
             // Only a DSPRS485InterfaceBlock has the parameters read below, so any other block type
             // is refused here.
-            if (!(dspBlock is DSPControlBlocks.DSPRS485InterfaceBlock)) {
+            if (!(dspBlock is DSPLibrary.DSPControlBlocks.DSPRS485InterfaceBlock)) {
                 throw new Exception("RS485-Panel can only be created for DSPRS485InterfaceBlocks.");
             }
 
@@ -43,10 +43,10 @@ namespace BravaNor.MatrixGUI.Parameter
             Size smallControlDim = new Size(70, 18);
 
             //Parameter
-            DSPLibrary.Parameter paramShortenedBaudrate = block.GetParameter(ParameterType.ParamIndex118);
-            DSPLibrary.Parameter paramDatabits = block.GetParameter(ParameterType.ParamIndex119);
-            DSPLibrary.Parameter paramStopbits = block.GetParameter(ParameterType.ParamIndex120);
-            DSPLibrary.Parameter paramParity = block.GetParameter(ParameterType.ParamIndex121);
+            DSPLibrary.Parameter paramShortenedBaudrate = block.GetParameter(ParameterType.BaudrateUART);
+            DSPLibrary.Parameter paramDatabits = block.GetParameter(ParameterType.DatabitsUART);
+            DSPLibrary.Parameter paramStopbits = block.GetParameter(ParameterType.StopbitsUART);
+            DSPLibrary.Parameter paramParity = block.GetParameter(ParameterType.ParityUART);
 
             //PanelParameter 1
             RectangleF canvasControlRectBaudrate = new RectangleF(xStart, yStart, smallControlDim.Width, smallControlDim.Height);
@@ -140,7 +140,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             //panel 2 (Serial ID)
             paramSerialProtocolID = block.GetParameter(
-                ParameterType.ParamIndex127);
+                ParameterType.SerialProtocolID);
 
             // Extra space of 18 * 1.5 = 27 pixels separates the serial settings from the protocol
             // toggles.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BravaNor.InternalConstants;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
@@ -66,11 +65,11 @@ namespace BravaNor.MatrixGUI.Parameter
 
             InitializeComponent();
 
-            DSPLibrary.Parameter baudrateParm = block.GetParameter(ParameterType.SerialBaud);
-            DSPLibrary.Parameter databitsParam = block.GetParameter(ParameterType.SerialChars);
-            DSPLibrary.Parameter stopbitsParam = block.GetParameter(ParameterType.SerialStop);
-            DSPLibrary.Parameter parityParam = block.GetParameter(ParameterType.SerialParity);
-            DSPLibrary.Parameter flowControlParam = block.GetParameter(ParameterType.SerialFlowcontrol);
+            DSPLibrary.Parameter baudrateParm = block.GetParameter(ParameterType.BaudrateUART);
+            DSPLibrary.Parameter databitsParam = block.GetParameter(ParameterType.DatabitsUART);
+            DSPLibrary.Parameter stopbitsParam = block.GetParameter(ParameterType.StopbitsUART);
+            DSPLibrary.Parameter parityParam = block.GetParameter(ParameterType.ParityUART);
+            DSPLibrary.Parameter flowControlParam = block.GetParameter(ParameterType.FlowControlRS232);
 
             // Each row puts a label on the left and its editor to the right: editor x = 10 + 70 +
             // 2 = 82, and each next row is 18 + 2 = 20 pixels lower.
@@ -142,7 +141,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // The protocol parameter holds a variable-length int array, one entry per active mode
             // (0 echo, 1 text, 2 net), not a single value.
-            paramSerialProtocolID = block.GetParameter(ParameterType.SerialProtocol);
+            paramSerialProtocolID = block.GetParameter(ParameterType.SerialProtocolID);
 
             // The toggle section starts half a row lower (18 * 1.5 = 27) to set it apart from the
             // serial settings.

@@ -15,7 +15,7 @@ namespace BravaNor.MatrixGUI.Parameter
     /// </summary>
     public class PanelSerialToLogicPerf : PanelParameterPerf
     {
-        DSPParameters.StringLst paramStringLst;
+        DSPLibrary.DSPParameters.StringLst paramStringLst;
         TextBox textboxString;
         ParameterCanvasButton buttonDec;
         ParameterCanvasButton buttonHex;
@@ -34,7 +34,7 @@ namespace BravaNor.MatrixGUI.Parameter
         private System.ComponentModel.IContainer components = null;
 
         public PanelSerialToLogicPerf(DSPBlock dspBlock, string label, bool isMinimized) : base(dspBlock,label,isMinimized) {
-            if (!(dspBlock is DSPControlBlocks.DSPSerialToLogicBlock)) {
+            if (!(dspBlock is DSPLibrary.DSPControlBlocks.DSPSerialToLogicBlock)) {
                 throw new Exception("PanelSerialToLogicPerf can only be created for DSPSerialToLogicBlocks.");
             }
 
@@ -44,7 +44,7 @@ namespace BravaNor.MatrixGUI.Parameter
             Size smallControlDim = new Size(50, 18);
 
             //Parameter
-            paramStringLst = (DSPParameters.StringLst)block.GetParameter(ParameterType.ParamIndex89);
+            paramStringLst = (DSPLibrary.DSPParameters.StringLst)block.GetParameter(ParameterType.StringLst);
             
             //PanelParameter 1
             RectangleF canvasControlRect = new RectangleF(xStart, yStart, 1.5f * smallControlDim.Width, smallControlDim.Height);

@@ -1,6 +1,4 @@
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.ControlItems;
-using BravaNor.MatrixGUI.DSPLibrary.DSPBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using BravaNor.MatrixGUI.Parameter.WebConf;
@@ -150,9 +148,9 @@ namespace BravaNor.MatrixGUI.Parameter
                 throw new Exception("Web Interface panel can only be created for DSPWebInterfaceBlock.");
             }
             block = (DSPWebInterfaceBlock)dspBlock;
-            paramEnable = block.GetParameter(ParameterType.WebServerEnable);
-            paramWebFiles = (WebFiles)block.GetParameter(ParameterType.WebServerFiles);
-            paramMacList = (LstMacAddressAllowed)block.GetParameter(ParameterType.WebServerLstMacAddressAllowed);
+            paramEnable = block.GetParameter(ParameterType.Enable);
+            paramWebFiles = (WebFiles)block.GetParameter(ParameterType.WebFiles);
+            paramMacList = (LstMacAddressAllowed)block.GetParameter(ParameterType.LstMacAddress);
             webFilesConf = new WebFilesConfig(paramWebFiles.Files);
             webFilesConf.FilesUpdated += Webfiles_Updated;
 
@@ -250,7 +248,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     }
                     // Mark the web files as updated and store this as the backup state, so the
                     // seeded template counts as the baseline rather than as an unsaved change.
-                    block.SetParameter(ParameterType.WebServerVersionFilesUpdated, 0, 0, 1);
+                    block.SetParameter(ParameterType.IsDefault, 0, 0, 1);
                     block.StoreBackupValues();
                 }
             }
@@ -544,7 +542,7 @@ namespace BravaNor.MatrixGUI.Parameter
             paramWebFiles.SingleParameterModified += paramWebFiles_SingleParameterModified;
 
             // Choose PortNumber
-            paramPortNet = (PortNet)block.GetParameter(ParameterType.WebServerPortNet);
+            paramPortNet = (PortNet)block.GetParameter(ParameterType.PortNet);
 
             pos_y += drawSizeControl.Height + Space;
 
@@ -633,7 +631,7 @@ namespace BravaNor.MatrixGUI.Parameter
         {
             if (!block.IsOnline)
             {
-                block.SetParameter(ParameterType.WebServerFiles, webFilesConf.webFiles);
+                block.SetParameter(ParameterType.WebFiles, webFilesConf.webFiles);
             }
             LayoutEditor.Url = new Uri(PageLayoutsUrl);
             WebEditor.Refresh(WebBrowserRefreshOption.Completely);

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.Parameter;
-using BravaNor.MatrixGUI.IO;
-using BravaNor.Harvey.MixerCore;
 using BravaNor.Localization;
 
 namespace BravaNor.MatrixGUI.Parameter

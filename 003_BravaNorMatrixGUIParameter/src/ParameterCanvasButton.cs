@@ -38,9 +38,9 @@ namespace BravaNor.MatrixGUI.Parameter
 			Color foreColor,
 			object userData,
 			System.EventHandler clickedHandler,
-			DSPLibrary.Parameter buttonParam,
-			int indexIn,
-			int indexOut)
+			DSPLibrary.Parameter buttonParam = null,
+			int indexIn = 0,
+			int indexOut = 0)
 			: base(parent, location, origin)
 		{
 			// One of the two must be given, or the button could neither change a setting nor
@@ -88,6 +88,24 @@ namespace BravaNor.MatrixGUI.Parameter
 			}
 		}
 
+
+		/// <summary>
+		/// A button that only reports its click.
+		/// </summary>
+		public ParameterCanvasButton(object parent, RectangleF location, OriginType origin, string text, System.Drawing.Font font,
+			ButtonType BtnType, Color backColorNotToggled, Color backColorToggled, Color foreColor, System.EventHandler clickedHandler)
+			: this(parent, location, origin, text, font, BtnType, backColorNotToggled, backColorToggled, foreColor, null, clickedHandler, null, -1, -1)
+		{
+		}
+
+		/// <summary>
+		/// A button that shows and sets one entry of a parameter.
+		/// </summary>
+		public ParameterCanvasButton(object parent, RectangleF location, OriginType origin, string text, System.Drawing.Font font,
+			ButtonType BtnType, Color backColorNotToggled, Color backColorToggled, Color foreColor, DSPLibrary.Parameter buttonParam, int indexIn, int indexOut)
+			: this(parent, location, origin, text, font, BtnType, backColorNotToggled, backColorToggled, foreColor, null, null, buttonParam, indexIn, indexOut)
+		{
+		}
 
 		#endregion Konstruktor
 

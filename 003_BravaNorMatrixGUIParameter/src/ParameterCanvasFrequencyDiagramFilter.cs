@@ -41,7 +41,7 @@ namespace BravaNor.MatrixGUI.Parameter
             }
         }
 
-        public ParameterCanvasFrequencyDiagramFilter(object parent, RectangleF location, OriginType origin, object userData, float minimumGain, float maximumGain, float minimumFreq, float maximumFreq, EventHandler clickedHandler)
+        public ParameterCanvasFrequencyDiagramFilter(object parent, RectangleF location, OriginType origin, object userData, float minimumGain, float maximumGain, float minimumFreq, float maximumFreq, EventHandler clickedHandler = null)
 			: base(parent, location, origin, userData, minimumGain, maximumGain, minimumFreq, maximumFreq, clickedHandler)
 		{
 		}

@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Parameter
         SmoothingMode smoothingMode = SmoothingMode.AntiAlias;
 
         #region Public Methods
-        public ParameterCanvasLabelControl(object parent, string labelText, RectangleF location, OriginType origin, Font font, object userData, EventHandler clickedHandler)
+        public ParameterCanvasLabelControl(object parent, string labelText, RectangleF location, OriginType origin, Font font, object userData = null, EventHandler clickedHandler = null)
             : base(parent, location, origin)
         {
             text = labelText;

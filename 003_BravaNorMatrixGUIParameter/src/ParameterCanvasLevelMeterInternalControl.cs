@@ -108,7 +108,7 @@ namespace BravaNor.MatrixGUI.Parameter
             if (
                   !(parent is ParameterCanvas) ||
                      param == null ||
-                     (param.Type != DSPLibrary.ParameterType.integer && param.Type != DSPLibrary.ParameterType.unsignedInteger))
+                     (param.Type != DSPLibrary.ParameterType.LevelAbsolute && param.Type != DSPLibrary.ParameterType.GapLevelMeasured_Avc))
                 throw new Exception("Invalid arguments for c'tor of VU-Meter scale");
 
             float valueScaledHeight = 4f;

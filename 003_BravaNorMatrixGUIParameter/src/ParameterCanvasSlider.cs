@@ -33,7 +33,7 @@ namespace BravaNor.MatrixGUI.Parameter
             /// <param name="param">The parameter.</param>
             public ParameterCanvasSlider(object parent, RectangleF location, OriginType origin, string text, Font font,
                   Color foreColor, object userData, bool showInfinityButton, bool showUnityButon, ScaleType scale,
-                  Parameter param, int idxIn, int intIdxOut, List<Parameter> links)
+                  Parameter param, int idxIn = 0, int intIdxOut = 0, List<Parameter> links = null)
                   : base(parent, location, origin)
             {
                                    // slider without parameter is not allowed

@@ -28,7 +28,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
         #region Constructors
 
-        public ParameterComboBox(Rectangle location, BravaNor.MatrixGUI.DSPLibrary.Parameter param, int IndexIn, int IndexOut, System.EventHandler clickedHandler)
+        public ParameterComboBox(Rectangle location, BravaNor.MatrixGUI.DSPLibrary.Parameter param, int IndexIn = 0, int IndexOut = 0, System.EventHandler clickedHandler = null)
         {
             InitializeComponent();
 

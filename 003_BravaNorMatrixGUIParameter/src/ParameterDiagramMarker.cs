@@ -121,7 +121,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 		/// <param name="Type">Type of new marker</param>
 		/// <param name="diagram">Diagram to manage the marker</param>
 		/// <param name="index">Index of the gain</param>
-		public ParameterDiagramMarker(MarkerType Type, ParameterCanvasFrequencyDiagram diagram, int index) {
+		public ParameterDiagramMarker(MarkerType Type, ParameterCanvasFrequencyDiagram diagram, int index = 0) {
 			// Every setter that redraws and every conversion goes through diagram, so a marker
 			// cannot exist without one.
 			if (diagram == null) { throw new ArgumentNullException("No valid diagram for marker."); }

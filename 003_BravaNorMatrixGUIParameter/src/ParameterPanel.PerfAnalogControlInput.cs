@@ -37,10 +37,10 @@ namespace BravaNor.MatrixGUI.Parameter
 			int currentY = 30;
 			int gap_y = 2;
 
-			this.paramVoltageMax = block.GetParameter(ParameterType.AnalogInputVoltageMax);
-			this.paramVoltageMin = block.GetParameter(ParameterType.AnalogInputVoltageMin);
-			this.paramLevelMax = block.GetParameter(ParameterType.OutputLevelMax);
-			this.paramLevelMin = block.GetParameter(ParameterType.OutputLevelMin);
+			this.paramVoltageMax = block.GetParameter(ParameterType.VoltageMax);
+			this.paramVoltageMin = block.GetParameter(ParameterType.VoltageMin);
+			this.paramLevelMax = block.GetParameter(ParameterType.LevelMax);
+			this.paramLevelMin = block.GetParameter(ParameterType.LevelMin);
 
 			Size unitSize = new Size(50, 18);
 

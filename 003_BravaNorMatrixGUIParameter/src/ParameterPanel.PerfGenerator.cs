@@ -52,8 +52,8 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			RectangleF actRectF;
 
-			Parameter Param_signalType = block.GetParameter(ParameterType.AnalogOutputWaveform);
-			Parameter Param_Frequency = block.GetParameter(ParameterType.FrequencyAudioOut);
+			Parameter Param_signalType = block.GetParameter(ParameterType.GeneratorType);
+			Parameter Param_Frequency = block.GetParameter(ParameterType.Frequency);
 			Parameter Param_Level = block.GetParameter(ParameterType.Level);
 			Parameter Param_Mute = block.GetParameter(ParameterType.Mute);
 
@@ -178,7 +178,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			try
 			{
-				block.GetParameter(ParameterType.AnalogOutputWaveform).SingleParameterModified -= new Parameter.ParameterModifiedHandler(paramSigType_SingleParameterModified);
+				block.GetParameter(ParameterType.GeneratorType).SingleParameterModified -= new Parameter.ParameterModifiedHandler(paramSigType_SingleParameterModified);
 			}
 			catch
 			{ }

@@ -49,7 +49,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			currentY += unitSize.Height;
 
-			var thresholdUpper = block.GetParameter(ParameterType.LevelToLogicThresholdUpper);
+			var thresholdUpper = block.GetParameter(ParameterType.ThresholdUpper);
 
 
 			actRect = new RectangleF(10, currentY, desiredX - 10 - 2, unitSize.Height);
@@ -69,7 +69,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			currentY = currentY + unitSize.Height + 5;
 
-			var thresholdLower = block.GetParameter(ParameterType.LevelToLogicThresholdLower);
+			var thresholdLower = block.GetParameter(ParameterType.ThresholdLower);
 
 			actRect.Y = currentY;
 			lbl = new ParameterCanvasLabelControl(this, thresholdLower.GetPanelDescription(), actRect, OriginType.TopLeft, Font, true, null);
@@ -143,8 +143,8 @@ namespace BravaNor.MatrixGUI.Parameter
 			// never throws.
 			try
 			{
-				block.GetParameter(ParameterType.LevelToLogicThresholdLower).SingleParameterModified -= this.LowerThresholdModified;
-				block.GetParameter(ParameterType.LevelToLogicThresholdUpper).SingleParameterModified -= this.UpperThresholdModified;
+				block.GetParameter(ParameterType.ThresholdLower).SingleParameterModified -= this.LowerThresholdModified;
+				block.GetParameter(ParameterType.ThresholdUpper).SingleParameterModified -= this.UpperThresholdModified;
 			}
 			catch
 			{ }

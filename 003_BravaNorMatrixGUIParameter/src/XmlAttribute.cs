@@ -18,8 +18,8 @@ namespace BravaNor.MatrixGUI.Parameter
         }
 
         /// <summary>
-        /// Reads only the first node's attributes; a repeated name keeps the last value. Uses the
-        /// same &amp;&amp; check as WebControl.createFromXml, so an element of any name passes.
+        /// Reads only the first node's attributes; a repeated name keeps the last value. The first
+        /// node must be an element named ExpectedNode.
         /// </summary>
         public static Dictionary<string, string> GetAttributesFromXmlNode(string ExpectedNode, string XmlString)
         {
@@ -27,7 +27,7 @@ namespace BravaNor.MatrixGUI.Parameter
             
             using (XmlReader reader = XmlReader.Create(new StringReader(XmlString))) {
                 reader.Read();
-                if (reader.NodeType != XmlNodeType.Element && reader.Name != ExpectedNode) {
+                if (reader.NodeType != XmlNodeType.Element || reader.Name != ExpectedNode) {
                     throw new XmlException("Unexpected element '" + reader.Name +"', expected: '" + ExpectedNode + "'");
                 }
                 for (int i = 0; i < reader.AttributeCount; i++) {

@@ -8,7 +8,6 @@ using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Libraries;
 using BravaNor.MatrixGUI.Parameter;
 
 
@@ -56,17 +55,17 @@ namespace BravaNor.MatrixGUI.Parameter
             Rectangle ControlLocation = new Rectangle(XMargin, YMargin + LabelSize.Height, ControlSize.Width, ControlSize.Height);
 
 
-            paramChanNum = block.GetParameter(ParameterType.DmxToControlChanNum);
-            paramLevelMax = block.GetParameter(ParameterType.ControlLevelMax);
-            paramLevelMin = block.GetParameter(ParameterType.ControlLevelMin);
+            paramChanNum = block.GetParameter(ParameterType.DmxChanNum);
+            paramLevelMax = block.GetParameter(ParameterType.LevelMax);
+            paramLevelMin = block.GetParameter(ParameterType.LevelMin);
 
             //
             // Label for ChanNum
             //
-            ParameterCanvasLabelControl label = new ParameterCanvasLabelControl(this,
+            ParameterCanvasLabelControl labelControl = new ParameterCanvasLabelControl(this,
                 paramChanNum.GetDescription(), LabelLocation, OriginType.TopLeft,
                 this.Font, true, null);
-            ParameterControls.Add(label);
+            ParameterControls.Add(labelControl);
 
             //
             // Combo Box for ChanNum
@@ -83,10 +82,10 @@ namespace BravaNor.MatrixGUI.Parameter
             //
             LabelLocation.X += LabelSize.Width + labelToControlMargin;
             ControlLocation.X += LabelSize.Width + labelToControlMargin;
-            label = new ParameterCanvasLabelControl(this,
+            labelControl = new ParameterCanvasLabelControl(this,
                 paramLevelMax.GetPanelDescription(), LabelLocation, OriginType.TopLeft,
                 this.Font, true, null);
-            ParameterControls.Add(label);
+            ParameterControls.Add(labelControl);
 
             //
             // Combo Box for LevelMax
@@ -110,10 +109,10 @@ namespace BravaNor.MatrixGUI.Parameter
             //
             LabelLocation.X += LabelSize.Width + labelToControlMargin;
             ControlLocation.X += LabelSize.Width + labelToControlMargin;
-            label = new ParameterCanvasLabelControl(this,
+            labelControl = new ParameterCanvasLabelControl(this,
                 paramLevelMin.GetPanelDescription(), LabelLocation, OriginType.TopLeft,
                 this.Font, true, null);
-            ParameterControls.Add(label);
+            ParameterControls.Add(labelControl);
 
             //
             // Combo Box for LevelMin

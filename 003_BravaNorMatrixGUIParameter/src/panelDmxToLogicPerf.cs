@@ -8,7 +8,6 @@ using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Libraries;
 
 
 namespace BravaNor.MatrixGUI.Parameter
@@ -50,16 +49,16 @@ namespace BravaNor.MatrixGUI.Parameter
             Rectangle ControlLocation = new Rectangle(XMargin + LabelSize.Width, YMargin, ControlSize.Width, ControlSize.Height);
 
 
-            paramChanNum = block.GetParameter(ParameterType.DmxToLogicChanNum);
-            paramThreshold = block.GetParameter (ParameterType.DmxToLogicThreshold);
+            paramChanNum = block.GetParameter(ParameterType.DmxChanNum);
+            paramThreshold = block.GetParameter (ParameterType.DmxChanValue);
 
             //
             // Label for ChanNum
             //
-            ParameterCanvasLabelControl label = new ParameterCanvasLabelControl(this,
+            ParameterCanvasLabelControl labelControl = new ParameterCanvasLabelControl(this,
                 paramChanNum.GetDescription(), LabelLocation, OriginType.TopLeft,
                 this.Font, true, null);
-            ParameterControls.Add(label);
+            ParameterControls.Add(labelControl);
 
             //
             // Combo Box for ChanNum
@@ -76,10 +75,10 @@ namespace BravaNor.MatrixGUI.Parameter
             //
             LabelLocation.Y += LabelSize.Height + labelToControlMargin;
             ControlLocation.Y += LabelSize.Height + labelToControlMargin;
-            label = new ParameterCanvasLabelControl(this,
+            labelControl = new ParameterCanvasLabelControl(this,
                 paramThreshold.GetDescription(), LabelLocation, OriginType.TopLeft,
                 this.Font, true, null);
-            ParameterControls.Add(label);
+            ParameterControls.Add(labelControl);
 
             //
             // Combo Box for Threshold

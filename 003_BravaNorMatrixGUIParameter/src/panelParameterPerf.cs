@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Libraries;
-using BravaNor.MatrixGUI.Localization;
-using BravaNor.MatrixGUI.MemoryIO.Communication;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.Parameter;
 
@@ -147,7 +144,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 new Font("Arial", 9, FontStyle.Bold), true, null);
 
             // don't add the default block label if it is a matrix
-            if (dspBlock.Type != DSPBlockType.MATRIX)
+            if (dspBlock.Type != DSPBlockType.Mixer)
             {
                 ParameterControls.Add(labelBlockIDs);
             }

@@ -11,6 +11,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 	using System.Collections.Generic;
 	using System.Diagnostics;	
 	using System.Text;
+	using XmlAttribute = BravaNor.MatrixGUI.Parameter.XmlAttribute;
 
 
 	[System.Runtime.InteropServices.ComVisible(true)]

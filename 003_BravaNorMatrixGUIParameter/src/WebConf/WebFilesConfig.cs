@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.IO;
-using BravaNor.MatrixGUI.DSPLibrary.DSPParameters.WebFiles;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPParameters.WebFiles;
 using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 

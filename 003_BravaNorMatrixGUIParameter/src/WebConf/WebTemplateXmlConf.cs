@@ -161,7 +161,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 
                 // for gain & mute stacks: search for master block, each block within it will be an ui control
                 // block is in gain state 
-                if (stack.GetMasterBlock().Type == DSPBlock.BlockType.GainMute)
+                if (stack.GetMasterBlock().Type == DSPBlockType.Level)
                 {
                     foreach (DSPBlock gainBlock in stack.DSPBlocks) {
                         DSPBlock block = (DSPBlock)gainBlock;
@@ -208,7 +208,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
                 DSPStack stack = (DSPStack)meterStack;
 
                 // block is in meter state 
-                if (stack.GetMasterBlock().Type == DSPBlock.BlockType.Meter)
+                if (stack.GetMasterBlock().Type == DSPBlockType.VUMeter)
                 {
                     foreach (DSPBlock meterBlock in stack.DSPBlocks) {
                         DSPBlock block = (DSPBlock)meterBlock;

@@ -302,6 +302,14 @@ namespace BravaNor.MatrixGUI.Interop
         }
 
         /// <summary>
+        /// developerMode is ignored, so both overloads behave the same.
+        /// </summary>
+        public Result EditItem(object item, Forms.Controls.ProjectCanvas canvas, bool developerMode)
+        {
+            return EditItem(item, canvas);
+        }
+
+        /// <summary>
         /// Logic frames on what to do when an Item in the
         /// UI is clicked double clicked or an extender event
         /// occurs. Open GUI Specific Code here for opening specialized
