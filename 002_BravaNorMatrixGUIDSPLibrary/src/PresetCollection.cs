@@ -18,6 +18,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             Delete = 1,
             Add = 2,
             Rename = 3,
+            Select = 4,
         }
 
         public delegate void PresetChangedHandler(object sender, Preset preset, EventReason reason);
@@ -51,7 +52,10 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             set
             {
                 if (value == null || Contains(value))
+                {
                     _ActivePreset = value;
+                    OnPresetChanged(this, value, EventReason.Select);
+                }
                 else
                     throw new ArgumentException("Cannot assign ActivePreset that is not part of the Preset Collection");
             }

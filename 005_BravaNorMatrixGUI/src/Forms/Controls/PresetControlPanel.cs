@@ -260,9 +260,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
         /// <summary>
         /// When true, the preset list shows the right-click CSV import/export menu. The setting is
-        /// static and shared by all panels.
+        /// static and shared by all panels; it starts from the appSetting EnableCSVImportExport.
         /// </summary>
-        public static bool EnableCSVImportExport { get; set; } = false;
+        public static bool EnableCSVImportExport { get; set; } = bool.TryParse(System.Configuration.ConfigurationManager.AppSettings["EnableCSVImportExport"], out bool csvEnabled) && csvEnabled;
 
         /// <summary>Set presets that should not be overwritten.</summary>
 
@@ -3346,13 +3346,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 Preset p = this.GetAsPreset();
 
                 string err;
-                if (!PresetExportImport.importParamsFromCSV(this.Canvas.Project, p, fd.FileName, "clclParam", true, out err))
+                if (!PresetExportImport.importParamsFromCSV(this.Canvas.Project, p, fd.FileName, null, true, out err))
                 {
                     MessageBox.Show("Fehler beim Importieren der Presetdaten aus \"" + fd.FileName + "\" in aktuelles Preset \"" + p.Name + "\". " + Environment.NewLine + err);
                 }
                 else
                 {
-                    PresetExportImport.importParamsFromCSV(this.Canvas.Project, this.GetAsPreset(), fd.FileName, "clcParam", false, out err);
+                    PresetExportImport.importParamsFromCSV(this.Canvas.Project, this.GetAsPreset(), fd.FileName, null, false, out err);
                     MessageBox.Show("Import in aktuelles Preset \"" + p.Name + "\" erfolgreich! " + Environment.NewLine + err);
                 }
             }
