@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Xml.Serialization;
 
 namespace BravaNor.MatrixGUI.DSPLibrary.Notes
 {
@@ -30,12 +31,14 @@ namespace BravaNor.MatrixGUI.DSPLibrary.Notes
             set { location = value; }
         }
 
+        [XmlIgnore]
         public int LocationX
         {
             get { return location.X; }
             set { location.X = value; }
         }
 
+        [XmlIgnore]
         public int LocationY
         {
             get { return location.Y; }
