@@ -9,19 +9,15 @@ using System.Threading.Tasks;
 using System.Linq;
 using System.Windows.Forms;
 
-using BravaNor.ConnectionTransport.RouteServiceSharedObjects;
 using BravaNor.HarveyPlatform;
+using BravaNor.Hypermatrix;
 using BravaNor.Localization;
 using BravaNor.Forms.Controls;
 using BravaNor.MatrixGUI.Controls;
 using BravaNor.MatrixGUI.Communication;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Util;
-using BravaNor.MatrixGUI.HarIfCodecs;
 using BravaNor.MatrixGUI.Forms.Controls;
-using BravaNor.MatrixGUI.Forms.Windows;
 using BravaNor.MatrixGUI.Properties;
-using BravaNor.MatrixGUI.Util.NetworkBadge;
 
 using HarveyRemoteControl;
 using HarveyRemoteControl.Collections;
