@@ -366,6 +366,10 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		/// </summary>
 		Audio = 0,
 		Control = 1,
+		/// <summary>
+		/// No layer shown (no project open); not an index.
+		/// </summary>
+		None = -1,
 	} // DrawingLayers
 
 
@@ -710,7 +714,12 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		/********************************************************************************/
 		/**  Design secify shape to regulate signal inflow */
 		/********************************************************************************/
-		Square = 1
+		Square = 1,
+
+		/********************************************************************************/
+		/**  Star shaped connector of special ports */
+		/********************************************************************************/
+		Custom = 2
 	} // PortShape
 
 	public enum PortSubType

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Xml.Serialization;
+using BravaNor.HarveyPlatform;
 using BravaNor.MatrixGUI.DSPLibrary.RuntimeData;
 
 namespace BravaNor.MatrixGUI.DSPLibrary
@@ -37,6 +38,13 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 
 	public partial class WireBundleCollection : IWireBundleCollection
 	{
+	}
+
+	/// <summary>Sizes of a stack on the routing grid.</summary>
+	public static class StackDefinitions
+	{
+		/// <summary>Routing units per grid cell of a stack (the canvas grid), so wires can run between cells.</summary>
+		public const int GRIDSIZE = 512;
 	}
 
 	public partial class DSPStack : IBigGridCanvasItem
@@ -92,14 +100,15 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 			get { return Configuration != null; }
 		}
 
-		public bool HasConnectableInputPorts(DrawingLayers layer, int deviceId)
+		/// <summary>Wires only join stacks of one device.</summary>
+		public bool HasConnectableInputPorts(DrawingLayers layer, IProjectDeviceSpec device)
 		{
-			return AssociatedDeviceId == deviceId && HasConnectableInputPorts(layer);
+			return device != null && AssociatedDeviceId == device.Id && HasConnectableInputPorts(layer);
 		}
 
-		public bool HasConnectableOutputPorts(DrawingLayers layer, int deviceId)
+		public bool HasConnectableOutputPorts(DrawingLayers layer, IProjectDeviceSpec device)
 		{
-			return AssociatedDeviceId == deviceId && HasConnectableOutputPorts(layer);
+			return device != null && AssociatedDeviceId == device.Id && HasConnectableOutputPorts(layer);
 		}
 
 		/// <summary>The family text shown under the title when the stack has no user description.</summary>

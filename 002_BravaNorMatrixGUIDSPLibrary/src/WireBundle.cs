@@ -191,13 +191,14 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 
         /// <summary>
         /// Bundles whose sink lies right of and below the source go to the front of their list, and
-        /// all others go to the end. The list order sets the drawing order.
+        /// all others go to the end. The list order sets the drawing order. Returns null when the
+        /// bundle has no stacks, true when it went to the end and false when to the front.
         /// </summary>
-        public void ReorderAccordingRouting()
+        public bool? ReorderAccordingRouting()
         {
             DSPStack sourceStack = SourceStack;
             if (sourceStack == null)
-                return;
+                return null;
             DSPStack sinkStack = SinkStack;
             // Layout units are scaled by 4, and +2 centres on a 4-unit port slot. A stack at x=10
             // of width 5 gives sourceX (10+5)*4=60.
@@ -217,6 +218,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
                 sourceStack.Configuration.AudioWires.ReorderToEndOfList(this);
             else
                 sourceStack.Configuration.ControlWires.ReorderToEndOfList(this);
+            return moveToEnd;
         }
 
         public void ReorderToBeginOfList()

@@ -6781,6 +6781,12 @@ namespace  BravaNor.Localization {
             }
         }
         
+        public static string MenuPortProperties {
+            get {
+                return ResourceManager.GetString("MenuPortProperties", resourceCulture);
+            }
+        }
+        
     }
 }
 #pragma warning restore 1591

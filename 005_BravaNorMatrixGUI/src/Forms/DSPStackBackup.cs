@@ -1,3 +1,5 @@
+using BravaNor.MatrixGUI.DSPLibrary;
+
 namespace BravaNor.MatrixGUI.Forms
 {
 

@@ -286,7 +286,7 @@ namespace BravaNor.MatrixGUI.Forms
 
             // Taken before the re-fetch because GetBundleToEditByStack can return a different
             // bundle object. Its routing is carried over to that bundle.
-            ITurningLocationCollection oldTurningLocations = bundleToEdit?.TurningLocations;
+            List<int> oldTurningLocations = bundleToEdit?.TurningLocations;
             // get the (maybe new) bundle to edit again
             GetBundleToEditByStack();
 
@@ -459,7 +459,7 @@ namespace BravaNor.MatrixGUI.Forms
 
             ValidationResult reason;
 
-            PortWireFamily wireFamily = PortWireFamily.None;
+            PortWireFamily wireFamily = PortWireFamily.Any;
             int maximumAddAbleChannels, additionalAvailableChannels;
             additionalAvailableChannels = 0;
             int maximumAddAbleChannelPortCount, oldC;
@@ -473,7 +473,7 @@ namespace BravaNor.MatrixGUI.Forms
             // current and new device are not the same)
             if (wireDragAndDrop.ForwardWiring)
             {
-                wireFamily = wireDragAndDrop.WireBundle.IsAudioWire ? PortWireFamily.Audio : PortWireFamily.Control;
+                wireFamily = wireDragAndDrop.WireBundle.IsAudioWire ? PortWireFamily.AudioSink : PortWireFamily.ControlSink;
 
                 // calculate source size
                 additionalAvailableChannels = sinkStack.GetNumberOfFreeSinkPorts(wireDragAndDrop.TypeOfFirstWire, wireDragAndDrop.IsAudioWire);
@@ -484,7 +484,7 @@ namespace BravaNor.MatrixGUI.Forms
                 // otherwise just wire from the old stack up to the new sink stack
                 // want to connect from source stack, so turn all wires around. in the end all wires will be turned around again
                 // there may be an additional stack at the top which needs external channel count
-                wireFamily = wireDragAndDrop.WireBundle.IsAudioWire ? PortWireFamily.AudioOutput : PortWireFamily.ControlOutput;
+                wireFamily = wireDragAndDrop.WireBundle.IsAudioWire ? PortWireFamily.AudioSource : PortWireFamily.ControlSource;
 
                 // calculate source size
                 additionalAvailableChannels = sourceStack.GetNumberOfFreeConnectableSourcePorts(wireDragAndDrop.TypeOfFirstWire, wireDragAndDrop.IsAudioWire);
@@ -505,7 +505,7 @@ namespace BravaNor.MatrixGUI.Forms
                 if (!wireDragAndDrop.ForwardWiring)
                 {
                     // if there are already sources connected and if there is a free source...
-                    if (sourceStack.HasConnectedSources && !sourceStack.IsFamilyMember(DSPStackFamily.NoCablesStack))
+                    if (sourceStack.HasConnectedSources && !sourceStack.IsFamilyMember(DSPStackFamily.SingleStack))
                     {
                         // walk through sources selected by the user
                         bool enoughSourcePortsAvailable = true;
@@ -556,7 +556,7 @@ namespace BravaNor.MatrixGUI.Forms
                                 return;
                         }
                     }
-                    else if (sourceStack.IsFamilyMember(DSPStackFamily.NoCablesStack))
+                    else if (sourceStack.IsFamilyMember(DSPStackFamily.SingleStack))
                     {
                         showAddChannelsDialog = false;
                         reverseWiring = ReverseWiringAction.UseExistingPorts;
@@ -606,16 +606,16 @@ namespace BravaNor.MatrixGUI.Forms
                         if (maximumPorts + additionalAvailableChannels > 0)
                         {
                             string message;
-                            if (reason == ValidationResult.MaximumAvailableInputSizeReached)
+                            if (reason == ValidationResult.NoHardwareInputChannels)
                             {
                                 message = AppResources.CannotAddChannelsThanAllHardwareInputsFull;
                             }
-                            else if(reason == ValidationResult.MaximumAvailableOutputSizeReached)
+                            else if(reason == ValidationResult.NoHardwareOutputChannels)
                             {
                                 message = AppResources.CannotAddChannelsThanAllHardwareOutputsFull;
                             }
-                            else if (reason == ValidationResult.MaximumLocalCobranetInputSizeReached ||
-                                reason == ValidationResult.MaximumLocalCobranetOutputSizeReached)
+                            else if (reason == ValidationResult.NoCobranetInputChannels ||
+                                reason == ValidationResult.NoCobranetOutputChannels)
                             {
                                 message = AppResources.CannotAddMoreCobranetChannelsThan;
                             }
@@ -836,7 +836,7 @@ namespace BravaNor.MatrixGUI.Forms
                     {
                         wire = newWires[i];
                         // reuse always sources of the primary port of hq/le stacks
-                        if ((wireDragAndDrop.SourceStack.Family & DSPStackFamily.NoCablesStack) == DSPStackFamily.NoCablesStack)
+                        if ((wireDragAndDrop.SourceStack.Family & DSPStackFamily.SingleStack) == DSPStackFamily.SingleStack)
                         {
                             if (existingSourcePorts[0] != null)
                             {
@@ -970,16 +970,16 @@ namespace BravaNor.MatrixGUI.Forms
         {
             string message;
             
-            if (reason == ValidationResult.MaximumAvailableInputSizeReached)
+            if (reason == ValidationResult.NoHardwareInputChannels)
             {
                 message = AppResources.CannotAddChannelsAllHardwareInputsFull;
             }
-            else if (reason == ValidationResult.MaximumAvailableOutputSizeReached)
+            else if (reason == ValidationResult.NoHardwareOutputChannels)
             {
                 message = AppResources.CannotAddChannelsAllHardwareOutputsFull;
             }
-            else if (reason == ValidationResult.MaximumLocalCobranetInputSizeReached ||
-                reason == ValidationResult.MaximumLocalCobranetOutputSizeReached)
+            else if (reason == ValidationResult.NoCobranetInputChannels ||
+                reason == ValidationResult.NoCobranetOutputChannels)
             {
                 message = AppResources.CannotAddMoreCobranetChannels;
             }

@@ -645,14 +645,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls {
             CurrentStep = "Bundle IDs:";
             // Bundles whose source or sink is a MatrixWrapper are left out, and so are such stacks
             // below.
-            foreach (WireBundle WB in Configuration.AudioWires.Where(b=> !b.SourceStack.Family.HasFlag(StackFamily.MatrixWrapper) && !b.SinkStack.Family.HasFlag(StackFamily.MatrixWrapper))) {
+            foreach (WireBundle WB in Configuration.AudioWires.Where(b=> !b.SourceStack.Family.HasFlag(DSPStackFamily.Hardware) && !b.SinkStack.Family.HasFlag(DSPStackFamily.Hardware))) {
                 LoggerNeverPause($"ID {WB.WireBundleID} : {WB}");
             }
-            foreach (WireBundle WB in Configuration.ControlWires.Where(b => !b.SourceStack.Family.HasFlag(StackFamily.MatrixWrapper) && !b.SinkStack.Family.HasFlag(StackFamily.MatrixWrapper))) {
+            foreach (WireBundle WB in Configuration.ControlWires.Where(b => !b.SourceStack.Family.HasFlag(DSPStackFamily.Hardware) && !b.SinkStack.Family.HasFlag(DSPStackFamily.Hardware))) {
                 LoggerNeverPause($"ID {WB.WireBundleID} : {WB}");
             }
             CurrentStep = "Stack IDs:";
-            foreach (DSPStack ds in Configuration.AllStacks.Where(s=> !s.Family.HasFlag(StackFamily.MatrixWrapper))) {
+            foreach (DSPStack ds in Configuration.AllStacks.Where(s=> !s.Family.HasFlag(DSPStackFamily.Hardware))) {
                 LoggerNeverPause($"ID {ds.StackId} : {ds }");
             }
         }

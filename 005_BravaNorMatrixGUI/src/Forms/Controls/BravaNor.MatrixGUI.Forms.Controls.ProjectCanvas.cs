@@ -527,7 +527,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 }
                 else
                 {
-                    return PortType.Audio;
+                    return PortType.AudioLine;
                 }
             }
         }

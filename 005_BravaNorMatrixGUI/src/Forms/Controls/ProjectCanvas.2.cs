@@ -1,3 +1,4 @@
+using BravaNor.Hypermatrix;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
@@ -382,7 +383,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                                         // Only forms already opened for this block's stack are
                                         // refreshed; no new editor is opened, and none in preset
                                         // mode.
-                                        if(openedForm.Type == TypeOpenForm.DSPBlock && openedForm.ItemId == block.DSPStack.StackId && !PresetMode)
+                                        if(openedForm.Type == TypeOpenForm.Stack && openedForm.ItemId == block.DSPStack.StackId && !PresetMode)
                                         {
                                             Program.MatrixGUIExtender.EditItem(block, this);
                                         }

@@ -223,9 +223,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 				{
 					switch (((DSPBlock)obj).Type)
 					{
-						case DSPBlockType.sPARAMOUT:
-						case DSPBlockType.sTRIGOUT:
-						case DSPBlockType.sMETEROUT:
+						case DSPBlockType.LogicOutput:
+						case DSPBlockType.LevelToLogic:
+						case DSPBlockType.VUMeter:
 							return OnItemSelecting(obj); // These types are always selectable
 					}
 				}
@@ -233,9 +233,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 				{
 					switch (((DSPStack)obj).DSPStackType)
 					{
-						case DSPBlockType.sPARAMOUT:
-						case DSPBlockType.sTRIGOUT:
-						case DSPBlockType.sMETEROUT:
+						case DSPBlockType.LogicOutput:
+						case DSPBlockType.LevelToLogic:
+						case DSPBlockType.VUMeter:
 							return OnItemSelecting(obj); // These types are always selectable
 					}
 				}
@@ -687,7 +687,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 				{
 					foreach (DSPBlock block in stack.DSPBlocks)
 					{
-						if (VisibleLayer == DrawingLayers.None)
+						if (VisibleLayer == DrawingLayers.Audio)
 						{
 							foreach (Port pt in block.AudioSinks)
 								if (selectedRect.Contains(GetPortRectangle(pt)))

@@ -973,8 +973,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 			}
 		}
 
-		public virtual bool ShowControlId( DSPStack stack ) => ShowControlIds && !stack.RunTimeInfo.HideIdInfo && stack.StackId != -1 && !( ( stack.Family & DSPStackFamilies.POINT ) == DSPStackFamilies.POINT );
-		public virtual bool ShowLabel( DSPStack stack ) => ShowLabels && !stack.RunTimeInfo.HideIdInfo && stack.StackId != -1 && !( ( stack.Family & DSPStackFamilies.POINT ) == DSPStackFamilies.POINT );
+		public virtual bool ShowControlId( DSPStack stack ) => ShowControlIds && !stack.RunTimeInfo.HideIdInfo && stack.StackId != -1 && !( ( stack.Family & DSPStackFamily.Hardware ) == DSPStackFamily.Hardware );
+		public virtual bool ShowLabel( DSPStack stack ) => ShowLabels && !stack.RunTimeInfo.HideIdInfo && stack.StackId != -1 && !( ( stack.Family & DSPStackFamily.Hardware ) == DSPStackFamily.Hardware );
 
 		/// <summary>Show or hide DSPStack ids in the lotup?</summary>
 		public virtual bool ShowControlIds

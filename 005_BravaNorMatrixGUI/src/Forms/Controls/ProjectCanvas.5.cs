@@ -255,7 +255,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
 					return _OnlineColor_unmute;
                 }
-				if (this.Mode != LayerMode.None)
+				if (this.Mode != LayerMode.Library)
 					return _GridColor;
 
 				return _CanvasColor;
@@ -428,8 +428,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 			}
 
 			// Disable source/sink ports. These should never be edited.
-			if ((port.BlockType == EBlockType.Sink && port.IsSinkPort)
-				|| (port.BlockType == EBlockType.Source && port.IsSourcePort))
+			if ((port.BlockType == DSPBlockType.AudioOutput && port.IsSinkPort)
+				|| (port.BlockType == DSPBlockType.AudioInput && port.IsSourcePort))
 			{
 				return false;
 			}

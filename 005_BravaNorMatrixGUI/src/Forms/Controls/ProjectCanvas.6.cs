@@ -9,6 +9,7 @@ using System.Drawing.Design;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.HarveyState;
+using BravaNor.Hypermatrix;
 
 namespace BravaNor.MatrixGUI.Forms.Controls
 {
@@ -632,7 +633,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                                                   stack.RunTimeInfo.Size.Width * _GridSize.Width,
                                                   stack.RunTimeInfo.Size.Height * _GridSize.Height);
 
-            if ((stack.Family & StackFamilies.Input) == StackFamilies.Input ||
+            if ((stack.Family & DSPStackFamily.HardwareConnectable) == DSPStackFamily.HardwareConnectable ||
                 (VisibleLayer == DrawingLayers.Control && ShowStackInControlLayer(stack)))
             {
                 rectangle.Inflate(-SmallGridSize.Width / 2, 0);

@@ -337,7 +337,7 @@ using Serilog;
                 // the first item that opens a dialog stops the search.
                 if (!EditObjectProperties(_ClickedObjectFromMouseDown))
                 {
-                    foreach (object selectedObject in SelectedObjects.ToArray().Reverse())
+                    foreach (object selectedObject in Enumerable.Reverse(SelectedObjects.ToArray()))
                     {
                         if (EditObjectProperties(selectedObject))
                         {

@@ -385,7 +385,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         {
           newStack = (DSPStack)stackDrag.StackCopy.Clone();
           newStack.RunTimeInfo.PortWires = null;
-          newStack.RunTimeInfo.InitPortWires(true, PortWireDirection.Output);
+          newStack.RunTimeInfo.InitPortWires(true, PortWireDirection.Source);
           newStack.Configuration = cloneProject.Configuration;
           newStack.GenerateIdsIfNotValid();
           // Insert channel counts in title as following block in gui is missing
@@ -500,7 +500,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         List<DSPStack> stackCopyCollection = new List<DSPStack>();
         
         // Perform final input checks on DSP block and stack level, e.g. delay with hardware constraints
-        string outstr = newStack.PrepareStackDrop(testProject.Configuration, EditingDevice);
+        string outstr = newStack.PrepareStackDrop(testProject.Configuration);
         // A non-empty message means the stack cannot be placed, so the drop is aborted before
         // anything is added.
         if (!string.IsNullOrEmpty(outstr))
@@ -517,7 +517,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
           var availableStacks = this.EditingView.GetRequiredHardwareInterfaceStacks(newStack);
           // The channels that the required hardware interface stacks can still take are summed.
           // Zero means none can take more, so the drop fails.
-          int canControlChannels = availableStacks.Sum(s => s.GetMaximumAdditionalChannels(PortWireFamily.AudioAndControl, out vr));
+          int canControlChannels = availableStacks.Sum(s => s.GetMaximumAdditionalChannels(PortWireFamily.Any, out vr));
           if (canControlChannels == 0)
           {
             // Drop failed because of missing hardware interface stacks

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using BravaNor.Hypermatrix;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms.Controls.ProjectCanvasControls;
@@ -482,7 +483,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 {
                     if (!WireConnectionMode)
                     {
-                        HideHardWareStacks(project);
+                        HideHardwareStacks(project);
                     }
                     UpdateOptionalObjectVisibility();
 
@@ -515,9 +516,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 AutoSizeTracing.Logger(String.Format("EXCEPTION CAUGHT IN Canvas Method: \n\t{0}\n\t{1}\n\t{2}", e.InnerException, e.StackTrace, e.Message));
                 return false;
             }
-            // The value comes from the project's runtime data rather than the local success flag,
-            // so it reflects the most recent routing run.
-            return LastAutoSizeSuccess;
+            // The value comes from the runtime data of the project that was sized rather than the
+            // local success flag, so it reflects the most recent routing run.
+            return project == null ? LastAutoSizeSuccess : ProjectAutomation.GetWireRoutingRuntimeDataResultStatus(project.RuntimeData).MostRecent?.SuccessfullyLayedOut ?? true;
         }
 
         /// <summary>

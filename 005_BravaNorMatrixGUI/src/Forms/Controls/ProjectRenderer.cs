@@ -259,7 +259,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         {
             // Control stacks, and stacks that are shown in the control layer, get square corners.
             // All others get 5 px rounded corners.
-            if ((stack.Family & DSPStackFamily.AnyControl) == DSPStackFamily.AnyControl ||
+            if ((stack.Family & DSPStackFamily.Control) == DSPStackFamily.Control ||
                 (Canvas.VisibleLayer == DrawingLayers.Control &&
                  Canvas.ShowStackInControlLayer(stack)))
                 return CreateRectanglePath(stackRectangle);
@@ -273,7 +273,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
         protected GraphicsPath CreateDetailedStackPath(DSPStack stack, RectangleF stackRectangle, float radius)
         {
-            if ((stack.Family & DSPStackFamily.AnyControl) == DSPStackFamily.AnyControl)
+            if ((stack.Family & DSPStackFamily.Control) == DSPStackFamily.Control)
                 return CreateRectanglePath(stackRectangle);
             else
                 return CreateRoundedRectanglePath(stackRectangle, radius);
@@ -875,19 +875,19 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             {
                 switch (p.PortType)
                 {
-                    case PortType.Audio:
+                    case PortType.AudioLine:
                         return _WireLineColor;
-                    case PortType.Logic:
+                    case PortType.ControlLogic:
                         return _WireLogicColor;
-                    case PortType.Serial:
+                    case PortType.ControlSerial:
                         return _WireSerialColor;
-                    case PortType.DMX:
+                    case PortType.ControlDmx:
                         return _WireDmxColor;
-                    case PortType.AnalogControl:
+                    case PortType.ControlLevel:
                         return _WireAnalogControlColor;
-                    case PortType.HybridLogic:
-                    case PortType.HybridAnalog:
-                    case PortType.HybridSerial:
+                    case PortType.ControlLogicHardware:
+                    case PortType.ControlLevelHardware:
+                    case PortType.AudioHardware:
                         return _WireHardwareColor;
                 }
             }
@@ -901,27 +901,27 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (port != null) // a null return color means that the port is not initialized correctly
                 switch (port.PortType)
                 {
-                    case PortType.Audio:
+                    case PortType.AudioLine:
                         return _PortLineColor;
 
-                    case PortType.Logic:
+                    case PortType.ControlLogic:
                         return _PortLogicColor;
 
-                    case PortType.Serial:
+                    case PortType.ControlSerial:
                         return _PortSerialColor;
 
-                    case PortType.DMX:
+                    case PortType.ControlDmx:
                         return _PortDmxColor;
 
-                    case PortType.AnalogControl:
+                    case PortType.ControlLevel:
                         return _PortAnalogControlColor;
 
-                    case PortType.GenericControl:
+                    case PortType.Generic:
                         return _PortGenericControlColor;
 
-                    case PortType.HybridLogic:
-                    case PortType.HybridAnalog:
-                    case PortType.HybridSerial:
+                    case PortType.ControlLogicHardware:
+                    case PortType.ControlLevelHardware:
+                    case PortType.AudioHardware:
                         return _PortHardwareColor;
                 }
             return color;
@@ -1268,12 +1268,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
             string description;
 
-            if (wireBundle.SourceStack != null && wireBundle.SourceStackType == DSPStackFamily.Output64)
+            if (wireBundle.SourceStack != null && wireBundle.SourceStackType == DSPBlockType.DanteHardwareInput)
             {
                 description = wireBundle.SourceStack.GetMasterBlock().AudioSources.ConnectedPorts + "/64";
             }
 
-            else if (wireBundle.SinkStack != null && wireBundle.SinkStackType == DSPStackFamily.Input64)
+            else if (wireBundle.SinkStack != null && wireBundle.SinkStackType == DSPBlockType.DanteHardwareOutput)
             {
                 description = wireBundle.SinkStack.GetMasterBlock().AudioSinks.ConnectedPorts + "/64";
             }
@@ -1816,7 +1816,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         if (port.Shape == PortShape.Circle || port.Shape == PortShape.Custom)
                             g.DrawEllipse(pen, newPortRect);
 
-                        else if (port.Shape == PortShape.Rectangle)
+                        else if (port.Shape == PortShape.Square)
                             g.DrawRectangle(pen, newPortRect.X, newPortRect.Y, newPortRect.Width, newPortRect.Height);
                     }
                 }
@@ -1830,7 +1830,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         if (port.Shape == PortShape.Circle || port.Shape == PortShape.Custom)
                             g.DrawEllipse(pen, newPortRect);
 
-                        else if (port.Shape == PortShape.Rectangle)
+                        else if (port.Shape == PortShape.Square)
                             g.DrawRectangle(pen, newPortRect.X, newPortRect.Y, newPortRect.Width, newPortRect.Height);
                     }
                 }
@@ -1841,7 +1841,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     {
                         g.FillEllipse(portBrush, portRect);
                     }
-                    else if (port.Shape == PortShape.Rectangle)
+                    else if (port.Shape == PortShape.Square)
                     {
                         g.FillRectangle(portBrush, portRect);
                     }
@@ -1865,7 +1865,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         if (port.Shape == PortShape.Circle || port.Shape == PortShape.Custom)
                             g.FillEllipse(transparentBrush, whiteRect);
 
-                        else if (port.Shape == PortShape.Rectangle)
+                        else if (port.Shape == PortShape.Square)
                             g.FillRectangle(transparentBrush, whiteRect);
                     }
                 }
@@ -2185,45 +2185,45 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         public Color GetStackColor(DSPStack stack)
         {
             // Only the index bits of the family select the colour. Unlisted families are white.
-            switch (stack.Family & DSPStackFamily.MaskIndex)
+            switch (stack.Family & DSPStackFamily.FamilyMask)
             {
                 // Audio Input
-                case DSPStackFamily.AudioInput: return Color.LightSteelBlue;
-                case DSPStackFamily.AnalogInput: return Color.SteelBlue;
-                case DSPStackFamily.HybridInput: return Color.SteelBlue;
+                case DSPStackFamily.AudioInputOutput: return Color.LightSteelBlue;
+                case DSPStackFamily.AnalogControlInput: return Color.SteelBlue;
+                case DSPStackFamily.LogicInput: return Color.SteelBlue;
 
                 // Audio & Control Output
-                case DSPStackFamily.AudioOutput: return Color.LightSlateGray;
-                case DSPStackFamily.Amplifier: return Color.YellowGreen;
+                case DSPStackFamily.AudioHardware: return Color.LightSlateGray;
+                case DSPStackFamily.Level: return Color.YellowGreen;
 
-                case DSPStackFamily.Utility: return Color.DarkKhaki;
-                case DSPStackFamily.UserControl: case DSPStackFamily.UserAudio: return Color.SandyBrown;
+                case DSPStackFamily.Function: return Color.DarkKhaki;
+                case DSPStackFamily.ControlClient: case DSPStackFamily.NetworkAudioInputOutput: return Color.SandyBrown;
 
-                case DSPStackFamily.WaveGenerator: return Color.LightGray;
+                case DSPStackFamily.NoInput_Audio_Generator: return Color.LightGray;
 
                 // Directional processing stacks
-                case DSPStackFamily.AudioProcessor: case DSPStackFamily.ControlProcessor: return Color.LightGreen;
-                case DSPStackFamily.ScreenControlProcessor: return Color.DarkGreen;
-                case DSPStackFamily.AudioControlProcessor: return Color.LightBlue;
+                case DSPStackFamily.FilterEQ: case DSPStackFamily.Logic: return Color.LightGreen;
+                case DSPStackFamily.LogicFunction: return Color.DarkGreen;
+                case DSPStackFamily.Dynamics: return Color.LightBlue;
 
-                case DSPStackFamily.SignalSummer: return Color.FromArgb(160, 128, 0);
-                case DSPStackFamily.FunctionStack: return Color.MediumPurple;
+                case DSPStackFamily.Mixer: return Color.FromArgb(160, 128, 0);
+                case DSPStackFamily.AutoLevel: return Color.MediumPurple;
 
                 // Serial Mic stacks
-                case DSPStackFamily.MicAudioInput: return Color.Green;
-                case DSPStackFamily.MicAudioInputMerged: return Color.Green;
-                case DSPStackFamily.MicAnalogInput: return Color.Blue;
-                case DSPStackFamily.MicAnalogInputMerged: return Color.Blue;
-                case DSPStackFamily.MicHybridInput: return Color.FromArgb(228, 196, 0);
-                case DSPStackFamily.MicHybridInputMerged: return Color.FromArgb(228, 196, 0);
-                case DSPStackFamily.MicHybridOutput: return Color.FromArgb(228, 196, 0);
-                case DSPStackFamily.MicOutput: return Color.Turquoise;
+                case DSPStackFamily.NetworkAudioInputOutputSingle: return Color.Green;
+                case DSPStackFamily.NetworkAudioHardware: return Color.Green;
+                case DSPStackFamily.AnalogControl: return Color.Blue;
+                case DSPStackFamily.AnalogControlOutput: return Color.Blue;
+                case DSPStackFamily.SerialInput: return Color.FromArgb(228, 196, 0);
+                case DSPStackFamily.SerialOutput: return Color.FromArgb(228, 196, 0);
+                case DSPStackFamily.Serial: return Color.FromArgb(228, 196, 0);
+                case DSPStackFamily.LogicOutput: return Color.Turquoise;
 
-                case DSPStackFamily.InputSelector: return Color.LightGray;
-                case DSPStackFamily.OutputSelector: return Color.LightGray;
-                case DSPStackFamily.ScreenOutputSelector: return Color.LightGray;
+                case DSPStackFamily.SerialInterfaceFamily: return Color.LightGray;
+                case DSPStackFamily.Dmx: return Color.LightGray;
+                case DSPStackFamily.ControlHardware: return Color.LightGray;
 
-                case DSPStackFamily.Notes: return Color.Orange;
+                case DSPStackFamily.Reverb: return Color.Orange;
 
                 default: return Color.White;
             }

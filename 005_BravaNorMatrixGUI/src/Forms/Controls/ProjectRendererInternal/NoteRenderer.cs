@@ -98,12 +98,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
 
         static StringAlignment GetVTextAlign(Note note)
         {
-            return note.AlignmentVertical;
+            return note.AlignmentVertical == NoteTextAlignVertical.Bottom ? StringAlignment.Far
+                : note.AlignmentVertical == NoteTextAlignVertical.Center ? StringAlignment.Center : StringAlignment.Near;
         }
 
         static StringAlignment GetHTextAlign(Note note)
         {
-            return note.AlignmentHorizontal;
+            return note.AlignmentHorizontal == NoteTextAlignHorizontal.Right ? StringAlignment.Far
+                : note.AlignmentHorizontal == NoteTextAlignHorizontal.Center ? StringAlignment.Center : StringAlignment.Near;
         }
 
         public static Color GetTextColor(Note note)

@@ -19,9 +19,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			// decides which collision is pushed first.
 			DSPStack[] stacks = new DSPStack[project.Configuration.AudioStacks.Count + project.Configuration.ControlStacks.Count];
 			int i = 0;
-			foreach (DSPStack item in project.Configuration.AudioStacks.Reverse())
+			foreach (DSPStack item in Enumerable.Reverse(project.Configuration.AudioStacks))
 				stacks[i++] = item;
-			foreach (DSPStack item in project.Configuration.ControlStacks.Reverse())
+			foreach (DSPStack item in Enumerable.Reverse(project.Configuration.ControlStacks))
 				stacks[i++] = item;
 			return AutoPositionStacks(referenceStack, stacks, false, checkOnly, null);
 		}
@@ -203,7 +203,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			{
 				// A stack without port wires gets them initialised and returns with no wire shift.
 				// The caller then moves the stack itself.
-				stack.RunTimeInfo.InitPortWires(true, PortWireDirection.ExitPort);
+				stack.RunTimeInfo.InitPortWires(true, PortWireDirection.Source);
 				return;
 			}
 			// This uses the same 512 scale as MoveWireBundle.
@@ -263,8 +263,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			try
 			{
 				// Bundles touching a collision-map stack are never made flexible.
-				if ((wireBundle.SourceStackType & StackType.CollisionMapStack) == StackType.CollisionMapStack
-					|| (wireBundle.SinkStackType & StackType.CollisionMapStack) == StackType.CollisionMapStack)
+				if ((wireBundle.SourceStackType & DSPBlockType.Hardware) == DSPBlockType.Hardware
+					|| (wireBundle.SinkStackType & DSPBlockType.Hardware) == DSPBlockType.Hardware)
 				{
 					return result = false;
 				}

@@ -4,7 +4,6 @@ using System.Linq;
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
 using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
-using SerilogTraceListener;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {
@@ -61,7 +60,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 								DSPStack sourceStack = wireBundle.SourceStack;
 								DSPStack sinkStack = wireBundle.SinkStack;
 								List<WireBundleLine> wireBundleLines = AreaCalculator.GetWireBundleLines(wireBundle, true);
-								using (IEnumerator<WireBundleLine> enumerator3 = RotateListEnumerator.Rotate(wireBundleLines, offset, true).GetEnumerator())
+								using (IEnumerator<WireBundleLine> enumerator3 = RotateListEnumerator.Rotate(wireBundleLines, offset, true).Cast<WireBundleLine>().GetEnumerator())
 								{
 									while (enumerator3.MoveNext())
 									{

@@ -31,7 +31,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     stackCollisionIterations++;
                     // ToList takes a snapshot, because the loop body adds bundles to and removes
                     // them from BundlesWithUnsolvableStackCollision while iterating.
-                    foreach (var wireBundleCollisionCheck in wireBundleCollisionCheckRotation.ToList().Rotate(0, true))
+                    foreach (WireBundle wireBundleCollisionCheck in RotateListEnumerator.Rotate(wireBundleCollisionCheckRotation.ToList(), 0, true))
                     {
                         DSPStack bundleSourceStack = wireBundleCollisionCheck.SourceStack;
                         DSPStack bundleSinkStack = wireBundleCollisionCheck.SinkStack;
@@ -196,11 +196,11 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                             // Cleared before the scan and set again only when a stack hit is
                             // found. A pass with no hit ends the while loop.
                             weHaveACollision = false;
-                            List<DSPWireBundleRunTime.WireBundleLine> wireBundleLines = AreaCalculator.GetWireBundleLines(wireBundleCollisionCheck, withDirections: true);
+                            List<DSPWireBundleRunTime.WireBundleLine> wireBundleLines = AreaCalculator.GetWireBundleLines(wireBundleCollisionCheck, true);
                             // The rotation offset and direction change with the loop counter, so
                             // lines are checked in a different order on each pass. This keeps the
                             // same line from winning every attempt.
-                            foreach (var lineToCheckCollision in wireBundleLines.Rotate(autoPositionInfo.LoopCounterWireStackCollision, autoPositionInfo.LoopCounterWireStackCollision % 2 == 0))
+                            foreach (DSPWireBundleRunTime.WireBundleLine lineToCheckCollision in RotateListEnumerator.Rotate(wireBundleLines, autoPositionInfo.LoopCounterWireStackCollision, autoPositionInfo.LoopCounterWireStackCollision % 2 == 0))
                             {
                                 // A hit found on the previous line ends this scan, because a move
                                 // has changed the bundle's lines and they must be fetched again on
@@ -225,8 +225,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                                 {
                                     // Copies the candidates before rotating, so the checker's own
                                     // collection is not reordered.
-                                    foreach (var collidingStack in new List<DSPStack>(autoPositionInfo.CurrentCollisionChecker.StackCollisionCandidates)
-                                        .Rotate(autoPositionInfo.LoopCounterWireStackCollision, autoPositionInfo.LoopCounterWireStackCollision % 2 == 0))
+                                    foreach (DSPStack collidingStack in RotateListEnumerator.Rotate(new List<DSPStack>(autoPositionInfo.CurrentCollisionChecker.StackCollisionCandidates),
+                                        autoPositionInfo.LoopCounterWireStackCollision, autoPositionInfo.LoopCounterWireStackCollision % 2 == 0))
                                     {
                                         if (collidingStack.RunTimeInfo.Hide) continue;
                                         // A pair already present in the previous collision state
@@ -631,7 +631,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 return AutoPositionResult.ContinueWires;
             }
             
-            if (WireBundleLineMove.IsMoreRight(line, collidingLine) && WireBundleLineMove.MoveLeftOrTop(line, collidingLine.Right + stepSize, wirePositionValidator: wirePositionValidator, overshootRight:false))
+            if (WireBundleLineMove.IsMoreRight(line, collidingLine) && WireBundleLineMove.MoveLeftOrTop(line, collidingLine.Right + stepSize, false, wirePositionValidator))
             {
                 AutoSizeTracing.Logger($@"Moved line right Wire ID {line.WireBundle.WireBundleID}");
                 AutoSizeTracing.LoggerVerbose($@"{line.WireBundle}");
@@ -640,7 +640,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
             // The colliding line is pushed right without first checking that it lies further
             // right.
-            if (WireBundleLineMove.MoveLeftOrTop(collidingLine, line.Right + stepSize, wirePositionValidator:wirePositionValidator, overshootRight:false))
+            if (WireBundleLineMove.MoveLeftOrTop(collidingLine, line.Right + stepSize, false, wirePositionValidator))
             {
                 AutoSizeTracing.Logger($@"Moved colliding line right {collidingLine}");
                 return AutoPositionResult.ContinueWires;
@@ -657,21 +657,21 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 return AutoPositionResult.ContinueWires;
             }
 
-            if (WireBundleLineMove.MoveLine(collidingLine, heightStepSize, true, wirePositionValidator: wirePositionValidator, false))
+            if (WireBundleLineMove.MoveLine(collidingLine, heightStepSize, true, wireBundlePositionValidator: wirePositionValidator, false))
             {
                 AutoSizeTracing.Logger($@"Moved colliding line down Wire ID{collidingLine.WireBundle.WireBundleID}");
                 AutoSizeTracing.LoggerVerbose($@"{collidingLine.WireBundle.WireBundleID}");
                 return AutoPositionResult.ContinueWires;
             }
 
-            if (!WireBundleLineMove.IsMoreRight(line, collidingLine) && WireBundleLineMove.MoveRightOrBottom(line, collidingLine.Left + stepSize, wirePositionValidator:wirePositionValidator, overshootRight:false))
+            if (!WireBundleLineMove.IsMoreRight(line, collidingLine) && WireBundleLineMove.MoveRightOrBottom(line, collidingLine.Left + stepSize, false, wirePositionValidator))
             {
                 AutoSizeTracing.Logger($@"Moved line right Wire ID {line.WireBundle.WireBundleID}");
                 AutoSizeTracing.LoggerVerbose($@"{line.WireBundle}");
                 return AutoPositionResult.ContinueWires;
             }
 
-            if (WireBundleLineMove.MoveRightOrBottom(collidingLine, line.Left + stepSize, wirePositionValidator: wirePositionValidator, overshootRight:false))
+            if (WireBundleLineMove.MoveRightOrBottom(collidingLine, line.Left + stepSize, false, wirePositionValidator))
             {
                 AutoSizeTracing.Logger($@"Moved colliding line right {collidingLine}");
                 return AutoPositionResult.ContinueWires;
@@ -721,7 +721,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         /// visibility just changed, it clears the flag along with the hidden and
         /// omit-during-autosize state, so the bundle takes part in autosize again.
         /// </summary>
-        private static bool ProcessVisibilityFlags([NotNull] WireBundle wireBundle)
+        private static bool ProcessVisibilityFlags(WireBundle wireBundle)
         {
             if (!wireBundle.IsVisible)
             {

@@ -652,7 +652,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         {
             WireRoutingCollisionStateHolder newCollisionState = WireRoutingCollisionStateHolder.GetStateWithOnlyWireStackCollisions(project, collisionChecker);
 
-            WireRoutingRuntimeData properties = GetWireRoutingRuntimeDataProperties(project.RuntimeData);
+            WireRoutingProjectRuntimeProperties properties = GetWireRoutingRuntimeDataProperties(project.RuntimeData);
             properties.PreviousWireRoutingCollisionState = newCollisionState;
             
             MarkBundlesWithStackCollision(newCollisionState, project);
@@ -662,7 +662,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
         internal static void ClearCollisionState(DSPProject project)
         {
-            WireRoutingRuntimeData properties = GetWireRoutingRuntimeDataProperties(project.RuntimeData);
+            WireRoutingProjectRuntimeProperties properties = GetWireRoutingRuntimeDataProperties(project.RuntimeData);
             properties.PreviousWireRoutingCollisionState = WireRoutingCollisionStateHolder.NoCollisions;
         }
 

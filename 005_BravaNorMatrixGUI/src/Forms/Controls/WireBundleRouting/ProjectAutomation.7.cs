@@ -546,12 +546,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
             public WireRoutingCollisionStateHolder CollisionToExclude { get; private set; }
 
-            internal enum WireBundleTypes
-            {
-                Audio,
-                Control,
-            }
-
             internal Dictionary<WireBundleTypes, CollisionCandidates> CandidatesByType = new Dictionary<WireBundleTypes, CollisionCandidates>();
 
             /// <summary>

@@ -40,7 +40,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             /// True, if successful; otherwise false.
             /// </returns>
 
-            public static bool MoveLine(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle)
+            public static bool MoveLine(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle = false)
             {
                 // In relative mode newPosition is an offset, so each bound check first turns it
                 // into an absolute coordinate before comparing.
@@ -204,7 +204,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             /// <returns>
             /// True, if successful; otherwise false.
             /// </returns>
-            public static bool MoveLeftOrTop(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle)
+            public static bool MoveLeftOrTop(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle = false)
             {
                 // Moving the left or top border means moving the perpendicular neighbour that ends
                 // there. The border must stay strictly before the right or bottom edge.
@@ -253,7 +253,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             /// <returns>
             /// True, if successful; otherwise false.
             /// </returns>
-            public static bool MoveRightOrBottom(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle)
+            public static bool MoveRightOrBottom(WireBundleLine line, int newPosition, bool relative, Func<WireBundleLine, bool> wireBundlePositionValidator, bool reorderWireBundle = false)
             {
                 // The far edge is the one that moves here, so the adjustment applies to
                 // endPosition while the near edge stays as the lower bound.

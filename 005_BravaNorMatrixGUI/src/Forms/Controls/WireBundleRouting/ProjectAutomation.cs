@@ -6,15 +6,12 @@ using System.Threading;
 
 using BravaNor.MatrixGUI.Collections;
 using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.DSPLibrary.RuntimeData;
 using static BravaNor.MatrixGUI.DSPLibrary.DSPWireBundleRunTime;
 using BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting;
 using BravaNor.MatrixGUI.Properties;
 using static BravaNor.MatrixGUI.Forms.Controls.ProjectCanvas;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation;
-using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation.AreaCalculator;
-using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation.CollisionDistanceChecker;
-using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation.StackHull;
-using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation.WireBundleLineMove;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.ProjectAutomation.WireBundlePositionValidator;
 using static BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.WireRoutingResultStatistics;
 

@@ -51,7 +51,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				{
 					int wireLocation = 0;
 					bool performRelayoutOuputAlso = true;
-					bool isSourceFamily = (familyNumber == (int)PortWireFamily.AudioSourceToSink || familyNumber == (int)PortWireFamily.ControlSourceToSink);
+					bool isSourceFamily = (familyNumber == (int)PortWireFamily.AudioSource || familyNumber == (int)PortWireFamily.ControlSource);
 					// SinkOnly skips source families and SourceOnly skips sink families; setting
 					// both skips every family.
 					if (isSourceFamily && (sortMode & SortAlghorithm.SinkOnly) == SortAlghorithm.SinkOnly) continue;

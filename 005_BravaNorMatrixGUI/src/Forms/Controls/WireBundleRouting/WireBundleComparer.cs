@@ -42,7 +42,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				if (x == y) return 0;
 				if (x.Count == 0) return -1;
 				if (y.Count == 0) return 1;
-				bool sinkWires = Family == PortWireFamily.AudioSinkToSource || Family == PortWireFamily.ControlSinkToSource;
+				bool sinkWires = Family == PortWireFamily.AudioSink || Family == PortWireFamily.ControlSink;
 				if (SortMode == StackWireLocations.SortAlghorithm.GuessByStackLocation) return CompareByStack(x, y, sinkWires);
 				if (SortMode == StackWireLocations.SortAlghorithm.ByIntelligentWireRouting) return CompareByRouting(x, y, sinkWires);
 				return CompareByWireOrder(x, y, sinkWires);
@@ -65,7 +65,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				WireBundleLine firstLineY = linesY.Count < 2 ? null : (sinkWires ? linesY[linesY.Count - 2] : linesY[1]);
 				if (firstLineX != null && firstLineY != null && firstLineX.MoveDirection != firstLineY.MoveDirection)
 				{
-					if (firstLineX.MoveDirection == (sinkWires ? WireBundleLine.MoveDirections.RIGHT : WireBundleLine.MoveDirections.LEFT)) return 1;
+					if (firstLineX.MoveDirection == (sinkWires ? WireBundleLine.MoveDirections.Right : WireBundleLine.MoveDirections.Left)) return 1;
 					return -1;
 				}
 				// With two segments or fewer the first segment stands in for the third one.
@@ -74,14 +74,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				if (linesX.Count == 1 || linesY.Count == 1) return lastLineX.Top.CompareTo(lastLineY.Top);
 				// When linesX has two or more segments but linesY has fewer than two, firstLineX
 				// is read here while firstLineY stays null.
-				int rightAboveDirection = firstLineX.MoveDirection == (sinkWires ? WireBundleLine.MoveDirections.LEFT : WireBundleLine.MoveDirections.RIGHT) ? 1 : -1;
+				int rightAboveDirection = firstLineX.MoveDirection == (sinkWires ? WireBundleLine.MoveDirections.Left : WireBundleLine.MoveDirections.Right) ? 1 : -1;
 				if (lastLineX.MoveDirection != lastLineY.MoveDirection)
 				{
-					if (lastLineX.MoveDirection == WireBundleLine.MoveDirections.DOWN) return -1 * rightAboveDirection;
+					if (lastLineX.MoveDirection == WireBundleLine.MoveDirections.Down) return -1 * rightAboveDirection;
 					return rightAboveDirection;
 				}
 				// Upward runs sort by ascending Top and downward runs by descending Top.
-				return lastLineX.Top.CompareTo(lastLineY.Top) * (lastLineX.MoveDirection == WireBundleLine.MoveDirections.UP ? 1 : -1);
+				return lastLineX.Top.CompareTo(lastLineY.Top) * (lastLineX.MoveDirection == WireBundleLine.MoveDirections.Up ? 1 : -1);
 			}
 
 			/// <summary>
@@ -105,9 +105,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 					bool yOverlapping = (lineX.Top >= lineY.Top && lineX.Top <= lineY.Bottom) ||
 						(lineY.Top >= lineX.Top && lineY.Top <= lineX.Bottom);
 					if (!yOverlapping) return lineX.Top.CompareTo(lineY.Top);
-					if (lineX.MoveDirection != lineY.MoveDirection) return lineX.MoveDirection == WireBundleLine.MoveDirections.LEFT ? -1 : 1;
+					if (lineX.MoveDirection != lineY.MoveDirection) return lineX.MoveDirection == WireBundleLine.MoveDirections.Left ? -1 : 1;
 
-					int otherDirection = lineX.MoveDirection == WireBundleLine.MoveDirections.LEFT ? -1 : 1;
+					int otherDirection = lineX.MoveDirection == WireBundleLine.MoveDirections.Left ? -1 : 1;
 					return lineX.Left.CompareTo(lineY.Left) * otherDirection;
 				}
 				else
@@ -117,9 +117,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 					bool yOverlapping = (lineX.Top >= lineY.Top && lineX.Top <= lineY.Bottom) ||
 						(lineY.Top >= lineX.Top && lineY.Top <= lineX.Bottom);
 					if (!yOverlapping) return lineX.Top.CompareTo(lineY.Top);
-					if (lineX.MoveDirection != lineY.MoveDirection) return lineX.MoveDirection == WireBundleLine.MoveDirections.LEFT ? 1 : -1;
+					if (lineX.MoveDirection != lineY.MoveDirection) return lineX.MoveDirection == WireBundleLine.MoveDirections.Left ? 1 : -1;
 
-					int otherDirection = lineX.MoveDirection == WireBundleLine.MoveDirections.LEFT ? -1 : 1;
+					int otherDirection = lineX.MoveDirection == WireBundleLine.MoveDirections.Left ? -1 : 1;
 					return lineX.Left.CompareTo(lineY.Left) * otherDirection;
 				}
 			}
@@ -241,7 +241,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			internal static List<IList<WireBundle>> GetSortedWireBundles(DSPStack stack, PortWireFamily family, StackWireLocations.SortAlghorithm sortMode)
 			{
 				List<IList<WireBundle>> wireGroupsSorted =
-					new List<IList<WireBundle>>(((SortedList<PortWiresPortCollection, IList<WireBundle>>)stack.RunTimeInfo.PortWires[(int)family]).Values);
+					new List<IList<WireBundle>>(stack.RunTimeInfo.PortWires[(int)family].Values);
 
 				wireGroupsSorted.Sort(new WireBundleComparer(family, sortMode));
 				return wireGroupsSorted;

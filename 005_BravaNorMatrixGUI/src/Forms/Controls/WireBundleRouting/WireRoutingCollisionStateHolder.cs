@@ -76,7 +76,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
         public static WireRoutingCollisionStateHolder GetStateWithOnlyWireStackCollisions(DSPProject project, ProjectAutomation.CollisionChecker collisionChecker = null)
         {
-            collisionChecker = collisionChecker ?? new ProjectAutomation.CollisionChecker(project.Configuration);
+            collisionChecker = collisionChecker ?? new ProjectAutomation.CollisionChecker(project.Configuration, NoCollisions);
             // An empty wire-wire set is passed so the constructor skips the wire-wire search
             // entirely.
             return new WireRoutingCollisionStateHolder(collisionChecker, (new HashSet<WireWireCollision>()));
@@ -84,7 +84,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
         public static WireRoutingCollisionStateHolder GetFullCollisionState(DSPProject project, ProjectAutomation.CollisionChecker collisionChecker = null)
         {
-            collisionChecker = collisionChecker ?? new ProjectAutomation.CollisionChecker(project.Configuration);
+            collisionChecker = collisionChecker ?? new ProjectAutomation.CollisionChecker(project.Configuration, NoCollisions);
             return new WireRoutingCollisionStateHolder(collisionChecker);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using BravaNor.MatrixGUI.DSPLibrary.RuntimeData;
 
 namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 {
