@@ -119,14 +119,13 @@ namespace BravaNor.MatrixGUI.Parameter
             link.LinkedBlocks[0].DSPStack.Configuration.OnlineModeChanged += new DSPConfiguration.OnlineModeChangedHandler(Configuration_OnlineModeChanged);
         }
         /// <summary>
-        /// Builds the panel for a block, with the same order as the link constructor: store backup
-        /// values first, then subscribe.
+        /// Builds the panel for a block: store backup values, then subscribe. Without a block only
+        /// the empty panel is built.
         /// </summary>
         public PanelParameterPerf(DSPBlock dspBlock, string label, bool isMinimized)
         {
             InitializeComponent();
             block = dspBlock;
-            block.StoreBackupValues();
 
             // Setup CustomPanels
             SetStyle(
@@ -144,7 +143,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 new Font("Arial", 9, FontStyle.Bold), true, null);
 
             // don't add the default block label if it is a matrix
-            if (dspBlock.Type != DSPBlockType.Mixer)
+            if (dspBlock == null || dspBlock.Type != DSPBlockType.Mixer)
             {
                 ParameterControls.Add(labelBlockIDs);
             }
@@ -153,12 +152,11 @@ namespace BravaNor.MatrixGUI.Parameter
 
             SizeMaximized = Size;
 
-            // dspBlock.Type was already read above, so a null block throws before this check is
-            // reached.
             if (dspBlock == null)
                 return;
 
             block = dspBlock;
+            block.StoreBackupValues();
             block.Parameters.ParameterModified += this.UpdateParameter;
             block.DSPStack.Configuration.OnlineModeChanged += new DSPConfiguration.OnlineModeChangedHandler(Configuration_OnlineModeChanged);
         }

@@ -90,7 +90,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 
 		private  void removeFile(string filename)
 		{
-			for (int i = 0; i < _files.Count; i++)
+			for (int i = _files.Count - 1; i >= 0; i--)
 			{
 				if (_files[i].filename == filename)
 				{
