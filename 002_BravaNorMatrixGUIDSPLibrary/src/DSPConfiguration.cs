@@ -729,6 +729,10 @@ namespace BravaNor.MatrixGUI.DSPLibrary
                 {
                     return DeleteWire((Wire)objectToRemove);
                 }
+                else if (objectToRemove is Notes.Note)
+                {
+                    return UserNotes.Remove((Notes.Note)objectToRemove);
+                }
                 else if (objectToRemove is Port)
                 {
                     Port p = objectToRemove as Port;

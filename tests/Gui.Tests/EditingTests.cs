@@ -39,6 +39,10 @@ namespace Gui.Tests
             Assert.Equal(Color.Red.ToArgb(), loaded.BackColor);
             Assert.Equal(new Point(3, 4), loaded.Location);
             Assert.NotSame(note, ((DSPProject)project.Clone()).Configuration.UserNotes.GetNoteById(note.Id));
+
+            // Deleting it on the canvas removes it from the project.
+            Assert.True(project.Configuration.DeleteObject(note));
+            Assert.Null(project.Configuration.UserNotes.GetNoteById(note.Id));
         }
 
         [Fact]
