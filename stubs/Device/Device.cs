@@ -127,6 +127,9 @@ namespace BravaNor.Stubs.Device
         private M.DSPProject project;
         private int lastCalledPreset = -1;
         private readonly List<T.TypeTag> typeTags = T.createTypeTagList();
+        private byte[] updatePacket;
+        private BN.UpdatePacketHeader updateHeader;
+        private bool updateInstalled;
 
         public static void Log(string line)
         {
@@ -405,6 +408,8 @@ namespace BravaNor.Stubs.Device
                 Reply(s, msgId, true);
                 NotifyProjectDescription();
             }
+            else if (req.isUpdateSelected())
+                Reply(s, msgId, Update(req.Update.Value.Value));
             else if (req.isSetNetworkSelected())
             {
                 BN.NetworkConfiguration net = req.SetNetwork;
@@ -730,6 +735,93 @@ namespace BravaNor.Stubs.Device
         {
             for (int offset = 0; mask != null && offset + 4 * ints <= mask.Length; offset += 4 * ints)
                 yield return Enumerable.Range(0, ints).Select(i => BitConverter.ToInt32(mask, offset + 4 * i)).ToArray();
+        }
+
+        #endregion
+
+        #region firmware update
+
+        private void NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType status, int port = 0, string message = null)
+        {
+            BN.UpdateNotification n = new BN.UpdateNotification() { Value = new BN.UpdateNotification.UpdateNotificationSequenceType() };
+            n.Value.Status = new BN.UpdateStatus() { Value = new BN.UpdateStatus.UpdateStatusEnumType() { Value = status } };
+            if (port != 0) n.Value.Port = new BN.NetworkPort() { Value = port };
+            if (message != null) n.Value.Msg = message;
+            Log("update: " + status + (port != 0 ? " on port " + port : "") + (message != null ? " (" + message + ")" : ""));
+            Notify(BN.OtherResourceID.OtherResourceIDEnumType.EnumType.update, x => x.selectUpdate(n));
+        }
+
+        /// <summary>
+        /// start: a port opens for the packet (awaitingFile), which is taken whole and its header
+        /// checked (awaitingInstall); install: the packet's firmware version becomes the device's
+        /// (installCompleted); run: the device reboots into it; abort: the packet is dropped and
+        /// the installed version stays.
+        /// </summary>
+        private bool Update(BN.UpdateRequest.UpdateRequestEnumType.EnumType request)
+        {
+            switch (request)
+            {
+                case BN.UpdateRequest.UpdateRequestEnumType.EnumType.start:
+                    updatePacket = null; updateHeader = null; updateInstalled = false;
+                    TcpListener fileListener = new TcpListener(IPAddress.Loopback, 0);
+                    fileListener.Start();
+                    int filePort = ((IPEndPoint)fileListener.LocalEndpoint).Port;
+                    new Thread(() => ReceivePacket(fileListener)) { IsBackground = true }.Start();
+                    ThreadPool.QueueUserWorkItem(_ => { lock (state) NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.awaitingFile, filePort); });
+                    return true;
+                case BN.UpdateRequest.UpdateRequestEnumType.EnumType.install:
+                    if (updateHeader == null) return false;
+                    firmware = new[] { updateHeader.HarveyVersion.Value.Major, updateHeader.HarveyVersion.Value.Minor, updateHeader.HarveyVersion.Value.Fix, updateHeader.HarveyVersion.Value.Subfix };
+                    updateInstalled = true;
+                    ThreadPool.QueueUserWorkItem(_ => { lock (state) NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.installCompleted, 0, string.Join(".", firmware)); });
+                    return true;
+                case BN.UpdateRequest.UpdateRequestEnumType.EnumType.run:
+                case BN.UpdateRequest.UpdateRequestEnumType.EnumType.recvProjectAndRun:
+                    if (!updateInstalled) return false;
+                    ThreadPool.QueueUserWorkItem(_ =>
+                    {
+                        lock (state)
+                        {
+                            NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.rebooting);
+                            NotifyBootState(BN.BootState.BootStateEnumType.EnumType.rebooting);
+                            foreach (Session x in sessions.ToArray())
+                                x.Client.Close();
+                        }
+                    });
+                    return true;
+                case BN.UpdateRequest.UpdateRequestEnumType.EnumType.abort:
+                    updatePacket = null; updateHeader = null; updateInstalled = false;
+                    Log("update aborted, firmware stays " + string.Join(".", firmware));
+                    return true;
+            }
+            return false;
+        }
+
+        private void ReceivePacket(TcpListener fileListener)
+        {
+            MemoryStream packet = new MemoryStream();
+            using (TcpClient c = fileListener.AcceptTcpClient())
+            {
+                fileListener.Stop();
+                lock (state) NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.receivingFile);
+                c.GetStream().CopyTo(packet);
+            }
+            lock (state)
+            {
+                NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.checkingFile, 0, packet.Length + " bytes");
+                try
+                {
+                    packet.Position = 0;
+                    updateHeader = CoderFactory.getInstance().newDecoder("BER").decode<BN.UpdatePacketHeader>(packet);
+                    updatePacket = packet.ToArray();
+                    NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.awaitingInstall);
+                }
+                catch (Exception e)
+                {
+                    Log("update packet has no header: " + e.Message);
+                    NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.ok, 0, "invalid update packet");
+                }
+            }
         }
 
         #endregion

@@ -402,7 +402,7 @@ namespace BravaNor.MatrixGUI.Communication
                       (int)HarveyVersions.Value.Harvey.Value.Minor,
                       (int)HarveyVersions.Value.Harvey.Value.Fix,
                       (int)HarveyVersions.Value.Harvey.Value.Subfix,
-                      CodecsCommon.getFirmwareVersionString(HarveyVersions.Value.Harvey)
+                      Common.getFirmwareVersionString(HarveyVersions.Value.Harvey)
                       );
                 }
                 throw new FirmwareVersionNotFoundException("HarveyVersion not found");

@@ -30,7 +30,7 @@ namespace HarveyUpdate
             {
                 SoftwareVersion v = Header.HarveyVersion;
                 return new HarveyVersion((int)v.Value.Major, (int)v.Value.Minor, (int)v.Value.Fix, (int)v.Value.Subfix,
-                    CodecsCommon.getFirmwareVersionString(v));
+                    Common.getFirmwareVersionString(v));
             }
         }
 
