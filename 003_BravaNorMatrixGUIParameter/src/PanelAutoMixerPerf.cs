@@ -43,7 +43,7 @@ namespace BravaNor.MatrixGUI.Parameter
             int num4 = 0;
             this.paramPriority = base.block.GetParameter(ParameterType.Priority);
             this.paramInputState = base.block.GetParameter(ParameterType.InputEnabled);
-            Parameter parameter = base.block.GetParameter(ParameterType.Threshold);
+            Parameter parameter = base.block.GetParameter(ParameterType.Threshold_Sensing);
             Parameter parameter2 = base.block.GetParameter(ParameterType.HoldTime);
             Size size = new Size(60, 0x12);
             int height = 0x10;

@@ -95,7 +95,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             // and controls use them at once.
             paramAttack = block.GetParameter(ParameterType.Attack);
             paramBypass = block.GetParameter(ParameterType.Bypass);
-            paramGain = block.GetParameter(ParameterType.Gain);
+            paramGain = block.GetParameter(ParameterType.DynamicsGain);
             paramLookAhead = block.GetParameter(ParameterType.LookAhead);
             paramRatioCompressor = block.GetParameter(ParameterType.RatioCompressor);
             paramRatioExpander = block.GetParameter(ParameterType.RatioExpander);
