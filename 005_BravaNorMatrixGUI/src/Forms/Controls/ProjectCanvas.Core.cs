@@ -151,7 +151,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
 
         /// <summary>The stacks of the visible layer, plus the stacks of the other layer that show on it.</summary>
-        private IEnumerable<DSPStack> VisibleStacks(DSPConfiguration configuration)
+        protected IEnumerable<DSPStack> VisibleStacks(DSPConfiguration configuration)
         {
             if (VisibleLayer == DrawingLayers.Control)
                 return configuration.ControlStacks.Concat(configuration.AudioStacks.Where(ShowStackInControlLayer)).ToArray();
@@ -267,8 +267,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
 
         /// <summary>
-        /// Applies the canvas options that hide wire bundles (of expanded stacks, of the inactive
-        /// layer); a bundle whose visibility changed is taken up again by the routing.
+        /// Hides the wire bundles of hidden stacks and, as the canvas option asks, those of expanded
+        /// stacks (the bundles of the inactive layer are left out when painting); a bundle whose
+        /// visibility changed is taken up again by the routing.
         /// </summary>
         public void UpdateOptionalObjectVisibility(DSPProject project = null)
         {
@@ -278,11 +279,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             DSPConfiguration configuration = project.Configuration;
             foreach (WireBundle bundle in configuration.AllWires)
             {
-                bool hide = false;
-                if (configuration.HideWireBundlesForExpandedStacks && bundle.SourceStack != null && bundle.SinkStack != null)
-                    hide |= bundle.SourceStack.ShowDetail || bundle.SinkStack.ShowDetail;
-                if (configuration.HideWireBundlesForInactiveLayer)
-                    hide |= bundle.IsAudioWire != (VisibleLayer != DrawingLayers.Control);
+                bool hide = bundle.SourceStack == null || bundle.SinkStack == null || bundle.SourceStack.RunTimeInfo.Hide || bundle.SinkStack.RunTimeInfo.Hide;
+                // Between two expanded stacks the single wires are drawn instead of the bundle.
+                if (configuration.HideWireBundlesForExpandedStacks && !hide)
+                    hide |= bundle.SourceStack.ShowDetail != bundle.SinkStack.ShowDetail;
                 if (bundle.RunTime.Hide != hide)
                 {
                     bundle.RunTime.Hide = hide;

@@ -745,6 +745,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
     /// <param name="project"></param>
     internal void SetProjectAfterLoad(DSPProject project)
     {
+      // Hardware stacks are wired in the wire connector form, so a new project hides them too.
+      HideHardwareStacks(project);
       Project = project;
       // A forced manual mode is switched back to automatic, and its collision state is cleared.
       if (project.WireRoutingMode.ManualModeWasForced)

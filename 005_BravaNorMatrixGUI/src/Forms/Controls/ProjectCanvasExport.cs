@@ -64,7 +64,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     Filter = AppResources.PictureFilterBMP +
                         " (*.bmp)|*.bmp|" + AppResources.PictureFilterJPG +
                         " (*.jpg, *.jpeg, *.jpe)|*.jpg;*.jpeg;*.jpe|" + AppResources.PictureFilterPNG +
-                        " (*.png)|*.png|" + AppResources.PictureFilterEMF + " (*.emf)|*.emf"
+                        " (*.png)|*.png|" + AppResources.PictureFilterEMF + " (*.emf)|*.emf|" +
+                        AppResources.PictureFilterDXF + " (*.dxf)|*.dxf"
                 };
 
                 // Falls back to the save directory when no export directory has been remembered
@@ -160,6 +161,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 #endregion
 
                 case ExportImageType.DXF:
+                    success = ExportAsDxf(fileName);
                     break;
 
                 default:
@@ -204,6 +206,51 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
 
             return success;
+        }
+
+        /// <summary>
+        /// Writes the stacks (outline and title) and the wire bundles of the visible layer as
+        /// lines and texts of an ASCII DXF drawing, in world units with Y pointing up.
+        /// </summary>
+        private bool ExportAsDxf(string fileName)
+        {
+            System.Text.StringBuilder dxf = new System.Text.StringBuilder("0\nSECTION\n2\nENTITIES\n");
+            System.Globalization.CultureInfo invariant = System.Globalization.CultureInfo.InvariantCulture;
+            Action<PointF, PointF> line = (a, b) => dxf.AppendFormat(invariant, "0\nLINE\n8\n0\n10\n{0}\n20\n{1}\n11\n{2}\n21\n{3}\n", a.X, -a.Y, b.X, -b.Y);
+
+            foreach (DSPStack stack in VisibleStacks(Project.Configuration))
+            {
+                if (stack.RunTimeInfo.Hide) continue;
+                RectangleF r = GetStackRectangle(stack);
+                PointF[] corners = { r.Location, new PointF(r.Right, r.Top), new PointF(r.Right, r.Bottom), new PointF(r.Left, r.Bottom) };
+                for (int i = 0; i < 4; i++)
+                    line(corners[i], corners[(i + 1) % 4]);
+                dxf.AppendFormat(invariant, "0\nTEXT\n8\n0\n10\n{0}\n20\n{1}\n40\n{2}\n1\n{3}\n", r.Left + 2, -(r.Top + r.Height / 2), Font.Size, stack.GetTypeDescription());
+            }
+
+            WireBundleCollection wires = VisibleLayer == DrawingLayers.Control ? Project.Configuration.ControlWires : Project.Configuration.AudioWires;
+            foreach (WireBundle bundle in wires)
+            {
+                if (!bundle.IsValid || !bundle.IsVisible) continue;
+                using (System.Drawing.Drawing2D.GraphicsPath path = Renderer.CreateWireBundlePath(bundle, PointF.Empty))
+                {
+                    PointF[] points = path.PathPoints;
+                    for (int i = 1; i < points.Length; i++)
+                        if (points[i] != points[i - 1])
+                            line(points[i - 1], points[i]);
+                }
+            }
+            dxf.Append("0\nENDSEC\n0\nEOF\n");
+
+            try
+            {
+                System.IO.File.WriteAllText(fileName, dxf.ToString());
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
         public enum ExportImageType

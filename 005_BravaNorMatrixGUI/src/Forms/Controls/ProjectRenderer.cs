@@ -1203,7 +1203,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         /// run) and setting Y (vertical run), starting horizontal from the source. A final vertical
         /// and horizontal step then reaches the sink.
         /// </summary>
-        protected GraphicsPath CreateWireBundlePath(WireBundle wireBundle, PointF mouseLocation)
+        public GraphicsPath CreateWireBundlePath(WireBundle wireBundle, PointF mouseLocation)
         {
             GraphicsPath wirePath = new GraphicsPath();
             if (wireBundle.WireCount == 0)

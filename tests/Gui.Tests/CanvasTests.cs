@@ -1,0 +1,121 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.Forms.Controls;
+using Xunit;
+
+namespace Gui.Tests
+{
+    public class CanvasTests
+    {
+        class TestCanvas : ProjectCanvas
+        {
+            public HitTestCode HitAt(PointF world, out object hit)
+            {
+                return HitTest(Point.Round(TranslateWorldIntoDevice(world)), out hit);
+            }
+
+            public void Wheel(int delta)
+            {
+                OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 100, 100, delta));
+            }
+        }
+
+        // A stack from the catalogue dropped at a grid cell, as the canvas does.
+        static DSPStack Drop(DSPProject project, DSPBlockType type, int x, int y)
+        {
+            DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
+            Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
+            stack.Location = new Point(x, y);
+            project.AddStack(stack);
+            return stack;
+        }
+
+        static WireBundle Wire(DSPProject project, DSPStack source, DSPStack sink)
+        {
+            Wire wire = source.GetFreeSourcePort(PortType.AudioLine, true).CreateWire();
+            wire.SinkPort = sink.GetFreeSinkPort(PortType.AudioLine, true);
+            return project.Configuration.AddWire(wire);
+        }
+
+        static TestCanvas Canvas(DSPProject project)
+        {
+            TestCanvas canvas = new TestCanvas { Size = new Size(800, 600) };
+            canvas.Project = project;
+            Assert.True(canvas.CallAutoSizeProject());
+            return canvas;
+        }
+
+        [Fact]
+        public void HitTestFindsStackLanesBundleAndCanvas()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack generator = Drop(project, DSPBlockType.Generator, 0, 0);
+            DSPStack level = Drop(project, DSPBlockType.Level, 6, 2);
+            WireBundle bundle = Wire(project, generator, level);
+            TestCanvas canvas = Canvas(project);
+            RectangleF levelRect = canvas.GetStackRectangle(level);
+            object hit;
+
+            Assert.Equal(ProjectCanvas.HitTestCode.Stack, canvas.HitAt(new PointF(levelRect.X + levelRect.Width / 2, levelRect.Y + levelRect.Height / 2), out hit));
+            Assert.Same(level, hit);
+            Assert.Equal(ProjectCanvas.HitTestCode.InputLane, canvas.HitAt(new PointF(levelRect.X + 2, levelRect.Y + 2), out hit));
+            PointF end = canvas.TranslateWireSinkLocation(bundle);
+            canvas.HitAt(new PointF(end.X - 8, end.Y), out hit);
+            Assert.Same(bundle, hit);
+            Assert.Equal(ProjectCanvas.HitTestCode.Canvas, canvas.HitAt(new PointF(levelRect.Right + 300, levelRect.Bottom + 300), out hit));
+            Assert.Same(canvas, hit);
+        }
+
+        [Fact]
+        public void RoutingTakesTheWireAroundAStackInTheWay()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack generator = Drop(project, DSPBlockType.Generator, 0, 0);
+            DSPStack delay = Drop(project, DSPBlockType.Delay, 4, 0);
+            DSPStack level = Drop(project, DSPBlockType.Level, 8, 0);
+            WireBundle bundle = Wire(project, generator, level);
+            TestCanvas canvas = Canvas(project);
+
+            Assert.NotNull(bundle.TurningLocations);
+            Assert.False(canvas.Renderer.IsRectangleOverWireBundle(bundle, canvas.GetStackRectangle(delay)));
+            Assert.Equal(canvas.GetStackRectangle(level).Left, canvas.TranslateWireSinkLocation(bundle).X);
+        }
+
+        [Fact]
+        public void WheelZoomsInAndOut()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            Drop(project, DSPBlockType.Level, 2, 2);
+            TestCanvas canvas = Canvas(project);
+            canvas.ZoomFactor = 1f;
+            canvas.Wheel(240);
+            Assert.Equal(1.1f, canvas.ZoomFactor, 3);
+            canvas.Wheel(-120);
+            Assert.True(canvas.ZoomFactor < 1.1f);
+        }
+
+        [Fact]
+        public void ExportedPictureShowsTheStacks()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack level = Drop(project, DSPBlockType.Level, 3, 1);
+            Canvas(project);
+            string file = Path.Combine(Path.GetTempPath(), "canvas-export-test.png");
+            using (ProjectCanvasExport exporter = new ProjectCanvasExport(project))
+            {
+                Assert.True(exporter.ExportAsImage(file, ProjectCanvasExport.ExportImageType.PNG));
+                RectangleF rect = exporter.TranslateWorldIntoDevice(exporter.GetStackRectangle(level));
+                using (Bitmap picture = new Bitmap(file))
+                    Assert.NotEqual(Color.White.ToArgb(), picture.GetPixel((int)(rect.X + rect.Width / 2), (int)(rect.Y + rect.Height / 2)).ToArgb());
+                string drawing = Path.ChangeExtension(file, ".dxf");
+                Assert.True(exporter.ExportAsImage(drawing, ProjectCanvasExport.ExportImageType.DXF));
+                Assert.Contains(level.GetTypeDescription(), File.ReadAllText(drawing));
+                File.Delete(drawing);
+            }
+            File.Delete(file);
+        }
+    }
+}
