@@ -93,7 +93,7 @@ namespace Gui.Tests
             ConnectAndWait();
             Assert.Equal("Standin-Test", connection.serviceInfo.serviceName);
             Assert.Equal("1.15.3.0", connection.FirmwareVersionString);
-            Assert.Equal(InteropState.Compatible, connection.FirmwareInteropState);
+            Assert.Equal(InteropState.IsCompatible, connection.FirmwareInteropState);
             Assert.True(connection.CanControlProjects);
             Assert.Equal(Connection.ProjectStateEnum.unloaded, connection.ProjectState);
 
@@ -115,7 +115,7 @@ namespace Gui.Tests
         {
             StartDevice("--harif 1.16.1");
             ConnectAndWait();
-            Assert.Equal(InteropState.GuiOlderThanSupported, connection.FirmwareInteropState);
+            Assert.Equal(InteropState.GuiIsOlder, connection.FirmwareInteropState);
             Assert.Equal(CodecVersion.Unknown, connection.FirmwareCodecVersion);
             Assert.False(connection.CanControlProjects);
         }

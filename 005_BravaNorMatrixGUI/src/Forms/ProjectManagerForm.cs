@@ -824,7 +824,7 @@ namespace BravaNor.MatrixGUI.Forms
                     {
                         if (targetConnection.ProjectState == Connection.ProjectStateEnum.loaded)
                         {
-                            if (targetConnection.FirmwareCodecVersion == CodecVersion.unknown)
+                            if (targetConnection.FirmwareCodecVersion == CodecVersion.Unknown)
                             {
                                 var result = MessageTwoButtonForm.ShowDialog(ParentMainFrame,
                                     ParentMainFrame.AppTitle, AppResources.MessageOfferFirmwareUpdateLooseProject,
@@ -1042,16 +1042,16 @@ namespace BravaNor.MatrixGUI.Forms
                     case InteropState.GuiIsNewer:
                         labelCompatibility.Text = AppResources.LabelCompatibilityGuiIsNewer;
                         break;
-                    case InteropState.GuiOlderThanSupported:
+                    case InteropState.GuiIsOlder:
                         labelCompatibility.Text = AppResources.LabelCompatibilityGuiIsOlder;
                         break;
                     case InteropState.GuiSupportingOlder:
                         labelCompatibility.Text = AppResources.LabelCompatibilityGuiIsNewerCompatibilityLimited;
                         break;
-                    case InteropState.Compatible:
+                    case InteropState.IsCompatible:
                         labelCompatibility.Text = AppResources.LabelCompatibilityIsCompatible;
                         break;
-                    case InteropState.unknown:
+                    case InteropState.Unkown:
                     default:
                         labelCompatibility.Text = "";
                         break;
