@@ -219,6 +219,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             this.dspload                        = originProject.dspload;
 			this.Filename                       = originProject.Filename;
 			this.LastChangeToFile               = originProject.LastChangeToFile;
+			this.StorageCodecVersionTag         = originProject.StorageCodecVersionTag;
 
 			foreach (LogEntry logEntry in originProject.Log)
 			{

@@ -11,6 +11,7 @@ using Serilog;
 using Serilog.Events;
 using BravaNor.ProjectCopyPaste;
 using BravaNor.HarveyPlatform;
+using BravaNor.Hypermatrix;
 using BravaNor.HarveyComm;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms.Controls;
@@ -18,6 +19,7 @@ using BravaNor.MatrixGUI.Communication;
 using BravaNor.MatrixGUI.Properties;
 using BravaNor.Forms.Controls;
 using BravaNor.Localization;
+using HarveyUac;
 using System.Diagnostics;
 using System.Xml.XPath;
 

@@ -175,6 +175,9 @@ namespace BravaNor.MatrixGUI.Forms
                     }
                     else
                     {
+                        // Refused: the file is not held for a project that is not opened.
+                        fileStream.Dispose();
+                        openProjectFileStreams.Remove(fileStream);
                         return null;
                     }
                 }

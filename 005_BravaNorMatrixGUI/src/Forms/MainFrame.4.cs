@@ -1,5 +1,6 @@
 using BravaNor.Forms;
 using BravaNor.Forms.Controls;
+using BravaNor.HarveyPlatform;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;

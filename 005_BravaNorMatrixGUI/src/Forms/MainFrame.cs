@@ -256,11 +256,11 @@ namespace BravaNor.MatrixGUI.Forms
                     Thread.CurrentThread.CurrentUICulture = cultureInfoFirstRun;
                     BravaNor.Localization.AppResources.Culture = cultureInfoFirstRun;
                     setLanguageCheckBox(cultureInfoFirstRun);
-                    HarveyHelpProvider.LoadHelpSpec(@"./doc/harvey_help_spec.xml", cultureInfoFirstRun.TwoLetterISOLanguageName);
+                    HarveyHelpProvider.LoadHelpSpec(AppDomain.CurrentDomain.BaseDirectory + "/doc/harvey_help_spec.xml", cultureInfoFirstRun.TwoLetterISOLanguageName);
                 }
                 else
                 {
-                    HarveyHelpProvider.LoadHelpSpec(@"./doc/harvey_help_spec.xml", "en");
+                    HarveyHelpProvider.LoadHelpSpec(AppDomain.CurrentDomain.BaseDirectory + "/doc/harvey_help_spec.xml", "en");
                 }
                 #endregion
 
