@@ -3,7 +3,8 @@
 // speaks the 1.15.1 interface (one BER HarIfMessage of BNCoder_v1_15_1 per message) and answers
 // each request from the state it keeps: name, service port and network settings, global mute,
 // the project it was given (held as the GUI's own model through Converter_v1_15_1), parameter
-// values, presets and start preset. It pushes the notifications a client subscribed (boot,
+// values, presets and start preset. It announces itself by multicast DNS as _harvey._tcp with
+// its name and port on the loopback address. It pushes the notifications a client subscribed (boot,
 // mute, project state and description, presets, parameters, meter readings) and writes its log
 // lines to the console and to every client of the debug port.
 //
@@ -109,6 +110,8 @@ namespace BravaNor.Stubs.Device
         private readonly object state = new object();
         private readonly List<Session> sessions = new List<Session>();
         private TcpListener serviceListener;
+        private readonly Makaretu.Dns.ServiceDiscovery discovery = new Makaretu.Dns.ServiceDiscovery();
+        private Makaretu.Dns.ServiceProfile announced;
 
         // the device's settings
         private string name = "MX16-Standin";
@@ -183,6 +186,7 @@ namespace BravaNor.Stubs.Device
             }) { IsBackground = true }.Start();
 
             StartServiceListener();
+            Console.CancelKeyPress += (sender, e) => discovery.Unadvertise(announced);
             Log(string.Format("device '{0}' ({1}, firmware {2}, interface {3}) on 127.0.0.1:{4}, debug port {5}",
                 name, product, string.Join(".", firmware), string.Join(".", harIf), port, debugPort));
 
@@ -190,11 +194,18 @@ namespace BravaNor.Stubs.Device
             Thread.Sleep(Timeout.Infinite);
         }
 
+        /// <summary>
+        /// Listens on the service port and announces the service under the device's name.
+        /// </summary>
         private void StartServiceListener()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             serviceListener = listener;
+            if (announced != null)
+                discovery.Unadvertise(announced);
+            announced = new Makaretu.Dns.ServiceProfile(name, serviceClass, (ushort)port, new[] { IPAddress.Loopback });
+            discovery.Advertise(announced);
             new Thread(() =>
             {
                 try
@@ -425,13 +436,10 @@ namespace BravaNor.Stubs.Device
                 int newPort = (int)service.Value.Port.Value;
                 Log("service set: name " + name + ", port " + newPort);
                 Reply(s, msgId, true);
-                if (newPort != port)
-                {
-                    // the service restarts on its new port
-                    port = newPort;
-                    serviceListener.Stop();
-                    StartServiceListener();
-                }
+                // the service restarts under its new name and port
+                port = newPort;
+                serviceListener.Stop();
+                StartServiceListener();
             }
             else
             {
