@@ -21,7 +21,7 @@ namespace BravaNor.Forms.Controls
 		private DocTabStripItem selectedItem;
 		private Rectangle menuGlyphBounds = Rectangle.Empty;
 		private int headerHeight, scrollOffset;
-		private bool closeToolTipShown;
+		private bool closeToolTipShown, disableGlyphs, alwaysShowClose, alwaysShowMenuGlyph, scrollable;
 
 		public event TabStripItemClosingHandler TabStripItemClosing;
 		public event TabStripItemChangingHandler TabStripItemSelectionChanging;
@@ -45,16 +45,16 @@ namespace BravaNor.Forms.Controls
 		public DocTabStripItemCollection Items { get { return items; } }
 
 		/// <summary>Hides the glyph that lists all tabs in a menu.</summary>
-		public bool DisableGlyphs { get; set; }
+		public bool DisableGlyphs { get { return disableGlyphs; } set { disableGlyphs = value; PerformLayout(); } }
 
 		/// <summary>Shows the close button on every closable tab, not only on the selected one.</summary>
-		public bool AlwaysShowClose { get; set; }
+		public bool AlwaysShowClose { get { return alwaysShowClose; } set { alwaysShowClose = value; PerformLayout(); } }
 
 		/// <summary>Shows the tab list glyph even when all tabs fit.</summary>
-		public bool AlwaysShowMenuGlyph { get; set; }
+		public bool AlwaysShowMenuGlyph { get { return alwaysShowMenuGlyph; } set { alwaysShowMenuGlyph = value; PerformLayout(); } }
 
 		/// <summary>Shifts the tabs so that the selected one stays visible when they do not all fit.</summary>
-		public bool Scrollable { get; set; }
+		public bool Scrollable { get { return scrollable; } set { scrollable = value; PerformLayout(); } }
 
 		public string ToolTipCloseMessage { get; set; }
 
