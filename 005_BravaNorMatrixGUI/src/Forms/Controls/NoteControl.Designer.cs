@@ -1,3 +1,5 @@
+using BravaNor.MatrixGUI.Controls;
+
 namespace BravaNor.MatrixGUI.Forms.Controls
 {
     partial class NoteControl

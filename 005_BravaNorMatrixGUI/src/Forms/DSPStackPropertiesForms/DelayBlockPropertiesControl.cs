@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.Controls;
 using BravaNor.MatrixGUI.Forms.Controls;
 
 namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
