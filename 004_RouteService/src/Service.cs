@@ -57,6 +57,10 @@ namespace RouteService
                     {
                         InstallService();
                     }
+                    else if (args[0] == "-uninstall")
+                    {
+                        UninstallService();
+                    }
                     else
                     {
                         Trace.WriteLine("Bad argument.");
@@ -77,6 +81,7 @@ namespace RouteService
 
             Thread startServerThread = new Thread(startServer);
             startServerThread.Name = "startServer";
+            startServerThread.IsBackground = true;
             startServerThread.Start();
 
             
@@ -86,6 +91,16 @@ namespace RouteService
         protected override void OnStop()
         {
             Trace.WriteLine("Stopping ZalvoTix");
+            if (AddedRouteTableEntries != null)
+            {
+                lock (AddedRouteTableEntries)
+                {
+                    foreach (myTypes.MIB_IPFORWARDROW route in AddedRouteTableEntries.ToArray())
+                    {
+                        RemoveRoute(route);
+                    }
+                }
+            }
             base.OnStop();
         }
 
@@ -130,12 +145,12 @@ namespace RouteService
                 props["portName"] = "ZalvoTixChannelH";
                 props["exclusiveAddressUse"] = false;
                 props["authorizedGroup"] = account.Value;
-                System.Runtime.Remoting.Channels.Ipc.IpcServerChannel chnl = new System.Runtime.Remoting.Channels.Ipc.IpcServerChannel(props, null,null);
-                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(chnl, true);
+                System.Runtime.Remoting.Channels.Ipc.IpcServerChannel chnl = new System.Runtime.Remoting.Channels.Ipc.IpcServerChannel(props, null);
+                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(chnl, false);
 
                 RemotingConfiguration.RegisterWellKnownServiceType(typeof(RouteServiceSharedObjects.ServerMethods), "ZalvoTixMethodsH", WellKnownObjectMode.Singleton);
-                RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.NULL;
-                RouteServiceSharedObjects.ServerData.StatusRemove = myTypes.statustype.NULL;
+                RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.waitForData;
+                RouteServiceSharedObjects.ServerData.StatusRemove = myTypes.statustype.waitForData;
 
                 AddedRouteTableEntries = new List<myTypes.MIB_IPFORWARDROW>();
 
@@ -145,15 +160,15 @@ namespace RouteService
                     {
                       RouteServiceSharedObjects.ServerData.IsServerReady = true;
                     }
-                    if (RouteServiceSharedObjects.ServerData.StatusAdd == myTypes.statustype.READY)
+                    if (RouteServiceSharedObjects.ServerData.StatusAdd == myTypes.statustype.processDataRequest)
                     {
                       AddRoute(RouteServiceSharedObjects.ServerData.RouteToAdd);
-                      RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.NULL;
+                      RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.waitForData;
                     }
-                    if (RouteServiceSharedObjects.ServerData.StatusRemove == myTypes.statustype.READY)
+                    if (RouteServiceSharedObjects.ServerData.StatusRemove == myTypes.statustype.processDataRequest)
                     {
                       RemoveRoute(RouteServiceSharedObjects.ServerData.RouteToRemove);
-                      RouteServiceSharedObjects.ServerData.StatusRemove = myTypes.statustype.NULL;   
+                      RouteServiceSharedObjects.ServerData.StatusRemove = myTypes.statustype.waitForData;   
                     }
 
                     Thread.Sleep(80);
@@ -263,7 +278,35 @@ namespace RouteService
             string displayName;
 
             displayName = name;
-            RouteService.InstallService(path, name, displayName);
+            Trace.WriteLine("Install " + name + " (" + path + "): " + RouteService.InstallService(path, name, displayName));
+        }
+
+        private static void UninstallService()
+        {
+            string name = "ZalvoTix";
+            Trace.WriteLine("Uninstall " + name + ": " + RouteService.UninstallService(name));
+        }
+
+        public static bool UninstallService(string svcName)
+        {
+            int SC_MANAGER_CONNECT = 0x0001;
+            int DELETE = 0x10000;
+            IntPtr SC_HANDLE = OpenSCManager(null, null, SC_MANAGER_CONNECT);
+            if (SC_HANDLE.ToInt32() != 0)
+            {
+                IntPtr SV_HANDLE = OpenService(SC_HANDLE, svcName, DELETE);
+                if (SV_HANDLE.ToInt32() == 0)
+                {
+                    Trace.WriteLine("OpenService failed, error " + GetLastError());
+                    CloseServiceHandle(SC_HANDLE);
+                    return false;
+                }
+                int success = DeleteService(SV_HANDLE);
+                CloseServiceHandle(SV_HANDLE);
+                CloseServiceHandle(SC_HANDLE);
+                return success != 0;
+            }
+            return false;
         }
 
         public static bool InstallService(string svcPath, string svcName, string svcDispName)

@@ -43,6 +43,7 @@ namespace RouteServiceSharedObjects
      /// </summary>
      public enum errorcodes
         {
+            NO_ERROR = 0, // The call succeeded.
             ERROR_ACCESS_DENIED = 5,  // User does not have access privilege.
             ERROR_INVALID_PARAMETER = 0x57, // One of the function parameters is invalid. 
             ERROR_BAD_ARGUMENTS = 0xa0, // An incorrect program call was made; for example, SetProp was called without using the ATOMMAP database.
