@@ -26,10 +26,10 @@ namespace BravaNor.MatrixGUI.Communication
             {
 
                 channel = new IpcClientChannel();
-                ChannelServices.RegisterChannel(channel, true);
+                ChannelServices.RegisterChannel(channel, false);
                 System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownClientType(
                         typeof(RouteServiceSharedObjects.ServerMethods),
-                        "ipc://HarveyRouteServiceChannelH/HarveyRouteServiceMethodsH");
+                        "ipc://ZalvoTixChannelH/ZalvoTixMethodsH");
 
                 // After RegisterWellKnownClientType, new returns a proxy to the object at the ipc
                 // URL, so every property set below is a call into the service.
@@ -128,8 +128,8 @@ namespace BravaNor.MatrixGUI.Communication
                         row.dwForwardPolicy = 3;
                         row.dwForwardNextHop = BitConverter.ToUInt32(linkLocal.Address.GetAddressBytes(), 0);
                         row.dwForwardIfIndex = lif_index;
-                        row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.DIRECT;
-                        row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NETMGMT;
+                        row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.Direct;
+                        row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NetMGMT;
                         row.dwForwardAge = 0;
                         row.dwForwardNextHopAS = 0;
                         row.dwForwardMetric1 = (int)metric;
@@ -149,7 +149,7 @@ namespace BravaNor.MatrixGUI.Communication
                         // The row is set before the status, so it is already in place whenever
                         // StatusAdd reads ready.
                         server.RouteToAdd = row;
-                        server.StatusAdd = RouteServiceSharedObjects.myTypes.statustype.ready;
+                        server.StatusAdd = RouteServiceSharedObjects.myTypes.statustype.processDataRequest;
                     }
                     catch (Exception e)
                     {
@@ -186,8 +186,8 @@ namespace BravaNor.MatrixGUI.Communication
                         row.dwForwardPolicy = 3;
                         row.dwForwardNextHop = BitConverter.ToUInt32(linkLocal.Address.GetAddressBytes(), 0);
                         row.dwForwardIfIndex = lif_index;
-                        row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.DIRECT;
-                        row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NETMGMT;
+                        row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.Direct;
+                        row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NetMGMT;
                         row.dwForwardAge = 0;
                         row.dwForwardNextHopAS = 0;
                         // Metric1 is -1 here, while addLocalRoute sets the interface metric.
@@ -208,7 +208,7 @@ namespace BravaNor.MatrixGUI.Communication
                     try
                     {
                         server.RouteToRemove = row;
-                        server.StatusRemove = RouteServiceSharedObjects.myTypes.statustype.ready;
+                        server.StatusRemove = RouteServiceSharedObjects.myTypes.statustype.processDataRequest;
                     }
                     catch (Exception e)
                     {
@@ -379,8 +379,8 @@ namespace BravaNor.MatrixGUI.Communication
             row.dwForwardPolicy = 3;
             row.dwForwardNextHop = BitConverter.ToUInt32(IPAddress.Parse("10.0.10.22").GetAddressBytes(), 0);
             row.dwForwardIfIndex = 11;
-            row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.DIRECT;
-            row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NETMGMT;
+            row.dwForwardType = RouteServiceSharedObjects.myTypes.ForwardType.Direct;
+            row.dwForwardProto = RouteServiceSharedObjects.myTypes.ForwardProtocol.NetMGMT;
             row.dwForwardAge = 0;
             row.dwForwardNextHopAS = 0;
             row.dwForwardMetric1 = 276;
