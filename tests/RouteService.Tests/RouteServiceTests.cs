@@ -43,6 +43,7 @@ namespace RouteService.Tests
         public void Dispose()
         {
             if (service != null && !service.HasExited) service.Kill();
+            Directory.Delete(dir, true);
         }
 
         [Fact]
