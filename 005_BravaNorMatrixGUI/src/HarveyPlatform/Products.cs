@@ -24,7 +24,7 @@ namespace BravaNor.HarveyPlatform
 
         public static ProductID getProductID(string description)
         {
-            return Common.getProductID(description);
+            return BravaNor.MatrixGUI.Common.getProductID(description);
         }
     }
 
