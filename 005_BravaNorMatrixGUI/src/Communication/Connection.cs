@@ -1,4 +1,5 @@
 using BravaNor.HarveyComm;
+using BravaNor.HarveyComm.Factories;
 using BravaNor.HarveyPlatform;
 using BravaNor.HarveySetup;
 using BravaNor.HarveyState;
