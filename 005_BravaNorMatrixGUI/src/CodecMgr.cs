@@ -261,19 +261,19 @@ namespace BravaNor.MatrixGUI
             }
             catch (FileNotFoundException)
             {
-                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileFailed, Program.MainForm.AppTitle, MessageBoxIcon.Error);
+                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileFailed, Application.OpenForms[0].Text, MessageBoxIcon.Error);
                 return null;
             }
             catch (IOException)
             {
-                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileFailed, Program.MainForm.AppTitle, MessageBoxIcon.Error);
+                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileFailed, Application.OpenForms[0].Text, MessageBoxIcon.Error);
                 return null;
             }
             catch (Exception)
             {
                 // Any other open failure, for example access denied or a bad path, gets the
                 // generic unknown-error text.
-                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileUnkownError, Program.MainForm.AppTitle, MessageBoxIcon.Error);
+                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgReadUpdateFileUnkownError, Application.OpenForms[0].Text, MessageBoxIcon.Error);
                 return null;
             }
 
@@ -289,7 +289,7 @@ namespace BravaNor.MatrixGUI
             catch (Exception)
             {
 
-                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgUpdateFileHeaderNotFound, Program.MainForm.AppTitle, MessageBoxIcon.Error);
+                ShowMessageBox(owner, BravaNor.Localization.AppResources.update_msgUpdateFileHeaderNotFound, Application.OpenForms[0].Text, MessageBoxIcon.Error);
                 return null;
             }
             finally
@@ -392,21 +392,21 @@ namespace BravaNor.MatrixGUI
         }
         
         /// <summary>
-        /// Like ShowMessageBox but always owned by Program.MainForm and titled with the app title;
-        /// MainForm must exist when this is called.
+        /// Like ShowMessageBox but always owned by the main window (the first open form) and titled with
+        /// its caption; the main window must exist when this is called.
         /// </summary>
         public static void ShowDefaultMessageBox(string message, MessageBoxIcon icon)
         {
-            if (Program.MainForm.InvokeRequired)
+            if (Application.OpenForms[0].InvokeRequired)
             {
-                Program.MainForm.BeginInvoke(new MethodInvoker(() =>
+                Application.OpenForms[0].BeginInvoke(new MethodInvoker(() =>
                 {
-                    MessageBox.Show(Program.MainForm, message, Program.MainForm.AppTitle, MessageBoxButtons.OK, icon);
+                    MessageBox.Show(Application.OpenForms[0], message, Application.OpenForms[0].Text, MessageBoxButtons.OK, icon);
                 }));
             }
             else
             {
-                MessageBox.Show(Program.MainForm, message, Program.MainForm.AppTitle, MessageBoxButtons.OK, icon);
+                MessageBox.Show(Application.OpenForms[0], message, Application.OpenForms[0].Text, MessageBoxButtons.OK, icon);
             }
         }
     }

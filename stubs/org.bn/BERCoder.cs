@@ -520,7 +520,9 @@ namespace org.bn.coders
                         return result;
                     }
                 }
-                throw new InvalidDataException("Value " + code + " is no item of " + type.Name);
+                // A number no item carries is kept as it is, as the encoder wrote it.
+                valueProperty.SetValue(result, Enum.ToObject(valueProperty.PropertyType, code));
+                return result;
             }
             if (type == typeof(bool))
             {

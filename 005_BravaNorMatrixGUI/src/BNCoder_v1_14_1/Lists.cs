@@ -819,11 +819,11 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1
 	[ASN1PreparedElement]
 	public class LstDMXValue : IASN1PreparedElement
 	{
-		private ICollection<LstDMXChannelValue> val;
+		private ICollection<LstDMXChannel> val;
 
 		[ASN1Element(Name = "LstDMXValue", IsOptional = false, HasTag = true, Tag = 548, TagClass = TagClasses.Application, HasDefaultValue = false)]
 		[ASN1SequenceOf(Name = "", IsSetOf = false)]
-		public ICollection<LstDMXChannelValue> Value
+		public ICollection<LstDMXChannel> Value
 		{
 			get { return val; }
 			set { val = value; }
@@ -1384,78 +1384,6 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1
 		public IASN1PreparedElementData PreparedData
 		{
 			get { return preparedData; }
-		}
-	}
-
-	[ASN1BoxedType(Name = "LstDMXChannelValue")]
-	[ASN1PreparedElement]
-	public class LstDMXChannelValue : IASN1PreparedElement
-	{
-		private LstDMXChannelValueSequenceType val;
-		[ASN1Element(Name = "LstDMXChannelValue", IsOptional = false, HasTag = true, Tag = 549, TagClass = TagClasses.Application, HasDefaultValue = false)]
-		public LstDMXChannelValueSequenceType Value
-		{
-			get
-			{
-				return val;
-			}
-			set
-			{
-				this.val = value;
-			}
-		}
-		public void  initWithDefaults()
-		{
-		}
-		private static IASN1PreparedElementData preparedData =CoderFactory.getInstance().newPreparedElementData(typeof(LstDMXChannelValue));
-		public IASN1PreparedElementData PreparedData
-		{
-			get
-			{
-				return preparedData;
-			}
-		}
-		[ASN1Sequence(Name = "LstDMXChannelValue", IsSet=false)]
-		[ASN1PreparedElement]
-		public class LstDMXChannelValueSequenceType : IASN1PreparedElement
-		{
-			private Index1 index_;
-			private DMXChannelValue value_;
-			[ASN1Element(Name = "index", IsOptional =  false, HasTag =  false, HasDefaultValue =  false)]
-			public Index1 Index
-			{
-				get
-				{
-					return index_;
-				}
-				set
-				{
-					this.index_ = value;
-				}
-			}
-			[ASN1Element(Name = "value", IsOptional =  false, HasTag =  false, HasDefaultValue =  false)]
-			public DMXChannelValue Value
-			{
-				get
-				{
-					return value_;
-				}
-				set
-				{
-					this.value_ = value;
-				}
-			}
-			public void  initWithDefaults()
-			{
-			}
-			private static IASN1PreparedElementData preparedData =CoderFactory.getInstance().newPreparedElementData(typeof(LstDMXChannelValue.LstDMXChannelValueSequenceType));
-			public IASN1PreparedElementData PreparedData
-			{
-				get
-				{
-					return preparedData;
-				}
-			}
 		}
 	}
 
@@ -2030,4 +1958,64 @@ public class LstThresholdValueSequenceType : org.bn.coders.IASN1PreparedElement 
 		get { return preparedData; }
 	}
 }
+
+    [ASN1PreparedElement]
+    [ASN1BoxedType(Name="LstDMXChannel")]
+    public class LstDMXChannel : IASN1PreparedElement {
+        private LstDMXChannelSequenceType val;
+        [ASN1Element(Name="LstDMXChannel", IsOptional=false, HasTag=true, Tag=549, TagClass=64, HasDefaultValue=false)]
+        public LstDMXChannelSequenceType Value {
+            get {
+                return val;
+            }
+            set {
+                val = value;
+            }
+        }
+        public LstDMXChannel() {
+        }
+        public void initWithDefaults() {
+        }
+        public IASN1PreparedElementData PreparedData {
+            get {
+                return preparedData;
+            }
+        }
+        private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstDMXChannel));
+        [ASN1PreparedElement]
+        [ASN1Sequence(Name="LstDMXChannel", IsSet=false)]
+        public class LstDMXChannelSequenceType : IASN1PreparedElement {
+            private Index1 index_;
+            private DMXChannelValue value_;
+            [ASN1Element(Name="index", IsOptional=false, HasTag=false, HasDefaultValue=false)]
+            public Index1 Index {
+                get {
+                    return index_;
+                }
+                set {
+                    index_ = value;
+                }
+            }
+            [ASN1Element(Name="value", IsOptional=false, HasTag=false, HasDefaultValue=false)]
+            public DMXChannelValue Value {
+                get {
+                    return value_;
+                }
+                set {
+                    value_ = value;
+                }
+            }
+            public void initWithDefaults() {
+            }
+            public IASN1PreparedElementData PreparedData {
+                get {
+                    return preparedData;
+                }
+            }
+            public LstDMXChannelSequenceType()
+            {
+            }
+            private static IASN1PreparedElementData preparedData = CoderFactory.getInstance().newPreparedElementData(typeof(LstDMXChannelSequenceType));
+        }
+    }
 }

@@ -8,7 +8,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 	/// <summary>
 	/// Turns decoded parameter values into the plain values the user interface shows.
 	/// </summary>
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 		public struct TypeTag
 		{

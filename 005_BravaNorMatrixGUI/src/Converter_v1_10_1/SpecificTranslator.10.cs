@@ -9,14 +9,12 @@ using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
 using BravaNor.MatrixGUI.DSPLibrary;
-using SampleEntityEncoderApp.GeneratedSource.HARVEYBasicData;
-using BravaNor.MatrixGUI.BNCoder_v1_10_1.ParameterName;
+using static BravaNor.MatrixGUI.BNCoder_v1_10_1.ParameterName;
 using org.bn.attributes;
-using BravaNor.MatrixGUI.BNCoder_v1_10_1.BinParamValue;
-using BravaNor.MatrixGUI.ConfigService;
 using System.Reflection;
 
 using System.Runtime.InteropServices;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
 {
@@ -197,7 +195,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         /// </summary>
         private static int getTagFromParameterName(ParameterNameEnumType.EnumType en, List<TypeTag> list)
         {
-            return list.Find(typeTag => typeTag.type == en).tag;
+            return list.Find(typeTag => (ParameterNameEnumType.EnumType)typeTag.type == en).tag;
         }
 
         /// <summary>
@@ -240,7 +238,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         /// </summary>
         public static ParameterNameEnumType.EnumType getParameterNameFromTag(int tag, List<TypeTag> list)
         {
-            return list.Find(typeTag => typeTag.tag == tag).type;
+            return (BravaNor.MatrixGUI.BNCoder_v1_10_1.ParameterName.ParameterNameEnumType.EnumType)list.Find(typeTag => typeTag.tag == tag).type;
         }
         #endregion
         #region Private Methods

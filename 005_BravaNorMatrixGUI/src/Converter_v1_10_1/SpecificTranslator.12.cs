@@ -23,7 +23,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.AUXBaudrate:
+			case DSPLibrary.ParameterType.BaudrateUART:
 				{
 					BNCoder_v1_10_1.UARTBaudrate parameterBN = new BNCoder_v1_10_1.UARTBaudrate ();
 					parameterBN.Value = (int)value;
@@ -46,7 +46,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Bypass16 is encoded exactly like Bypass, so the device cannot tell them apart from
 			// this parameter alone.
-			case DSPLibrary.ParameterType.Bypass16:
+			case DSPLibrary.ParameterType.BypassBand:
 				{
 					BNCoder_v1_10_1.Bypass parameterBN = new BNCoder_v1_10_1.Bypass ();
 					parameterBN.Value = new BNCoder_v1_10_1.OnOffValue ();
@@ -57,8 +57,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 				}
 
 			// Bundle state is sent in the bundle-number slot; both types take an int.
-			case DSPLibrary.ParameterType.CobraBundleNumber:
-			case DSPLibrary.ParameterType.CobraBundleState:
+			case DSPLibrary.ParameterType.CobranetRxBundleNumber:
+			case DSPLibrary.ParameterType.CobranetTxBundleNumber:
 				{
 					BNCoder_v1_10_1.CobraBundleNumber parameterBN = new BNCoder_v1_10_1.CobraBundleNumber ();
 					parameterBN.Value = (int)value;
@@ -68,8 +68,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Sub state shares the sub-format enum slot, so its numeric values must be valid
 			// sub-format enum numbers.
-			case DSPLibrary.ParameterType.CobraSubFormat:
-			case DSPLibrary.ParameterType.CobraSubState:
+			case DSPLibrary.ParameterType.CobranetRxSubFormat:
+			case DSPLibrary.ParameterType.CobranetTxSubFormat:
 				{
 					BNCoder_v1_10_1.CobraSubFormat parameterBN = new BNCoder_v1_10_1.CobraSubFormat ();
 					parameterBN.Value = new BNCoder_v1_10_1.CobraSubFormat.CobraSubFormatEnumType ();
@@ -80,8 +80,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Sub map state shares the sub-map slot, so the device sees the same alternative for
 			// both types.
-			case DSPLibrary.ParameterType.CobraSubMap:
-			case DSPLibrary.ParameterType.CobraSubMapState:
+			case DSPLibrary.ParameterType.CobranetSubMapGui:
+			case DSPLibrary.ParameterType.CobranetRxSubMap:
 				{
 					BNCoder_v1_10_1.CobraSubMap parameterBN = new BNCoder_v1_10_1.CobraSubMap ();
 					parameterBN.Value = (int)value;
@@ -89,7 +89,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.CobraTxMaxUnicast:
+			case DSPLibrary.ParameterType.CobranetTxMaxUnicast:
 				{
 					BNCoder_v1_10_1.CobraTxMaxUnicast parameterBN = new BNCoder_v1_10_1.CobraTxMaxUnicast ();
 					parameterBN.Value = (int)value;
@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.CobraTxUnicastMode:
+			case DSPLibrary.ParameterType.CobranetTxUnicastMode:
 				{
 					BNCoder_v1_10_1.CobraTxUnicastMode parameterBN = new BNCoder_v1_10_1.CobraTxUnicastMode ();
 					parameterBN.Value = (int)value;
@@ -105,7 +105,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.AUXDatabits:
+			case DSPLibrary.ParameterType.DatabitsUART:
 				{
 					BNCoder_v1_10_1.UARTDatabits parameterBN = new BNCoder_v1_10_1.UARTDatabits ();
 					parameterBN.Value = (int)value;
@@ -113,7 +113,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.DecisionSecurity:
+			case DSPLibrary.ParameterType.Decision_Security:
 				{
 					BNCoder_v1_10_1.DecisionSecurity parameterBN = new BNCoder_v1_10_1.DecisionSecurity ();
 					parameterBN.Value = (int)value;
@@ -124,16 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 			// Delay
 			case DSPLibrary.ParameterType.Delay:
 			// These line-specific delays are not distinguished from the generic Delay on the wire.
-			case DSPLibrary.ParameterType.ControlLineDelay:
-			case DSPLibrary.ParameterType.MicLineDelay:
-			case DSPLibrary.ParameterType.LineDelay:
-			case DSPLibrary.ParameterType.GainLineDelay:
-			case DSPLibrary.ParameterType.Delay1:
-			case DSPLibrary.ParameterType.Delay2:
-			case DSPLibrary.ParameterType.Delay3:
-			case DSPLibrary.ParameterType.Delay4:
-			case DSPLibrary.ParameterType.Delay5:
-			case DSPLibrary.ParameterType.Delay6:
+			case DSPLibrary.ParameterType.NodeDelay:
 				{
 					BNCoder_v1_10_1.Delay parameterBN = new BNCoder_v1_10_1.Delay ();
 					parameterBN.Value = (int)value;
@@ -141,7 +132,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.LogicDelay:
+			case DSPLibrary.ParameterType.DelayTime:
 				{
 					BNCoder_v1_10_1.LogicDelay parameterBN = new BNCoder_v1_10_1.LogicDelay ();
 					parameterBN.Value = (int)value;
@@ -149,7 +140,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.DMXChannelValue:
+			case DSPLibrary.ParameterType.DmxChanValue:
 				{
 					BNCoder_v1_10_1.DMXChannelValue parameterBN = new BNCoder_v1_10_1.DMXChannelValue ();
 					parameterBN.Value = (int)value;
@@ -187,7 +178,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Remote fade shares the Fade alternative.
 			case DSPLibrary.ParameterType.Fade:
-			case DSPLibrary.ParameterType.RemoteFade:
 				{
 					BNCoder_v1_10_1.Fade parameterBN = new BNCoder_v1_10_1.Fade ();
 					parameterBN.Value = (int)value;
@@ -197,9 +187,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// The high-pass, low-pass and combined crossover designs all share one enum
 			// alternative, so their GUI values must use the same numbering.
-			case DSPLibrary.ParameterType.CrossoverFilterDesign:
-			case DSPLibrary.ParameterType.CrossoverHighpassDesign:
-			case DSPLibrary.ParameterType.CrossoverLowpassDesign:
+			case DSPLibrary.ParameterType.FilterDesign_CrossOver:
+			case DSPLibrary.ParameterType.FilterDesign_CrossOverHP:
+			case DSPLibrary.ParameterType.FilterDesign_CrossOverLP:
 				{
 					BNCoder_v1_10_1.FilterDesignCrossover parameterBN = new BNCoder_v1_10_1.FilterDesignCrossover ();
 					parameterBN.Value = new BNCoder_v1_10_1.FilterDesignCrossover.FilterDesignCrossoverEnumType ();
@@ -208,7 +198,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.EqualizerFilterDesign:
+			case DSPLibrary.ParameterType.FilterDesign_SingleFilter:
 				{
 					BNCoder_v1_10_1.FilterDesignSingleFilter parameterBN = new BNCoder_v1_10_1.FilterDesignSingleFilter ();
 					parameterBN.Value = new BNCoder_v1_10_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType ();
@@ -218,9 +208,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 				}
 
 			// The crossover orders share the plain FilterOrder alternative.
-			case DSPLibrary.ParameterType.CrossoverFilterOrder:
-			case DSPLibrary.ParameterType.CrossoverHighpassOrder:
-			case DSPLibrary.ParameterType.CrossoverLowpassOrder:
+			case DSPLibrary.ParameterType.FilterOrder:
+			case DSPLibrary.ParameterType.FilterOrderHP:
+			case DSPLibrary.ParameterType.FilterOrderLP:
 				{
 					BNCoder_v1_10_1.FilterOrder parameterBN = new BNCoder_v1_10_1.FilterOrder ();
 					parameterBN.Value = (int)value;
@@ -228,7 +218,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.EqualizerFilterType:
+			case DSPLibrary.ParameterType.FilterType_EQ:
 				{
 					BNCoder_v1_10_1.FilterTypeEQ parameterBN = new BNCoder_v1_10_1.FilterTypeEQ ();
 					parameterBN.Value = new BNCoder_v1_10_1.FilterTypeEQ.FilterTypeEQEnumType ();
@@ -237,7 +227,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.FilterType:
+			case DSPLibrary.ParameterType.FilterType_SingleFilter:
 				{
 					BNCoder_v1_10_1.FilterTypeSingleFilter parameterBN = new BNCoder_v1_10_1.FilterTypeSingleFilter ();
 					parameterBN.Value = new BNCoder_v1_10_1.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType ();
@@ -256,7 +246,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.FlowControl:
+			case DSPLibrary.ParameterType.FlowControlRS232:
 				{
 					BNCoder_v1_10_1.RS232FlowControl parameterBN = new BNCoder_v1_10_1.RS232FlowControl ();
 					parameterBN.Value = new BNCoder_v1_10_1.RS232FlowControl.RS232FlowControlEnumType ();
@@ -267,8 +257,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Crossover corner frequencies are sent as a plain Frequency.
 			case DSPLibrary.ParameterType.Frequency:
-			case DSPLibrary.ParameterType.CrossoverHighpassFreq:
-			case DSPLibrary.ParameterType.CrossoverLowpassFreq:
+			case DSPLibrary.ParameterType.FrequencyHP:
+			case DSPLibrary.ParameterType.FrequencyLP:
 				{
 					BNCoder_v1_10_1.Frequency parameterBN = new BNCoder_v1_10_1.Frequency ();
 					parameterBN.Value = (int)value;
@@ -278,7 +268,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Remote gain is encoded the same way as local gain.
 			case DSPLibrary.ParameterType.Gain:
-			case DSPLibrary.ParameterType.RemoteGain:
+			case DSPLibrary.ParameterType.GainOut:
 				{
 					BNCoder_v1_10_1.Gain parameterBN = new BNCoder_v1_10_1.Gain ();
 					parameterBN.Value = (int)value;
@@ -338,7 +328,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.ipAddressAutoccDevice:
+			case DSPLibrary.ParameterType.IPAddress:
 				{
 					BNCoder_v1_10_1.IPAddress parameterBN = new BNCoder_v1_10_1.IPAddress ();
 					// The address bytes go into the message without a copy or a length check here.
@@ -359,17 +349,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 			// Level. Adding a type to this list changes only its encoding, not its meaning on the
 			// device.
 			case DSPLibrary.ParameterType.Level:
-			case DSPLibrary.ParameterType.LevelControlLine:
-			case DSPLibrary.ParameterType.LevelMicLine:
-			case DSPLibrary.ParameterType.LevelLine:
-			case DSPLibrary.ParameterType.Ripple:
-			case DSPLibrary.ParameterType.SignalIn:
-			case DSPLibrary.ParameterType.Min:
-			case DSPLibrary.ParameterType.Max:
-			case DSPLibrary.ParameterType.LevelSource1:
-			case DSPLibrary.ParameterType.LevelSource2:
-			case DSPLibrary.ParameterType.LevelSource3:
-			case DSPLibrary.ParameterType.GainLineLevel:
+			case DSPLibrary.ParameterType.LevelIn:
+			case DSPLibrary.ParameterType.LevelOut:
+			case DSPLibrary.ParameterType.NodeLevel:
+			case DSPLibrary.ParameterType.LevelMin:
+			case DSPLibrary.ParameterType.LevelMax:
 				{
 					BNCoder_v1_10_1.Level parameterBN = new BNCoder_v1_10_1.Level ();
 					parameterBN.Value = (int)value;
@@ -377,7 +361,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.LevelDecay:
+			case DSPLibrary.ParameterType.Level_Decay:
 				{
 					BNCoder_v1_10_1.LevelDecay parameterBN = new BNCoder_v1_10_1.LevelDecay ();
 					parameterBN.Value = (int)value;
@@ -440,7 +424,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.MaxOffset:
+			case DSPLibrary.ParameterType.Max_Offset:
 				{
 					BNCoder_v1_10_1.MaxOffset parameterBN = new BNCoder_v1_10_1.MaxOffset ();
 					parameterBN.Value = (int)value;
@@ -460,8 +444,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 			// MuteString is still unboxed as an on/off enum here, so its value must be numeric,
 			// not text.
 			case DSPLibrary.ParameterType.Mute:
-			case DSPLibrary.ParameterType.MuteString:
-			case DSPLibrary.ParameterType.RemoteMute:
+			case DSPLibrary.ParameterType.MuteIn:
+			case DSPLibrary.ParameterType.MuteOut:
 				{
 					BNCoder_v1_10_1.Mute parameterBN = new BNCoder_v1_10_1.Mute ();
 					parameterBN.Value = new BNCoder_v1_10_1.OnOffValue ();
@@ -481,7 +465,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.Switch:
+			case DSPLibrary.ParameterType.NodeSwitch:
 				{
 					BNCoder_v1_10_1.Switch parameterBN = new BNCoder_v1_10_1.Switch ();
 					parameterBN.Value = new BNCoder_v1_10_1.OnOffValue ();
@@ -499,7 +483,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.numER:
+			case DSPLibrary.ParameterType.NumER:
 				{
 					BNCoder_v1_10_1.NumER parameterBN = new BNCoder_v1_10_1.NumER ();
 					parameterBN.Value = (int)value;
@@ -507,7 +491,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.numMR:
+			case DSPLibrary.ParameterType.NumMR:
 				{
 					BNCoder_v1_10_1.NumMR parameterBN = new BNCoder_v1_10_1.NumMR ();
 					parameterBN.Value = (int)value;
@@ -515,7 +499,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.AUXParity:
+			case DSPLibrary.ParameterType.ParityUART:
 				{
 					BNCoder_v1_10_1.UARTParity parameterBN = new BNCoder_v1_10_1.UARTParity ();
 					parameterBN.Value = new BNCoder_v1_10_1.UARTParity.UARTParityEnumType ();
@@ -544,7 +528,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.socketPortAutoccDevice:
+			case DSPLibrary.ParameterType.PortNet:
 				{
 					BNCoder_v1_10_1.NetPort parameterBN = new BNCoder_v1_10_1.NetPort ();
 					parameterBN.Value = (int)value;
@@ -552,7 +536,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.PresetID:
+			case DSPLibrary.ParameterType.PresetId:
 				{
 					BNCoder_v1_10_1.PresetID parameterBN = new BNCoder_v1_10_1.PresetID ();
 					parameterBN.Value = (int)value;
@@ -578,8 +562,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// The remote dynamics and equalizer ratios share the one Ratio alternative.
 			case DSPLibrary.ParameterType.Ratio:
-			case DSPLibrary.ParameterType.RemoteDynamicsRatio:
-			case DSPLibrary.ParameterType.RemoteEqualizerRatio:
+			case DSPLibrary.ParameterType.RatioCompressor:
+			case DSPLibrary.ParameterType.RatioExpander:
 				{
 					BNCoder_v1_10_1.Ratio parameterBN = new BNCoder_v1_10_1.Ratio ();
 					parameterBN.Value = (int)value;
@@ -589,7 +573,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// The switching threshold uses the same Threshold alternative as the threshold group
 			// below.
-			case DSPLibrary.ParameterType.SwitchingThreshold:
+			case DSPLibrary.ParameterType.Threshold_Compressor:
 				{
 					BNCoder_v1_10_1.Threshold parameterBN = new BNCoder_v1_10_1.Threshold ();
 					parameterBN.Value = (int)value;
@@ -605,7 +589,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.RMSWindow:
+			case DSPLibrary.ParameterType.RMS_Window:
 				{
 					BNCoder_v1_10_1.RMSWindow parameterBN = new BNCoder_v1_10_1.RMSWindow ();
 					parameterBN.Value = (int)value;
@@ -623,9 +607,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Balance, attenuation and mixing all go out as a Percent, so the range of one applies
 			// to all three.
-			case DSPLibrary.ParameterType.BalancePercent:
-			case DSPLibrary.ParameterType.AttenuationPercent:
-			case DSPLibrary.ParameterType.MixingPercent:
 				{
 					BNCoder_v1_10_1.Percent parameterBN = new BNCoder_v1_10_1.Percent ();
 					parameterBN.Value = (int)value;
@@ -633,7 +614,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.AUXStopbits:
+			case DSPLibrary.ParameterType.StopbitsUART:
 				{
 					BNCoder_v1_10_1.UARTStopbits parameterBN = new BNCoder_v1_10_1.UARTStopbits ();
 					parameterBN.Value = (int)value;
@@ -643,8 +624,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Message and response texts share one alternative. The string is stored as given, and
 			// null is not rejected at this point.
-			case DSPLibrary.ParameterType.SerialCtlTriggerMessage:
-			case DSPLibrary.ParameterType.SerialCtlTriggerResponse:
+			case DSPLibrary.ParameterType.StringForTrue:
+			case DSPLibrary.ParameterType.StringForFalse:
 				{
 					BNCoder_v1_10_1.SerialControlTextValue parameterBN = new BNCoder_v1_10_1.SerialControlTextValue ();
 					parameterBN.Value = (string)value;
@@ -652,7 +633,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.LstSerialCtlTriggerMessage:
+			case DSPLibrary.ParameterType.StringLst:
 				{
 					BNCoder_v1_10_1.LstSerialControlTextValue parameterBN = new BNCoder_v1_10_1.LstSerialControlTextValue ();
 					parameterBN.Value = new System.Collections.Generic.List<BNCoder_v1_10_1.SerialControlTextValue> ();
@@ -682,7 +663,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 					break;
 				}
 
-			case DSPLibrary.ParameterType.LstSerialProtocolID:
+			case DSPLibrary.ParameterType.SerialProtocolID:
 				{
 					BNCoder_v1_10_1.LstSerialProtocolID parameterBN = new BNCoder_v1_10_1.LstSerialProtocolID ();
 					parameterBN.Value = new System.Collections.Generic.List<BNCoder_v1_10_1.SerialProtocolID> ();
@@ -713,19 +694,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 			// Every threshold variant collapses to the one Threshold alternative, so the variant
 			// index is not carried in this parameter.
 			case DSPLibrary.ParameterType.Threshold:
-			case DSPLibrary.ParameterType.RemoteThreshold:
-			case DSPLibrary.ParameterType.MaxThreshold:
-			case DSPLibrary.ParameterType.MinThreshold:
-			case DSPLibrary.ParameterType.Threshold1:
-			case DSPLibrary.ParameterType.Threshold2:
-			case DSPLibrary.ParameterType.Threshold3:
-			case DSPLibrary.ParameterType.Threshold4:
-			case DSPLibrary.ParameterType.Threshold5:
-			case DSPLibrary.ParameterType.Threshold6:
-			case DSPLibrary.ParameterType.Threshold7:
-			case DSPLibrary.ParameterType.Threshold8:
-			case DSPLibrary.ParameterType.ThresholdHigh:
-			case DSPLibrary.ParameterType.ThresholdLow:
+			case DSPLibrary.ParameterType.Threshold_Expander:
+			case DSPLibrary.ParameterType.Threshold_Limiter:
+			case DSPLibrary.ParameterType.Threshold_NoiseGate:
+			case DSPLibrary.ParameterType.Threshold_Ducker:
+			case DSPLibrary.ParameterType.Threshold_AGC:
+			case DSPLibrary.ParameterType.ThresholdLower:
+			case DSPLibrary.ParameterType.ThresholdUpper:
+			case DSPLibrary.ParameterType.Threshold_AGC_Target:
+			case DSPLibrary.ParameterType.Range_Ducker:
 				{
 					BNCoder_v1_10_1.Threshold parameterBN = new BNCoder_v1_10_1.Threshold ();
 					parameterBN.Value = (int)value;
@@ -735,8 +712,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1 {
 
 			// Both voltage types use the same Voltage alternative, so the default-and-maximum and
 			// default-and-minimum meanings are not told apart here.
-			case DSPLibrary.ParameterType.VoltageDefaultAndMaximum:
-			case DSPLibrary.ParameterType.VoltageDefaultAndMinimum:
+			case DSPLibrary.ParameterType.VoltageMin:
+			case DSPLibrary.ParameterType.VoltageMax:
 				{
 					BNCoder_v1_10_1.Voltage parameterBN = new BNCoder_v1_10_1.Voltage ();
 					parameterBN.Value = (int)value;

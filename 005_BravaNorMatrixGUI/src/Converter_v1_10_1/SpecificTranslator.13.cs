@@ -1,8 +1,4 @@
 using System.Linq;
-using System.ServiceProcess;
-using BravaNor.MatrixGUI.GeneralAllBuilds;
-using BravaNor.MatrixGUI.Platform_v1_10_1;
-using BravaNor.MatrixGUI.GlobalParameters_v1_10_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
 using BravaNor.MatrixGUI.Constants;
@@ -46,16 +42,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 			BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType returnCode;
 			switch(permissionTypeGUI)
 			{
-				case DSPLibrary.PermissionType.visibleToAll:
+				case DSPLibrary.PermissionType.Everybody:
 					returnCode = BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
 					break;
 				
-				case DSPLibrary.PermissionType.hidden:
+				case DSPLibrary.PermissionType.Nobody:
 					returnCode = BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
 					break;
 					
 				// URL-control-only visibility is encoded as the GUI-only level.
-				case DSPLibrary.PermissionType.urlControl_only:
+				case DSPLibrary.PermissionType.GUIOnly:
 					returnCode = BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
 					break;
 			

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         public static DSPProject ProjectBNToGui(BNCoder_v1_10_1.Project project_bn)
         {
@@ -53,18 +53,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         DateTime dateTime = DateTime.Parse(enumLog.Current.Value.Date.Value);
                         // The entry starts as a mark, and the type check below can change it to
                         // change.
-                        logGui = new LogEntry(dateTime, LogEntry.LogEntryType.mark, enumLog.Current.Value.Description.Value, version);
+                        logGui = new LogEntry(dateTime, LogEntry.LogEntryType.Creation, enumLog.Current.Value.Description.Value, version);
                     }
                     catch
                     {
                         string dateAsString = enumLog.Current.Value.Date.Value;
-                        logGui = new LogEntry(dateAsString, LogEntry.LogEntryType.mark, enumLog.Current.Value.Description.Value, version);
+                        logGui = new LogEntry(dateAsString, LogEntry.LogEntryType.Creation, enumLog.Current.Value.Description.Value, version);
                     }
                     if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_10_1.LogType.LogTypeEnumType.EnumType.change)
                         if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_10_1.LogType.LogTypeEnumType.EnumType.change)
-                            logGui.Type = LogEntry.LogEntryType.change;
-                        else if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_10_1.LogType.LogTypeEnumType.EnumType.mark)
-                            logGui.Type = LogEntry.LogEntryType.mark;
+                            logGui.Type = LogEntry.LogEntryType.Change;
+                        else if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_10_1.LogType.LogTypeEnumType.EnumType.creation)
+                            logGui.Type = LogEntry.LogEntryType.Creation;
                     projectGUI.Log.Add(logGui);
                 }
             }
@@ -148,12 +148,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         // Hardware network audio blocks are read but not converted. Clearing the
                         // flag keeps this stack, and every stack after it, out of AudioStacks.
                         registerStackInDatabase = false;
-                        BNCoder_v1_10_1.UnsupportedBlocks.BlockHardwareNetworkAudioInput temp = enumStacks.Current.Value.LstBlock.Value.LstBlockHardwareNetworkAudioInput.Value;
+                        var temp = enumStacks.Current.Value.LstBlock.Value.LstBlockHardwareNetworkAudioInput.Value;
                     }
                     else if (enumStacks.Current.Value.LstBlock.Value.isLstBlockHardwareNetworkAudioOutputSelected())
                     {
                         registerStackInDatabase = false;
-                        BNCoder_v1_10_1.UnsupportedBlocks.BlockHardwareNetworkAudioOutput temp = enumStacks.Current.Value.LstBlock.Value.LstBlockHardwareNetworkAudioOutput.Value;
+                        var temp = enumStacks.Current.Value.LstBlock.Value.LstBlockHardwareNetworkAudioOutput.Value;
                     }
                     else if (enumStacks.Current.Value.LstBlock.Value.isLstBlockCobraInputSelected())
                         CreateCobranetInputStack(stackGui, enumStacks.Current.Value.LstBlock.Value.LstBlockCobraInput.Value);
@@ -390,7 +390,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     linkGui.Description = enumLink.Current.Value.Description;
                     // The link's level is stored as a parameter at index 0,0 rather than as a
                     // field.
-                    linkGui.SetParameter(ParameterType.LogBlockId, 0, 0, (int)enumLink.Current.Value.Level.Value);
+                    linkGui.SetParameter(ParameterType.Level, 0, 0, (int)enumLink.Current.Value.Level.Value);
                     // DSPBlockIds is always replaced with a fresh list, so a link without block
                     // ids ends up with an empty list, not null.
                     linkGui.DSPBlockIds = new List<DSPBlockId>();

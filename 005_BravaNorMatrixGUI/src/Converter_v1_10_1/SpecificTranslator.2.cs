@@ -7,43 +7,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Linq;
-    using DSPAudioDeviceBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioDeviceBlock;
-    using DSPAudioIOPortBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioIOPortBlock;
     using DSPCobranetAudioInputBundleBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPCobranetAudioInputBundleBlock;
     using DSPCobranetAudioOutputBundleBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock;
     using DSPHardwareCobranetInputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPHardwareCobranetInputBlock;
     using DSPHardwareCobranetOutputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPHardwareCobranetOutputBlock;
-    using DSPAES3InputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAES3InputBlock;
-    using DSPAES3OutputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAES3OutputBlock;
-    using DSPHardwareAES3InputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPHardwareAES3InputBlock;
-    using DSPHardwareAES3OutputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPHardwareAES3OutputBlock;
-    using DSPMicInputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPMicInputBlock;
-    using DSPAnalogAudioBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAnalogAudioBlock;
-    using DSPAnalogInputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAnalogInputBlock;
     using DSPAudioOutputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioOutputBlock;
     using DSPAudioInputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock;
-    using DSPAnalogOutputBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAnalogOutputBlock;
-    using DSPDoorAlarmBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPDoorAlarmBlock;
-    using DSPSignalGeneratorBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPSignalGeneratorBlock;
     using DSPAudioDelayBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioDelayBlock;
-    using DSPAudioSummerBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioSummerBlock;
-    using DSPToneControlsBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPToneControlsBlock;
-    using DSPParametricEqBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPParametricEqBlock;
-    using DSPNonParametricEqBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPNonParametricEqBlock;
-    using DSPMuteBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPMuteBlock;
-    using DSPLevelBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPLevelBlock;
-    using DSPCompressorBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPCompressorBlock;
-    using DSPNoiseGateBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPNoiseGateBlock;
-    using DSPNoiseGateBwBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPNoiseGateBwBlock;
-    using DSPLimiterBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPLimiterBlock;
     using DSPCrossoverBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioCrossoverBlock;
     using DSPMixerBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioMixerBlock;
-    using DSPMixMatrixBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioMatrixBlock;
     using DSPAutoMixerBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock;
-    using DSPGroupMixMatrixBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioGroupMatrixBlock;
-    using DSPFaderBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioFaderBlock;
-    using DSPSignalRouterBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioSignalRouterBlock;
-    using DSPSignalDistributionBlock = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioSignalDistributionBlock;
 
     /// <summary>
     /// Provides DSP block type translations to and from specific block types
@@ -79,7 +52,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Only the first sub-index (0) of the sensing threshold is stored for each
                 // channel; any other sub-index of this parameter is not written to the file.
                 lstThresholdBNValue.Value.Value =
-                    getThreshold_bn(blockGUI, DSPLibrary.ParameterType.ThresholdSensing, index, 0);
+                    getThreshold_bn(blockGUI, DSPLibrary.ParameterType.Threshold_Sensing, index, 0);
                 lstThresholdBN.Value.Add(lstThresholdBNValue);
             }
             return lstThresholdBN;
@@ -105,7 +78,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // The channel comes from each element's own Index1, not from the loop counter, so
                 // entries may arrive in any order and a repeated index simply overwrites the
                 // earlier value for that channel.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.ThresholdSensing,
+                blockGUI.SetParameter(DSPLibrary.ParameterType.Threshold_Sensing,
                     (int)enumerator.Current.Value.Index1.Value,
                     0,
                     (int)enumerator.Current.Value.Value.Value);
@@ -134,9 +107,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             blockCobranetInputBN.Value.RxMinDelay.Value =
                 0;
             blockCobranetInputBN.Value.RxBundleNumber =
-                getBundleNumber_bn(block, DSPLibrary.ParameterType.RxBundleNumber);
+                getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetRxBundleNumber);
             blockCobranetInputBN.Value.RxSubMap =
-                getSubMap_bn(block, DSPLibrary.ParameterType.RxSubMap);
+                getSubMap_bn(block, DSPLibrary.ParameterType.CobranetRxSubMap);
             blockCobranetInputBN.Value.RxStatus =
                 new BNCoder_v1_10_1.CobraRxStatus();
             blockCobranetInputBN.Value.RxStatus.Value =
@@ -197,9 +170,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             blockCobranetOutputBN.Value =
                 new BravaNor.MatrixGUI.BNCoder_v1_10_1.BlockCobraOutput.BlockCobraOutputSequenceType();
             blockCobranetOutputBN.Value.TxBundleNumber =
-                getBundleNumber_bn(block, DSPLibrary.ParameterType.TxBundleNumber);
+                getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetTxBundleNumber);
             blockCobranetOutputBN.Value.TxSubMap =
-                getSubMap_bn(block, DSPLibrary.ParameterType.TxSubMap);
+                getSubMap_bn(block, DSPLibrary.ParameterType.CobranetTxSubMap);
             // The transmit side declares a sub-channel count of 8, which matches the eight
             // sub-format entries written below; changing one without the other makes the two
             // disagree in the file.
@@ -288,12 +261,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setBundleNumberParam(
                     enumerator.Current.Value.RxBundleNumber,
                     cobranetInputBlock,
-                    DSPLibrary.ParameterType.RxBundleNumber);
+                    DSPLibrary.ParameterType.CobranetRxBundleNumber);
 
                 setSubMapParams(
                     enumerator.Current.Value.RxSubMap,
                     cobranetInputBlock,
-                    DSPLibrary.ParameterType.RxSubMap);
+                    DSPLibrary.ParameterType.CobranetRxSubMap);
                 // Only bundle number and sub-map are restored on load; the fixed receive fields
                 // written on save are not read back.
                 audioStack.DSPBlocks.Add(cobranetInputBlock);
@@ -352,11 +325,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setBundleNumberParam(
                     enumerator.Current.Value.TxBundleNumber,
                     cobranetOutputBlock,
-                    DSPLibrary.ParameterType.TxBundleNumber);
+                    DSPLibrary.ParameterType.CobranetTxBundleNumber);
                 setSubMapParams(
                     enumerator.Current.Value.TxSubMap,
                     cobranetOutputBlock,
-                    DSPLibrary.ParameterType.TxSubMap);
+                    DSPLibrary.ParameterType.CobranetTxSubMap);
                 audioStack.DSPBlocks.Add(cobranetOutputBlock);
             }
         }
@@ -567,19 +540,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setCrossoverFilterDesignParams(
                     enumerator.Current.Value.FilterDesignHP,
                     crossoverBlock,
-                    DSPLibrary.ParameterType.FilterDesignHP);
+                    DSPLibrary.ParameterType.FilterDesign_CrossOverHP);
                 setCrossoverFilterDesignParams(
                     enumerator.Current.Value.FilterDesignLP,
                     crossoverBlock,
-                    DSPLibrary.ParameterType.FilterDesignLP);
+                    DSPLibrary.ParameterType.FilterDesign_CrossOverLP);
                 setCrossoverFilterOrderParams(
                     enumerator.Current.Value.FilterOrderHP,
                     crossoverBlock,
-                    DSPLibrary.ParameterType.FilterDesignOrderHP);
+                    DSPLibrary.ParameterType.FilterOrderHP);
                 setCrossoverFilterOrderParams(
                     enumerator.Current.Value.FilterOrderLP,
                     crossoverBlock,
-                    DSPLibrary.ParameterType.FilterDesignOrderLP);
+                    DSPLibrary.ParameterType.FilterOrderLP);
                 setFrequencyParams(
                     enumerator.Current.Value.FrequencyHP,
                     crossoverBlock,
@@ -591,7 +564,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setGainParams(
                     enumerator.Current.Value.GainOut,
                     crossoverBlock,
-                    DSPLibrary.ParameterType.OutputGain);
+                    DSPLibrary.ParameterType.GainOut);
                 setLevelParam(
                     enumerator.Current.Value.LevelIn,
                     crossoverBlock,
@@ -685,7 +658,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // relies on the same match.
                 filterDesignCrossoverHP.Value.Value.Value.Value =
                     (BNCoder_v1_10_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)
-                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesignHP, ctr, 0);
+                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverHP, ctr, 0);
                 lstFilterDesignCrossover.Value.Add(filterDesignCrossoverHP);
             }
             return lstFilterDesignCrossover;
@@ -720,7 +693,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     ctr;
                 filterDesignCrossoverLP.Value.Value.Value.Value =
                     (BNCoder_v1_10_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)
-                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesignLP, ctr, 0);
+                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverLP, ctr, 0);
                 lstFilterDesignCrossover.Value.Add(filterDesignCrossoverLP);
             }
             return lstFilterDesignCrossover;
@@ -778,7 +751,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Only sub-index 0 of the high-pass order is saved for each channel, one entry per
                 // audio source.
                 filterOrder.Value.Value.Value =
-                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesignOrderHP, ctr, 0);
+                        blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderHP, ctr, 0);
                 lstFilterOrder.Value.Add(filterOrder);
             }
             return lstFilterOrder;

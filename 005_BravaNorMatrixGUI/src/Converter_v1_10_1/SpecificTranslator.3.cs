@@ -25,7 +25,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFilterOrderValue.Value.Index = new BNCoder.Index1();
                 lstFilterOrderValue.Value.Index.Value = i;
                 lstFilterOrderValue.Value.Value = new BNCoder.FilterOrder();
-                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderLowPass, i, 0);
+                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrder, i, 0);
                 lstFilterOrderLPBN.Value.Add(lstFilterOrderValue);
             }
             return lstFilterOrderLPBN;
@@ -62,7 +62,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFrequencyValue.Value.Index = new BNCoder.Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new BNCoder.Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.CrossoverHighPassFrequency, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Frequency, i, 0);
                 lstCrossoverFrequencyHPBN.Value.Add(lstFrequencyValue);
             }
             return lstCrossoverFrequencyHPBN;
@@ -86,7 +86,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFrequencyValue.Value.Index = new BNCoder.Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new BNCoder.Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.CrossoverLowPassFrequency, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Frequency, i, 0);
                 lstCrossoverFrequencyLPBN.Value.Add(lstFrequencyValue);
             }
             return lstCrossoverFrequencyLPBN;
@@ -108,7 +108,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstGainValue.Value = new BNCoder.LstGainValue.LstGainValueSequenceType();
                 lstGainValue.Value.Index = new BNCoder.Index1();
                 lstGainValue.Value.Index.Value = i;
-                lstGainValue.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.MatrixMixerCrossoverGain, i, 0);
+                lstGainValue.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.Gain, i, 0);
                 lstCrossoverGainOutBN.Value.Add(lstGainValue);
             }
 
@@ -128,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             delayBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
             // The delay value is read from the DelayLong parameter type, and setDelayParam writes
             // it back to the same type.
-            delayBN.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.DelayLong, 0, 0);
+            delayBN.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.Delay, 0, 0);
             delayBN.Value.FilterLength = getFilterLength_bn(block, 0, 0);
             delayBN.Value.UpsamplingFactor = getUpsamplingFactor_bn(block, 0, 0);
 
@@ -154,7 +154,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 SetCommonBlockProperties(delayBlock, delayItr.Current.Value.CommonProperties);
 
                 setBypassParam(delayItr.Current.Value.Bypass, delayBlock, DSPLibrary.ParameterType.Bypass);
-                setDelayParam(delayItr.Current.Value.Delay, delayBlock, DSPLibrary.ParameterType.DelayLong);
+                setDelayParam(delayItr.Current.Value.Delay, delayBlock, DSPLibrary.ParameterType.Delay);
                 setFilterLengthParam(delayItr.Current.Value.FilterLength, delayBlock);
                 setUpsamplingFactorParam(delayItr.Current.Value.UpsamplingFactor, delayBlock);
 
@@ -204,7 +204,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             duckerBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The range is stored as a threshold-typed value, and CreateDuckerStack reads it back
             // with setThresholdParam and RangeDucker.
-            duckerBN.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.RangeDucker, 0, 0);
+            duckerBN.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Range_Ducker, 0, 0);
             duckerBN.Value.Release = getRelease_bn(block, 0, 0);
             duckerBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
             duckerBN.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold, 0, 0);
@@ -233,7 +233,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setBypassParam(duckerItr.Current.Value.Bypass, duckerBlock, DSPLibrary.ParameterType.Bypass);
                 setHoldTimeParam(duckerItr.Current.Value.HoldTime, duckerBlock);
                 setLookAheadParam(duckerItr.Current.Value.LookAhead, duckerBlock);
-                setThresholdParam(duckerItr.Current.Value.RangeDucker, duckerBlock, DSPLibrary.ParameterType.RangeDucker);
+                setThresholdParam(duckerItr.Current.Value.RangeDucker, duckerBlock, DSPLibrary.ParameterType.Range_Ducker);
                 setReleaseParam(duckerItr.Current.Value.Release, duckerBlock);
                 setRMSWindowParam(duckerItr.Current.Value.RmsWindow, duckerBlock);
                 setThresholdParam(duckerItr.Current.Value.ThresholdDucker, duckerBlock, DSPLibrary.ParameterType.Threshold);
@@ -259,14 +259,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             dynamicBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // Compressor and expander ratios share getRatio_bn and are told apart by parameter
             // type.
-            dynamicBN.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.CompRatio, 0, 0);
-            dynamicBN.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.ExpRatio, 0, 0);
+            dynamicBN.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.RatioCompressor, 0, 0);
+            dynamicBN.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.RatioExpander, 0, 0);
             dynamicBN.Value.Release = getRelease_bn(block, 0, 0);
             dynamicBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.CompThreshold, 0, 0);
-            dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.ExpThreshold, 0, 0);
-            dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.LimiterThreshold, 0, 0);
-            dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.NGThreshold, 0, 0);
+            dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Compressor, 0, 0);
+            dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Expander, 0, 0);
+            dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Limiter, 0, 0);
+            dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_NoiseGate, 0, 0);
 
             dynamicBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -292,14 +292,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setDynamicsGainParam(dynamicBNItr.Current.Value.DynamicsGain, dynamicBlock);
                 setDynamicsLinkParam(dynamicBNItr.Current.Value.DynamicsLink, dynamicBlock);
                 setLookAheadParam(dynamicBNItr.Current.Value.LookAhead, dynamicBlock);
-                setRatioParam(dynamicBNItr.Current.Value.RatioCompressor, dynamicBlock, DSPLibrary.ParameterType.CompRatio);
-                setRatioParam(dynamicBNItr.Current.Value.RatioExpander, dynamicBlock, DSPLibrary.ParameterType.ExpRatio);
+                setRatioParam(dynamicBNItr.Current.Value.RatioCompressor, dynamicBlock, DSPLibrary.ParameterType.RatioCompressor);
+                setRatioParam(dynamicBNItr.Current.Value.RatioExpander, dynamicBlock, DSPLibrary.ParameterType.RatioExpander);
                 setReleaseParam(dynamicBNItr.Current.Value.Release, dynamicBlock);
                 setRMSWindowParam(dynamicBNItr.Current.Value.RmsWindow, dynamicBlock);
-                setThresholdParam(dynamicBNItr.Current.Value.ThresholdCompressor, dynamicBlock, DSPLibrary.ParameterType.CompThreshold);
-                setThresholdParam(dynamicBNItr.Current.Value.ThresholdExpander, dynamicBlock, DSPLibrary.ParameterType.ExpThreshold);
-                setThresholdParam(dynamicBNItr.Current.Value.ThresholdLimiter, dynamicBlock, DSPLibrary.ParameterType.LimiterThreshold);
-                setThresholdParam(dynamicBNItr.Current.Value.ThresholdNoiseGate, dynamicBlock, DSPLibrary.ParameterType.NGThreshold);
+                setThresholdParam(dynamicBNItr.Current.Value.ThresholdCompressor, dynamicBlock, DSPLibrary.ParameterType.Threshold_Compressor);
+                setThresholdParam(dynamicBNItr.Current.Value.ThresholdExpander, dynamicBlock, DSPLibrary.ParameterType.Threshold_Expander);
+                setThresholdParam(dynamicBNItr.Current.Value.ThresholdLimiter, dynamicBlock, DSPLibrary.ParameterType.Threshold_Limiter);
+                setThresholdParam(dynamicBNItr.Current.Value.ThresholdNoiseGate, dynamicBlock, DSPLibrary.ParameterType.Threshold_NoiseGate);
 
                 // Runs only after every threshold and ratio is set, so it checks the finished set
                 // of values rather than one field at a time.
@@ -384,8 +384,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setBypassParam(eqBNItr.Current.Value.Bypass, eqBlock, DSPLibrary.ParameterType.Bypass);
                 setBypassBandEQParam(eqBNItr.Current.Value.BypassBand, eqBlock);
                 setFilterTypeEqParam(eqBNItr.Current.Value.FilterTypeEQ, eqBlock);
-                setFrequencyParams(eqBNItr.Current.Value.Frequency, eqBlock, DSPLibrary.ParameterType.EQBandFreq);
-                setGainParams(eqBNItr.Current.Value.Gain, eqBlock, DSPLibrary.ParameterType.EQGain);
+                setFrequencyParams(eqBNItr.Current.Value.Frequency, eqBlock, DSPLibrary.ParameterType.Frequency);
+                setGainParams(eqBNItr.Current.Value.Gain, eqBlock, DSPLibrary.ParameterType.Gain);
                 setQFactorParam(eqBNItr.Current.Value.QFactor, eqBlock);
                 setMuteForChangeParam(eqBNItr.Current.Value.MuteForChange, eqBlock);
 
@@ -406,7 +406,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             lstBypassEQBN.Value = new List<BNCoder.LstBypassValue>();
             BNCoder.LstBypassValue lstBypassValue;
 
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumberOfEQBands, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumBand, 0, 0); i++)
             {
                 lstBypassValue = new BNCoder.LstBypassValue();
                 lstBypassValue.Value = new BNCoder.LstBypassValue.LstBypassValueSequenceType();
@@ -414,7 +414,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstBypassValue.Value.Index.Value = i;
                 // Band bypass is read per band through the input index, with the output index
                 // fixed at 0.
-                lstBypassValue.Value.Value = getBypass_bn(blockGUI, DSPLibrary.ParameterType.BypassBandEQ, i, 0);
+                lstBypassValue.Value.Value = getBypass_bn(blockGUI, DSPLibrary.ParameterType.BypassBand, i, 0);
                 lstBypassEQBN.Value.Add(lstBypassValue);
             }
 
@@ -429,7 +429,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 bandItr.MoveNext();
                 // The bypass value sits several wrapper levels deep and is unwrapped down to the
                 // raw enum, which is then cast to int.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.BypassBandEQ, (int)bandItr.Current.Value.Index.Value, 0, (int)bandItr.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.BypassBand, (int)bandItr.Current.Value.Index.Value, 0, (int)bandItr.Current.Value.Value.Value.Value.Value);
             }
         }
 
@@ -443,7 +443,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             lstFilterTypeEQBN.Value = new List<BNCoder.LstFilterTypeEQValue>();
             BNCoder.LstFilterTypeEQValue lstFilterTypeEQValue;
 
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumberOfEQBands, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumBand, 0, 0); i++)
             {
                 lstFilterTypeEQValue = new BNCoder.LstFilterTypeEQValue();
                 lstFilterTypeEQValue.Value = new BNCoder.LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -451,7 +451,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFilterTypeEQValue.Value.Index.Value = i;
                 lstFilterTypeEQValue.Value.Value = new BNCoder.FilterTypeEQ();
                 lstFilterTypeEQValue.Value.Value.Value = new BNCoder.FilterTypeEQ.FilterTypeEQEnumType();
-                lstFilterTypeEQValue.Value.Value.Value.Value = (BNCoder.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterTypeEQ, i, 0);
+                lstFilterTypeEQValue.Value.Value.Value.Value = (BNCoder.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterType_EQ, i, 0);
                 lstFilterTypeEQBN.Value.Add(lstFilterTypeEQValue);
             }
 
@@ -464,7 +464,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             for (int i = 0; i < lstFilterTypeEqBN.Value.Count; i++)
             {
                 bandItr.MoveNext();
-                blockGUI.SetParameter(DSPLibrary.ParameterType.FilterTypeEQ, (int)bandItr.Current.Value.Index.Value, 0, (int)bandItr.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.FilterType_EQ, (int)bandItr.Current.Value.Index.Value, 0, (int)bandItr.Current.Value.Value.Value.Value);
             }
         }
 
@@ -478,7 +478,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             lstFrequencyEQBN.Value = new List<BNCoder.LstFrequencyValue>();
             BNCoder.LstFrequencyValue lstFrequencyValue;
 
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumberOfEQBands, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLibrary.ParameterType.NumBand, 0, 0); i++)
             {
                 lstFrequencyValue = new BNCoder.LstFrequencyValue();
                 lstFrequencyValue.Value = new BNCoder.LstFrequencyValue.LstFrequencyValueSequenceType();

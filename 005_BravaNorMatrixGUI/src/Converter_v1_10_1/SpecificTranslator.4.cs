@@ -3,12 +3,6 @@ using System.IO;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPBlockFactory;
-using BravaNor.MatrixGUI.DSPLibrary.DSPLogicBlocks;
-using BravaNor.MatrixGUI.Global;
-using BravaNor.MatrixGUI.Global.Logger;
-using BravaNor.MatrixGUI.Global.Messenger;
-using BravaNor.MatrixGUI.Global.Utilities;
 using FileAccess = System.IO.FileAccess;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
@@ -26,13 +20,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             // The band count is read from input 0, output 0 and compared on every pass; each
             // band's gain is stored with its band number as the index, so 4 bands give entries 0
             // to 3.
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NUM_BAND, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); ++i)
             {
                 LstGainValue val = new LstGainValue();
                 val.Value = new LstGainValue.LstGainValueSequenceType();
                 val.Value.Index = new Index1();
                 val.Value.Index.Value = i;
-                val.Value.Value = getGain_bn(blockGUI, ParameterType.GAIN, i, 0);
+                val.Value.Value = getGain_bn(blockGUI, ParameterType.Gain, i, 0);
 
                 lstGainBN.Value.Add(val);
             }
@@ -45,7 +39,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
          private static NumBand getNumBand_bn(DSPBlock blockGUI, int indexIn, int indexOut)
          {
              NumBand val = new NumBand();
-             val.Value = blockGUI.GetParameterValue(ParameterType.NUM_BAND, indexIn, indexOut);
+             val.Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut);
              return val;
          }
 
@@ -61,7 +55,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             // Uses the same band count as the gain list, so the gain and Q-factor lists of one
             // equalizer have the same length and indices.
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NUM_BAND, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); ++i)
             {
                 LstQFactorValue val = new LstQFactorValue();
                 val.Value = new LstQFactorValue.LstQFactorValueSequenceType();
@@ -86,7 +80,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 it.MoveNext();
                 // Each entry is applied by its stored index, not by its position in the list, so
                 // entry order in the encoded data does not matter.
-                blockGUI.SetParameter(ParameterType.QFACTOR, (int)it.Current.Value.Index.Value, 0, (int)it.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.QFactor, (int)it.Current.Value.Index.Value, 0, (int)it.Current.Value.Value.Value);
             }
         }
 
@@ -98,12 +92,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             BlockFilter val = new BlockFilter();
 
             val.Value = new BlockFilter.BlockFilterSequenceType();
-            val.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            val.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             val.Value.FilterDesignSingleFilter = getFilterDesignSingleFilter_bn(block, 0, 0);
             val.Value.FilterOrder = getFilterOrder_bn(block, 0, 0);
             val.Value.FilterTypeSingleFilter = getFilterTypeSingleFilter_bn(block, 0, 0);
             val.Value.Frequency = getFrequency_bn(block, 0, 0);
-            val.Value.Gain = getGain_bn(block, ParameterType.GAIN, 0, 0);
+            val.Value.Gain = getGain_bn(block, ParameterType.Gain, 0, 0);
             val.Value.QFactor = getQFactor_bn(block, 0, 0);
             val.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -124,12 +118,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 block = new DSPAudioFilterBlock(audioStack);
                 // Common properties are applied before the filter parameters are set.
                 SetCommonBlockProperties(block, it.Current.Value.CommonProperties);
-                setBypassParam(it.Current.Value.Bypass, block, ParameterType.BYPASS);
+                setBypassParam(it.Current.Value.Bypass, block, ParameterType.Bypass);
                 setFilterDesignSingleFilterParam(it.Current.Value.FilterDesignSingleFilter, block);
                 setFilterOrderParam(it.Current.Value.FilterOrder, block);
                 setFilterTypeSingleFilterParam(it.Current.Value.FilterTypeSingleFilter, block);
                 setFrequencyParam(it.Current.Value.Frequency, block);
-                setGainParam(it.Current.Value.Gain, block, ParameterType.GAIN);
+                setGainParam(it.Current.Value.Gain, block, ParameterType.Gain);
                 setQFactorParam(it.Current.Value.QFactor, block);
 
                 // Parameters are checked only after all of them are set, so no value is checked
@@ -146,8 +140,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             val.Value = new BlockGenerator.BlockGeneratorSequenceType();
             val.Value.GeneratorType = getGeneratorType_bn(block);
-            val.Value.Level = getLevel_bn(block, ParameterType.LEVEL, 0, 0);
-            val.Value.Mute = getMute_bn(block, ParameterType.MUTE, 0, 0);
+            val.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            val.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             val.Value.Frequency = getFrequency_bn(block, 0, 0);
             val.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -170,8 +164,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Common properties are applied before the generator parameters are set.
                 SetCommonBlockProperties(block, it.Current.Value.CommonProperties);
                 setGeneratorTypeParam(it.Current.Value.GeneratorType, block);
-                setLevelParam(it.Current.Value.Level, block, ParameterType.LEVEL);
-                setMuteParam(it.Current.Value.Mute, block, ParameterType.MUTE);
+                setLevelParam(it.Current.Value.Level, block, ParameterType.Level);
+                setMuteParam(it.Current.Value.Mute, block, ParameterType.Mute);
                 setFrequencyParam(it.Current.Value.Frequency, block);
 
                 audioStack.DSPBlocks.Add(block);
@@ -184,7 +178,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             v.Value = new GeneratorType.GeneratorTypeEnumType();
             // The generator type is stored as an integer parameter and cast straight to the
             // encoded enum, so the two value sets must stay aligned.
-            v.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TYPE, 0, 0);
+            v.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GeneratorType, 0, 0);
 
             return v;
         }
@@ -192,7 +186,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static void setGeneratorTypeParam(GeneratorType generatorTypeBN, DSPAudioGeneratorBlock blockGUI)
         {
             // Writing back casts the enum to int, the reverse of the cast used when encoding.
-            blockGUI.SetParameter(ParameterType.TYPE, 0, 0, (int)generatorTypeBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.GeneratorType, 0, 0, (int)generatorTypeBN.Value.Value);
         }
 
         private static BlockLevel GetLevelBlock_bn(DSPAudioLevelBlock block)
@@ -201,8 +195,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             val.Value = new BlockLevel.BlockLevelSequenceType();
             val.Value.Fade = getFade_bn(block, 0, 0);
-            val.Value.Level = getLevel_bn(block, ParameterType.LEVEL, 0, 0);
-            val.Value.Mute = getMute_bn(block, ParameterType.MUTE, 0, 0);
+            val.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            val.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             val.Value.PhaseReverse = getPhaseReverse_bn(block, 0, 0);
             val.Value.Wait = getWait_bn(block, 0, 0);
             val.Value.CommonProperties = getBlockProperties_bn(block);
@@ -225,8 +219,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Common properties are applied before the level parameters are set.
                 SetCommonBlockProperties(block, it.Current.Value.CommonProperties);
                 setFadeParam(it.Current.Value.Fade, block);
-                setLevelParam(it.Current.Value.Level, block, ParameterType.LEVEL);
-                setMuteParam(it.Current.Value.Mute, block, ParameterType.MUTE);
+                setLevelParam(it.Current.Value.Level, block, ParameterType.Level);
+                setMuteParam(it.Current.Value.Mute, block, ParameterType.Mute);
                 setPhaseReverseParam(it.Current.Value.PhaseReverse, block);
                 setWaitParam(it.Current.Value.Wait, block);
 
@@ -240,8 +234,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             val.Value = new BlockLevelToLogic.BlockLevelToLogicSequenceType();
             val.Value.HoldTime = getHoldTime_bn(block, 0, 0);
-            val.Value.ThresholdLower = getThreshold_bn(block, ParameterType.THRESHOLDLOWER, 0, 0);
-            val.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.THRESHOLDUPPER, 0, 0);
+            val.Value.ThresholdLower = getThreshold_bn(block, ParameterType.ThresholdLower, 0, 0);
+            val.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.ThresholdUpper, 0, 0);
             val.Value.CommonProperties = getBlockProperties_bn(block);
 
             return val;
@@ -263,8 +257,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Common properties are applied before the trigger parameters are set.
                 SetCommonBlockProperties(block, it.Current.Value.CommonProperties);
                 setHoldTimeParam(it.Current.Value.HoldTime, block);
-                setThresholdParam(it.Current.Value.ThresholdLower, block, ParameterType.THRESHOLDLOWER);
-                setThresholdParam(it.Current.Value.ThresholdUpper, block, ParameterType.THRESHOLDUPPER);
+                setThresholdParam(it.Current.Value.ThresholdLower, block, ParameterType.ThresholdLower);
+                setThresholdParam(it.Current.Value.ThresholdUpper, block, ParameterType.ThresholdUpper);
                 
                 // Both thresholds are set before the check, so the lower and upper values are
                 // checked together.
@@ -282,10 +276,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             BlockMixer val = new BlockMixer();
 
             val.Value = new BlockMixer.BlockMixerSequenceType();
-            val.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LEVELIN);
-            val.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LEVELOUT);
-            val.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MUTEIN);
-            val.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MUTEOUT);
+            val.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
+            val.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
+            val.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
+            val.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             val.Value.MxDelay = getMatrixNodeDelay_bn(block);
             val.Value.MxLevel = getMatrixNodeLevel_bn(block);
             val.Value.MxSwitch = getMatrixNodeSwitch_bn(block);
@@ -319,10 +313,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Common properties are applied after the block is built with its port counts and
                 // before the mixer parameters are set.
                 SetCommonBlockProperties(block, it.Current.Value.CommonProperties);
-                setLevelMixerParams(it.Current.Value.LevelIn, block, ParameterType.LEVELIN);
-                setLevelMixerParams(it.Current.Value.LevelOut, block, ParameterType.LEVELOUT);
-                setLstMuteParams(it.Current.Value.MuteIn, block, ParameterType.MUTEIN);
-                setLstMuteParams(it.Current.Value.MuteOut, block, ParameterType.MUTEOUT);
+                setLevelMixerParams(it.Current.Value.LevelIn, block, ParameterType.LevelIn);
+                setLevelMixerParams(it.Current.Value.LevelOut, block, ParameterType.LevelOut);
+                setLstMuteParams(it.Current.Value.MuteIn, block, ParameterType.MuteIn);
+                setLstMuteParams(it.Current.Value.MuteOut, block, ParameterType.MuteOut);
                 setMatrixNodeDelayParams(it.Current.Value.MxDelay, block);
                 setMatrixNodeLevelParams(it.Current.Value.MxLevel, block);
                 setMatrixNodeSwitchParams(it.Current.Value.MxSwitch, block);
@@ -345,7 +339,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             int size;
             // LEVELIN has one level per audio sink; any other type is given one level per audio
             // source.
-            if (typeGUI == ParameterType.LEVELIN)
+            if (typeGUI == ParameterType.LevelIn)
             {
                 size = blockGUI.AudioSinks.Count;
             }
@@ -388,7 +382,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             v.Value.Value = new EnumMatrixType.EnumMatrixTypeEnumType();
             // The matrix type is kept in the SWITCHSTATE parameter, so reading and writing the
             // matrix type both go through that parameter.
-            v.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.SWITCHSTATE, indexIn, indexOut);
+            v.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MatrixType, indexIn, indexOut);
 
             return v;
         }
@@ -397,7 +391,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             // Restores the matrix type into SWITCHSTATE at input 0, output 0, the same slot it is
             // read from.
-            blockGUI.SetParameter(ParameterType.SWITCHSTATE, 0, 0, (int)matrixTypeBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MatrixType, 0, 0, (int)matrixTypeBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -425,7 +419,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     lstTemp.Value = new LstDelayValue.LstDelayValueSequenceType();
                     lstTemp.Value.Index = new Index1();
                     lstTemp.Value.Index.Value = j;
-                    lstTemp.Value.Value = getDelayParam_bn(blockGUI, ParameterType.DELAY, j, i);
+                    lstTemp.Value.Value = getDelayParam_bn(blockGUI, ParameterType.Delay, j, i);
                     val.Value.Value.Value.Add(lstTemp);
                 }
 
@@ -454,7 +448,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     // The inner entry's index is passed as the input index and the row index as
                     // the output index, matching the (j, i) order used when the matrix was
                     // written.
-                    blockGUI.SetParameter(ParameterType.DELAY, (int)it2.Current.Value.Index.Value, (int)it.Current.Value.Index.Value, (int)it2.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.Delay, (int)it2.Current.Value.Index.Value, (int)it.Current.Value.Index.Value, (int)it2.Current.Value.Value.Value);
                 }
             }
         }
@@ -483,7 +477,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     lstTemp.Value.Index.Value = j;
                     // Crosspoint levels use the same layout as the delay matrix: rows per source,
                     // entries per sink, read with input j and output i.
-                    lstTemp.Value.Value = getLevel_bn(blockGUI, ParameterType.XPOINTLEVEL, j, i);
+                    lstTemp.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
                     val.Value.Value.Value.Add(lstTemp);
                 }
 

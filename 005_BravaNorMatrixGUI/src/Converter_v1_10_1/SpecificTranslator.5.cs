@@ -4,8 +4,6 @@ using BravaNor.MatrixGUI.BNCoder_v1_10_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPGUI;
-using BravaNor.MatrixGUI.DSPLibrary.ControlRouter;
 using PortType = BravaNor.MatrixGUI.BNCoder_v1_10_1.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
@@ -74,7 +72,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     lstElement.Value.Value.Value.Value = new OnOffValue.OnOffValueEnumType();
                     // The editor's switch value is cast straight to the ASN.1 enum, so its numbers
                     // have to match the enum's numbering.
-                    lstElement.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Switch, j, i);
+                    lstElement.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NodeSwitch, j, i);
 
                     element.Value.Value.Value.Add(lstElement);
                 }
@@ -98,7 +96,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 for (int j = 0; j < MxSwitchValue_enum.Current.Value.Value.Value.Count; j++)
                 {
                     LstSwitchValue_enum.MoveNext();
-                    blockGUI.SetParameter(ParameterType.Switch, (int)LstSwitchValue_enum.Current.Value.Index1.Value, (int)MxSwitchValue_enum.Current.Value.Index2.Value, (int)LstSwitchValue_enum.Current.Value.Value.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeSwitch, (int)LstSwitchValue_enum.Current.Value.Index1.Value, (int)MxSwitchValue_enum.Current.Value.Index2.Value, (int)LstSwitchValue_enum.Current.Value.Value.Value.Value.Value);
                 }
             }
         }
@@ -243,7 +241,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         pd.port_base.stackId = blockGUI.StackId;
                         pd.port_base.blockId = blockGUI.BlockId;
                         pd.port_base.portIdx = blockGUI.AudioSinks[i].PortIndex;
-                        pd.port_base.portType = (int)CodecTranslator.port_type.AUDIO_SINK;
+                        pd.port_base.portType = (int)CodecTranslator.port_type.Audiosink;
                         pd.description = blockGUI.AudioSinks[i].UserDescription;
                         pd.port_base.strLen = pd.description.Length;
                         portDescriptions.Add(pd);
@@ -276,7 +274,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         pd.port_base.stackId = blockGUI.StackId;
                         pd.port_base.blockId = blockGUI.BlockId;
                         pd.port_base.portIdx = blockGUI.AudioSources[i].PortIndex;
-                        pd.port_base.portType = (int)CodecTranslator.port_type.AUDIO_SOURCE;
+                        pd.port_base.portType = (int)CodecTranslator.port_type.Audiosource;
                         pd.description = blockGUI.AudioSources[i].UserDescription;
                         pd.port_base.strLen = pd.description.Length;
                         portDescriptions.Add(pd);
@@ -310,7 +308,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         pd.port_base.stackId = blockGUI.StackId;
                         pd.port_base.blockId = blockGUI.BlockId;
                         pd.port_base.portIdx = blockGUI.ControlSinks[i].PortIndex;
-                        pd.port_base.portType = (int)CodecTranslator.port_type.CONTROL_SINK;
+                        pd.port_base.portType = (int)CodecTranslator.port_type.Controlsink;
                         pd.description = blockGUI.ControlSinks[i].UserDescription;
                         pd.port_base.strLen = pd.description.Length;
                         portDescriptions.Add(pd);
@@ -343,7 +341,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         pd.port_base.stackId = blockGUI.StackId;
                         pd.port_base.blockId = blockGUI.BlockId;
                         pd.port_base.portIdx = blockGUI.ControlSources[i].PortIndex;
-                        pd.port_base.portType = (int)CodecTranslator.port_type.CONTROL_SOURCE;
+                        pd.port_base.portType = (int)CodecTranslator.port_type.Controlsource;
                         pd.description = blockGUI.ControlSources[i].UserDescription;
                         pd.port_base.strLen = pd.description.Length;
                         portDescriptions.Add(pd);
@@ -403,14 +401,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             DSPLibrary.PortType type = portTypeGUI;
             switch (type)
             {
-                case DSPLibrary.PortType.AudioHardwareInputSink: return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case DSPLibrary.PortType.AudioSink: return PortType.PortTypeEnumType.EnumType.audioSink;
-                case DSPLibrary.PortType.LogicHardwareInputSink: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                case DSPLibrary.PortType.AnalogSink: return PortType.PortTypeEnumType.EnumType.analogSink;
-                case DSPLibrary.PortType.LogicSink: return PortType.PortTypeEnumType.EnumType.logicSink;
-                case DSPLibrary.PortType.AnalogHardwareInputSink: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case DSPLibrary.PortType.SerialSink: return PortType.PortTypeEnumType.EnumType.serialSink;
-                case DSPLibrary.PortType.SerialSource: return PortType.PortTypeEnumType.EnumType.serialSource;
+                case DSPLibrary.PortType.AudioHardware: return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
+                case DSPLibrary.PortType.AudioLine: return PortType.PortTypeEnumType.EnumType.audioSink;
+                case DSPLibrary.PortType.ControlLogicHardware: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
+                case DSPLibrary.PortType.ControlLevel: return PortType.PortTypeEnumType.EnumType.analogSink;
+                case DSPLibrary.PortType.ControlLogic: return PortType.PortTypeEnumType.EnumType.logicSink;
+                case DSPLibrary.PortType.ControlLevelHardware: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
+                case DSPLibrary.PortType.ControlSerial: return PortType.PortTypeEnumType.EnumType.serialSink;
 
                 default: System.Diagnostics.Trace.WriteLine("PortType not found");
                     return PortType.PortTypeEnumType.EnumType.audioSink;
@@ -428,25 +425,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             {
                 case PortType.PortTypeEnumType.EnumType.analogSink:
                 case PortType.PortTypeEnumType.EnumType.analogSource:
-                    return DSPLibrary.PortType.AnalogSink;
+                    return DSPLibrary.PortType.ControlLevel;
 
                 case PortType.PortTypeEnumType.EnumType.audioSink:
                 case PortType.PortTypeEnumType.EnumType.audioSource:
-                    return DSPLibrary.PortType.AudioSink;
+                    return DSPLibrary.PortType.AudioLine;
 
                 case PortType.PortTypeEnumType.EnumType.logicSink:
                 case PortType.PortTypeEnumType.EnumType.logicSource:
-                    return DSPLibrary.PortType.LogicSink;
-                case PortType.PortTypeEnumType.EnumType.serialSink: return DSPLibrary.PortType.SerialSink;
+                    return DSPLibrary.PortType.ControlLogic;
+                case PortType.PortTypeEnumType.EnumType.serialSink: return DSPLibrary.PortType.ControlSerial;
                 // serialSource decodes to SerialSink even though the editor has its own
                 // SerialSource value, which toPortTypeBN encodes as serialSource.
-                case PortType.PortTypeEnumType.EnumType.serialSource: return DSPLibrary.PortType.SerialSink;
+                case PortType.PortTypeEnumType.EnumType.serialSource: return DSPLibrary.PortType.ControlSerial;
 
-                case PortType.PortTypeEnumType.EnumType.audioHardwareInputSink: return DSPLibrary.PortType.AudioHardwareInputSink;
+                case PortType.PortTypeEnumType.EnumType.audioHardwareInputSink: return DSPLibrary.PortType.AudioHardware;
                 case PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return DSPLibrary.PortType.AudioHardwareInputSink;
+                    return DSPLibrary.PortType.AudioHardware;
                 // The four logic hardware types decode to AnalogHardwareInputSink, and the two
                 // analog hardware types below decode to LogicHardwareInputSink; toPortTypeBN maps
                 // those editor types back to the matching names, so changing one side changes how
@@ -455,10 +452,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 case PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return DSPLibrary.PortType.AnalogHardwareInputSink;
+                    return DSPLibrary.PortType.ControlLevelHardware;
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return DSPLibrary.PortType.LogicHardwareInputSink;
+                    return DSPLibrary.PortType.ControlLogicHardware;
                 
                 // Any device value not listed stops the whole decode with an exception, unlike the
                 // encode direction, which only logs and falls back.
@@ -482,8 +479,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             // common block properties, which also collect any port descriptions on this block.
             BlockControlInput controlInput = new BlockControlInput();
             controlInput.Value = new BlockControlInput.BlockControlInputSequenceType();
-            controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.Max, 0, 0);
-            controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.Min, 0, 0);
+            controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.Level, 0, 0);
+            controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.Level, 0, 0);
             controlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
             controlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
             controlInput.Value.CommonProperties = getBlockProperties_bn(block);

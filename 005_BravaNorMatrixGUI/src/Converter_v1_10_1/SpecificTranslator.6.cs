@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
 {
@@ -254,7 +255,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 SetCommonBlockProperties(ethernetInputBlock, it.Current.Value.CommonProperties);
                 // This assignment runs after the common properties are applied, so no later step
                 // in this loop changes the sink's port type.
-                ethernetInputBlock.ControlSinks[0].PortType = PortType.LogicInput;
+                ethernetInputBlock.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(ethernetInputBlock);
             }
@@ -279,7 +280,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 SetCommonBlockProperties(ethernetOutputBlock, it.Current.Value.CommonProperties);
                 // This mirrors the input case: the first control source is forced to LogicOutput
                 // after the common properties are set.
-                ethernetOutputBlock.ControlSources[0].PortType = PortType.LogicOutput;
+                ethernetOutputBlock.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(ethernetOutputBlock);
             }
@@ -303,7 +304,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             NetPort portBN = new NetPort();
             // The destination port is a single value at index 0, 0. setPortParam writes it back to
             // the same place.
-            portBN.Value = blockGUI.GetParameterValue(ParameterType.DstPort, 0, 0);
+            portBN.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
             return portBN;
         }
@@ -312,7 +313,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
         {
             // The (int) cast truncates the encoded port value to the block's integer parameter.
-            blockGUI.SetParameter(ParameterType.DstPort, 0, 0, (int)portBN.Value);
+            blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
         }
 
         // Get the port type from a ethernet interface block and convert it to a NetPortType class
@@ -322,7 +323,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             portTypeBN.Value = new NetPortType.NetPortTypeEnumType();
             // The cast passes the stored integer through unchecked. The same holds for the
             // transport protocol cast below.
-            portTypeBN.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortType, 0, 0);
+            portTypeBN.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
             return portTypeBN;
         }
@@ -330,7 +331,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         // Set the port type from a NetPortType class into a ethernet interface block
         private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PortType, 0, 0, (int)portTypeBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int)portTypeBN.Value.Value);
         }
 
         // Get the transport protocol from a ethernet interface block and convert it to a NetTransportProtocol class
@@ -338,7 +339,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             NetTransportProtocol protocolBN = new NetTransportProtocol();
             protocolBN.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
-            protocolBN.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocol, 0, 0);
+            protocolBN.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
             return protocolBN;
         }
@@ -346,7 +347,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         // Set the transport protocol from a NetTransportProtocol class into a ethernet interface block
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.TransportProtocol, 0, 0, (int)protocolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int)protocolBN.Value.Value);
         }
         #endregion
 
@@ -383,11 +384,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // a bistable.
                 if (it.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() && it.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
                 {
-                    flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.Monostable);
+                    flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
                 }
                 else
                 {
-                    flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.Bistable);
+                    flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
                 }
 
                 // The common properties are applied to a block whose type is already fixed, so its

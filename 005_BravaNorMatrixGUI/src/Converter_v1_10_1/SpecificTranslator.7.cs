@@ -5,9 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPProcessingBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPTypes;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
 {
@@ -22,8 +21,8 @@ private static BlockLogicToSerial GetLogicToSerialBlock_bn(DSPLogicToSerialBlock
 		{
 			BlockLogicToSerial blockBN = new BlockLogicToSerial();
 			blockBN.Value = new BlockLogicToSerial.BlockLogicToSerialSequenceType();
-			blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.valLogicToSerialStringControlOff, 0, 0);
-			blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.valLogicToSerialStringControlOn, 0, 0);
+			blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
+			blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
 			blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 		return blockBN;
 		}
@@ -45,8 +44,8 @@ private static void CreateLogicToSerialStack(DSPStack controlStack, ICollection<
 				// anything the common step wrote to the same parameter.
 				SetCommonBlockProperties(blockGUI, blocksEnum.Current.Value.CommonProperties);
 				// SET UNIQUE PROPERTIES
-				blockGUI.SetStringParameter(ParameterType.valLogicToSerialStringControlOff, 0, 0, blocksEnum.Current.Value.StringForFalse.Value);
-				blockGUI.SetStringParameter(ParameterType.valLogicToSerialStringControlOn, 0, 0, blocksEnum.Current.Value.StringForTrue.Value);
+				blockGUI.SetStringParameter(ParameterType.StringForFalse, 0, 0, blocksEnum.Current.Value.StringForFalse.Value);
+				blockGUI.SetStringParameter(ParameterType.StringForTrue, 0, 0, blocksEnum.Current.Value.StringForTrue.Value);
 				// ADD BLOCK TO STACK
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -106,7 +105,7 @@ private static void CreateRS232InputStack(DSPStack controlStack, ICollection<Blo
 				blockGUI = new DSPRS232InputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blocksEnum.Current.Value.CommonProperties);
 				// SET UNIQUE PROPERTIES
-				blockGUI.ControlSinks[0].PortType = PortType.pserial;
+				blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 				// ADD BLOCK TO STACK
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -125,7 +124,7 @@ private static void CreateRS232OutputStack(DSPStack controlStack, ICollection<Bl
 				blockGUI = new DSPRS232OutputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blocksEnum.Current.Value.CommonProperties);
 				// SET UNIQUE PROPERTIES
-				blockGUI.ControlSources[0].PortType = PortType.pserial;
+				blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 				// ADD BLOCK TO STACK
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -138,14 +137,14 @@ private static RS232FlowControl getRS232FlowControl_bn(DSPRS232InterfaceBlock bl
 		{
 			RS232FlowControl flowcontrolBN = new RS232FlowControl();
 			flowcontrolBN.Value = new RS232FlowControl.RS232FlowControlEnumType();
-			flowcontrolBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.valUARTFlowControl, indexIn, indexOut);
+			flowcontrolBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlowControlRS232, indexIn, indexOut);
 		return flowcontrolBN;
 		}
 private static void setRS232FlowControlParam(RS232FlowControl flowcontrolBN, DSPRS232InterfaceBlock blockGUI)
 		{
 			// Decoding casts the enum back to int, the inverse of the encoding cast, always
 			// writing at index 0,0.
-			blockGUI.SetParameter(ParameterType.valUARTFlowControl, 0, 0, (int)flowcontrolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
 		}
 		#endregion
 		#region RS485Interface
@@ -195,7 +194,7 @@ private static void CreateRS485InputStack(DSPStack controlStack, ICollection<Blo
 				blockGUI = new DSPRS485InputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blocksEnum.Current.Value.CommonProperties);
 				// SET UNIQUE PROPERTIES
-				blockGUI.ControlSinks[0].PortType = PortType.pserial;
+				blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 				// ADD BLOCK TO STACK
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -210,7 +209,7 @@ private static void CreateRS485OutputStack(DSPStack controlStack, ICollection<Bl
 				blockGUI = new DSPRS485OutputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blocksEnum.Current.Value.CommonProperties);
 				// SET UNIQUE PROPERTIES
-				blockGUI.ControlSources[0].PortType = PortType.pserial;
+				blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 				// ADD BLOCK TO STACK
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -256,7 +255,7 @@ private static LstSerialControlTextValue getLstSerialControlTextValue_bn(DSPSeri
 			// added.
 			SerialControlTextValue stringBN = new SerialControlTextValue();
 			stringBN = new SerialControlTextValue();
-			stringBN.Value = blockGUI.GetParameterString(ParameterType.valSerialToLogicString, 0, 0);
+			stringBN.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
 			lstStringBN.Value.Add(stringBN);
 		return lstStringBN;
 		}
@@ -274,7 +273,7 @@ private static void setSerialControlTextParam(LstSerialControlTextValue lstStrin
 			if(stringValues.Length == 0) stringValues = new String[1]; // no values supplied - need at least one string placeholder
 			// Only the first string is applied; any further entries in the list are read into the
 			// array but never reach the block.
-			blockGUI.SetStringParameter(ParameterType.valSerialToLogicString, 0, 0, stringValues[0]);
+			blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, stringValues[0]);
 		}
 		#endregion
 		#region SingleParameter
@@ -283,12 +282,12 @@ private static void setSerialControlTextParam(LstSerialControlTextValue lstStrin
 private static Attack getAttack_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			Attack attackBN = new Attack();
-			attackBN.Value = blockGUI.GetParameterValue(ParameterType.valAttack, indexIn, indexOut);
+			attackBN.Value = blockGUI.GetParameterValue(ParameterType.Attack, indexIn, indexOut);
 		return attackBN;
 		}
 private static void setAttackParam(Attack attackBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valAttack, 0, 0, (int)attackBN.Value);
+		blockGUI.SetParameter(ParameterType.Attack, 0, 0, (int)attackBN.Value);
 		}
 //BYPASS
 private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -310,12 +309,12 @@ private static void setBypassParam(Bypass bypassBN, DSPBlock blockGUI, Parameter
 private static UARTDatabits getUARTDatabits_bn(DSPBlock blockGUI)
 		{
 			UARTDatabits databitsBN = new UARTDatabits();
-			databitsBN.Value = blockGUI.GetParameterValue(ParameterType.valUARTDatabits, 0, 0);
+			databitsBN.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
 		return databitsBN;
 		}
 private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valUARTDatabits, 0, 0, (int)databitsBN.Value);
+		blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
 		}
 //DELAY
 private static Delay getDelayParam_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -333,12 +332,12 @@ private static void setDelayParam(Delay delayBN, DSPBlock blockGUI, ParameterTyp
 private static Fade getFade_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			Fade fadeBN = new Fade();
-			fadeBN.Value = blockGUI.GetParameterValue(ParameterType.valFade, indexIn, indexOut);
+			fadeBN.Value = blockGUI.GetParameterValue(ParameterType.Fade, indexIn, indexOut);
 		return fadeBN;
 		}
 private static void setFadeParam(Fade fadeBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valFade, 0, 0, (int)fadeBN.Value);
+		blockGUI.SetParameter(ParameterType.Fade, 0, 0, (int)fadeBN.Value);
 		}
 //FilterDesignSingleFilter
 private static FilterDesignSingleFilter getFilterDesignSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -346,23 +345,23 @@ private static FilterDesignSingleFilter getFilterDesignSingleFilter_bn(DSPBlock 
 			FilterDesignSingleFilter filterDesignSingleFilterBN = new FilterDesignSingleFilter();
 			filterDesignSingleFilterBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
 			// Enum cast from the stored integer; both sides must use the same numbering.
-			filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.valFDFilterDesign, indexIn, indexOut);
+			filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 		return filterDesignSingleFilterBN;
 		}
 private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.valFDFilterDesign, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
 		}
 //FilterOrder
 private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			FilterOrder filterOrderBN = new FilterOrder();
-			filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.valFDFilterOrder, indexIn, indexOut);
+			filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
 		return filterOrderBN;
 		}
 private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valFDFilterOrder, 0, 0, (int)filterOrderBN.Value);
+		blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, (int)filterOrderBN.Value);
 		}
 //FilterTypeSingleFilter
 private static FilterTypeSingleFilter getFilterTypeSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -370,23 +369,23 @@ private static FilterTypeSingleFilter getFilterTypeSingleFilter_bn(DSPBlock bloc
 			FilterTypeSingleFilter filterTypeSingleFilterBN = new FilterTypeSingleFilter();
 			filterTypeSingleFilterBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
 			// Enum cast from the stored integer; both sides must use the same numbering.
-			filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.valFDFilterType, indexIn, indexOut);
+			filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 		return filterTypeSingleFilterBN;
 		}
 private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.valFDFilterType, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
 		}
 //FREQUENCY
 private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			Frequency frequencyBN = new Frequency();
-			frequencyBN.Value = blockGUI.GetParameterValue(ParameterType.valFreq, indexIn, indexOut);
+			frequencyBN.Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut);
 		return frequencyBN;
 		}
 private static void setFrequencyParam(Frequency frequencyBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valFreq, 0, 0, (int)frequencyBN.Value);
+		blockGUI.SetParameter(ParameterType.Frequency, 0, 0, (int)frequencyBN.Value);
 		}
 /// <summary>
 /// Applies a list of frequency values to one parameter type, one per input index; an empty list
@@ -420,12 +419,12 @@ private static GainLine getGainLine_bn(DSPBlock blockGUI, int indexIn, int index
 			GainLine GainLineBN = new GainLine();
 			GainLineBN.Value = new GainLine.GainLineEnumType();
 			// The line-out setting is stored as an enum; the integer is cast with no range check.
-			GainLineBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.valLineOut, indexIn, indexOut);
+			GainLineBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GainLine, indexIn, indexOut);
 		return GainLineBN;
 		}
 private static void setGainLineParam(GainLine gainLineBN, DSPBlock blockGUI)
 		{
-		blockGUI.SetParameter(ParameterType.valLineOut, 0, 0, (int)gainLineBN.Value.Value);
+		blockGUI.SetParameter(ParameterType.GainLine, 0, 0, (int)gainLineBN.Value.Value);
 		}
 /// <summary>
 /// Applies a list of gain values to one parameter type, one per input index; an empty list changes

@@ -12,7 +12,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static HoldTime getHoldTime_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             HoldTime param = new HoldTime();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtHoldTime, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.HoldTime, indexIn, indexOut);
             return param;
         }
 
@@ -22,7 +22,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         /// </summary>
         private static void setHoldTimeParam(HoldTime holdTimeBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtHoldTime, 0, 0, (int)holdTimeBN.Value);
+            blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, (int)holdTimeBN.Value);
         }
 
         /// <summary>
@@ -36,25 +36,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The cast performs no range check, so an integer with no matching enum member is kept
             // as an unnamed value.
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mtInvert, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Invert, indexIn, indexOut);
             return param;
         }
 
         private static void setInvertParam(Invert invertBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtInvert, 0, 0, (int)invertBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Invert, 0, 0, (int)invertBN.Value.Value.Value);
         }
 
         private static LevelAbsolute getLevelAbsolute_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LevelAbsolute param = new LevelAbsolute();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtLevelAbsolute, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.LevelAbsolute, indexIn, indexOut);
             return param;
         }
 
         private static void setLevelAbsoluteParam(LevelAbsolute levelBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtLevelAbsolute, 0, 0, (int)levelBN.Value);
+            blockGUI.SetParameter(ParameterType.LevelAbsolute, 0, 0, (int)levelBN.Value);
         }
 
         /// <summary>
@@ -76,13 +76,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static LookAhead getLookAhead_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LookAhead param = new LookAhead();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtLookAheadTime, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.LookAhead, indexIn, indexOut);
             return param;
         }
 
         private static void setLookAheadParam(LookAhead lookAheadBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtLookAheadTime, 0, 0, (int)lookAheadBN.Value);
+            blockGUI.SetParameter(ParameterType.LookAhead, 0, 0, (int)lookAheadBN.Value);
         }
 
         /// <summary>
@@ -172,13 +172,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             MuteForChange param = new MuteForChange();
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mtMuteOnRouteChange, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Mute, indexIn, indexOut);
             return param;
         }
 
         private static void setMuteForChangeParam(MuteForChange muteBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtMuteOnRouteChange, 0, 0, (int)muteBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Mute, 0, 0, (int)muteBN.Value.Value.Value);
         }
 
         private static PhaseReverse getPhaseReverse_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
@@ -186,13 +186,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             PhaseReverse param = new PhaseReverse();
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mtPhaseReverse, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut);
             return param;
         }
 
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtPhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -228,20 +228,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             for (int i = 0; i < lstPhaseReverseBN.Value.Count; i++)
             {
                 enumerator.MoveNext();
-                blockGUI.SetParameter(ParameterType.mtPhaseReverse, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.PhaseReverse, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
             }
         }
 
         private static PresetID getPresetID_bn(DSPLibrary.DSPBlock blockgui, int indexIn, int indexOut)
         {
             PresetID param = new PresetID();
-            param.Value = blockgui.GetParameterValue(ParameterType.mtPresetID, indexIn, indexOut);
+            param.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return param;
         }
 
         private static void setPresetIdParam(PresetID presetIdBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtPresetID, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
 
         /// <summary>
@@ -262,37 +262,37 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static Release getRelease_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Release param = new Release();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtRelease, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.Release, indexIn, indexOut);
             return param;
         }
 
         private static void setReleaseParam(Release releaseBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtRelease, 0, 0, (int)releaseBN.Value);
+            blockGUI.SetParameter(ParameterType.Release, 0, 0, (int)releaseBN.Value);
         }
 
         private static RMSWindow getRMSWindow_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             RMSWindow param = new RMSWindow();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtRMSWindowTime, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
             return param;
         }
 
         private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtRMSWindowTime, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
 
         private static QFactor getQFactor_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             QFactor param = new QFactor();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtQFactor, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.QFactor, indexIn, indexOut);
             return param;
         }
 
         private static void setQFactorParam(QFactor qFactorBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtQFactor, 0, 0, (int)qFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.QFactor, 0, 0, (int)qFactorBN.Value);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             lstSerialProtocolID.Value = new List<SerialProtocolID>();
             // The parameter's value is cast straight to int[], so it has to hold an int array when
             // this runs.
-            int[] ary = ((int[])blockGui.GetParameter(ParameterType.mtSerialProtocolID).Value);
+            int[] ary = ((int[])blockGui.GetParameter(ParameterType.SerialProtocolID).Value);
             SerialProtocolID temp;
             foreach (int intID in ary)
             {
@@ -343,7 +343,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 ary[i] = (int)enumerator.Current.Value;
 
             }
-            blockGui.GetParameter(ParameterType.mtSerialProtocolID).SetParameter(0 ,0 , ary);
+            blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0 ,0 , ary);
         }
 
 
@@ -352,13 +352,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             Sync param = new Sync();
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mtSynchMode, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Sync, indexIn, indexOut);
             return param;
         }
 
         private static void setSyncParam(Sync syncBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtSynchMode, 0, 0, (int)syncBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -380,13 +380,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         private static UARTBaudrate getUARTBaudrate_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTBaudrate param = new UARTBaudrate();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtUARTBaudrate, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut);
             return param;
         }
 
         private static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtUARTBaudrate, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
 
         /// <summary>
@@ -397,37 +397,37 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             UARTParity param = new UARTParity();
             param.Value = new UARTParity.UARTParityEnumType();
-            param.Value.Value = (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mtUARTParity, indexIn, indexOut);
+            param.Value.Value = (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut);
             return param;
         }
 
         private static void setUARTParityParam(UARTParity parityBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtUARTParity, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
 
         private static UARTStopbits getUARTStopbits_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTStopbits param = new UARTStopbits();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtUARTStopbits, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut);
             return param;
         }
 
         private static void setUARTStopbitsParam(UARTStopbits stopbitsBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtUARTStopbits, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
 
         private static Wait getWait_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Wait param = new Wait();
-            param.Value = blockGUI.GetParameterValue(ParameterType.mtWaitTime, indexIn, indexOut);
+            param.Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut);
             return param;
         }
 
         private static void setWaitParam(Wait waitBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mtWaitTime, 0, 0, (int)waitBN.Value);
+            blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int)waitBN.Value);
         }
         #endregion
 

@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_10_1;
-using Localization;
 using BravaNor.MatrixGUI.DSPLibrary;
 using Guid = BravaNor.MatrixGUI.BNCoder_v1_10_1.Guid;
 using LogEntry = BravaNor.MatrixGUI.BNCoder_v1_10_1.LogEntry;
 using WireBundle = BravaNor.MatrixGUI.BNCoder_v1_10_1.WireBundle;
 using Wire = BravaNor.MatrixGUI.BNCoder_v1_10_1.Wire;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_10_1.LinkID;
+using Preset = BravaNor.MatrixGUI.BNCoder_v1_10_1.Preset;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_10_1.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_10_1
 {
@@ -169,7 +171,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     logEntry.Value.Type.Value = new LogType.LogTypeEnumType();
                     logEntry.Value.Date.Value = project_GUI.Log[i].Date;
                     logEntry.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-                    logEntry.Value.Type.Value.Value = project_GUI.Log[i].Type;
+                    logEntry.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_10_1.LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
                     // The GUI version of each log entry is passed through unchanged.
                     logEntry.Value.Version = project_GUI.Log[i].GuiVersion;
                     project_BN.Value.LstLogEntry.Value.Add(logEntry);
@@ -373,13 +375,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         switch (currentBlock.Type)
                         {
                             // AutoLevel block
-                            case DSPBlockType.LstBlock_AutoLevel:
+                            case DSPBlockType.AutoLevel:
                                 lstAGC.Value.Add(GetAGCBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioAGCBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockAutoLevel(lstAGC);
                                 break;
 
                             // Hardware audio inputs
-                            case DSPBlockType.LstBlock_HardwareAudioInput:
+                            case DSPBlockType.AudioHardwareInput:
                                 BNCoder_v1_10_1.BlockHardwareAudioInput hardAudioInputBlock = new BlockHardwareAudioInput();
                                 hardAudioInputBlock.Value = new BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
                                 hardAudioInputBlock.Value.GainIO = new LstGainIO();
@@ -398,7 +400,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Hardware audio outputs
-                            case DSPBlockType.LstBlock_HardwareAudioOutput:
+                            case DSPBlockType.AudioHardwareOutput:
                                 BNCoder_v1_10_1.BlockHardwareAudioOutput hardAudioOutputBlock = new BlockHardwareAudioOutput();
                                 hardAudioOutputBlock.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
                                 hardAudioOutputBlock.Value.GainIO = new LstGainIO();
@@ -413,39 +415,39 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Audio inputs
-                            case DSPBlockType.LstBlock_AudioInput:
+                            case DSPBlockType.AudioInput:
                                 lstAudioInputBlock.Value.Add(GetAudioInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockAudioInput(lstAudioInputBlock);
                                 break;
 
                             // AudioOutput block
-                            case DSPBlockType.LstBlock_AudioOutput:
+                            case DSPBlockType.AudioOutput:
                                 lstAudioOutputBlock.Value.Add(GetAudioOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioOutputBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockAudioOutput(lstAudioOutputBlock);
                                 break;
 
                             // AutoMixer block
-                            case DSPBlockType.LstBlock_AutoMixer:
+                            case DSPBlockType.AutoMixer:
                                 lstAutomixer.Value.Add(GetAutomixerBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockAutoMixer(lstAutomixer);
                                 break;
 
                             // Cobranet Audio Input block
-                            case DSPBlockType.LstBlock_CobraInput:
+                            case DSPBlockType.CobranetAudioInput:
                                 lstCobraInput.Value.Add(GetCobranetInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPCobranetAudioInputBundleBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockCobraInput(lstCobraInput);
                                 containsCobra = true;
                                 break;
 
                             // Cobranet Audio Output block
-                            case DSPBlockType.LstBlock_CobraOutput:
+                            case DSPBlockType.CobranetAudioOutput:
                                 lstCobraOutput.Value.Add(GetCobranetOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockCobraOutput(lstCobraOutput);
                                 containsCobra = true;
                                 break;
 
                             // Ethernet Audio Input block
-                            case DSPBlockType.LstBlock_HardwareNetworkAudioInput:
+                            case DSPBlockType.CobranetHardwareInput:
                                 BNCoder_v1_10_1.BlockHardwareNetworkAudioInput ethernetAudioInputBlock = new BlockHardwareNetworkAudioInput();
                                 ethernetAudioInputBlock.Value = new BlockHardwareNetworkAudioInput.BlockHardwareNetworkAudioInputSequenceType();
                                 containsEthernetInput = false;
@@ -453,7 +455,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Ethernet Audio Output block
-                            case DSPBlockType.LstBlock_HardwareNetworkAudioOutput:
+                            case DSPBlockType.CobranetHardwareOutput:
                                 BNCoder_v1_10_1.BlockHardwareNetworkAudioOutput ethernetAudioOutputBlock = new BlockHardwareNetworkAudioOutput();
                                 ethernetAudioOutputBlock.Value = new BlockHardwareNetworkAudioOutput.BlockHardwareNetworkAudioOutputSequenceType();
                                 containsEthernetInput = false;
@@ -461,67 +463,67 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Crossover block
-                            case DSPBlockType.LstBlock_Crossover:
+                            case DSPBlockType.Crossover:
                                 lstCrossover.Value.Add(GetCrossoverBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioCrossoverBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockCrossover(lstCrossover);
                                 break;
 
                             // Delay block
-                            case DSPBlockType.LstBlock_Delay:
+                            case DSPBlockType.Delay:
                                 lstDelay.Value.Add(GetDelayBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioDelayBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockAudioDelay(lstDelay);
                                 break;
 
                             // Ducker block
-                            case DSPBlockType.LstBlock_Ducker:
+                            case DSPBlockType.Ducker:
                                 lstDucker.Value.Add(GetDuckerBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioDuckerBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockDucker(lstDucker);
                                 break;
 
                             // Dynamics block
-                            case DSPBlockType.LstBlock_Dynamics:
+                            case DSPBlockType.Dynamics:
                                 lstDynamic.Value.Add(GetDynamicBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioDynamicsBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockDynamics(lstDynamic);
                                 break;
 
                             // Equalizer block
-                            case DSPBlockType.LstBlock_Equalizer:
+                            case DSPBlockType.EQ:
                                 lstEQ.Value.Add(GetEQBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioEQBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockEqualizer(lstEQ);
                                 break;
 
                             // Filter block
-                            case DSPBlockType.LstBlock_Filter:
+                            case DSPBlockType.Filter:
                                 lstFilter.Value.Add(GetFilterBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioFilterBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockFilter(lstFilter);
                                 break;
 
                             // Generator block
-                            case DSPBlockType.LstBlock_Generator:
+                            case DSPBlockType.Generator:
                                 lstGenerator.Value.Add(GetGeneratorBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioGeneratorBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockGenerator(lstGenerator);
                                 break;
 
                             // Level block
-                            case DSPBlockType.LstBlock_Level:
+                            case DSPBlockType.Level:
                                 lstLevel.Value.Add(GetLevelBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioLevelBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLevel(lstLevel);
                                 break;
 
                             // Level to logic block
-                            case DSPBlockType.LstBlock_LevelToLogic:
+                            case DSPBlockType.LevelToLogic:
                                 lstLevelToLogic.Value.Add(GetLevelToLogicBlock_bn((DSPLibrary.DSPAudioBlocks.DSPLogicLevelToLogicBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLevelToLogic(lstLevelToLogic);
                                 break;
 
                             // Mixer block
-                            case DSPBlockType.LstBlock_Mixer:
+                            case DSPBlockType.Mixer:
                                 lstMixer.Value.Add(GetMixerBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioMixerBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockMixer(lstMixer);
                                 break;
 
                             // Stereo subtractor block
-                            case DSPBlockType.LstBlock_StereoSubtractor:
+                            case DSPBlockType.StereoSubtractor:
                                 BNCoder_v1_10_1.BlockStereoSubtractor stereoSubtractorBlock = new BlockStereoSubtractor();
                                 stereoSubtractorBlock.Value = new BlockStereoSubtractor.BlockStereoSubtractorSequenceType();
                                 stereoSubtractorBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -530,13 +532,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // VU-Meter block
-                            case DSPBlockType.LstBlock_VUMeter:
+                            case DSPBlockType.VUMeter:
                                 lstVUMeter.Value.Add(GetVUMeterBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioVUMeterBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockVUMeter(lstVUMeter);
                                 break;
 
                             // Reverb block
-                            case DSPBlockType.LstBlock_Reverb:
+                            case DSPBlockType.Reverb:
                                 // Meeting this block type aborts the whole conversion, and no
                                 // partial project is returned.
                                 throw new Exception("Reverb block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
@@ -758,7 +760,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                         switch (currentBlock.Type)
                         {
                             // HardwareControlInput block
-                            case DSPBlockType.LstBlock_HardwareControlInput:
+                            case DSPBlockType.AnalogControlHardwareInput:
                                 BNCoder_v1_10_1.BlockHardwareControlInput controlInputBlock = new BlockHardwareControlInput();
                                 controlInputBlock.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 controlInputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -767,19 +769,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Analog Control Input block
-                            case DSPBlockType.LstBlock_ControlInput:
+                            case DSPBlockType.AnalogControlInput:
                                 lstControlInput.Value.Add(GetAnalogControlInputBlock_bn((DSPLibrary.DSPControlBlocks.DSPControlInputBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockControlInput(lstControlInput);
                                 break;
 
                             // DMX Control block
-                            case DSPBlockType.LstBlock_DMXControl:
+                            case DSPBlockType.DmxControl:
                                 lstDMXControl.Value.Add(GetDmxControlBlock_bn((DSPLibrary.DSPControlBlocks.DSPDmxControlBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockDMXControl(lstDMXControl);
                                 break;
 
                             // TCPInput block
-                            case DSPBlockType.LstBlock_TCPInput:
+                            case DSPBlockType.EthernetInput:
                                 BNCoder_v1_10_1.BlockTCPInput tcpInputBlock = new BlockTCPInput();
                                 tcpInputBlock.Value = new BlockTCPInput.BlockTCPInputSequenceType();
                                 tcpInputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -788,13 +790,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // EthernetInterface block
-                            case DSPBlockType.LstBlock_NetworkInterface:
+                            case DSPBlockType.EthernetInterface:
                                 lstNetworkInterfaceBlock.Value.Add(GetEthernetInterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPEthernetInterfaceBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockNetworkInterface(lstNetworkInterfaceBlock);
                                 break;
 
                             // TCPOutput block
-                            case DSPBlockType.LstBlock_TCPOutput:
+                            case DSPBlockType.EthernetOutput:
                                 BNCoder_v1_10_1.BlockTCPOutput tcpOutputBlock = new BlockTCPOutput();
                                 tcpOutputBlock.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
                                 tcpOutputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -803,13 +805,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // Flipflop block
-                            case DSPBlockType.LstBlock_Flipflop:
+                            case DSPBlockType.Flipflop:
                                 lstFlipflop.Value.Add(GetFlipFlopBlock_bn((DSPLibrary.DSPControlBlocks.DSPFlipflopBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockFlipflop(lstFlipflop);
                                 break;
 
                             // HardwareLogicInput block
-                            case DSPBlockType.LstBlock_HardwareLogicInput:
+                            case DSPBlockType.LogicHardwareInput:
                                 BNCoder_v1_10_1.BlockHardwareLogicInput hardwareLogicInputBlock = new BlockHardwareLogicInput();
                                 hardwareLogicInputBlock.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
                                 hardwareLogicInputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -818,7 +820,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // HardwareLogicOutput block
-                            case DSPBlockType.LstBlock_HardwareLogicOutput:
+                            case DSPBlockType.LogicHardwareOutput:
                                 BNCoder_v1_10_1.BlockHardwareLogicOutput hardwareLogicOutputBlock = new BlockHardwareLogicOutput();
                                 hardwareLogicOutputBlock.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
                                 hardwareLogicOutputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -827,31 +829,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // LogicInput block
-                            case DSPBlockType.LstBlock_LogicInput:
+                            case DSPBlockType.LogicInput:
                                 lstLogicInput.Value.Add(GetLogicInputBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicInputBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLogicInput(lstLogicInput);
                                 break;
 
                             // LogicOutput block
-                            case DSPBlockType.LstBlock_LogicOutput:
+                            case DSPBlockType.LogicOutput:
                                 lstLogicOutput.Value.Add(GetLogicOutputBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicOutputBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLogicOutput(lstLogicOutput);
                                 break;
 
                             // LogicPreset block
-                            case DSPBlockType.LstBlock_LogicPreset:
+                            case DSPBlockType.LogicPreset:
                                 lstLogicPreset.Value.Add(GetLogicPresetBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicPresetBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLogicPreset(lstLogicPreset);
                                 break;
 
                             // LogicToSerial block
-                            case DSPBlockType.LstBlock_LogicToSerial:
+                            case DSPBlockType.LogicToSerial:
                                 lstLogicToSerial.Value.Add(GetLogicToSerialBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicToSerialBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockLogicToSerial(lstLogicToSerial);
                                 break;
 
                             // Negator block
-                            case DSPBlockType.LstBlock_Negator:
+                            case DSPBlockType.Negator:
                                 BNCoder_v1_10_1.BlockLogicNegator negatorBlock = new BlockLogicNegator();
                                 negatorBlock.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 negatorBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -860,7 +862,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // RS232Input block
-                            case DSPBlockType.LstBlock_RS232Input:
+                            case DSPBlockType.RS232Input:
                                 BNCoder_v1_10_1.BlockRS232Input rs232InputBlock = new BlockRS232Input();
                                 rs232InputBlock.Value = new BlockRS232Input.BlockRS232InputSequenceType();
                                 rs232InputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -869,13 +871,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             //  RS232Interface block
-                            case DSPBlockType.LstBlock_RS232Interface:
+                            case DSPBlockType.RS232Interface:
                                 lstRS232Interface.Value.Add(GetRS232InterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPRS232InterfaceBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockRS232Interface(lstRS232Interface);
                                 break;
 
                             // RS232Output block
-                            case DSPBlockType.LstBlock_RS232Output:
+                            case DSPBlockType.RS232Output:
                                 BNCoder_v1_10_1.BlockRS232Output rs232OutputBlock = new BlockRS232Output();
                                 rs232OutputBlock.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
                                 rs232OutputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -884,7 +886,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // RS485Input block
-                            case DSPBlockType.LstBlock_RS485Input:
+                            case DSPBlockType.RS485Input:
                                 BNCoder_v1_10_1.BlockRS485Input rs485InputBlock = new BlockRS485Input();
                                 rs485InputBlock.Value = new BlockRS485Input.BlockRS485InputSequenceType();
                                 rs485InputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -893,13 +895,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // RS485Interface block
-                            case DSPBlockType.LstBlock_RS485Interface:
+                            case DSPBlockType.RS485Interface:
                                 lstRS4858Interface.Value.Add(GetRS485InterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPRS485InterfaceBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockRS485Interface(lstRS4858Interface);
                                 break;
 
                             // RS485Output block
-                            case DSPBlockType.LstBlock_RS485Output:
+                            case DSPBlockType.RS485Output:
                                 BNCoder_v1_10_1.BlockRS485Output rs485OutputBlock = new BlockRS485Output();
                                 rs485OutputBlock.Value = new BlockRS485Output.BlockRS485OutputSequenceType();
                                 rs485OutputBlock.Value.CommonProperties = getBlockProperties_bn(currentBlock);
@@ -908,35 +910,27 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                                 break;
 
                             // SerialToLogic block
-                            case DSPBlockType.LstBlock_SerialToLogic:
+                            case DSPBlockType.SerialToLogic:
                                 lstSerialToLogic.Value.Add(GetSerialToLogicBlock_bn((DSPLibrary.DSPControlBlocks.DSPSerialToLogicBlock)currentBlock));
                                 stack.Value.LstBlock.Value.selectLstBlockSerialToLogic(lstSerialToLogic);
                                 break;
 
                             // LogicDelay block
-                            case DSPBlockType.LstBlock_LogicDelay:
+                            case DSPBlockType.LogicDelay:
                                 // These control block types abort the whole conversion in the same
                                 // way as the reverb block.
                                 throw new Exception("Logic Delay Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
                             // LogicFunction block
-                            case DSPBlockType.LstBlock_LogicFunction:
+                            case DSPBlockType.LogicFunction:
                                 throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
                             // LogicScheduler block
-                            case DSPBlockType.LstBlock_LogicScheduler:
+                            case DSPBlockType.LogicScheduler:
                                 throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
                             // These types fall through to the default. They make the control stack
                             // null, which leaves it out rather than raising an error.
-                            case DSPBlockType.LstBlock_Node:
-                            case DSPBlockType.LstBlock_Serial:
-                            case DSPBlockType.LstBlock_DFI:
-                            case DSPBlockType.LstBlock_Helios:
-                            case DSPBlockType.LstBlock_PresetButton:
-                            case DSPBlockType.LstBlock_MuteButton:
-                            case DSPBlockType.LstBlock_MuteLamp:
-                            case DSPBlockType.LstBlock_Potentiometer:
 
                             default:
                                 System.Diagnostics.Trace.WriteLine("Could not translate block.");
@@ -1008,7 +1002,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     wireBundle.Value.Type = new WireBundleType();
                     wireBundle.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
                     wireBundle.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wireBundle.Value.Type.Value.Value = dspWireBundle.Type;
+                    wireBundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_10_1.WireBundleType.WireBundleTypeEnumType.EnumType)dspWireBundle.Type;
 
                     BNCoder_v1_10_1.Wire wire = new Wire();
                     wire.Value = new Wire.WireSequenceType();
@@ -1078,7 +1072,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     wireBundle.Value.Type = new WireBundleType();
                     wireBundle.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
                     wireBundle.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wireBundle.Value.Type.Value.Value = dspWireBundle.Type;
+                    wireBundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_10_1.WireBundleType.WireBundleTypeEnumType.EnumType)dspWireBundle.Type;
 
                     BNCoder_v1_10_1.Wire wire = new Wire();
                     wire.Value = new Wire.WireSequenceType();
@@ -1330,7 +1324,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             {
                 // The show-layers property is a header with length 0 and no payload. Its presence
                 // alone carries the setting, and it is written only when labels are shown.
-                gui_property_header header = new gui_property_header(gui_project_properties.gui_show_layers, 0);
+                gui_property_header header = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                 try
                 {
                     System.Runtime.InteropServices.Marshal.StructureToPtr((object)header, propPtr, true);
@@ -1353,7 +1347,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 int stringLen;
                 // A single header is reused for all descriptions. Its length is set per entry
                 // because each description text has a different size.
-                gui_property_header header = new gui_property_header(gui_project_properties.gui_block_desc);
+                gui_property_header header = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
 
                 foreach (block_description bd in blockDescs)
                 {
@@ -1404,7 +1398,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 IntPtr stackInfoPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_stack_info);
                 // Stack runtime records have a fixed payload size, so one header with length
                 // len_stack_info serves every entry.
-                gui_property_header header = new gui_property_header(gui_project_properties.gui_stack_info, len_stack_info);
+                gui_property_header header = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
                 foreach (stack_run_time_info stackInfoGui in stackRunInfo)
                 {
                     try
@@ -1431,7 +1425,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 IntPtr wirebundleInfoPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_wirebundle_info);
                 // Wire bundle runtime records also have a fixed payload size, set once in the
                 // header.
-                gui_property_header header = new gui_property_header(gui_project_properties.gui_wirebundle_info, len_wirebundle_info);
+                gui_property_header header = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
                 foreach (wirebundle_run_time_info wireBdlInfoGui in wireBundleRunInfo)
                 {
                     try
@@ -1461,7 +1455,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 int stringLen;
                 // Port descriptions use the same layout as block descriptions: header, port base,
                 // then the ANSI text without a terminator.
-                gui_property_header header = new gui_property_header(gui_project_properties.gui_port_desc);
+                gui_property_header header = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
 
                 foreach (port_description pd in portDescriptions)
                 {

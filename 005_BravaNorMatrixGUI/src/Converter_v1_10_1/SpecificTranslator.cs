@@ -5,9 +5,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
     using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
     using BNCoder = BravaNor.MatrixGUI.BNCoder_v1_10_1;
     using Converter = BravaNor.MatrixGUI.Converter_v1_10_1;
-    using DB = BravaNor.MatrixGUI.DSPLibrary.DefaultBlocks;
     using DSPAudioBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-    using EnumDatabase = BravaNor.MatrixGUI.DSPLibrary.EnumDatabase;
     using ParameterType = BravaNor.MatrixGUI.DSPLibrary.ParameterType;
     using Port = BravaNor.MatrixGUI.DSPLibrary.Port;
 
@@ -15,7 +13,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
     {
         #region Custom Static Fields
         private static List<port_description> portDescriptions;
-        private static List<TypeTag> typeTagList;
         #endregion
 
         #region Custom Conversion Functions
@@ -28,15 +25,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             // Every AGC parameter is read at input and output index 0; the AGC has a single value
             // per parameter in this format.
             agcBN.Value.Attack = getAttack_bn(block, 0, 0);
-            agcBN.Value.Bypass = getBypass_bn(block, ParameterType.AGCBypassBool, 0, 0);
+            agcBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             agcBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            agcBN.Value.Ratio = getRatio_bn(block, ParameterType.AGCRatioDecimal, 0, 0);
+            agcBN.Value.Ratio = getRatio_bn(block, ParameterType.Ratio, 0, 0);
             agcBN.Value.Release = getRelease_bn(block, 0, 0);
             agcBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            agcBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.AGCThresholdDecibels, 0, 0);
+            agcBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
             // Threshold and target threshold share one getter and differ only by ParameterType, so
             // swapping the two types would exchange the values without any error.
-            agcBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.AGCThresholdTargetDecibels, 0, 0);
+            agcBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
             
             agcBN.Value.CommonProperties = getBlockProperties_bn(block);
             return agcBN;
@@ -59,15 +56,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 SetCommonBlockProperties(AGC, enumerator.Current.Value.CommonProperties);
 
                 setAttackParam(enumerator.Current.Value.Attack, AGC);
-                setBypassParam(enumerator.Current.Value.Bypass, AGC, ParameterType.AGCBypassBool);
+                setBypassParam(enumerator.Current.Value.Bypass, AGC, ParameterType.Bypass);
                 setLookAheadParam(enumerator.Current.Value.LookAhead, AGC);
-                setRatioParam(enumerator.Current.Value.Ratio, AGC, ParameterType.AGCRatioDecimal);
+                setRatioParam(enumerator.Current.Value.Ratio, AGC, ParameterType.Ratio);
                 setReleaseParam(enumerator.Current.Value.Release, AGC);
                 setRMSWindowParam(enumerator.Current.Value.RmsWindow, AGC);
                 // The same two-way split as on save: the ParameterType chooses which threshold
                 // receives the decoded value.
-                setThresholdParam(enumerator.Current.Value.ThresholdAGC, AGC, ParameterType.AGCThresholdDecibels);
-                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, AGC, ParameterType.AGCThresholdTargetDecibels);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGC, AGC, ParameterType.Threshold_AGC);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, AGC, ParameterType.Threshold_AGC_Target);
         
                 // Blocks are appended in the order they appear in the encoded collection, so that
                 // order is kept in the stack.
@@ -118,7 +115,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             // Mic gain is stored under the AudioInputGainDecibels parameter; the encoded value and
             // the model value are the same number with no unit conversion here.
-            gainMicBN.Value = blockGUI.GetParameterValue(ParameterType.AudioInputGainDecibels, indexIn, indexOut);
+            gainMicBN.Value = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn, indexOut);
             
             return gainMicBN;
         }
@@ -127,7 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             // The encoded value is cast to int before being written, so any fractional part is
             // dropped on load.
-            blockGUI.SetParameter(ParameterType.AudioInputGainDecibels, 0, 0, (int) gainMicBN.Value);
+            blockGUI.SetParameter(ParameterType.GainMic, 0, 0, (int) gainMicBN.Value);
         }
         #endregion		gainMic
         #region micLine
@@ -138,14 +135,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             
             // The model's integer is cast straight to the encoded enumeration, so the model's
             // numbering of the selection must match the enumeration's numbering.
-            micLineBN.Value.Value = (BNCoder.MicLine.MicLineEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.AudioInputMicLineSelectEnum, indexIn, indexOut);
+            micLineBN.Value.Value = (BNCoder.MicLine.MicLineEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.MicLine, indexIn, indexOut);
 
             return micLineBN;
         }
         private static void setMicLineParam(BNCoder.MicLine micLineBN, DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
             // On load the enumeration is cast back to int, the reverse of the save path.
-            blockGUI.SetParameter(ParameterType.AudioInputMicLineSelectEnum, 0, 0, (int) micLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.MicLine, 0, 0, (int) micLineBN.Value.Value);
         }
         #endregion		micLine
         #region phantomPower
@@ -160,14 +157,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 
             // As with the mic/line selection, the model's integer is taken directly as the encoded
             // enumeration member.
-            phantomPowerBN.Value.Value.Value = (BNCoder.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.AudioInputPhantomPowerEnum, indexIn, indexOut);
+            phantomPowerBN.Value.Value.Value = (BNCoder.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.PhantomPower, indexIn, indexOut);
             
             return phantomPowerBN;
         }
         
         private static void setPhantomPowerParam(BNCoder.PhantomPower phantomPowerBN, DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AudioInputPhantomPowerEnum, 0, 0, (int) phantomPowerBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhantomPower, 0, 0, (int) phantomPowerBN.Value.Value.Value);
         }
         #endregion	phantomPower
 
@@ -202,7 +199,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             
             audioOutputBN.Value.GainLine = getGainLine_bn(block, 0, 0);
             // Output mute uses the shared mute getter keyed by AudioOutputMuteBool.
-            audioOutputBN.Value.Mute = getMute_bn(block, ParameterType.AudioOutputMuteBool, 0, 0);
+            audioOutputBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
 
             audioOutputBN.Value.CommonProperties = getBlockProperties_bn(block);
             return audioOutputBN;
@@ -220,7 +217,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 SetCommonBlockProperties(audioOutput, enumerator.Current.Value.CommonProperties);
 
                 setGainLineParam(enumerator.Current.Value.GainLine, audioOutput);
-                setMuteParam(enumerator.Current.Value.Mute, audioOutput, ParameterType.AudioOutputMuteBool);
+                setMuteParam(enumerator.Current.Value.Mute, audioOutput, ParameterType.Mute);
         
                 audioStack.DSPBlocks.Add(audioOutput);
             }
@@ -309,7 +306,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             BNCoder.DecisionSecurity decisionSecurityBN = new BravaNor.MatrixGUI.BNCoder_v1_10_1.DecisionSecurity();
             
-            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixDecisionSecUnsignedInteger, indexIn, indexOut);
+            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut);
         
             return decisionSecurityBN;
         }
@@ -318,7 +315,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             // The encoded value is cast to int before storing, so a value beyond the int range
             // does not keep its magnitude.
-            blockGUI.SetParameter(ParameterType.AutomixDecisionSecUnsignedInteger, 0, 0, (int) decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int) decisionSecurityBN.Value);
         }
         #endregion	decisionSecurity
         #region inputEnabled
@@ -340,7 +337,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 inputEnabledItemBN.Value.Value = new BNCoder.InputEnabled();
                 // The enable flag for input j is read with j as the input index and 0 as the
                 // output index.
-                inputEnabledItemBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.AutomixerEnableBool, j, 0);
+                inputEnabledItemBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.InputEnabled, j, 0);
                     
                 inputEnabledListBN.Value.Add(inputEnabledItemBN);
             }
@@ -359,7 +356,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 // Each entry carries its own Index1, so the target input comes from the message
                 // rather than from list position; entries may arrive in any order, and a repeated
                 // index is simply written again, leaving the last value in place.
-                blockGUI.SetParameter(ParameterType.AutomixerEnableBool, (int) enumer.Current.Value.Index1.Value, 0, (int) enumer.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.InputEnabled, (int) enumer.Current.Value.Index1.Value, 0, (int) enumer.Current.Value.Value.Value);
             }
         }
         #endregion	inputEnabled
@@ -369,14 +366,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             BNCoder.LastMic lastMicBN = new BravaNor.MatrixGUI.BNCoder_v1_10_1.LastMic();
             
             // Last-mic is a single block-wide value, read at index 0, 0.
-            lastMicBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixLastMicBool, indexIn, indexOut);
+            lastMicBN.Value = blockGUI.GetParameterValue(ParameterType.LastMic, indexIn, indexOut);
             
             return lastMicBN;
         }
 
         private static void setLastMicParam(BNCoder.LastMic lastMicBN, DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixLastMicBool, 0, 0, (int) lastMicBN.Value);
+            blockGUI.SetParameter(ParameterType.LastMic, 0, 0, (int) lastMicBN.Value);
         }
         #endregion		lastMic
         #region levelDecay
@@ -384,14 +381,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             BNCoder.LevelDecay levelDecayBN = new BravaNor.MatrixGUI.BNCoder_v1_10_1.LevelDecay();
             
-            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixLevelDecayOffsetUnsignedInteger, indexIn, indexOut);
+            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut);
         
             return levelDecayBN;
         }
 
         private static void setLevelDecayParam(BNCoder.LevelDecay levelDecayBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixLevelDecayOffsetUnsignedInteger, 0, 0, (int) levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int) levelDecayBN.Value);
         }
         #endregion		levelDecay
         #region maxCurv
@@ -401,13 +398,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             
             // Curvature and derivative are kept as integer parameters in the model and passed
             // through without scaling.
-            maxCurvBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixerWei5MaxCurvInteger, indexIn, indexOut);
+            maxCurvBN.Value = blockGUI.GetParameterValue(ParameterType.MaxCurv, indexIn, indexOut);
             
             return maxCurvBN;
         }
         private static void setMaxCurvParam(BNCoder.MaxCurv maxCurvBN, DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixerWei5MaxCurvInteger, 0, 0, (int) maxCurvBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxCurv, 0, 0, (int) maxCurvBN.Value);
         }
         #endregion		maxCurv
         #region maxDeriv
@@ -415,13 +412,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         {
             BNCoder.MaxDeriv maxDerivBN = new BravaNor.MatrixGUI.BNCoder_v1_10_1.MaxDeriv();
             
-            maxDerivBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixerWei5MaxDerivInteger, indexIn, indexOut);
+            maxDerivBN.Value = blockGUI.GetParameterValue(ParameterType.MaxDeriv, indexIn, indexOut);
 
             return maxDerivBN;
         }
         private static void setMaxDerivParam(BNCoder.MaxDeriv maxDerivBN, DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixerWei5MaxDerivInteger, 0, 0, (int) maxDerivBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxDeriv, 0, 0, (int) maxDerivBN.Value);
         }
         #endregion		maxDeriv
         #region maxOffset
@@ -431,14 +428,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             
             // The encoded MaxOffset is taken from the weight-offset parameter, so the names differ
             // between the two sides while the value is the same.
-            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixWeightOffsetOffsetUnsignedInteger, indexIn, indexOut);
+            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut);
 
             return maxOffsetBN;
         }
         
         private static void setMaxOffsetParam(BNCoder.MaxOffset maxOffsetBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixWeightOffsetOffsetUnsignedInteger, 0, 0, (int) maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, (int) maxOffsetBN.Value);
         }
         #endregion		maxOffset
         #region maxNoM
@@ -447,13 +444,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             BNCoder.MaxNoM maxNoMBN = new BravaNor.MatrixGUI.BNCoder_v1_10_1.MaxNoM();
             
             // The maximum number of open microphones is one block-wide value.
-            maxNoMBN.Value = blockGUI.GetParameterValue(ParameterType.AutomixMaxNoM, indexIn, indexOut);
+            maxNoMBN.Value = blockGUI.GetParameterValue(ParameterType.MaxNoM, indexIn, indexOut);
             
             return maxNoMBN;
         }
         private static void setMaxNoMParam(BNCoder.MaxNoM maxNoMBN, DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AutomixMaxNoM, 0, 0, (int) maxNoMBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxNoM, 0, 0, (int) maxNoMBN.Value);
         }
         #endregion		maxNoM
         #region lstPriority
@@ -473,7 +470,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 priorityItemBN.Value.Index1.Value = j;
 
                 priorityItemBN.Value.Value = new BNCoder.Priority();
-                priorityItemBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.AutomixerPriorityOnOffBool, j, 0);
+                priorityItemBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Priority, j, 0);
                     
                     priorityListBN.Value.Add(priorityItemBN);
             }
@@ -489,7 +486,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 enumer.MoveNext();
                 // The target input comes from the stored Index1, not from j, so the entries need
                 // not be in sink order.
-                blockGUI.SetParameter(ParameterType.AutomixerPriorityOnOffBool, (int) enumer.Current.Value.Index1.Value, 0, (int) enumer.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.Priority, (int) enumer.Current.Value.Index1.Value, 0, (int) enumer.Current.Value.Value.Value);
             }
         }
         #endregion		lstPriority

@@ -1,14 +1,12 @@
 using System;
-using BravaNor.MatrixGUI.BNCoder_v1_11_1.ParameterName;
+using static BravaNor.MatrixGUI.BNCoder_v1_11_1.ParameterName;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.BNCoder_v1_11_1.IndexedParameterName;
 using BNParameterName = BravaNor.MatrixGUI.BNCoder_v1_11_1.ParameterName;
 using BNParameterNameEnumType = BravaNor.MatrixGUI.BNCoder_v1_11_1.ParameterName.ParameterNameEnumType;
-using BravaNor.MatrixGUI.BNCoder_v1_11_1.ControlledElementName;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// Return the ParameterNameEnumType from the BNCoder_v1_11_1.BN.asn1 (ParameterName.asn1) 
@@ -29,9 +27,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // FilterType and FilterTypeEQ both map to filterTypeEQ, so the reverse lookup from
                 // a protocol name is not unique; a value coming back as filterTypeEQ cannot tell
                 // which of the two GUI types was set.
-                case ParameterType.FilterType:
+                case ParameterType.FilterType_EQ:
                     return BNParameterNameEnumType.EnumType.filterTypeEQ;
-                case ParameterType.BaudRate:
+                case ParameterType.BaudrateUART:
                     return BNParameterNameEnumType.EnumType.baudrate;
                 case ParameterType.Bypass:
                     return BNParameterNameEnumType.EnumType.bypass;
@@ -40,59 +38,59 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // The GUI name BundleNumber maps to the receive-side rxBundleNumber, while the
                 // transmit side has its own TxBundleNumber; a plain BundleNumber is therefore
                 // always treated as a receive bundle.
-                case ParameterType.BundleNumber:
+                case ParameterType.CobranetRxBundleNumber:
                     return BNParameterNameEnumType.EnumType.rxBundleNumber;
-                case ParameterType.RxDelay:
+                case ParameterType.CobranetRxDelay:
                     return BNParameterNameEnumType.EnumType.rxDelay;
-                case ParameterType.RxDropouts:
+                case ParameterType.CobranetRxDropouts:
                     return BNParameterNameEnumType.EnumType.rxDropouts;
-                case ParameterType.RxStatus:
+                case ParameterType.CobranetRxStatus:
                     return BNParameterNameEnumType.EnumType.rxStatus;
-                case ParameterType.RxSubFormat:
+                case ParameterType.CobranetRxSubFormat:
                     return BNParameterNameEnumType.EnumType.rxSubFormat;
-                case ParameterType.RxSubMap:
+                case ParameterType.CobranetRxSubMap:
                     return BNParameterNameEnumType.EnumType.rxSubMap;
-                case ParameterType.TxBundleNumber:
+                case ParameterType.CobranetTxBundleNumber:
                     return BNParameterNameEnumType.EnumType.txBundleNumber;
-                case ParameterType.TxDropouts:
+                case ParameterType.CobranetTxDropouts:
                     return BNParameterNameEnumType.EnumType.txDropouts;
-                case ParameterType.TxMaxUnicast:
+                case ParameterType.CobranetTxMaxUnicast:
                     return BNParameterNameEnumType.EnumType.txMaxUnicast;
-                case ParameterType.TxSubFormat:
+                case ParameterType.CobranetTxSubFormat:
                     return BNParameterNameEnumType.EnumType.txSubFormat;
-                case ParameterType.TxSubMap:
+                case ParameterType.CobranetTxSubMap:
                     return BNParameterNameEnumType.EnumType.txSubMap;
-                case ParameterType.TxUnicastMode:
+                case ParameterType.CobranetTxUnicastMode:
                     return BNParameterNameEnumType.EnumType.txUnicastMode;
-                case ParameterType.DataBits:
+                case ParameterType.DatabitsUART:
                     return BNParameterNameEnumType.EnumType.databits;
-                case ParameterType.DecisionSecurity:
+                case ParameterType.Decision_Security:
                     return BNParameterNameEnumType.EnumType.decisionSecurity;
                 case ParameterType.Delay:
                     return BNParameterNameEnumType.EnumType.delay;
                 // LogicDelay01 maps to logicDelay, a protocol name that is separate from the plain
                 // delay used by the Delay case above.
-                case ParameterType.LogicDelay01:
+                case ParameterType.DelayTime:
                     return BNParameterNameEnumType.EnumType.logicDelay;
-                case ParameterType.DistanceDR1:
+                case ParameterType.DistDR1:
                     return BNParameterNameEnumType.EnumType.distDR1;
-                case ParameterType.DistanceER01:
+                case ParameterType.DistER01:
                     return BNParameterNameEnumType.EnumType.distER01;
-                case ParameterType.DistanceERXY:
+                case ParameterType.DistERXY:
                     return BNParameterNameEnumType.EnumType.distERXY;
-                case ParameterType.DistanceMR01:
+                case ParameterType.DistMR01:
                     return BNParameterNameEnumType.EnumType.distMR01;
-                case ParameterType.DistanceMR12:
+                case ParameterType.DistMR12:
                     return BNParameterNameEnumType.EnumType.distMR12;
-                case ParameterType.DistanceMRXY:
+                case ParameterType.DistMRXY:
                     return BNParameterNameEnumType.EnumType.distMRXY;
                 case ParameterType.Enable:
                     return BNParameterNameEnumType.EnumType.enable;
                 case ParameterType.EnergyDR:
                     return BNParameterNameEnumType.EnumType.energyDR;
-                case ParameterType.FlipFlopState:
+                case ParameterType.FlipflopState:
                     return BNParameterNameEnumType.EnumType.flipflopState;
-				case ParameterType.DMXValue:
+				case ParameterType.DmxValue:
 					return BNParameterNameEnumType.EnumType.dmxValue;
                 case ParameterType.DynamicsLink:
                     return BNParameterNameEnumType.EnumType.dynamicsLink;
@@ -102,11 +100,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.fade;
                 case ParameterType.FadeWidthDR:
                     return BNParameterNameEnumType.EnumType.fadeWidthDR;
-                case ParameterType.FilterDesignHP:
+                case ParameterType.FilterDesign_CrossOverHP:
                     return BNParameterNameEnumType.EnumType.filterDesignHP;
-                case ParameterType.FilterDesignLP:
+                case ParameterType.FilterDesign_CrossOverLP:
                     return BNParameterNameEnumType.EnumType.filterDesignLP;
-                case ParameterType.FilterDesignSingleFilter:
+                case ParameterType.FilterDesign_SingleFilter:
                     return BNParameterNameEnumType.EnumType.filterDesignSingleFilter;
                 case ParameterType.FilterOrder:
                     return BNParameterNameEnumType.EnumType.filterOrder;
@@ -114,11 +112,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.filterOrderHP;
                 case ParameterType.FilterOrderLP:
                     return BNParameterNameEnumType.EnumType.filterOrderLP;
-                case ParameterType.FilterTypeEQ:
                     return BNParameterNameEnumType.EnumType.filterTypeEQ;
-                case ParameterType.FilterTypeSingleFilter:
+                case ParameterType.FilterType_SingleFilter:
                     return BNParameterNameEnumType.EnumType.filterTypeSingleFilter;
-                case ParameterType.FlowCtrl:
+                case ParameterType.FlowControlRS232:
                     return BNParameterNameEnumType.EnumType.flowctrl;
                 case ParameterType.Frequency:
                     return BNParameterNameEnumType.EnumType.frequency;
@@ -132,7 +129,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.gainLine;
                 case ParameterType.GainMic:
                     return BNParameterNameEnumType.EnumType.gainMic;
-                case ParameterType.GainIO:
+                case ParameterType.Gain_IO:
                     return BNParameterNameEnumType.EnumType.gainIO;
                 case ParameterType.GainOut:
                     return BNParameterNameEnumType.EnumType.gainOut;
@@ -141,7 +138,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // Several GUI names carry a unit suffix that the protocol name drops: HoldTimeMS
                 // maps to holdTime, and LookAheadMS and RmsWindowMS below do the same; the mapping
                 // only picks the name and does no unit conversion.
-                case ParameterType.HoldTimeMS:
+                case ParameterType.HoldTime:
                     return BNParameterNameEnumType.EnumType.holdTime;
                 case ParameterType.Invert:
                     return BNParameterNameEnumType.EnumType.invert;
@@ -149,7 +146,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.lastMic;
                 case ParameterType.Level:
                     return BNParameterNameEnumType.EnumType.level;
-                case ParameterType.LevelDecay:
+                case ParameterType.Level_Decay:
                     return BNParameterNameEnumType.EnumType.levelDecay;
                 case ParameterType.LevelIn:
                     return BNParameterNameEnumType.EnumType.levelIn;
@@ -175,19 +172,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.levelMRN;
                 case ParameterType.LogicFunctionType:
                     return BNParameterNameEnumType.EnumType.logicFunctionType;
-                case ParameterType.LookAheadMS:
+                case ParameterType.LookAhead:
                     return BNParameterNameEnumType.EnumType.lookAhead;
                 case ParameterType.MatrixType:
                     return BNParameterNameEnumType.EnumType.matrixType;
                 // MaxNofM maps to maxNoM; the spelling differs between the two enums, so searching
                 // for one name will not find the other.
-                case ParameterType.MaxNofM:
+                case ParameterType.MaxNoM:
                     return BNParameterNameEnumType.EnumType.maxNoM;
 				case ParameterType.MaxCurv:
 					return BNParameterNameEnumType.EnumType.maxCurv;
 				case ParameterType.MaxDeriv:
 					return BNParameterNameEnumType.EnumType.maxDeriv;
-                case ParameterType.MaxOffset:
+                case ParameterType.Max_Offset:
                     return BNParameterNameEnumType.EnumType.maxOffset;
 				case ParameterType.MicLine:
                     return BNParameterNameEnumType.EnumType.micLine;
@@ -199,17 +196,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.muteOut;
                 case ParameterType.MuteForChange:
                     return BNParameterNameEnumType.EnumType.muteForChange;
-                case ParameterType.MxDelay:
+                case ParameterType.NodeDelay:
                     return BNParameterNameEnumType.EnumType.mxDelay;
-                case ParameterType.MxLevel:
+                case ParameterType.NodeLevel:
                     return BNParameterNameEnumType.EnumType.mxLevel;
-                case ParameterType.MxSwitch:
+                case ParameterType.NodeSwitch:
                     return BNParameterNameEnumType.EnumType.mxSwitch;
                 // NumBands and NumBand both map to numBand; keep them pointing at the same
                 // protocol name unless the protocol gains a separate entry for one of them.
-                case ParameterType.NumBands:
-                    return BNParameterNameEnumType.EnumType.numBand;
                 case ParameterType.NumBand:
+                    return BNParameterNameEnumType.EnumType.numBand;
                     return BNParameterNameEnumType.EnumType.numBand;
                 case ParameterType.NumER:
                     return BNParameterNameEnumType.EnumType.numER;
@@ -217,7 +213,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.numMR;
                 case ParameterType.NumCrossoverWay:
                     return BNParameterNameEnumType.EnumType.numCrossoverWay;
-                case ParameterType.Parity:
+                case ParameterType.ParityUART:
                     return BNParameterNameEnumType.EnumType.parity;
                 case ParameterType.PhantomPower:
                     return BNParameterNameEnumType.EnumType.phantomPower;
@@ -227,14 +223,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.presetId;
                 case ParameterType.Priority:
                     return BNParameterNameEnumType.EnumType.priority;
-                case ParameterType.Port:
+                case ParameterType.PortNet:
                     return BNParameterNameEnumType.EnumType.port;
-                case ParameterType.DstAddress:
+                case ParameterType.IPAddress:
                     return BNParameterNameEnumType.EnumType.dstAddress;
                 // The single-letter GUI name Q maps to qFactor.
-                case ParameterType.Q:
+                case ParameterType.QFactor:
                     return BNParameterNameEnumType.EnumType.qFactor;
-                case ParameterType.RangeDucker:
+                case ParameterType.Range_Ducker:
                     return BNParameterNameEnumType.EnumType.rangeDucker;
                 case ParameterType.RampWidthDR:
                     return BNParameterNameEnumType.EnumType.rampWidthDR;
@@ -246,7 +242,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.ratioExpander;
                 case ParameterType.Release:
                     return BNParameterNameEnumType.EnumType.release;
-                case ParameterType.RmsWindowMS:
+                case ParameterType.RMS_Window:
                     return BNParameterNameEnumType.EnumType.rmsWindow;
                 case ParameterType.Seed:
                     return BNParameterNameEnumType.EnumType.seed;
@@ -257,7 +253,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.lstSerialProtocolID;
                 case ParameterType.SkewER:
                     return BNParameterNameEnumType.EnumType.skewER;
-                case ParameterType.StopBits:
+                case ParameterType.StopbitsUART:
                     return BNParameterNameEnumType.EnumType.stopbits;
                 case ParameterType.StringForFalse:
                     return BNParameterNameEnumType.EnumType.stringForFalse;
@@ -266,27 +262,27 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // SerialControlTextValue likewise maps to the list-style
                 // lstSerialControlTextValue; together with the StringForTrue and StringForFalse
                 // cases above it, this carries text rather than numeric settings.
-                case ParameterType.SerialControlTextValue:
+                case ParameterType.StringLst:
                     return BNParameterNameEnumType.EnumType.lstSerialControlTextValue;
                 case ParameterType.Sync:
                     return BNParameterNameEnumType.EnumType.sync;
-                case ParameterType.TimeStretch:
+                case ParameterType.Stretch:
                     return BNParameterNameEnumType.EnumType.timeStretch;
-                case ParameterType.ThresholdAGC:
+                case ParameterType.Threshold_AGC:
                     return BNParameterNameEnumType.EnumType.thresholdAGC;
-                case ParameterType.ThresholdAGCTarget:
+                case ParameterType.Threshold_AGC_Target:
                     return BNParameterNameEnumType.EnumType.thresholdAGCTarget;
-                case ParameterType.ThresholdDucker:
+                case ParameterType.Threshold_Ducker:
                     return BNParameterNameEnumType.EnumType.thresholdDucker;
-                case ParameterType.ThresholdCompressor:
+                case ParameterType.Threshold_Compressor:
                     return BNParameterNameEnumType.EnumType.thresholdCompressor;
-                case ParameterType.ThresholdExpander:
+                case ParameterType.Threshold_Expander:
                     return BNParameterNameEnumType.EnumType.thresholdExpander;
-                case ParameterType.ThresholdLimiter:
+                case ParameterType.Threshold_Limiter:
                     return BNParameterNameEnumType.EnumType.thresholdLimiter;
-                case ParameterType.ThresholdNoiseGate:
+                case ParameterType.Threshold_NoiseGate:
                     return BNParameterNameEnumType.EnumType.thresholdNoiseGate;
-                case ParameterType.ThresholdSensing:
+                case ParameterType.Threshold_Sensing:
                     return BNParameterNameEnumType.EnumType.thresholdSensing;
                 case ParameterType.ThresholdUpper:
                     return BNParameterNameEnumType.EnumType.thresholdUpper;
@@ -294,7 +290,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     return BNParameterNameEnumType.EnumType.thresholdLower;
                 // VariabilityMRXY maps to the shortened protocol name varMRXY, in the same way as
                 // the DistanceXX cases above, which map to distXX names.
-                case ParameterType.VariabilityMRXY:
+                case ParameterType.VarMRXY:
                     return BNParameterNameEnumType.EnumType.varMRXY;
                 case ParameterType.VoltageMax:
                     return BNParameterNameEnumType.EnumType.voltageMax;

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPVM;
-using BravaNor.MatrixGUI.DSPVM.Tone;
-using BravaNor.MatrixGUI.DSPVM.Tone.Node;
 
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
 using BravaNor.MatrixGUI.Constants;
 
-using DSPLibTNode = BravaNor.MatrixGUI.DSPLibrary.TNode;
-using DSPLibTCompLine = BravaNor.MatrixGUI.DSPLibrary.TCompLine;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
 {

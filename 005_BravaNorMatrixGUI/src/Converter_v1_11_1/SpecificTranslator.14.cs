@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// Builds the editor model from a decoded project, step by step: display settings, change
@@ -73,23 +73,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     try
                     {
                         DateTime dt = DateTime.Parse(en.Current.Value.Date.Value);
-                        logEntry = new LogEntry(dt, LogEntry.LogEntryType.Info, en.Current.Value.Description.Value, version);
+                        logEntry = new LogEntry(dt, LogEntry.LogEntryType.Creation, en.Current.Value.Description.Value, version);
                     }
                     catch
                     {
                         string sDateTime = en.Current.Value.Date.Value;
-                        logEntry = new LogEntry(sDateTime, LogEntry.LogEntryType.Info, en.Current.Value.Description.Value, version);
+                        logEntry = new LogEntry(sDateTime, LogEntry.LogEntryType.Creation, en.Current.Value.Description.Value, version);
                     }
 
                     if (en.Current.Value.Type.Value.Value == BNCoder_v1_11_1.LogType.LogTypeEnumType.EnumType.change)
                     {
                         if (en.Current.Value.Type.Value.Value == BNCoder_v1_11_1.LogType.LogTypeEnumType.EnumType.change)
                         {
-                            logEntry.Type = LogEntry.LogEntryType.Changed;
+                            logEntry.Type = LogEntry.LogEntryType.Change;
                         }
-                        else if (en.Current.Value.Type.Value.Value == BNCoder_v1_11_1.LogType.LogTypeEnumType.EnumType.info)
+                        else if (en.Current.Value.Type.Value.Value == BNCoder_v1_11_1.LogType.LogTypeEnumType.EnumType.creation)
                         {
-                            logEntry.Type = LogEntry.LogEntryType.Info;
+                            logEntry.Type = LogEntry.LogEntryType.Creation;
                         }
                     }
                     project_gui.Log.Add(logEntry);
@@ -594,7 +594,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     guiLink.LinkId = (int)en.Current.Value.LinkID.Value;
                     guiLink.Description = en.Current.Value.Description;
                     // The link level is stored as its ControlLevel parameter at indices 0 and 0.
-                    guiLink.SetParameter(ParameterType.ControlLevel, 0, 0, (int)en.Current.Value.Level.Value);
+                    guiLink.SetParameter(ParameterType.Level, 0, 0, (int)en.Current.Value.Level.Value);
                     guiLink.DSPBlockIds = new List<DSPBlockId>();
                     if(en.Current.Value.LstLinkBlockID != null)
                     {
@@ -928,7 +928,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                     {
                                         switch (portDescription.port_base.portType)
                                         {
-                                            case (int)DSPLibrary.ParameterType.AudioSink:
+                                            case (int)port_type.Audiosink:
                                                 // The port index is checked against the block's port
                                                 // list for its type, so an index that does not exist
                                                 // is silently ignored.
@@ -937,19 +937,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                                     guiBlock.AudioSinks[(int)portDescription.port_base.portIdx].UserDescription = portDescription.description;
                                                 }
                                                 break;
-                                            case (int)DSPLibrary.ParameterType.AudioSource:
+                                            case (int)port_type.Audiosource:
                                                 if (portDescription.port_base.portIdx < guiBlock.AudioSources.Count)
                                                 {
                                                     guiBlock.AudioSources[(int)portDescription.port_base.portIdx].UserDescription = portDescription.description;
                                                 }
                                                 break;
-                                            case (int)DSPLibrary.ParameterType.ControlSink:
+                                            case (int)port_type.Controlsink:
                                                 if (portDescription.port_base.portIdx < guiBlock.ControlSinks.Count)
                                                 {
                                                     guiBlock.ControlSinks[(int)portDescription.port_base.portIdx].UserDescription = portDescription.description;
                                                 }
                                                 break;
-                                            case (int)DSPLibrary.ParameterType.ControlSource:
+                                            case (int)port_type.Controlsource:
                                                 if (portDescription.port_base.portIdx < guiBlock.ControlSources.Count)
                                                 {
                                                     guiBlock.ControlSources[(int)portDescription.port_base.portIdx].UserDescription = portDescription.description;

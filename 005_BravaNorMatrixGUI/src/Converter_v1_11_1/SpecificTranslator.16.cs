@@ -12,7 +12,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
     /// Maps a decoded parameter change from the 1.11.1 message set onto plain values the user
     /// interface can show.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// Holds a type paired with an integer tag. Nothing in this file reads or writes it.

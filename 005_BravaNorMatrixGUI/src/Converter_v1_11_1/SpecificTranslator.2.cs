@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMicBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPRouteBlocks;
 using System.Windows.Forms;
-using BravaNor.MatrixGUI.DSPLibrary.DSPButtonBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPDisplayBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
@@ -84,8 +80,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			cobranetInputBN.Value = new BlockCobraInput.BlockCobraInputSequenceType();
 			cobranetInputBN.Value.RxMinDelay = new CobraRxMinDelay();
 			cobranetInputBN.Value.RxMinDelay.Value = 0;
-			cobranetInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.Bundle_Number);
-			cobranetInputBN.Value.RxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.Receive_Sub_Map);
+			cobranetInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetRxBundleNumber);
+			cobranetInputBN.Value.RxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.CobranetRxSubMap);
 			cobranetInputBN.Value.RxStatus = new CobraRxStatus();
 			cobranetInputBN.Value.RxStatus.Value = new CobraRxStatus.CobraRxStatusEnumType();
 			cobranetInputBN.Value.RxStatus.Value.Value = CobraRxStatus.CobraRxStatusEnumType.EnumType.notreceiving;
@@ -121,8 +117,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		{
 			BlockCobraOutput cobranetOutputBN = new BlockCobraOutput();
 			cobranetOutputBN.Value = new BlockCobraOutput.BlockCobraOutputSequenceType();
-			cobranetOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.Transmit_Bundle_Number);
-			cobranetOutputBN.Value.TxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.Transmit_Sub_Map);
+			cobranetOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetTxBundleNumber);
+			cobranetOutputBN.Value.TxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.CobranetTxSubMap);
 			cobranetOutputBN.Value.TxSubCount = new CobraTxSubCount();
 			// This count matches the eight sub format entries built in the loop below.
 			cobranetOutputBN.Value.TxSubCount.Value = 8;
@@ -210,8 +206,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				cobranetInputBlockEnumerator.MoveNext();
 				cobranetInputBlockGUI = new DSPCobranetAudioInputBundleBlock(audioStack);
 				SetCommonBlockProperties(cobranetInputBlockGUI, cobranetInputBlockEnumerator.Current.Value.CommonProperties);
-				setBundleNumberParam(cobranetInputBlockEnumerator.Current.Value.RxBundleNumber, cobranetInputBlockGUI, DSPLibrary.ParameterType.Bundle_Number);
-				setSubMapParams(cobranetInputBlockEnumerator.Current.Value.RxSubMap, cobranetInputBlockGUI, DSPLibrary.ParameterType.Receive_Sub_Map);
+				setBundleNumberParam(cobranetInputBlockEnumerator.Current.Value.RxBundleNumber, cobranetInputBlockGUI, DSPLibrary.ParameterType.CobranetRxBundleNumber);
+				setSubMapParams(cobranetInputBlockEnumerator.Current.Value.RxSubMap, cobranetInputBlockGUI, DSPLibrary.ParameterType.CobranetRxSubMap);
 				audioStack.DSPBlocks.Add(cobranetInputBlockGUI);
 			}
 		}
@@ -242,8 +238,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				cobranetOutputBlockEnumerator.MoveNext();
 				cobranetOutputBlockGUI = new DSPCobranetAudioOutputBundleBlock(audioStack);
 				SetCommonBlockProperties(cobranetOutputBlockGUI, cobranetOutputBlockEnumerator.Current.Value.CommonProperties);
-				setBundleNumberParam(cobranetOutputBlockEnumerator.Current.Value.TxBundleNumber, cobranetOutputBlockGUI, DSPLibrary.ParameterType.Transmit_Bundle_Number);
-				setSubMapParams(cobranetOutputBlockEnumerator.Current.Value.TxSubMap, cobranetOutputBlockGUI, DSPLibrary.ParameterType.Transmit_Sub_Map);
+				setBundleNumberParam(cobranetOutputBlockEnumerator.Current.Value.TxBundleNumber, cobranetOutputBlockGUI, DSPLibrary.ParameterType.CobranetTxBundleNumber);
+				setSubMapParams(cobranetOutputBlockEnumerator.Current.Value.TxSubMap, cobranetOutputBlockGUI, DSPLibrary.ParameterType.CobranetTxSubMap);
 				audioStack.DSPBlocks.Add(cobranetOutputBlockGUI);
 			}
 		}
@@ -318,7 +314,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			// band.
 			crossoverBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.Level, 0,0);
 			crossoverBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.Mute, 0,0);
-			crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.Mute_Out);
+			crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MuteOut);
 			crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
 			crossoverBN.Value.Sync = getSync_bn(block, 0,0);
 			crossoverBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -342,16 +338,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				// Common properties are applied before the crossover parameters, so the block
 				// already carries its ports and settings when the band values arrive.
 				SetCommonBlockProperties(crossoverBlockGUI, crossoverBlockEnumerator.Current.Value.CommonProperties);
-				setCrossoverFilterDesignParams(crossoverBlockEnumerator.Current.Value.FilterDesignHP, crossoverBlockGUI, DSPLibrary.ParameterType.Filter_Design_HP);
-				setCrossoverFilterDesignParams(crossoverBlockEnumerator.Current.Value.FilterDesignLP, crossoverBlockGUI, DSPLibrary.ParameterType.Filter_Design_LP);
-				setCrossoverFilterOrderParams(crossoverBlockEnumerator.Current.Value.FilterOrderHP, crossoverBlockGUI, DSPLibrary.ParameterType.Filter_Order_HP);
-				setCrossoverFilterOrderParams(crossoverBlockEnumerator.Current.Value.FilterOrderLP, crossoverBlockGUI, DSPLibrary.ParameterType.Filter_Order_LP);
-				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyHP, crossoverBlockGUI, DSPLibrary.ParameterType.Frequency_HP);
-				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyLP, crossoverBlockGUI, DSPLibrary.ParameterType.Frequency_LP);
-				setGainParams(crossoverBlockEnumerator.Current.Value.GainOut, crossoverBlockGUI, DSPLibrary.ParameterType.Gain_Out);
+				setCrossoverFilterDesignParams(crossoverBlockEnumerator.Current.Value.FilterDesignHP, crossoverBlockGUI, DSPLibrary.ParameterType.FilterDesign_CrossOverHP);
+				setCrossoverFilterDesignParams(crossoverBlockEnumerator.Current.Value.FilterDesignLP, crossoverBlockGUI, DSPLibrary.ParameterType.FilterDesign_CrossOverLP);
+				setCrossoverFilterOrderParams(crossoverBlockEnumerator.Current.Value.FilterOrderHP, crossoverBlockGUI, DSPLibrary.ParameterType.FilterOrderHP);
+				setCrossoverFilterOrderParams(crossoverBlockEnumerator.Current.Value.FilterOrderLP, crossoverBlockGUI, DSPLibrary.ParameterType.FilterOrderLP);
+				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyHP, crossoverBlockGUI, DSPLibrary.ParameterType.FrequencyHP);
+				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyLP, crossoverBlockGUI, DSPLibrary.ParameterType.FrequencyLP);
+				setGainParams(crossoverBlockEnumerator.Current.Value.GainOut, crossoverBlockGUI, DSPLibrary.ParameterType.GainOut);
 				setLevelParam(crossoverBlockEnumerator.Current.Value.LevelIn, crossoverBlockGUI, DSPLibrary.ParameterType.Level);
 				setMuteParam(crossoverBlockEnumerator.Current.Value.MuteIn, crossoverBlockGUI, DSPLibrary.ParameterType.Mute);
-				setLstMuteParams(crossoverBlockEnumerator.Current.Value.MuteOut, crossoverBlockGUI, DSPLibrary.ParameterType.Mute_Out);
+				setLstMuteParams(crossoverBlockEnumerator.Current.Value.MuteOut, crossoverBlockGUI, DSPLibrary.ParameterType.MuteOut);
 				setPhaseReverseParams(crossoverBlockEnumerator.Current.Value.PhaseReverse, crossoverBlockGUI);
 				setSyncParam(crossoverBlockEnumerator.Current.Value.Sync, crossoverBlockGUI);
 				// CheckParameters runs only after every parameter list has been applied, so it
@@ -405,7 +401,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				// The numeric parameter value is cast straight to the encoder's design enum, so
 				// the block's design numbering must match the enum's member values. A value with
 				// no matching member passes through unchecked.
-				lstFilterDesignValueBN.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.Filter_Design_HP, i, 0);
+				lstFilterDesignValueBN.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverHP, i, 0);
 				lstFilterDesignBN.Value.Add(lstFilterDesignValueBN);
 			}
 			return lstFilterDesignBN;
@@ -431,7 +427,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				lstFilterDesignValueBN.Value.Value = new FilterDesignCrossover();
 				lstFilterDesignValueBN.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
 				lstFilterDesignValueBN.Value.Index.Value = i;
-				lstFilterDesignValueBN.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.Filter_Design_LP, i, 0);
+				lstFilterDesignValueBN.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverLP, i, 0);
 				lstFilterDesignBN.Value.Add(lstFilterDesignValueBN);
 			}
 			return lstFilterDesignBN;
@@ -472,7 +468,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				lstFilterOrderValueBN.Value.Index = new Index1();
 				lstFilterOrderValueBN.Value.Index.Value = i;
 				lstFilterOrderValueBN.Value.Value = new FilterOrder();
-				lstFilterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Filter_Order_HP, i, 0);
+				lstFilterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderHP, i, 0);
 				lstFilterOrderBN.Value.Add(lstFilterOrderValueBN);
 			}
 			return lstFilterOrderBN;

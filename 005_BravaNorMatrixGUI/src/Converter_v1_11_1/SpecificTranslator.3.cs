@@ -4,8 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Utilities.ClubProcessor;
-using BravaNor.MatrixGUI.Audio;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
 
@@ -32,7 +30,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 lstFilterOrderValue.Value.Index = new Index1();
                 lstFilterOrderValue.Value.Index.Value = i;
                 lstFilterOrderValue.Value.Value = new FilterOrder();
-                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.LSFILT, i, 0);
+                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
                 lstFilterOrderBN.Value.Add(lstFilterOrderValue);
             }
             return lstFilterOrderBN;
@@ -55,7 +53,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 lstFrequencyValue.Value.Index = new Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.HFFREQ, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHP, i, 0);
                 lstFrequencyBN.Value.Add(lstFrequencyValue);
             }
             return lstFrequencyBN;
@@ -77,7 +75,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 lstFrequencyValue.Value.Index = new Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.LSFREQ, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLP, i, 0);
                 lstFrequencyBN.Value.Add(lstFrequencyValue);
             }
             return lstFrequencyBN;
@@ -98,7 +96,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 lstGainValue.Value = new LstGainValue.LstGainValueSequenceType();
                 lstGainValue.Value.Index = new Index1();
                 lstGainValue.Value.Index.Value = i;
-                lstGainValue.Value.Value = getGain_bn(blockGUI, ParameterType.GAIN_OUT, i, 0);
+                lstGainValue.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, i, 0);
                 lstGainBN.Value.Add(lstGainValue);
             }
             return lstGainBN;
@@ -135,8 +133,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             BlockAudioDelay blockAudioDelayBN = new BlockAudioDelay();
             blockAudioDelayBN.Value = new BlockAudioDelay.BlockAudioDelaySequenceType();
-            blockAudioDelayBN.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
-            blockAudioDelayBN.Value.Delay = getDelayParam_bn(block, ParameterType.DELAY, 0, 0);
+            blockAudioDelayBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
+            blockAudioDelayBN.Value.Delay = getDelayParam_bn(block, ParameterType.Delay, 0, 0);
             blockAudioDelayBN.Value.FilterLength = getFilterLength_bn(block, 0, 0);
             blockAudioDelayBN.Value.UpsamplingFactor = getUpsamplingFactor_bn(block, 0, 0);
             blockAudioDelayBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -146,13 +144,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         private static FilterLength getFilterLength_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             FilterLength filterLengthBN = new FilterLength();
-            filterLengthBN.Value = blockGUI.GetParameterValue(ParameterType.FILTER_LENGTH, indexIn, indexOut);
+            filterLengthBN.Value = blockGUI.GetParameterValue(ParameterType.FilterLength, indexIn, indexOut);
             return filterLengthBN;
         }
         private static UpsamplingFactor getUpsamplingFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UpsamplingFactor upsamplingFactorBN = new UpsamplingFactor();
-            upsamplingFactorBN.Value = blockGUI.GetParameterValue(ParameterType.UPSAMP_FACTOR, indexIn, indexOut);
+            upsamplingFactorBN.Value = blockGUI.GetParameterValue(ParameterType.UpsamplingFactor, indexIn, indexOut);
             return upsamplingFactorBN;
         }
         #endregion
@@ -173,8 +171,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // Common properties are applied first, then the individual parameters are set on
                 // top of them.
                 SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
-                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.BYPASS);
-                setDelayParam(enumerator.Current.Value.Delay, blockGUI, ParameterType.DELAY);
+                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
+                setDelayParam(enumerator.Current.Value.Delay, blockGUI, ParameterType.Delay);
                 setFilterLengthParam(enumerator.Current.Value.FilterLength, blockGUI);
                 setUpsamplingFactorParam(enumerator.Current.Value.UpsamplingFactor, blockGUI);
                 // The block is added to the stack only after all of its parameters are set.
@@ -184,11 +182,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         #endregion
         private static void setFilterLengthParam(FilterLength filterLengthBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FILTER_LENGTH, 0, 0, (int)filterLengthBN.Value);
+            blockGUI.SetParameter(ParameterType.FilterLength, 0, 0, (int)filterLengthBN.Value);
         }
         private static void setUpsamplingFactorParam(UpsamplingFactor upsamplingFactorBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UPSAMP_FACTOR, 0, 0, (int)upsamplingFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
         }
         #endregion
         #endregion
@@ -204,13 +202,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             BlockDucker blockDuckerBN = new BlockDucker();
             blockDuckerBN.Value = new BlockDucker.BlockDuckerSequenceType();
             blockDuckerBN.Value.Attack = getAttack_bn(block, 0, 0);
-            blockDuckerBN.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            blockDuckerBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockDuckerBN.Value.HoldTime = getHoldTime_bn(block, 0, 0);
             blockDuckerBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            blockDuckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.DUCKING_ATTEN, 0, 0);
+            blockDuckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker, 0, 0);
             blockDuckerBN.Value.Release = getRelease_bn(block, 0, 0);
             blockDuckerBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockDuckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.DUCKING_THRESH, 0, 0);
+            blockDuckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker, 0, 0);
             blockDuckerBN.Value.CommonProperties = getBlockProperties_bn(block);
             return blockDuckerBN;
         }
@@ -233,13 +231,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 blockGUI = new DSPAudioDuckerBlock(audioStack);
                 SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
                 setAttackParam(enumerator.Current.Value.Attack, blockGUI);
-                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.BYPASS);
+                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setHoldTimeParam(enumerator.Current.Value.HoldTime, blockGUI);
                 setLookAheadParam(enumerator.Current.Value.LookAhead, blockGUI);
-                setThresholdParam(enumerator.Current.Value.RangeDucker, blockGUI, ParameterType.DUCKING_ATTEN);
+                setThresholdParam(enumerator.Current.Value.RangeDucker, blockGUI, ParameterType.Range_Ducker);
                 setReleaseParam(enumerator.Current.Value.Release, blockGUI);
                 setRMSWindowParam(enumerator.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(enumerator.Current.Value.ThresholdDucker, blockGUI, ParameterType.DUCKING_THRESH);
+                setThresholdParam(enumerator.Current.Value.ThresholdDucker, blockGUI, ParameterType.Threshold_Ducker);
                 audioStack.DSPBlocks.Add(blockGUI);
             }
         }
@@ -259,18 +257,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             BlockDynamics blockDynamicsBN = new BlockDynamics();
             blockDynamicsBN.Value = new BlockDynamics.BlockDynamicsSequenceType();
             blockDynamicsBN.Value.Attack = getAttack_bn(block, 0, 0);
-            blockDynamicsBN.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            blockDynamicsBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockDynamicsBN.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
             blockDynamicsBN.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
             blockDynamicsBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            blockDynamicsBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.COMP_RATIO, 0, 0);
-            blockDynamicsBN.Value.RatioExpander = getRatio_bn(block, ParameterType.EXP_RATIO, 0, 0);
+            blockDynamicsBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.RatioCompressor, 0, 0);
+            blockDynamicsBN.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander, 0, 0);
             blockDynamicsBN.Value.Release = getRelease_bn(block, 0, 0);
             blockDynamicsBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockDynamicsBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.COMP_THRESHOLD, 0, 0);
-            blockDynamicsBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.EXP_THRESHOLD, 0, 0);
-            blockDynamicsBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.LIM_THRESHOLD, 0, 0);
-            blockDynamicsBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.NOISEGATE_THRESHOLD, 0, 0);
+            blockDynamicsBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor, 0, 0);
+            blockDynamicsBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander, 0, 0);
+            blockDynamicsBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter, 0, 0);
+            blockDynamicsBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate, 0, 0);
             blockDynamicsBN.Value.CommonProperties = getBlockProperties_bn(block);
             return blockDynamicsBN;
         }
@@ -278,7 +276,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         private static DynamicsGain getDynamicsGain_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             DynamicsGain gainBN = new DynamicsGain();
-            gainBN.Value = blockGUI.GetParameterValue(ParameterType.DYNAMICS_GAIN, indexIn, indexOut);
+            gainBN.Value = blockGUI.GetParameterValue(ParameterType.DynamicsGain, indexIn, indexOut);
             return gainBN;
         }
         private static DynamicsLink getDynamicsLink_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -288,7 +286,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             dynamicsLinkBN.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The stored integer is cast straight to the on/off enumeration. This relies on the
             // block's DYNAMICS_LINK values matching that enumeration's numeric values.
-            dynamicsLinkBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DYNAMICS_LINK, indexIn, indexOut);
+            dynamicsLinkBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DynamicsLink, indexIn, indexOut);
             return dynamicsLinkBN;
         }
         #endregion
@@ -307,18 +305,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 blockGUI = new DSPAudioDynamicsBlock(audioStack);
                 SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
                 setAttackParam(enumerator.Current.Value.Attack, blockGUI);
-                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.BYPASS);
+                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setDynamicsGainParam(enumerator.Current.Value.DynamicsGain, blockGUI);
                 setDynamicsLinkParam(enumerator.Current.Value.DynamicsLink, blockGUI);
                 setLookAheadParam(enumerator.Current.Value.LookAhead, blockGUI);
-                setRatioParam(enumerator.Current.Value.RatioCompressor, blockGUI, ParameterType.COMP_RATIO);
-                setRatioParam(enumerator.Current.Value.RatioExpander, blockGUI, ParameterType.EXP_RATIO);
+                setRatioParam(enumerator.Current.Value.RatioCompressor, blockGUI, ParameterType.RatioCompressor);
+                setRatioParam(enumerator.Current.Value.RatioExpander, blockGUI, ParameterType.RatioExpander);
                 setReleaseParam(enumerator.Current.Value.Release, blockGUI);
                 setRMSWindowParam(enumerator.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(enumerator.Current.Value.ThresholdCompressor, blockGUI, ParameterType.COMP_THRESHOLD);
-                setThresholdParam(enumerator.Current.Value.ThresholdExpander, blockGUI, ParameterType.EXP_THRESHOLD);
-                setThresholdParam(enumerator.Current.Value.ThresholdLimiter, blockGUI, ParameterType.LIM_THRESHOLD);
-                setThresholdParam(enumerator.Current.Value.ThresholdNoiseGate, blockGUI, ParameterType.NOISEGATE_THRESHOLD);
+                setThresholdParam(enumerator.Current.Value.ThresholdCompressor, blockGUI, ParameterType.Threshold_Compressor);
+                setThresholdParam(enumerator.Current.Value.ThresholdExpander, blockGUI, ParameterType.Threshold_Expander);
+                setThresholdParam(enumerator.Current.Value.ThresholdLimiter, blockGUI, ParameterType.Threshold_Limiter);
+                setThresholdParam(enumerator.Current.Value.ThresholdNoiseGate, blockGUI, ParameterType.Threshold_NoiseGate);
                 // CheckParameters runs only after all thresholds and ratios are set, so it sees
                 // the complete set of values rather than a partly loaded one.
                 blockGUI.CheckParameters();
@@ -328,13 +326,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         #endregion
         private static void setDynamicsGainParam(DynamicsGain gainBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.DYNAMICS_GAIN, 0, 0, (int)gainBN.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsGain, 0, 0, (int)gainBN.Value);
         }
         private static void setDynamicsLinkParam(DynamicsLink dynamicsLinkBN, DSPBlock blockGUI)
         {
             // Converts the on/off enumeration back to its integer value. This is the inverse of
             // the cast in getDynamicsLink_bn.
-            blockGUI.SetParameter(ParameterType.DYNAMICS_LINK, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsLink, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
         }
         #endregion
         #endregion
@@ -349,7 +347,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             BlockEqualizer blockEqualizerBN = new BlockEqualizer();
             blockEqualizerBN.Value = new BlockEqualizer.BlockEqualizerSequenceType();
-            blockEqualizerBN.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            blockEqualizerBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockEqualizerBN.Value.BypassBand = getLstBypassEQ_bn(block);
             blockEqualizerBN.Value.FilterTypeEQ = getLstFilterTypeEQ_bn(block);
             blockEqualizerBN.Value.Frequency = getLstFrequencyEQ_bn(block);
@@ -370,13 +368,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             LstBypass lstBypassBN = new LstBypass();
             lstBypassBN.Value = new List<LstBypassValue>();
             LstBypassValue lstBypassValue;
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NUM_BANDS, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 lstBypassValue = new LstBypassValue();
                 lstBypassValue.Value = new LstBypassValue.LstBypassValueSequenceType();
                 lstBypassValue.Value.Index = new Index1();
                 lstBypassValue.Value.Index.Value = i;
-                lstBypassValue.Value.Value = getBypass_bn(blockGUI, ParameterType.BYPASS_BAND_EQ, i, 0);
+                lstBypassValue.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, i, 0);
                 lstBypassBN.Value.Add(lstBypassValue);
             }
             return lstBypassBN;
@@ -390,7 +388,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             LstFilterTypeEQ lstFilterTypeEqBN = new LstFilterTypeEQ();
             lstFilterTypeEqBN.Value = new List<LstFilterTypeEQValue>();
             LstFilterTypeEQValue lstFilterTypeEQValue;
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NUM_BANDS, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 lstFilterTypeEQValue = new LstFilterTypeEQValue();
                 lstFilterTypeEQValue.Value = new LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -398,7 +396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 lstFilterTypeEQValue.Value.Index.Value = i;
                 lstFilterTypeEQValue.Value.Value = new FilterTypeEQ();
                 lstFilterTypeEQValue.Value.Value.Value = new FilterTypeEQ.FilterTypeEQEnumType();
-                lstFilterTypeEQValue.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FILTERTYPE_EQ, i, 0);
+                lstFilterTypeEQValue.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
                 lstFilterTypeEqBN.Value.Add(lstFilterTypeEQValue);
             }
             return lstFilterTypeEqBN;
@@ -411,7 +409,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             LstFrequency lstFrequencyBN = new LstFrequency();
             lstFrequencyBN.Value = new List<LstFrequencyValue>();
             LstFrequencyValue lstFrequencyValue;
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NUM_BANDS, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
 			{
 				 lstFrequencyValue = new LstFrequencyValue();
                 lstFrequencyValue.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -441,11 +439,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // the index stored in each encoded entry.
                 blockGUI.SetNumberOfEQBands((int)enumerator.Current.Value.NumBand.Value);
             	SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
-                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.BYPASS);
+                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setBypassBandEQParam(enumerator.Current.Value.BypassBand, blockGUI);
                 setFilterTypeEqParam(enumerator.Current.Value.FilterTypeEQ, blockGUI);
-                setFrequencyParams(enumerator.Current.Value.Frequency, blockGUI, ParameterType.FREQUENCY);
-                setGainParams(enumerator.Current.Value.Gain, blockGUI, ParameterType.GAIN);
+                setFrequencyParams(enumerator.Current.Value.Frequency, blockGUI, ParameterType.Frequency);
+                setGainParams(enumerator.Current.Value.Gain, blockGUI, ParameterType.Gain);
                 setQFactorParam(enumerator.Current.Value.QFactor, blockGUI);
                 // MuteForChange is applied after the band parameters have been loaded.
                 setMuteForChangeParam(enumerator.Current.Value.MuteForChange, blockGUI);
@@ -468,7 +466,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 enumerator.MoveNext();
                 // The value is unwrapped through the nested encoded wrappers down to the
                 // enumeration and then converted to int for SetParameter.
-                blockGUI.SetParameter(ParameterType.BYPASS_BAND_EQ, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.BypassBand, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
 			}
         }
         /// <summary>
@@ -481,7 +479,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             for (int i = 0; i < lstFilterTypeEqBN.Value.Count; i++)
             {
                 enumerator.MoveNext();
-                blockGUI.SetParameter(ParameterType.FILTERTYPE_EQ, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value);
             }
         }
         #endregion

@@ -2,14 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using BravaNor.MatrixGUI.Core_v1_11_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPLogicBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
-using BravaNor.MatrixGUI.XmlSerializer_v1_11_1;
-using BravaNor.MatrixGUI.Interfaces_v1_11_1;
-using BravaNor.MatrixGUI.Constants_v1_11_1;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
 {
@@ -26,14 +21,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             lstGainBN.Value = new List<LstGainValue>();
 	        // The section count is read from index (0, 0) and drives how many bands are emitted. A
 	        // count of zero yields an empty list rather than no list.
-	        int nbEqSec = blockGUI.GetParameterValue(ParameterType.EqSection, 0, 0);
+	        int nbEqSec = blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0);
 		    for (int i = 0; i < nbEqSec; i++)
 	        {
 	            LstGainValue lstGainValueBN = new LstGainValue();
                 lstGainValueBN.Value = new LstGainValue.LstGainValueSequenceType();
                 lstGainValueBN.Value.Index = new Index1();
                 lstGainValueBN.Value.Index.Value = i;
-                lstGainValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.EqGain, i, 0);
+                lstGainValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.Gain, i, 0);
 	            lstGainBN.Value.Add(lstGainValueBN);
 	        }
 	        return lstGainBN;
@@ -46,7 +41,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             // Unlike the list getters, this one reads the section count at the indices it is
             // given.
-            return new NumBand() { Value = blockGUI.GetParameterValue(ParameterType.EqSection, indexIn, indexOut) };
+            return new NumBand() { Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut) };
         }
 
 	    #endregion ---- Num Bands ----
@@ -58,7 +53,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             lstQFactorBN.Value = new List<LstQFactorValue>();
 	        // The band count comes from the same EqSection parameter as the gain list, so the gain
 	        // and Q lists always have equal length for one block.
-	        int nbEqSec = blockGUI.GetParameterValue(ParameterType.EqSection, 0, 0);
+	        int nbEqSec = blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0);
 		    for (int i = 0; i < nbEqSec; i++)
 	        {
 	            LstQFactorValue lstQFactorValueBN = new LstQFactorValue();
@@ -81,7 +76,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 enumLstBN.MoveNext();
                 // The encoded index is written back as the band index, so band order in the list
                 // does not matter. A duplicate index overwrites the earlier value.
-                blockGUI.SetParameter(ParameterType.BandQFactor, (int)enumLstBN.Current.Value.Index.Value, 0, (int)enumLstBN.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.QFactor, (int)enumLstBN.Current.Value.Index.Value, 0, (int)enumLstBN.Current.Value.Value.Value);
             }
         }
 
@@ -93,14 +88,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             BlockFilter filterBN = new BlockFilter();
             filterBN.Value = new BlockFilter.BlockFilterSequenceType();
-            filterBN.Value.Bypass = getBypass_bn(block, ParameterType.FilterBypass, 0, 0);
+            filterBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             filterBN.Value.FilterDesignSingleFilter = getFilterDesignSingleFilter_bn(block, 0, 0);
             filterBN.Value.FilterOrder = getFilterOrder_bn(block, 0, 0);
             filterBN.Value.FilterTypeSingleFilter = getFilterTypeSingleFilter_bn(block, 0, 0);
             filterBN.Value.Frequency = getFrequency_bn(block, 0, 0);
             // A single filter stores its gain and Q at index (0, 0), the same slot as band 0 of an
             // equalizer.
-            filterBN.Value.Gain = getGain_bn(block, ParameterType.EqGain, 0, 0);
+            filterBN.Value.Gain = getGain_bn(block, ParameterType.Gain, 0, 0);
             filterBN.Value.QFactor = getQFactor_bn(block, 0, 0);
             filterBN.Value.CommonProperties = getBlockProperties_bn(block);
             return filterBN;
@@ -119,12 +114,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // Common properties are applied before the parameters, so the block carries its
                 // ports and identity before values are assigned.
                 SetCommonBlockProperties(filterGUI, enumBN.Current.Value.CommonProperties);
-                setBypassParam(enumBN.Current.Value.Bypass, filterGUI, ParameterType.FilterBypass);
+                setBypassParam(enumBN.Current.Value.Bypass, filterGUI, ParameterType.Bypass);
                 setFilterDesignSingleFilterParam(enumBN.Current.Value.FilterDesignSingleFilter, filterGUI);
                 setFilterOrderParam(enumBN.Current.Value.FilterOrder, filterGUI);
                 setFilterTypeSingleFilterParam(enumBN.Current.Value.FilterTypeSingleFilter, filterGUI);
                 setFrequencyParam(enumBN.Current.Value.Frequency, filterGUI);
-                setGainParam(enumBN.Current.Value.Gain, filterGUI, ParameterType.EqGain);
+                setGainParam(enumBN.Current.Value.Gain, filterGUI, ParameterType.Gain);
                 // The cast to DSPBlock matches the parameter type of setQFactorParam, which is
                 // shared with the equalizer.
                 setQFactorParam(enumBN.Current.Value.QFactor, (DSPBlock)filterGUI);
@@ -144,8 +139,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             generatorBN.Value = new BlockGenerator.BlockGeneratorSequenceType();
             generatorBN.Value.GeneratorType = getGeneratorType_bn(block);
             // The generator level and mute use the generator parameter types at index (0, 0).
-            generatorBN.Value.Level = getLevel_bn(block, ParameterType.LevelGenerator, 0, 0);
-            generatorBN.Value.Mute = getMute_bn(block, ParameterType.MuteGenerator, 0, 0);
+            generatorBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            generatorBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             generatorBN.Value.Frequency = getFrequency_bn(block, 0, 0);
             generatorBN.Value.CommonProperties = getBlockProperties_bn(block);
             return generatorBN;
@@ -161,8 +156,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 generatorGUI = new DSPAudioGeneratorBlock(audioStack);
                 SetCommonBlockProperties(generatorGUI, enumBN.Current.Value.CommonProperties);
                 setGeneratorTypeParam(enumBN.Current.Value.GeneratorType, generatorGUI);
-                setLevelParam(enumBN.Current.Value.Level, generatorGUI, ParameterType.LevelGenerator);
-                setMuteParam(enumBN.Current.Value.Mute, generatorGUI, ParameterType.MuteGenerator);
+                setLevelParam(enumBN.Current.Value.Level, generatorGUI, ParameterType.Level);
+                setMuteParam(enumBN.Current.Value.Mute, generatorGUI, ParameterType.Mute);
                 setFrequencyParam(enumBN.Current.Value.Frequency, generatorGUI);
                 ((List<DSPBlock>)audioStack.DSPBlocks).Add(generatorGUI);
             }
@@ -194,8 +189,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             // The level block reads its level and mute through the same LevelGenerator and
             // MuteGenerator types as the generator block, and the setters in CreateLevelStack use
             // them too.
-            levelBN.Value.Level = getLevel_bn(block, ParameterType.LevelGenerator, 0, 0);
-            levelBN.Value.Mute = getMute_bn(block, ParameterType.MuteGenerator, 0, 0);
+            levelBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            levelBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             levelBN.Value.PhaseReverse = getPhaseReverse_bn(block, 0, 0);
             levelBN.Value.Wait = getWait_bn(block, 0, 0);
             levelBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -212,8 +207,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 levelGUI = new DSPAudioLevelBlock(audioStack);
                 SetCommonBlockProperties(levelGUI, enumBN.Current.Value.CommonProperties);
                 setFadeParam(enumBN.Current.Value.Fade, levelGUI);
-                setLevelParam(enumBN.Current.Value.Level, levelGUI, ParameterType.LevelGenerator);
-                setMuteParam(enumBN.Current.Value.Mute, levelGUI, ParameterType.MuteGenerator);
+                setLevelParam(enumBN.Current.Value.Level, levelGUI, ParameterType.Level);
+                setMuteParam(enumBN.Current.Value.Mute, levelGUI, ParameterType.Mute);
                 setPhaseReverseParam(enumBN.Current.Value.PhaseReverse, levelGUI);
                 setWaitParam(enumBN.Current.Value.Wait, levelGUI);
                 ((List<DSPBlock>)audioStack.DSPBlocks).Add(levelGUI);
@@ -260,10 +255,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             BlockMixer mixerBN = new BlockMixer();
             mixerBN.Value = new BlockMixer.BlockMixerSequenceType();
-            mixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelInMX);
-            mixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOutMX);
-            mixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteInMX);
-            mixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOutMX);
+            mixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
+            mixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
+            mixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
+            mixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             // The matrix node delays, levels and switches are each sized from the block's current
             // source and sink port counts.
             mixerBN.Value.MxDelay = getMatrixNodeDelay_bn(block);
@@ -293,10 +288,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 // the encoded indices.
                 mixerGUI = new DSPAudioMixerBlock(audioStack, nbSink, nbSource);
                 SetCommonBlockProperties(mixerGUI, enumBN.Current.Value.CommonProperties);
-                setLevelMixerParams(enumBN.Current.Value.LevelIn, mixerGUI, ParameterType.LevelInMX);
-                setLevelMixerParams(enumBN.Current.Value.LevelOut, mixerGUI, ParameterType.LevelOutMX);
-                setLstMuteParams(enumBN.Current.Value.MuteIn, mixerGUI, ParameterType.MuteInMX);
-                setLstMuteParams(enumBN.Current.Value.MuteOut, mixerGUI, ParameterType.MuteOutMX);
+                setLevelMixerParams(enumBN.Current.Value.LevelIn, mixerGUI, ParameterType.LevelIn);
+                setLevelMixerParams(enumBN.Current.Value.LevelOut, mixerGUI, ParameterType.LevelOut);
+                setLstMuteParams(enumBN.Current.Value.MuteIn, mixerGUI, ParameterType.MuteIn);
+                setLstMuteParams(enumBN.Current.Value.MuteOut, mixerGUI, ParameterType.MuteOut);
                 setMatrixNodeDelayParams(enumBN.Current.Value.MxDelay, mixerGUI);
                 setMatrixNodeLevelParams(enumBN.Current.Value.MxLevel, mixerGUI);
                 setMatrixNodeSwitchParams(enumBN.Current.Value.MxSwitch, mixerGUI);
@@ -310,7 +305,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             LstLevel lstLevelBN = new LstLevel();
             lstLevelBN.Value = new List<LstLevelValue>();
             int nbIO;
-            if (typeGUI == ParameterType.LevelInMX)
+            if (typeGUI == ParameterType.LevelIn)
             {
                 // Input levels are one per audio sink and output levels are one per audio source,
                 // so the list length follows the matching port count.
@@ -388,7 +383,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     // Matrix parameters are addressed as (sink, source): the inner index j is the
                     // sink and goes first, the outer index i is the source and goes second. The
                     // setter passes them back in the same order.
-                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.DelayMX, j, i);
+                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, j, i);
                     mxDelayValueBN.Value.Value.Value.Add(lstDelayValueBN);
                 }
                 // The outer index is assigned only after its inner list is filled. Either order
@@ -413,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     // The inner Index1 is the sink and the outer Index2 is the source, matching
                     // the (sink, source) order used when encoding. Swapping them would transpose
                     // the matrix.
-                    blockGUI.SetParameter(ParameterType.DelayMX, (int)enumLstBN.Current.Value.Index.Value, (int)enumMxBN.Current.Value.Index.Value, (int)enumLstBN.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeDelay, (int)enumLstBN.Current.Value.Index.Value, (int)enumMxBN.Current.Value.Index.Value, (int)enumLstBN.Current.Value.Value.Value);
                 }
             }
         }
@@ -443,7 +438,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     lstLevelValueBN.Value.Index.Value = j;
                     // Same (sink, source) order as the delay matrix: j is the sink index, i is the
                     // source index.
-                    lstLevelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.LevelMX, j, i);
+                    lstLevelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
                     mxLevelValueBN.Value.Value.Value.Add(lstLevelValueBN);
                 }
                 mxLevelValueBN.Value.Index.Value = i;

@@ -41,7 +41,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     lstLevelValueIter.MoveNext();
                     // The level value and both indices are cast to int, so any value outside int
                     // range does not survive the cast.
-                    blockGUI.SetParameter(ParameterType.INDEXED_LEVEL, (int)lstLevelValueIter.Current.Value.Index.Value, (int)mxLevelValueIter.Current.Value.Index.Value, (int)lstLevelValueIter.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeLevel, (int)lstLevelValueIter.Current.Value.Index.Value, (int)mxLevelValueIter.Current.Value.Index.Value, (int)lstLevelValueIter.Current.Value.Value.Value);
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
                     // The stored parameter value is cast straight to the on/off enum, so the
                     // editor's on/off values must line up with the enum's underlying values.
-                    lstSwitchValue.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.INDEXED_ONOFFSWITCH, j, i);
+                    lstSwitchValue.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NodeSwitch, j, i);
 
                     mxSwitchValue.Value.Value.Value.Add(lstSwitchValue);
                 }
@@ -128,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     lstSwitchValueIter.MoveNext();
                     // The enum value is cast back to int, the same representation
                     // getMatrixNodeSwitch_bn casts from.
-                    blockGUI.SetParameter(ParameterType.INDEXED_ONOFFSWITCH, (int)lstSwitchValueIter.Current.Value.Index1.Value, (int)mxSwitchValueIter.Current.Value.Index2.Value, (int)lstSwitchValueIter.Current.Value.Value.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeSwitch, (int)lstSwitchValueIter.Current.Value.Index1.Value, (int)mxSwitchValueIter.Current.Value.Index2.Value, (int)lstSwitchValueIter.Current.Value.Value.Value.Value.Value);
                 }
             }
         }
@@ -476,21 +476,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             switch (portTypeGUI)
             {
-                case DSPLibrary.PortType.AUDIO_HW_INPUT_SINK:
+                case DSPLibrary.PortType.AudioHardware:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case DSPLibrary.PortType.AUDIO_SINK:
+                case DSPLibrary.PortType.AudioLine:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioSink;
-                case DSPLibrary.PortType.LOGIC_HW_INPUT_SINK:
+                case DSPLibrary.PortType.ControlLogicHardware:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                case DSPLibrary.PortType.ANALOG_SINK:
+                case DSPLibrary.PortType.ControlLevel:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogSink;
-                case DSPLibrary.PortType.LOGIC_SINK:
+                case DSPLibrary.PortType.ControlLogic:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicSink;
-                case DSPLibrary.PortType.ANALOG_HW_INPUT_SINK:
+                case DSPLibrary.PortType.ControlLevelHardware:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case DSPLibrary.PortType.SERIAL_SINK:
+                case DSPLibrary.PortType.ControlSerial:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.serialSink;
-                case DSPLibrary.PortType.SERIAL_SOURCE:
                     return BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.serialSource;
 
                 default:
@@ -511,31 +510,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             {
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogSource:
-                    return DSPLibrary.PortType.ANALOG_SINK;
+                    return DSPLibrary.PortType.ControlLevel;
 
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioSource:
-                    return DSPLibrary.PortType.AUDIO_SINK;
+                    return DSPLibrary.PortType.AudioLine;
 
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicSource:
-                    return DSPLibrary.PortType.LOGIC_SINK;
+                    return DSPLibrary.PortType.ControlLogic;
 
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.serialSink:
-                    return DSPLibrary.PortType.SERIAL_SINK;
+                    return DSPLibrary.PortType.ControlSerial;
 
                 // serialSource loads as SERIAL_SINK, so a serial source port is saved back as
                 // serialSink and not serialSource.
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.serialSource:
-                    return DSPLibrary.PortType.SERIAL_SINK;
+                    return DSPLibrary.PortType.ControlSerial;
 
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return DSPLibrary.PortType.AUDIO_HW_INPUT_SINK;
+                    return DSPLibrary.PortType.AudioHardware;
 
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return DSPLibrary.PortType.AUDIO_HW_INPUT_SINK;
+                    return DSPLibrary.PortType.AudioHardware;
 
                 // All logic hardware input and output types load as ANALOG_HW_INPUT_SINK, and
                 // toPortTypeBN writes that back as analogHardwareInputSink.
@@ -543,14 +542,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
-                    return DSPLibrary.PortType.ANALOG_HW_INPUT_SINK;
+                    return DSPLibrary.PortType.ControlLevelHardware;
 
                 // Analog hardware input types load as LOGIC_HW_INPUT_SINK, which is written back
                 // as logicHardwareInputSink. Together with the case above, a load followed by a
                 // save swaps these two kinds.
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return DSPLibrary.PortType.LOGIC_HW_INPUT_SINK;
+                    return DSPLibrary.PortType.ControlLogicHardware;
 
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
@@ -568,10 +567,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
             analogControlInputBlock_bn.Value = new BlockControlInput.BlockControlInputSequenceType();
 
-            analogControlInputBlock_bn.Value.LevelMax = getLevel_bn(uiControlBlock, ParameterType.CONTROL_GENERATOR_FULLSCALE, 0, 0);
-            analogControlInputBlock_bn.Value.LevelMin = getLevel_bn(uiControlBlock, ParameterType.CONTROL_GENERATOR_OFFSET, 0, 0);
-            analogControlInputBlock_bn.Value.VoltageMax = getVoltage_bn(uiControlBlock, ParameterType.CONTROL_GENERATOR_FULLSCALE_VOLTAGE, 0, 0);
-            analogControlInputBlock_bn.Value.VoltageMin = getVoltage_bn(uiControlBlock, ParameterType.CONTROL_GENERATOR_OFFSET_VOLTAGE, 0, 0);
+            analogControlInputBlock_bn.Value.LevelMax = getLevel_bn(uiControlBlock, ParameterType.LevelMax, 0, 0);
+            analogControlInputBlock_bn.Value.LevelMin = getLevel_bn(uiControlBlock, ParameterType.LevelMin, 0, 0);
+            analogControlInputBlock_bn.Value.VoltageMax = getVoltage_bn(uiControlBlock, ParameterType.VoltageMax, 0, 0);
+            analogControlInputBlock_bn.Value.VoltageMin = getVoltage_bn(uiControlBlock, ParameterType.VoltageMin, 0, 0);
 
             // common block stuff
             analogControlInputBlock_bn.Value.CommonProperties = getBlockProperties_bn(uiControlBlock);

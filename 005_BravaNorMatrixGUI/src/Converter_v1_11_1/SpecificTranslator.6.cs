@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
     
     
     public partial class SpecificTranslator : CodecTranslator
@@ -38,8 +39,8 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
                 setLevelParam(enumerator.Current.Value.LevelMax, DSPBlock, ParameterType.LevelMax);
                 setLevelParam(enumerator.Current.Value.LevelMin, DSPBlock, ParameterType.LevelMin);
 
-                setVoltageParam(enumerator.Current.Value.VoltageMax, DSPBlock, ParameterType.VoltageMaximum);
-                setVoltageParam(enumerator.Current.Value.VoltageMin, DSPBlock, ParameterType.VoltageMinimum);
+                setVoltageParam(enumerator.Current.Value.VoltageMax, DSPBlock, ParameterType.VoltageMax);
+                setVoltageParam(enumerator.Current.Value.VoltageMin, DSPBlock, ParameterType.VoltageMin);
 
                 controlStack.DSPBlocks.Add(DSPBlock);
             }
@@ -273,7 +274,7 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
                 // The first sink is forced to Detector after the common properties are applied.
                 // Doing it in this order means the stored port data cannot leave it as any other
                 // type.
-                DSPBlock.ControlSinks[0].PortType = PortType.Detector;
+                DSPBlock.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(DSPBlock);
             }
@@ -297,7 +298,7 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 
                 // The first source is forced to Detector after the common properties are applied,
                 // so the stored data never decides this port's type.
-                DSPBlock.ControlSources[0].PortType = PortType.Detector;
+                DSPBlock.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(DSPBlock);
             }
@@ -328,14 +329,14 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 
             // Port number, port type and protocol are all read at index 0, 0, because an interface
             // block has one of each.
-            bincodeParameter.Value = blockGUI.GetParameterValue(ParameterType.NetPortNumber, 0, 0);
+            bincodeParameter.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
             return bincodeParameter;
         }
 
         private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.NetPortNumber, 0, 0, (int)portBN.Value);
+            blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
         }
 
         #endregion
@@ -350,14 +351,14 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
             bincodeParameter.Value = new NetPortType.NetPortTypeEnumType();
             // The int is cast unchecked to the port type enum. Values outside the enum pass
             // through unchanged.
-            bincodeParameter.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NetPortType, 0, 0);
+            bincodeParameter.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
             return bincodeParameter;
         }
 
         private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.NetPortType, 0, 0, (int)portTypeBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int)portTypeBN.Value.Value);
         }
 
         #endregion
@@ -372,14 +373,14 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
             bincodeParameter.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
             // The int is cast unchecked to the transport protocol enum, in the same way as the
             // port type.
-            bincodeParameter.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NetTransportProtocol, 0, 0);
+            bincodeParameter.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
             return bincodeParameter;
         }
 
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.NetTransportProtocol, 0, 0, (int)protocolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int)protocolBN.Value.Value);
         }
 
         #endregion
@@ -416,11 +417,11 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
                 if (enumerator.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() &&
                     enumerator.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
                 {
-                    DSPBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.OneCtrlInput);
+                    DSPBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
                 }
                 else
                 {
-                    DSPBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.TwoCtrlInputs);
+                    DSPBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
                 }
 
                 // This runs only after the variant is chosen, so the stored sinks are matched
@@ -441,14 +442,14 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
             bincodeParameter.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The flip-flop state is stored as an OnOff value, using the same unchecked enum cast
             // as Enable.
-            bincodeParameter.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipFlopState, indexIn, indexOut);
+            bincodeParameter.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
             return bincodeParameter;
         }
 
         private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FlipFlopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
         }
 
         #endregion

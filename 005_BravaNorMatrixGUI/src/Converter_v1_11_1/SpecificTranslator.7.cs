@@ -14,8 +14,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.BlockLogicToSerial blockBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.BlockLogicToSerial();
 			blockBN.Value = new BravaNor.MatrixGUI.BNCoder_v1_11_1.BlockLogicToSerial.BlockLogicToSerialSequenceType();
-			blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlLogicToSerial_CharStringFalse, 0, 0);
-			blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlLogicToSerial_CharStringTrue, 0, 0);
+			blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForFalse, 0, 0);
+			blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForTrue, 0, 0);
 			blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 			return blockBN;
 		}
@@ -40,8 +40,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				SetCommonBlockProperties(blockGUI, blockBNEnum.Current.Value.CommonProperties);
 				// StringForFalse and StringForTrue are dereferenced without checks, so both must
 				// be present in the decoded block or this throws.
-				blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlLogicToSerial_CharStringFalse, 0, 0, blockBNEnum.Current.Value.StringForFalse.Value);
-				blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlLogicToSerial_CharStringTrue, 0, 0, blockBNEnum.Current.Value.StringForTrue.Value);
+				blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForFalse, 0, 0, blockBNEnum.Current.Value.StringForFalse.Value);
+				blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForTrue, 0, 0, blockBNEnum.Current.Value.StringForTrue.Value);
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
 		}
@@ -105,7 +105,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				// The first control sink is forced to a serial port type after the common
 				// properties are applied, so the port ends up serial whatever those properties
 				// held.
-				blockGUI.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+				blockGUI.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
 		}
@@ -124,7 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				SetCommonBlockProperties(blockGUI, blockBNEnum.Current.Value.CommonProperties);
 				// The first control source is forced to a serial port type so the output connects
 				// to serial wiring; the block must expose at least one source.
-				blockGUI.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+				blockGUI.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
 		}
@@ -139,7 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl flowcontrolBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl();
 			flowcontrolBN.Value = new BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl.RS232FlowControlEnumType();
-			flowcontrolBN.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlRS232FlowControl, indexIn, indexOut);
+			flowcontrolBN.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowControlRS232, indexIn, indexOut);
 			return flowcontrolBN;
 		}
 
@@ -149,7 +149,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		/// </summary>
 		static void setRS232FlowControlParam(BravaNor.MatrixGUI.BNCoder_v1_11_1.RS232FlowControl flowcontrolBN, BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks.DSPRS232InterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlRS232FlowControl, 0, 0, (int)flowcontrolBN.Value.Value);
+			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
 		}
 		#endregion // RS232 Utilities
 
@@ -206,7 +206,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				blockBNEnum.MoveNext();
 				blockGUI = new BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks.DSPRS485InputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blockBNEnum.Current.Value.CommonProperties);
-				blockGUI.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+				blockGUI.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
 		}
@@ -223,7 +223,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				blockBNEnum.MoveNext();
 				blockGUI = new BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks.DSPRS485OutputBlock(controlStack);
 				SetCommonBlockProperties(blockGUI, blockBNEnum.Current.Value.CommonProperties);
-				blockGUI.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+				blockGUI.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
 		}
@@ -272,7 +272,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			// SerialControlTextValue ends up in the list.
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.SerialControlTextValue stringBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.SerialControlTextValue();
 			stringBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.SerialControlTextValue();
-			stringBN.Value = blockGUI.GetParameterString(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlSerialToLogic_CharString, 0, 0);
+			stringBN.Value = blockGUI.GetParameterString(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringLst, 0, 0);
 			lstStringBN.Value.Add(stringBN);
 			return lstStringBN;
 		}
@@ -293,7 +293,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			// further entries are dropped.
 			if (strings.Length == 0)
 				strings = new string[1];
-			blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ControlSerialToLogic_CharString, 0, 0, strings[0]);
+			blockGUI.SetStringParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringLst, 0, 0, strings[0]);
 		}
 		#endregion // SerialToLogic Utilities
 
@@ -394,13 +394,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		static BravaNor.MatrixGUI.BNCoder_v1_11_1.Attack getAttack_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.Attack attackBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.Attack();
-			attackBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelsAttack, indexIn, indexOut);
+			attackBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Attack, indexIn, indexOut);
 			return attackBN;
 		}
 
 		static void setAttackParam(BravaNor.MatrixGUI.BNCoder_v1_11_1.Attack attackBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelsAttack, 0, 0, (int)attackBN.Value);
+			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Attack, 0, 0, (int)attackBN.Value);
 		}
 		#endregion // Attack
 
@@ -438,13 +438,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		static BravaNor.MatrixGUI.BNCoder_v1_11_1.UARTDatabits getUARTDatabits_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.UARTDatabits databitsBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.UARTDatabits();
-			databitsBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.TelnetUART_Databits, 0, 0);
+			databitsBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.DatabitsUART, 0, 0);
 			return databitsBN;
 		}
 
 		static void setUARTDatabitsParam(BravaNor.MatrixGUI.BNCoder_v1_11_1.UARTDatabits databitsBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.TelnetUART_Databits, 0, 0, (int)databitsBN.Value);
+			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
 		}
 		#endregion // Databits
 
@@ -472,13 +472,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		static BravaNor.MatrixGUI.BNCoder_v1_11_1.Fade getFade_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.Fade fadeBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.Fade();
-			fadeBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelsFade, indexIn, indexOut);
+			fadeBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Fade, indexIn, indexOut);
 			return fadeBN;
 		}
 
 		static void setFadeParam(BravaNor.MatrixGUI.BNCoder_v1_11_1.Fade fadeBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelsFade, 0, 0, (int)fadeBN.Value);
+			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Fade, 0, 0, (int)fadeBN.Value);
 		}
 		#endregion // Fade
 
@@ -492,13 +492,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter filterDesignSingleFilterBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter();
 			filterDesignSingleFilterBN.Value = new BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
-			filterDesignSingleFilterBN.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_Type, indexIn, indexOut);
+			filterDesignSingleFilterBN.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 			return filterDesignSingleFilterBN;
 		}
 
 		static void setFilterDesignSingleFilterParam(BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterDesignSingleFilter filterDesignSingleFilterBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_Type, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
 		}
 		#endregion // FilterDesignSingleFilter
 
@@ -511,7 +511,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		static BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterOrder getFilterOrder_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterOrder filterOrderBN = new BravaNor.MatrixGUI.BNCoder_v1_11_1.FilterOrder();
-			filterOrderBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_Order, indexIn, indexOut);
+			filterOrderBN.Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrder, indexIn, indexOut);
 			return filterOrderBN;
 		}
 

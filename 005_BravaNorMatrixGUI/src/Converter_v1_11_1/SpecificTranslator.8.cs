@@ -31,14 +31,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			// assignment below throws a NullReferenceException.
 			result.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
 			
-			result.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterType, indexIn, indexOut);
+			result.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 			
 			return result;
 		}
 		
 		private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.FilterType, 0, 0, (int) filterTypeSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int) filterTypeSingleFilterBN.Value.Value);
 		}
 		
 		private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -400,13 +400,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		{
 			RMSWindow result = new RMSWindow();
 
-			result.Value = blockGUI.GetParameterValue(ParameterType.RMSWindow, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
 			return result;
 		}
 		
 		private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.RMSWindow, 0, 0, (int) rmsWindowBN.Value);
+			blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, (int) rmsWindowBN.Value);
 		}
 
 		private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -450,7 +450,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			result.Value = new List<SerialProtocolID>();
 			// The parameter's Value must be an int array. Any other type throws an
 			// InvalidCastException here, and a null array throws when the foreach starts.
-			int[] bnValues = (int[]) blockGui.GetParameter(ParameterType.SerialProtocolId).Value;
+			int[] bnValues = (int[]) blockGui.GetParameter(ParameterType.SerialProtocolID).Value;
 			
 			SerialProtocolID transitList;
 			
@@ -482,7 +482,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			
 			// Only the finished array is handed to the parameter, so the block never sees a partly
 			// filled table.
-			blockGui.GetParameter(ParameterType.SerialProtocolId).SetParameter(0, 0, transitParamValues);
+			blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0, 0, transitParamValues);
 		}
 		
 		private static Sync getSync_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -520,13 +520,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 		private static UARTBaudrate getUARTBaudrate_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			UARTBaudrate result = new UARTBaudrate();
-			result.Value = blockGUI.GetParameterValue(ParameterType.UARTBaudrate, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut);
 			return result;
 		}
 
 		private static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.UARTBaudrate, 0, 0, (int) baudrateBN.Value);
+			blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int) baudrateBN.Value);
 		}
 
 		/// <summary>
@@ -538,14 +538,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			UARTParity result = new UARTParity();
 			result.Value = new UARTParity.UARTParityEnumType();
 			
-			result.Value.Value = (UARTParity.UARTParityEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.UARTParity, indexIn, indexOut);
+			result.Value.Value = (UARTParity.UARTParityEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut);
 			
 			return result;
 		}		
 		
 		private static void setUARTParityParam(UARTParity parityBN, DSPBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.UARTParity, 0, 0, (int) parityBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int) parityBN.Value.Value);
 		}
 	}
 }

@@ -163,7 +163,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     logentry.Value.Type.Value = new LogType.LogTypeEnumType();
                     logentry.Value.Date.Value = project_GUI.Log[i].Date;
                     logentry.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-                    logentry.Value.Type.Value.Value = project_GUI.Log[i].Type;
+                    logentry.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
                     logentry.Value.Version = project_GUI.Log[i].GuiVersion;
                     converted_Bn_project.Value.LstLogEntry.Value.Add(logentry);
                 }
@@ -362,7 +362,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
                         switch (dspBlock.Type)
                         {
-                            case DSPLibrary.DSPBlockType.AGC:
+                            case DSPLibrary.DSPBlockType.AutoLevel:
                                 BNLstBlockAGC.Value.Add(GetAGCBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioAGCBlock)dspBlock));
                                 // Selecting the list again on every add is harmless, because the
                                 // choice keeps pointing at the same list object as it grows.
@@ -398,31 +398,29 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstHardwareAudioOutput.Value.Add(block_hw_audio_output);
                                 bnStack.Value.LstBlock.Value.selectLstBlockHardwareAudioOutput(BNLstHardwareAudioOutput);
                                 break;
-                            case DSPLibrary.DSPBlockType.AudioPath:
                                 BNLstAudioInput.Value.Add(GetAudioInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockAudioInput(BNLstAudioInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.AudioSink:
                                 BNLstAudioOutput.Value.Add(GetAudioOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioOutputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockAudioOutput(BNLstAudioOutput);
                                 break;
-                            case DSPLibrary.DSPBlockType.Automixer:
+                            case DSPLibrary.DSPBlockType.AutoMixer:
                                 BNLstAutomixer.Value.Add(GetAutomixerBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockAutoMixer(BNLstAutomixer);
                                 break;
-                            case DSPLibrary.DSPBlockType.CobraNetInput:
+                            case DSPLibrary.DSPBlockType.CobranetAudioInput:
                                 BNLstCobraInput.Value.Add(GetCobranetInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPCobranetAudioInputBundleBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockCobraInput(BNLstCobraInput);
                                 // Marks that a CobraNet audio block exists, which is what makes
                                 // the held-back CobraNet hardware stacks get written below.
                                 foundCobraNetBlock = true;
                                 break;
-                            case DSPLibrary.DSPBlockType.CobraNetOutput:
+                            case DSPLibrary.DSPBlockType.CobranetAudioOutput:
                                 BNLstCobraOutput.Value.Add(GetCobranetOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockCobraOutput(BNLstCobraOutput);
                                 foundCobraNetBlock = true;
                                 break;
-                            case DSPLibrary.DSPBlockType.CobraNetHardwareInput:
+                            case DSPLibrary.DSPBlockType.CobranetHardwareInput:
                                 // The hardware block and its stack are only remembered here. Their
                                 // content is filled in after all stacks are seen, and only if a
                                 // matching network audio block was found.
@@ -430,17 +428,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 cobraNetInputStack = bnStack;
                                 addDeviceID = false;
                                 break;
-                            case DSPLibrary.DSPBlockType.CobraNetHardwareOutput:
+                            case DSPLibrary.DSPBlockType.CobranetHardwareOutput:
                                 cobraNetOutputBlock = dspBlock;
                                 cobraNetOutputStack = bnStack;
                                 addDeviceID = false;
                                 break;
-                            case DSPLibrary.DSPBlockType.DanteInput:
+                            case DSPLibrary.DSPBlockType.DanteAudioInput:
                                 BNLstDanteInput.Value.Add(GetDanteAudioInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPDanteAudioInputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockDanteInput(BNLstDanteInput);
                                 foundDanteBlock = true;
                                 break;
-                            case DSPLibrary.DSPBlockType.DanteOutput:
+                            case DSPLibrary.DSPBlockType.DanteAudioOutput:
                                 BNLstDanteOutput.Value.Add(GetDanteAudioOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPDanteAudioOutputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockDanteOutput(BNLstDanteOutput);
                                 foundDanteBlock = true;
@@ -738,7 +736,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                         // It only writes a trace line, and the whole stack is then left out.
                         switch (dspBlock.Type)
                         {
-                            case DSPLibrary.DSPBlockType.ControlInput:
+                            case DSPLibrary.DSPBlockType.AnalogControlHardwareInput:
                                 BlockHardwareControlInput block_hw_control_input = new BlockHardwareControlInput();
                                 block_hw_control_input.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 block_hw_control_input.Value.CommonProperties = getBlockProperties_bn(dspBlock);
@@ -746,11 +744,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstHardwareControlInput.Value.Add(block_hw_control_input);
                                 bnStack.Value.LstBlock.Value.selectLstBlockHardwareControlInput(BNLstHardwareControlInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.ParameterInput:
+                            case DSPLibrary.DSPBlockType.AnalogControlInput:
                                 BNLstControlInput.Value.Add(GetAnalogControlInputBlock_bn((DSPLibrary.DSPControlBlocks.DSPControlInputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockControlInput(BNLstControlInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.DMXControl:
+                            case DSPLibrary.DSPBlockType.DmxControl:
                                 BNLstDMX.Value.Add(GetDmxControlBlock_bn((DSPLibrary.DSPControlBlocks.DSPDmxControlBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockDMXControl(BNLstDMX);
                                 break;
@@ -762,7 +760,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstEthernetInput.Value.Add(block_tcp_input);
                                 bnStack.Value.LstBlock.Value.selectLstBlockTCPInput(BNLstEthernetInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.NetworkInterface:
+                            case DSPLibrary.DSPBlockType.EthernetInterface:
                                 BNLstEthernetInterface.Value.Add(GetEthernetInterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPEthernetInterfaceBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockNetworkInterface(BNLstEthernetInterface);
                                 break;
@@ -774,11 +772,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstEthernetOutput.Value.Add(block_tcp_output);
                                 bnStack.Value.LstBlock.Value.selectLstBlockTCPOutput(BNLstEthernetOutput);
                                 break;
-                            case DSPLibrary.DSPBlockType.FlipFlop:
+                            case DSPLibrary.DSPBlockType.Flipflop:
                                 BNLstFlipFlop.Value.Add(GetFlipFlopBlock_bn((DSPLibrary.DSPControlBlocks.DSPFlipflopBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockFlipflop(BNLstFlipFlop);
                                 break;
-                            case DSPLibrary.DSPBlockType.HardwareLogicInput:
+                            case DSPLibrary.DSPBlockType.LogicHardwareInput:
                                 BlockHardwareLogicInput block_hw_logic_input = new BlockHardwareLogicInput();
                                 block_hw_logic_input.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
                                 block_hw_logic_input.Value.CommonProperties = getBlockProperties_bn(dspBlock);
@@ -786,7 +784,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstHLogicInput.Value.Add(block_hw_logic_input);
                                 bnStack.Value.LstBlock.Value.selectLstBlockHardwareLogicInput(BNLstHLogicInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.HardwareLogicOutput:
+                            case DSPLibrary.DSPBlockType.LogicHardwareOutput:
                                 BlockHardwareLogicOutput block_hw_logic_output = new BlockHardwareLogicOutput();
                                 block_hw_logic_output.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
                                 block_hw_logic_output.Value.CommonProperties = getBlockProperties_bn(dspBlock);
@@ -802,15 +800,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstLogicOutput.Value.Add(GetLogicOutputBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicOutputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockLogicOutput(BNLstLogicOutput);
                                 break;
-                            case DSPLibrary.DSPBlockType.Preset:
+                            case DSPLibrary.DSPBlockType.LogicPreset:
                                 BNLstLogicPreset.Value.Add(GetLogicPresetBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicPresetBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockLogicPreset(BNLstLogicPreset);
                                 break;
-                            case DSPLibrary.DSPBlockType.Serialize:
+                            case DSPLibrary.DSPBlockType.LogicToSerial:
                                 BNLstLogicToSerial.Value.Add(GetLogicToSerialBlock_bn((DSPLibrary.DSPControlBlocks.DSPLogicToSerialBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockLogicToSerial(BNLstLogicToSerial);
                                 break;
-                            case DSPLibrary.DSPBlockType.DSPControlLogicGate:
+                            case DSPLibrary.DSPBlockType.Negator:
                                 BlockLogicNegator block_logic = new BlockLogicNegator();
                                 block_logic.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 block_logic.Value.CommonProperties = getBlockProperties_bn(dspBlock);
@@ -870,14 +868,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             case DSPLibrary.DSPBlockType.LogicScheduler:
                                 throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
-                            case DSPLibrary.DSPBlockType.MathCalc:
-                            case DSPLibrary.DSPBlockType.MathCompare:
-                            case DSPLibrary.DSPBlockType.MathHold:
-                            case DSPLibrary.DSPBlockType.MathScale:
-                            case DSPLibrary.DSPBlockType.Serial2Level:
-                            case DSPLibrary.DSPBlockType.SMTPClient:
-                            case DSPLibrary.DSPBlockType.TCPInput:
-                            case DSPLibrary.DSPBlockType.TCPOutput:
                             default:
                                 System.Diagnostics.Trace.WriteLine("Could not translate block.");
                                 bnStack = null;
@@ -949,7 +939,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     bnWirebundle.Value.Type = new WireBundleType();
                     bnWirebundle.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
                     bnWirebundle.Value.Type.Value.Value = BNCoder_v1_11_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    bnWirebundle.Value.Type.Value.Value = dspWirebundle.Type;
+                    bnWirebundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.WireBundleType.WireBundleTypeEnumType.EnumType)dspWirebundle.Type;
 
                     // wires
                     BNCoder_v1_11_1.Wire bnWire = new Wire();
@@ -1027,7 +1017,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     bnWirebundle.Value.Type = new WireBundleType();
                     bnWirebundle.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
                     bnWirebundle.Value.Type.Value.Value = BNCoder_v1_11_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    bnWirebundle.Value.Type.Value.Value = dspWirebundle.Type;
+                    bnWirebundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_11_1.WireBundleType.WireBundleTypeEnumType.EnumType)dspWirebundle.Type;
 
                     // wires
                     BNCoder_v1_11_1.Wire bnWire = new Wire();
@@ -1069,7 +1059,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     bnLink.Value.Description = project_GUI.Configuration.Links[i].Description;
                     bnLink.Value.Level = new Level();
                     // The link level is read at indexes 0 and 0 of the common level parameter.
-                    bnLink.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(DSPLibrary.ParameterType.LINKABLE_COMMON_LEVEL,0,0);
+                    bnLink.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(DSPLibrary.ParameterType.Level,0,0);
                     BNCoder_v1_11_1.LinkBlockID block = new LinkBlockID();
 
                     // Each linked block is identified by its block id together with its stack id,
@@ -1146,7 +1136,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 param_bin.index1 = parameter.Id.Index1;
                                 param_bin.index2 = parameter.Id.Index2;
                                 param_bin.intval = (int)parameter.Value;
-                                param_bin.name = CodecTranslator.getTagFromParameterName(CodecTranslator.getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType), typeTagList);
+                                param_bin.name = getTagFromParameterName(getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType), typeTagList);
                                 Marshal.StructureToPtr(param_bin, ptr, true);
                                 // Record n is copied to offset n * len_bin_int_param, so the
                                 // records are packed back to back with no gaps.
@@ -1187,9 +1177,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 bn_param_single.Value.Id.Value.Index2.Value = parameter.Id.Index2;
                                 bn_param_single.Value.Id.Value.Name = new ParameterName();
                                 bn_param_single.Value.Id.Value.Name.Value = new ParameterName.ParameterNameEnumType();
-                                bn_param_single.Value.Id.Value.Name.Value.Value = CodecTranslator.getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType);
+                                bn_param_single.Value.Id.Value.Name.Value.Value = getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType);
 
-                                bn_param_single.Value.Value = CodecTranslator.getParameterValueBNfromParameterTypeGui(parameter.Id.ParameterType, parameter.Value);
+                                bn_param_single.Value.Value = getParameterValueBNfromParameterTypeGui(parameter.Id.ParameterType, parameter.Value);
 
                                 bn_params_multi.Value.Add(bn_param_single);
                                 bn_params_set.Value.LstParams = bn_params_multi;
@@ -1213,8 +1203,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 bn_param_single.Value.Id.Value.Index2.Value = 0;
                                 bn_param_single.Value.Id.Value.Name = new ParameterName();
                                 bn_param_single.Value.Id.Value.Name.Value = new ParameterName.ParameterNameEnumType();
-                                bn_param_single.Value.Id.Value.Name.Value.Value = CodecTranslator.getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType);
-                                bn_param_single.Value.Value = CodecTranslator.getParameterValueBNfromParameterTypeGui(parameter.Id.ParameterType, parameter.Value);
+                                bn_param_single.Value.Id.Value.Name.Value.Value = getParameterNameBNfromParameterTypeGui(parameter.Id.ParameterType);
+                                bn_param_single.Value.Value = getParameterValueBNfromParameterTypeGui(parameter.Id.ParameterType, parameter.Value);
 
                                 bn_params_multi.Value.Add(bn_param_single);
                                 bn_params_set.Value.LstParams = bn_params_multi;
@@ -1260,7 +1250,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
             // The show-labels property is a header with zero payload, and it is only written when
             // labels are shown.
             if (project_GUI.DisplayShowLabels) {
-                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.GUI_PROP_SHOW_LABELS, 0);
+                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                 try {
                     Marshal.StructureToPtr(propGuiHeader, ptrGuiProps, true);
                     Array.Resize<byte>(ref guiPropsVec, guiPropsVec.Length + len_property_header);
@@ -1277,7 +1267,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 IntPtr ptrBlkDesc;
                 int desclen;
 
-                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.GUI_PROP_BLOCK_DESC);
+                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
 
                 foreach (block_description desc in lstDesc) {
                     try {
@@ -1313,7 +1303,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
                 // Stack info records are fixed size, so one header with a constant length serves
                 // them all.
-                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.GUI_PROP_STACK_INFO, len_stack_info);
+                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
 
                 foreach (stack_run_time_info info in lstStackInfos) {
                     try {
@@ -1335,7 +1325,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 IntPtr ptrWirebundleInfos = Marshal.AllocHGlobal(CodecTranslator.len_wirebundle_info);
 
                 // Wire bundle records are also fixed size and share one header.
-                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.GUI_PROP_WIREBUNDLE_INFO, len_wirebundle_info);
+                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
 
                 foreach (wirebundle_run_time_info bundleInfo in lstWirebundleInfos) {
                     try {
@@ -1360,7 +1350,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
                 // Port description records use the same layout as block descriptions: header, port
                 // base, then the ANSI text with no terminating zero.
-                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.GUI_PROP_PORT_DESC);
+                gui_property_header propGuiHeader = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
 
                 foreach (port_description desc in portDescriptions) {
                     try {

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_11_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPVideoBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPAudioAutomation;
-using BravaNor.MatrixGUI.DSPLibrary.DSPVideoAutomation;
 
 namespace BravaNor.MatrixGUI.Converter_v1_11_1
 {
@@ -30,13 +27,13 @@ public partial class SpecificTranslator : CodecTranslator
 		// used by the matching set methods.
 		temp.Value.Bypass = getBypass_bn(block,ParameterType.Bypass,0,0);
 		temp.Value.LookAhead = getLookAhead_bn(block,0,0);
-		temp.Value.Ratio = getRatio_bn(block,ParameterType.AGCRatio,0,0);
+		temp.Value.Ratio = getRatio_bn(block,ParameterType.Ratio,0,0);
 		temp.Value.Release = getRelease_bn(block,0,0);
 		temp.Value.RmsWindow = getRMSWindow_bn(block,0,0);
 		// Two thresholds share one getter and are told apart only by the parameter type, so
 		// swapping the types would swap the stored thresholds.
-		temp.Value.ThresholdAGC = getThreshold_bn(block,ParameterType.AGCTreshold,0,0);
-		temp.Value.ThresholdAGCTarget = getThreshold_bn(block,ParameterType.AGCTargetTreshold,0,0);
+		temp.Value.ThresholdAGC = getThreshold_bn(block,ParameterType.Threshold_AGC,0,0);
+		temp.Value.ThresholdAGCTarget = getThreshold_bn(block,ParameterType.Threshold_AGC_Target,0,0);
 		temp.Value.CommonProperties = getBlockProperties_bn(block);
 		return temp;
 	}
@@ -59,13 +56,13 @@ public partial class SpecificTranslator : CodecTranslator
 			setAttackParam(item.Current.Value.Attack,block);
 			setBypassParam(item.Current.Value.Bypass,block,ParameterType.Bypass);
 			setLookAheadParam(item.Current.Value.LookAhead,block);
-			setRatioParam(item.Current.Value.Ratio,block,ParameterType.AGCRatio);
+			setRatioParam(item.Current.Value.Ratio,block,ParameterType.Ratio);
 			setReleaseParam(item.Current.Value.Release,block);
 			setRMSWindowParam(item.Current.Value.RmsWindow,block);
 			// The threshold and target threshold reuse one setter, selected by parameter type,
 			// mirroring GetAGCBlock_bn.
-			setThresholdParam(item.Current.Value.ThresholdAGC,block,ParameterType.AGCTreshold);
-			setThresholdParam(item.Current.Value.ThresholdAGCTarget,block,ParameterType.AGCTargetTreshold);
+			setThresholdParam(item.Current.Value.ThresholdAGC,block,ParameterType.Threshold_AGC);
+			setThresholdParam(item.Current.Value.ThresholdAGCTarget,block,ParameterType.Threshold_AGC_Target);
 			// Blocks are added to the stack in the order they appear in the encoded collection.
 			audioStack.DSPBlocks.Add(block);
 		}
@@ -125,13 +122,13 @@ public partial class SpecificTranslator : CodecTranslator
 	
 	private static GainMic getGainMic_bn(DSPAudioInputBlock blockGUI,int indexIn,int indexOut){
 		GainMic temp = new GainMic ();
-		temp.Value = blockGUI.GetParameterValue(ParameterType.MicGain, indexIn,indexOut);
+		temp.Value = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn,indexOut);
 		return temp;
 	}
 	private static void setGainMicParam(GainMic gainMicBN, DSPAudioInputBlock blockGUI){
 		// The encoded value is cast to int, which truncates any fractional part; indexes 0,0 match
 		// the indexes used when reading.
-		blockGUI.SetParameter(ParameterType.MicGain,0,0,(int)gainMicBN.Value);
+		blockGUI.SetParameter(ParameterType.GainMic,0,0,(int)gainMicBN.Value);
 	}
 	private static MicLine getMicLine_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut){
 		MicLine temp = new MicLine ();
@@ -166,7 +163,7 @@ public partial class SpecificTranslator : CodecTranslator
 		BlockAudioOutput temp = new BlockAudioOutput();
 		temp.Value = new BlockAudioOutput.BlockAudioOutputSequenceType();
 		temp.Value.GainLine = getGainLine_bn(block,0,0);
-		temp.Value.Mute = getMute_bn(block,ParameterType.AudioOutputMute,0,0);
+		temp.Value.Mute = getMute_bn(block,ParameterType.Mute,0,0);
 		temp.Value.CommonProperties = getBlockProperties_bn(block);
 		return temp;
 	}
@@ -185,7 +182,7 @@ public partial class SpecificTranslator : CodecTranslator
 			setGainLineParam(item.Current.Value.GainLine,block);
 			// Mute is written under the AudioOutputMute type, the same type used when reading it
 			// in GetAudioOutputBlock_bn.
-			setMuteParam(item.Current.Value.Mute,block,ParameterType.AudioOutputMute);
+			setMuteParam(item.Current.Value.Mute,block,ParameterType.Mute);
 			audioStack.DSPBlocks.Add(block);
 		}
 	}
@@ -267,11 +264,11 @@ public partial class SpecificTranslator : CodecTranslator
 	
 	private static DecisionSecurity getDecisionSecurity_bn(DSPBlock blockGUI,int indexIn,int indexOut){
 		DecisionSecurity temp = new DecisionSecurity ();
-		temp.Value = blockGUI.GetParameterValue (ParameterType.DecisionSecurity, indexIn, indexOut);
+		temp.Value = blockGUI.GetParameterValue (ParameterType.Decision_Security, indexIn, indexOut);
 		return temp;
 	}
 	private static void setDecisionSecurityParam(DecisionSecurity decisionSecurityBN, DSPBlock blockGUI){
-		blockGUI.SetParameter(ParameterType.DecisionSecurity,0,0,(int)decisionSecurityBN.Value);
+		blockGUI.SetParameter(ParameterType.Decision_Security,0,0,(int)decisionSecurityBN.Value);
 	}
 	private static LstInputEnabled getLstInputEnabled_bn(DSPAudioAutoMixerBlock blockGUI){
 		LstInputEnabled temp = new LstInputEnabled ();
@@ -284,7 +281,7 @@ public partial class SpecificTranslator : CodecTranslator
 			sequence.Value.Index1 = new Index1 ();
 			sequence.Value.Index1.Value = i;
 			sequence.Value.Value = new InputEnabled ();
-			sequence.Value.Value.Value = blockGUI.GetParameterValue (ParameterType.Input_Enabled, i, 0);
+			sequence.Value.Value.Value = blockGUI.GetParameterValue (ParameterType.InputEnabled, i, 0);
 			temp.Value.Add(sequence);
 		}
 		return temp;
@@ -299,26 +296,26 @@ public partial class SpecificTranslator : CodecTranslator
 			// Each entry carries its own input index, so entries may arrive in any order and the
 			// target input comes from Index1, not from the loop counter; duplicate indexes leave
 			// the last value in place.
-			blockGUI.SetParameter(ParameterType.Input_Enabled,(int)item.Current.Value.Index1.Value,0,(int)item.Current.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.InputEnabled,(int)item.Current.Value.Index1.Value,0,(int)item.Current.Value.Value.Value);
 		}
 	}
 	private static LastMic getLastMic_bn(DSPAudioAutoMixerBlock blockGUI,int indexIn,int indexOut){
 		LastMic temp = new LastMic ();
 		// The encoded LastMic field maps to the LstLastMic parameter, both when reading and when
 		// writing.
-		temp.Value = blockGUI.GetParameterValue (ParameterType.LstLastMic,indexIn,indexOut);
+		temp.Value = blockGUI.GetParameterValue (ParameterType.LastMic,indexIn,indexOut);
 		return temp;
 	}
 	private static void setLastMicParam(LastMic lastMicBN, DSPAudioAutoMixerBlock blockGUI){
-		blockGUI.SetParameter(ParameterType.LstLastMic,0,0,(int)lastMicBN.Value);
+		blockGUI.SetParameter(ParameterType.LastMic,0,0,(int)lastMicBN.Value);
 	}
 	private static LevelDecay getLevelDecay_bn(DSPBlock blockGUI,int indexIn,int indexOut){
 		LevelDecay temp = new LevelDecay ();
-		temp.Value = blockGUI.GetParameterValue (ParameterType.LevelDecay,indexIn,indexOut);
+		temp.Value = blockGUI.GetParameterValue (ParameterType.Level_Decay,indexIn,indexOut);
 		return temp;
 	}
 	private static void setLevelDecayParam(LevelDecay levelDecayBN, DSPBlock blockGUI){
-		blockGUI.SetParameter(ParameterType.LevelDecay,0,0,(int)levelDecayBN.Value);
+		blockGUI.SetParameter(ParameterType.Level_Decay,0,0,(int)levelDecayBN.Value);
 	}
 	private static MaxCurv getMaxCurv_bn(DSPAudioAutoMixerBlock blockGUI,int indexIn,int indexOut){
 		MaxCurv temp = new MaxCurv ();
@@ -338,21 +335,21 @@ public partial class SpecificTranslator : CodecTranslator
 	}
 	private static MaxOffset getMaxOffset_bn(DSPBlock blockGUI,int indexIn,int indexOut){
 		MaxOffset temp = new MaxOffset ();
-		temp.Value = blockGUI.GetParameterValue (ParameterType.MaxOffset,indexIn,indexOut);
+		temp.Value = blockGUI.GetParameterValue (ParameterType.Max_Offset,indexIn,indexOut);
 		return temp;
 	}
 	private static void setMaxOffsetParam(MaxOffset maxOffsetBN, DSPBlock blockGUI){
-		blockGUI.SetParameter(ParameterType.MaxOffset,0,0,(int)maxOffsetBN.Value);
+		blockGUI.SetParameter(ParameterType.Max_Offset,0,0,(int)maxOffsetBN.Value);
 	}
 	private static MaxNoM getMaxNoM_bn(DSPAudioAutoMixerBlock blockGUI,int indexIn,int indexOut){
 		MaxNoM temp = new MaxNoM ();
 		// The encoded field MaxNoM maps to the MaxOpen parameter of the block, and setMaxNoMParam
 		// writes back to the same parameter.
-		temp.Value = blockGUI.GetParameterValue (ParameterType.MaxOpen,indexIn,indexOut);
+		temp.Value = blockGUI.GetParameterValue (ParameterType.MaxNoM,indexIn,indexOut);
 		return temp;
 	}
 	private static void setMaxNoMParam(MaxNoM maxNoMBN, DSPAudioAutoMixerBlock blockGUI){
-		blockGUI.SetParameter (ParameterType.MaxOpen, 0, 0, (int)maxNoMBN.Value);
+		blockGUI.SetParameter (ParameterType.MaxNoM, 0, 0, (int)maxNoMBN.Value);
 	}
 	private static LstPriority getLstPriority_bn(DSPAudioAutoMixerBlock blockGUI){
 		LstPriority temp = new LstPriority ();

@@ -64,7 +64,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
                     if (projectBN != null)
                     {
-                        return this.ProjectBNToGui(projectBN);
+                        return ProjectBNToGui(projectBN);
                     }
                 }
             }
@@ -81,7 +81,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         static UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTStopbits stopbitsBN = new UARTStopbits();
-            stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.STOPBITS, indexIn, indexOut);
+            stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut);
 
             return stopbitsBN;
         }
@@ -90,13 +90,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         {
             // The stored value is always written to input 0, output 0, whatever indices it was
             // read from.
-            blockGUI.SetParameter(ParameterType.STOPBITS, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
 
         static Wait getWait_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Wait waitBN = new Wait();
-            waitBN.Value = blockGUI.GetParameterValue(ParameterType.WAIT, indexIn, indexOut);
+            waitBN.Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut);
 
             return waitBN;
         }
@@ -104,7 +104,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
         static void setWaitParam(Wait waitBN, DSPBlock blockGUI)
         {
             // As with stop bits, the value is restored at input 0, output 0 and cast to int.
-            blockGUI.SetParameter(ParameterType.WAIT, 0, 0, (int)waitBN.Value);
+            blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int)waitBN.Value);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using org.bn.attributes;
 using System.Collections.Generic;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {

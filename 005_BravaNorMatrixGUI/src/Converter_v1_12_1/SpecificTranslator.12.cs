@@ -6,7 +6,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     /// to the device. Every call builds a new Parameter, and nothing is shared between calls or
     /// kept in static state, so the method can be called from any thread.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// The runtime type of value must match what the case for parameterTypeGui expects. Most
@@ -34,7 +34,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     attack.Value = (int)value;
                     parameter.Value.selectAttack(attack);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.UARTBaudrate:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTBaudrate uartBaudrate = new BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTBaudrate();
                     uartBaudrate.Value = (int)value;
                     parameter.Value.selectUartBaudrate(uartBaudrate);
@@ -51,7 +51,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // B1043 is sent as a Bypass with the same encoding as Bypass. On the device side
                 // the two kinds differ only by the surrounding message context, not by this value.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1043:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.BypassBand:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Bypass bypass1 = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Bypass();
                     bypass1.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue();
                     bypass1.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType();
@@ -60,43 +60,43 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // The receive and transmit variants share one protocol field. Direction is not
                 // part of this value, so the caller must carry it elsewhere in the message.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraBundleNumberRx:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraBundleNumberTx:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetRxBundleNumber:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetTxBundleNumber:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraBundleNumber cobraBundleNumber = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraBundleNumber();
                     cobraBundleNumber.Value = (int)value;
                     parameter.Value.selectCobraBundleNumber(cobraBundleNumber);
                     break;
                 // Rx and Tx share the same sub-format enumeration. The int is cast to that
                 // enumeration without a range check.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraSubFormatRx:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraSubFormatTx:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetRxSubFormat:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetTxSubFormat:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubFormat cobraSubFormat = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubFormat();
                     cobraSubFormat.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubFormat.CobraSubFormatEnumType();
                     cobraSubFormat.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubFormat.CobraSubFormatEnumType.EnumType)value;
                     parameter.Value.selectCobraSubFormat(cobraSubFormat);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraSubMapRx:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraSubMapTx:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetRxSubMap:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetTxSubMap:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubMap cobraSubMap = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraSubMap();
                     cobraSubMap.Value = (int)value;
                     parameter.Value.selectCobraSubMap(cobraSubMap);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraTxMaxUnicast:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetTxMaxUnicast:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraTxMaxUnicast cobraTxMaxUnicast = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraTxMaxUnicast();
                     cobraTxMaxUnicast.Value = (int)value;
                     parameter.Value.selectCobraTxMaxUnicast(cobraTxMaxUnicast);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobraTxUnicastMode:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CobranetTxUnicastMode:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraTxUnicastMode cobraTxUnicastMode = new BravaNor.MatrixGUI.BNCoder_v1_12_1.CobraTxUnicastMode();
                     cobraTxUnicastMode.Value = (int)value;
                     parameter.Value.selectCobraTxUnicastMode(cobraTxUnicastMode);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.UARTDatabits:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DatabitsUART:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTDatabits uartDatabits = new BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTDatabits();
                     uartDatabits.Value = (int)value;
                     parameter.Value.selectUartDatabits(uartDatabits);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DecisionSecurity:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Decision_Security:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.DecisionSecurity decisionSecurity = new BravaNor.MatrixGUI.BNCoder_v1_12_1.DecisionSecurity();
                     decisionSecurity.Value = (int)value;
                     parameter.Value.selectDecisionSecurity(decisionSecurity);
@@ -106,26 +106,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // value's units are not changed here. Moving one of these labels to another case
                 // changes the field tag sent on the wire.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Delay:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicDelayInULTRAMICR1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TXODelay1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TXODelay2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TXODelay3:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TXODelay4:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MicDelay1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MicDelay2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MicDelay3:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MicDelay4:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PreGain:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeDelay:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Delay delay = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Delay();
                     delay.Value = (int)value;
                     parameter.Value.selectDelay(delay);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicDelay:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayTime:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.LogicDelay logicDelay = new BravaNor.MatrixGUI.BNCoder_v1_12_1.LogicDelay();
                     logicDelay.Value = (int)value;
                     parameter.Value.selectLogicDelay(logicDelay);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DMXValue:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DmxValue:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.DMXChannelValue dmxChannelValue = new BravaNor.MatrixGUI.BNCoder_v1_12_1.DMXChannelValue();
                     dmxChannelValue.Value = (int)value;
                     parameter.Value.selectDmxValue(dmxChannelValue);
@@ -137,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     dynamicsLink.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType.EnumType)value;
                     parameter.Value.selectDynamicsLink(dynamicsLink);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1132:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DynamicsGain:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.DynamicsGain dynamicsGain = new BravaNor.MatrixGUI.BNCoder_v1_12_1.DynamicsGain();
                     dynamicsGain.Value = (int)value;
                     parameter.Value.selectDynamicsGain(dynamicsGain);
@@ -153,22 +144,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     parameter.Value.selectEnable(enable);
                     break;
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Fade:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FadeTimeMicGain:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Fade fade = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Fade();
                     fade.Value = (int)value;
                     parameter.Value.selectFade(fade);
                     break;
                 // The L, M and H crossover bands all share one FilterDesignCrossover field. The
                 // band is told apart only by the parameter kind the caller addresses.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignL:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignH:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOver:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOverHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOverLP:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignCrossover filterDesignCrossover = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignCrossover();
                     filterDesignCrossover.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType();
                     filterDesignCrossover.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)value;
                     parameter.Value.selectFilterDesignCrossover(filterDesignCrossover);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignFilter1:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_SingleFilter:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignSingleFilter filterDesignSingleFilter = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignSingleFilter();
                     filterDesignSingleFilter.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
                     filterDesignSingleFilter.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)value;
@@ -177,19 +167,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The band-specific filter orders share one FilterOrder field, in the same way the
                 // crossover designs share theirs.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrder:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderH:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderLP:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterOrder filterOrder = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterOrder();
                     filterOrder.Value = (int)value;
                     parameter.Value.selectFilterOrder(filterOrder);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterTypeEQ:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterType_EQ:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeEQ filterTypeEQ = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeEQ();
                     filterTypeEQ.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeEQ.FilterTypeEQEnumType();
                     filterTypeEQ.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeEQ.FilterTypeEQEnumType.EnumType)value;
                     parameter.Value.selectFilterTypeEQ(filterTypeEQ);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterTypeFilter:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterType_SingleFilter:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeSingleFilter filterTypeSingleFilter = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeSingleFilter();
                     filterTypeSingleFilter.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
                     filterTypeSingleFilter.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)value;
@@ -202,7 +192,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     flipflopState.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType.EnumType)value;
                     parameter.Value.selectFlipflopState(flipflopState);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowControl:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowControlRS232:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.RS232FlowControl rs232FlowControl = new BravaNor.MatrixGUI.BNCoder_v1_12_1.RS232FlowControl();
                     rs232FlowControl.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.RS232FlowControl.RS232FlowControlEnumType();
                     rs232FlowControl.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.RS232FlowControl.RS232FlowControlEnumType.EnumType)value;
@@ -211,16 +201,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // All three band frequencies are sent as one Frequency field holding the int
                 // exactly as given. Any scaling, for example to tenths of a hertz, must already
                 // have been applied by the caller.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterFrequency:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterFrequencyM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterFrequencyH:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Frequency:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyLP:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Frequency frequency = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Frequency();
                     frequency.Value = (int)value;
                     parameter.Value.selectFrequency(frequency);
                     break;
                 // B1100 is encoded the same way as Gain.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1100:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainOut:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Gain gain = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Gain();
                     gain.Value = (int)value;
                     parameter.Value.selectGain(gain);
@@ -262,7 +252,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The byte array is stored by reference and its length is not checked. The caller
                 // must pass the address bytes in the order and length the protocol expects, for
                 // example four bytes for an IPv4 address.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.IpAddress:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.IPAddress:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.IPAddress iPAddress = new BravaNor.MatrixGUI.BNCoder_v1_12_1.IPAddress();
                     iPAddress.Value = (byte[])value;
                     parameter.Value.selectIpAddress(iPAddress);
@@ -276,21 +266,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // single Level field. Threshold is encoded here as a Level, not as a Threshold
                 // field.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicLevelLow:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelIn:
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1054:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1055:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain3:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain4:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OutputLevel1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OutputLevel2:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelOut:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeLevel:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelMin:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelMax:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Level level = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Level();
                     level.Value = (int)value;
                     parameter.Value.selectLevel(level);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelDecay:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level_Decay:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.LevelDecay levelDecay = new BravaNor.MatrixGUI.BNCoder_v1_12_1.LevelDecay();
                     levelDecay.Value = (int)value;
                     parameter.Value.selectLevelDecay(levelDecay);
@@ -333,7 +319,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     maxDeriv.Value = (int)value;
                     parameter.Value.selectMaxDeriv(maxDeriv);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxOffset:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Max_Offset:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.MaxOffset maxOffset = new BravaNor.MatrixGUI.BNCoder_v1_12_1.MaxOffset();
                     maxOffset.Value = (int)value;
                     parameter.Value.selectMaxOffset(maxOffset);
@@ -346,8 +332,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // B1049 and B1050 share the Mute field with Mute itself.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Mute:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1049:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1050:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteIn:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteOut:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Mute mute = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Mute();
                     mute.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue();
                     mute.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType();
@@ -361,7 +347,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     muteForChange.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType.EnumType)value;
                     parameter.Value.selectMuteForChange(muteForChange);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Switch:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeSwitch:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Switch switchValue = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Switch();
                     switchValue.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue();
                     switchValue.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType();
@@ -375,17 +361,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // NumOutputs goes into the NumER field and NumInputs into the NumMR field.
                 // Swapping these two cases would silently exchange the inputs and outputs.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumOutputs:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumER:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.NumER numER = new BravaNor.MatrixGUI.BNCoder_v1_12_1.NumER();
                     numER.Value = (int)value;
                     parameter.Value.selectNumER(numER);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumInputs:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumMR:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.NumMR numMR = new BravaNor.MatrixGUI.BNCoder_v1_12_1.NumMR();
                     numMR.Value = (int)value;
                     parameter.Value.selectNumMR(numMR);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.UARTParity:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTParity uartParity = new BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTParity();
                     uartParity.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTParity.UARTParityEnumType();
                     uartParity.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTParity.UARTParityEnumType.EnumType)value;
@@ -399,19 +385,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     parameter.Value.selectPhantomPower(phantomPower);
                     break;
                 // Polarity is sent as the PhaseReverse on/off field.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Polarity:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.PhaseReverse phaseReverse = new BravaNor.MatrixGUI.BNCoder_v1_12_1.PhaseReverse();
                     phaseReverse.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue();
                     phaseReverse.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType();
                     phaseReverse.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType.EnumType)value;
                     parameter.Value.selectPhaseReverse(phaseReverse);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NetPort:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PortNet:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.NetPort netPort = new BravaNor.MatrixGUI.BNCoder_v1_12_1.NetPort();
                     netPort.Value = (int)value;
                     parameter.Value.selectNetPort(netPort);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.PresetID presetID = new BravaNor.MatrixGUI.BNCoder_v1_12_1.PresetID();
                     presetID.Value = (int)value;
                     parameter.Value.selectPresetId(presetID);
@@ -427,15 +413,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     parameter.Value.selectQFactor(qFactor);
                     break;
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Ratio:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioH:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioCompressor:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioExpander:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Ratio ratio = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Ratio();
                     ratio.Value = (int)value;
                     parameter.Value.selectRatio(ratio);
                     break;
                 // B1044 uses the Threshold field, whereas the GUI kind named Threshold uses Level,
                 // which is the case above.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.B1044:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Compressor:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Threshold threshold = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Threshold();
                     threshold.Value = (int)value;
                     parameter.Value.selectThreshold(threshold);
@@ -445,7 +431,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     release.Value = (int)value;
                     parameter.Value.selectRelease(release);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RmsTime:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.RMSWindow rmsWindow = new BravaNor.MatrixGUI.BNCoder_v1_12_1.RMSWindow();
                     rmsWindow.Value = (int)value;
                     parameter.Value.selectRmsWindow(rmsWindow);
@@ -457,22 +443,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // All three tolerance kinds are encoded as a Percent field, with the int passed
                 // through unchanged.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Tolerance:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ToleranceLow:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ToleranceHigh:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Percent percent = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Percent();
                     percent.Value = (int)value;
                     parameter.Value.selectPercent(percent);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.UARTStopbits:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTStopbits uartStopbits = new BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTStopbits();
                     uartStopbits.Value = (int)value;
                     parameter.Value.selectUartStopbits(uartStopbits);
                     break;
                 // The text is stored as given, and a null string is passed through. The length and
                 // character set are limited only by the encoder.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.In0TextCommand:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.In0TextResponse:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForTrue:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForFalse:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.SerialControlTextValue serialControlTextValue = new BravaNor.MatrixGUI.BNCoder_v1_12_1.SerialControlTextValue();
                     serialControlTextValue.Value = (string)value;
                     parameter.Value.selectSerialControlTextValue(serialControlTextValue);
@@ -481,7 +464,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // entry, in array order. Any other type, including null, is not rejected: it
                 // leaves the list empty and still selects it, so an empty confirmation list is
                 // sent.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TextResponseConfirmation:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringLst:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.LstSerialControlTextValue lstSerialControlTextValue = new BravaNor.MatrixGUI.BNCoder_v1_12_1.LstSerialControlTextValue();
                     lstSerialControlTextValue.Value = new System.Collections.Generic.List<BravaNor.MatrixGUI.BNCoder_v1_12_1.SerialControlTextValue>();
                     // This instance is replaced before it is ever used, so only the objects
@@ -505,7 +488,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     }
                     parameter.Value.selectLstSerialControlTextValue(lstSerialControlTextValue);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialControlProtocol:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialProtocolID:
                     // value must be an int[]. An empty array sends an empty list, and null throws
                     // NullReferenceException in the foreach.
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.LstSerialProtocolID lstSerialProtocolID = new BravaNor.MatrixGUI.BNCoder_v1_12_1.LstSerialProtocolID();
@@ -529,24 +512,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     break;
                 // These limits, timings, hysteresis and GPI thresholds all share the Threshold
                 // field. TimHot and TimCold are time values, yet they are still sent as Threshold.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MinGain:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxGain:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxOut:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OutputLimit:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdLow:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdHigh:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TimHot:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TimCold:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Hysteresis:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdGPI1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdGPI2:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Expander:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Limiter:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_NoiseGate:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Ducker:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdLower:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdUpper:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Range_Ducker:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC_Target:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Threshold threshold1 = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Threshold();
                     threshold1.Value = (int)value;
                     parameter.Value.selectThreshold(threshold1);
                     break;
                 // The low and high voltages share the Voltage field.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageLow:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageHigh:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageMin:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageMax:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.Voltage voltage = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Voltage();
                     voltage.Value = (int)value;
                     parameter.Value.selectVoltage(voltage);
@@ -561,42 +542,42 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     levelAbsolute.Value = (int)value;
                     parameter.Value.selectLevelAbsolute(levelAbsolute);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcRatio:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Ratio_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcRatio avcRatio = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcRatio();
                     avcRatio.Value = (int)value;
                     parameter.Value.selectAvcRatio(avcRatio);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcFadetime:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Fadetime_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcFadetime avcFadetime = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcFadetime();
                     avcFadetime.Value = (int)value;
                     parameter.Value.selectAvcFadetime(avcFadetime);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcDuration:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Duration_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcDuration avcDuration = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcDuration();
                     avcDuration.Value = (int)value;
                     parameter.Value.selectAvcDuration(avcDuration);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcGainMax:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainMax_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGainMax avcGainMax = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGainMax();
                     avcGainMax.Value = (int)value;
                     parameter.Value.selectAvcGainMax(avcGainMax);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcGainMin:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainMin_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGainMin avcGainMin = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGainMin();
                     avcGainMin.Value = (int)value;
                     parameter.Value.selectAvcGainMin(avcGainMin);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcGapLevelRef:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GapLevelRef_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGapLevelRef avcGapLevelRef = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGapLevelRef();
                     avcGapLevelRef.Value = (int)value;
                     parameter.Value.selectAvcGapLevelRef(avcGapLevelRef);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcThreshold:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GapThreshold_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcThreshold avcThreshold = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcThreshold();
                     avcThreshold.Value = (int)value;
                     parameter.Value.selectAvcThreshold(avcThreshold);
                     break;
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.AvcGapLevelMeasured:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GapLevelMeasured_Avc:
                     BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGapLevelMeasured avcGapLevelMeasured = new BravaNor.MatrixGUI.BNCoder_v1_12_1.AvcGapLevelMeasured();
                     avcGapLevelMeasured.Value = (int)value;
                     parameter.Value.selectAvcGapLevelMeasured(avcGapLevelMeasured);

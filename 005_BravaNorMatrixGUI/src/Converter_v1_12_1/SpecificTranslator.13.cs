@@ -1,16 +1,5 @@
 using BravaNor.MatrixGUI.BNCoder_v1_12_1;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.Audio_Filter;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.LocalModuleParameter.LocalModuleConfig;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.MatrixConfig.Preset;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.MatrixConfig.Preset.DestList;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.MatrixConfig.Preset.StaticModuleParameter;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.LocalModuleParameter;
-using BravaNor.MatrixGUI.DSPLibrary.MatrixConfig;
-using BravaNor.MatrixGUI.DSPLibrary.MatrixConfig.Preset;
-using BravaNor.MatrixGUI.DSPLibrary.MatrixConfig.Preset.DestList;
-using BravaNor.MatrixGUI.DSPLibrary.MatrixConfig.Preset.StaticModuleParameter;
-using Delimeter = BravaNor.MatrixGUI.DSPLibrary.Filter.Delimeter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {
@@ -55,15 +44,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             switch (permissionTypeGUI)
             {
                 // Each GUI level maps to the protocol level of the same name.
-                case DSPLibrary.PermissionType.everybody:
+                case DSPLibrary.PermissionType.Everybody:
                     permissionTypeBN = BNCoder_v1_12_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
                     break;
 
-                case DSPLibrary.PermissionType.nobody:
+                case DSPLibrary.PermissionType.Nobody:
                     permissionTypeBN = BNCoder_v1_12_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
                     break;
 
-                case DSPLibrary.PermissionType.guiOnly:
+                case DSPLibrary.PermissionType.GUIOnly:
                     permissionTypeBN = BNCoder_v1_12_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
                     break;
 

@@ -64,21 +64,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     try
                     {
                         DateTime dt = System.DateTime.Parse(logEntryEnumarator.Current.Value.Date.Value);
-                        newLogEntry = new MatrixGUI.DSPLibrary.LogEntry(dt, MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Info, logEntryEnumarator.Current.Value.Description.Value, version);
+                        newLogEntry = new MatrixGUI.DSPLibrary.LogEntry(dt, MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Creation, logEntryEnumarator.Current.Value.Description.Value, version);
                     }
                     catch
                     {
                         string dt = logEntryEnumarator.Current.Value.Date.Value;
-                        newLogEntry = new MatrixGUI.DSPLibrary.LogEntry(dt, MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Info, logEntryEnumarator.Current.Value.Description.Value, version);
+                        newLogEntry = new MatrixGUI.DSPLibrary.LogEntry(dt, MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Creation, logEntryEnumarator.Current.Value.Description.Value, version);
                     }
 
                     if (logEntryEnumarator.Current.Value.Type.Value.Value == MatrixGUI.BNCoder_v1_12_1.LogType.LogTypeEnumType.EnumType.change)
                     {
                         newLogEntry.Type = MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Change;
                     }
-                    else if (logEntryEnumarator.Current.Value.Type.Value.Value == MatrixGUI.BNCoder_v1_12_1.LogType.LogTypeEnumType.EnumType.info)
+                    else if (logEntryEnumarator.Current.Value.Type.Value.Value == MatrixGUI.BNCoder_v1_12_1.LogType.LogTypeEnumType.EnumType.creation)
                     {
-                        newLogEntry.Type = MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Info;
+                        newLogEntry.Type = MatrixGUI.DSPLibrary.LogEntry.LogEntryType.Creation;
                     }
 
                     project_gui.Log.Add(newLogEntry);
@@ -644,7 +644,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     newLink.Description = linkEnum.Current.Value.Description;
                     // The link level is stored through SetParameter with both indices 0, not as a
                     // field.
-                    newLink.SetParameter(ParameterType.LinkLevel, 0, 0, (int)linkEnum.Current.Value.Level.Value);
+                    newLink.SetParameter(ParameterType.Level, 0, 0, (int)linkEnum.Current.Value.Level.Value);
 
                     newLink.DSPBlockIds = new List<DSPBlockId>();
 
@@ -1029,7 +1029,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                                         {
                                             switch (portDesc.port_base.portType)
                                             {
-                                                case (gui_port_type.AUDIO_SINK):
+                                                case ((int)port_type.Audiosink):
                                                     {
                                                         // A port index beyond the block's current port list
                                                         // is ignored, so a label saved for a port that no
@@ -1040,7 +1040,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                                                         }
                                                         break;
                                                     }
-                                                case (gui_port_type.AUDIO_SOURCE):
+                                                case ((int)port_type.Audiosource):
                                                     {
                                                         if (portDesc.port_base.portIdx < block.AudioSources.Count)
                                                         {
@@ -1048,7 +1048,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                                                         }
                                                         break;
                                                     }
-                                                case (gui_port_type.CONTROL_SINK):
+                                                case ((int)port_type.Controlsink):
                                                     {
                                                         if (portDesc.port_base.portIdx < block.ControlSinks.Count)
                                                         {
@@ -1056,7 +1056,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                                                         }
                                                         break;
                                                     }
-                                                case (gui_port_type.CONTROL_SOURCE):
+                                                case ((int)port_type.Controlsource):
                                                     {
                                                         if (portDesc.port_base.portIdx < block.ControlSources.Count)
                                                         {

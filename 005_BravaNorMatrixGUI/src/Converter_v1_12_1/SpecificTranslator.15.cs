@@ -17,7 +17,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             PresetParameter returnPar = new PresetParameter();
             returnPar.Id.Index1 = para.index1;
             returnPar.Id.Index2 = para.index2;
-            returnPar.Id.ParameterType = getParameterTypeGuiFromSetParameterBN(CodecTranslator.getParameterNameFromTag(para.name, typeTagList));
+            returnPar.Id.ParameterType = getParameterTypeGuiFromSetParameterBN(getParameterNameFromTag(para.name, typeTagList));
             returnPar.Block = block;
             returnPar.Parameter = new DSPLibrary.Parameter(block);
             returnPar.Parameter.Value = para.intval;

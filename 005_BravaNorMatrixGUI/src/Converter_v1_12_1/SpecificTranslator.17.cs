@@ -10,7 +10,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     /// <summary>
     /// Translation of objects between codec and local (GUI knowledge)
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// This function takes the BNCoder param and creates a GUI value

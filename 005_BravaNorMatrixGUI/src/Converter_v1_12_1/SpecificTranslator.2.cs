@@ -4,6 +4,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
     using BravaNor.MatrixGUI.DSPLibrary;
     using System;
     using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
+    using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
 
    
@@ -34,7 +35,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 threshold.Value.Index1 = new Index1();
                 threshold.Value.Index1.Value = i;
                 // The threshold is always read from the second coordinate 0 of sink i.
-                threshold.Value.Value = getThreshold_bn(blockGUI, ParameterType.AudioMixer_Threshold, i, 0);
+                threshold.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold, i, 0);
                 lstThreshold.Value.Add(threshold);
             }
 
@@ -57,7 +58,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 LstThresholdIter.MoveNext();
                 // The index stored in each entry selects the sink, so entries may arrive in any
                 // order. The threshold value is cast to int before it is applied.
-                blockGUI.SetParameter(ParameterType.AudioMixer_Threshold, (int)LstThresholdIter.Current.Value.Index1.Value, 0, (int)LstThresholdIter.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.Threshold_Sensing, (int)LstThresholdIter.Current.Value.Index1.Value, 0, (int)LstThresholdIter.Current.Value.Value.Value);
             }
         }
 
@@ -77,15 +78,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
             avcBN.Value = new BlockAVC.BlockAVCSequenceType();
             // Every AVC parameter is read at coordinates 0, 0, because the AVC holds a single
             // value per parameter.
-            avcBN.Value.Bypass = getBypass_bn(block, ParameterType.DSP_Bypass, 0, 0);
-            avcBN.Value.GainMax = getAvcGainMax_bn(block, ParameterType.AVC_GainMax, 0, 0);
-            avcBN.Value.GainMin = getAvcGainMin_bn(block, ParameterType.AVC_GainMin, 0, 0);
-            avcBN.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.AVC_Ratio, 0, 0);
-            avcBN.Value.GapDuration = getAvcDuration_bn(block, ParameterType.AVC_DurationGap, 0, 0);
-            avcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.AVC_LevelGapRef, 0, 0);
-            avcBN.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.AVC_ThresholdGap, 0, 0);
-            avcBN.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.AVC_FadeTime, 0, 0);
-            avcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.AVC_LevelGapMeas, 0, 0);
+            avcBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
+            avcBN.Value.GainMax = getAvcGainMax_bn(block, ParameterType.GainMax_Avc, 0, 0);
+            avcBN.Value.GainMin = getAvcGainMin_bn(block, ParameterType.GainMin_Avc, 0, 0);
+            avcBN.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.Ratio_Avc, 0, 0);
+            avcBN.Value.GapDuration = getAvcDuration_bn(block, ParameterType.Duration_Avc, 0, 0);
+            avcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.GapLevelRef_Avc, 0, 0);
+            avcBN.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.GapThreshold_Avc, 0, 0);
+            avcBN.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime_Avc, 0, 0);
+            avcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.GapLevelMeasured_Avc, 0, 0);
 
             // Common properties are encoded last, after the AVC-specific values.
             avcBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -112,14 +113,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 // Common properties are applied first, before the AVC parameters. The parameter
                 // setters then act on a block whose shared properties are already in place.
                 SetCommonBlockProperties(blockGUI, IterBlocAvc.Current.Value.CommonProperties);
-                setBypassParam(IterBlocAvc.Current.Value.Bypass, blockGUI, ParameterType.DSP_Bypass);
-                setAvcDurationParam(IterBlocAvc.Current.Value.GapDuration, blockGUI, ParameterType.AVC_DurationGap);
-                setAvcGainMinParam(IterBlocAvc.Current.Value.GainMin, blockGUI, ParameterType.AVC_GainMin);
-                setAvcGainMaxParam(IterBlocAvc.Current.Value.GainMax, blockGUI, ParameterType.AVC_GainMax);
-                setAvcGapLevelRefParam(IterBlocAvc.Current.Value.GapLevelRef, blockGUI, ParameterType.AVC_LevelGapRef);
-                setAvcThresholdParam(IterBlocAvc.Current.Value.GapThreshold, blockGUI, ParameterType.AVC_ThresholdGap);
-                setAvcRatioParam(IterBlocAvc.Current.Value.Ratioavc, blockGUI, ParameterType.AVC_Ratio);
-                setAvcFadetimeParam(IterBlocAvc.Current.Value.Fadetime, blockGUI, ParameterType.AVC_FadeTime);
+                setBypassParam(IterBlocAvc.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
+                setAvcDurationParam(IterBlocAvc.Current.Value.GapDuration, blockGUI, ParameterType.Duration_Avc);
+                setAvcGainMinParam(IterBlocAvc.Current.Value.GainMin, blockGUI, ParameterType.GainMin_Avc);
+                setAvcGainMaxParam(IterBlocAvc.Current.Value.GainMax, blockGUI, ParameterType.GainMax_Avc);
+                setAvcGapLevelRefParam(IterBlocAvc.Current.Value.GapLevelRef, blockGUI, ParameterType.GapLevelRef_Avc);
+                setAvcThresholdParam(IterBlocAvc.Current.Value.GapThreshold, blockGUI, ParameterType.GapThreshold_Avc);
+                setAvcRatioParam(IterBlocAvc.Current.Value.Ratioavc, blockGUI, ParameterType.Ratio_Avc);
+                setAvcFadetimeParam(IterBlocAvc.Current.Value.Fadetime, blockGUI, ParameterType.Fadetime_Avc);
                 // A block is added to the stack only after all of its parameters are set. The
                 // stack therefore never holds a partly configured AVC.
                 audioStack.DSPBlocks.Add(blockGUI);
@@ -149,8 +150,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
             // The minimum delay is written as 0 instead of being read from the block.
             cobraInputBN.Value.RxMinDelay.Value = 0;
             // The bundle number and sub-map are the only input settings taken from the GUI block.
-            cobraInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.DSP_RxBundleNumber);
-            cobraInputBN.Value.RxSubMap = getSubMap_bn(block, ParameterType.DSP_RxCobraNetSubMap);
+            cobraInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetRxBundleNumber);
+            cobraInputBN.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetRxSubMap);
             cobraInputBN.Value.RxStatus = new CobraRxStatus();
             cobraInputBN.Value.RxStatus.Value = new CobraRxStatus.CobraRxStatusEnumType();
             cobraInputBN.Value.RxStatus.Value.Value = CobraRxStatus.CobraRxStatusEnumType.EnumType.notreceiving;
@@ -198,8 +199,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 blockGUI = new DSPCobranetAudioInputBundleBlock(audioStack);
                 // Common properties are set before the bundle number and sub-map are applied.
                 SetCommonBlockProperties(blockGUI, iterBlocCobraInput.Current.Value.CommonProperties);
-                setBundleNumberParam(iterBlocCobraInput.Current.Value.RxBundleNumber, blockGUI, ParameterType.DSP_RxBundleNumber);
-                setSubMapParams(iterBlocCobraInput.Current.Value.RxSubMap, blockGUI, ParameterType.DSP_RxCobraNetSubMap);
+                setBundleNumberParam(iterBlocCobraInput.Current.Value.RxBundleNumber, blockGUI, ParameterType.CobranetRxBundleNumber);
+                setSubMapParams(iterBlocCobraInput.Current.Value.RxSubMap, blockGUI, ParameterType.CobranetRxSubMap);
                 // The block is appended in the same order as the encoded collection, so the input
                 // order is kept.
                 audioStack.DSPBlocks.Add(blockGUI);
@@ -242,8 +243,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
             cobraOutputBN.Value = new BlockCobraOutput.BlockCobraOutputSequenceType();
             // Transmit uses the Tx bundle and sub-map parameter types. Receive uses the Rx types
             // with the same helpers.
-            cobraOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.DSP_TxBundleNumber);
-            cobraOutputBN.Value.TxSubMap = getSubMap_bn(block, ParameterType.DSP_TxCobraNetSubMap);
+            cobraOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetTxBundleNumber);
+            cobraOutputBN.Value.TxSubMap = getSubMap_bn(block, ParameterType.CobranetTxSubMap);
             cobraOutputBN.Value.TxSubCount = new CobraTxSubCount();
             // The sub-channel count is fixed at 8 to agree with the 8 sub-format entries built
             // below. It is not read from the GUI block.
@@ -301,8 +302,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 SetCommonBlockProperties(blockGUI, iterBlocCobraOutput.Current.Value.CommonProperties);
                 // The Tx parameter types must match those used by GetCobranetOutputBlock_bn so
                 // that the values come back unchanged.
-                setBundleNumberParam(iterBlocCobraOutput.Current.Value.TxBundleNumber, blockGUI, ParameterType.DSP_TxBundleNumber);
-                setSubMapParams(iterBlocCobraOutput.Current.Value.TxSubMap, blockGUI, ParameterType.DSP_TxCobraNetSubMap);
+                setBundleNumberParam(iterBlocCobraOutput.Current.Value.TxBundleNumber, blockGUI, ParameterType.CobranetTxBundleNumber);
+                setSubMapParams(iterBlocCobraOutput.Current.Value.TxSubMap, blockGUI, ParameterType.CobranetTxSubMap);
                 audioStack.DSPBlocks.Add(blockGUI);
             }
         }
@@ -442,9 +443,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
             crossoverBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
             // The input level and input mute are single values at coordinates 0, 0. The output
             // mute is a list with one entry per way.
-            crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.DSP_Level, 0, 0);
-            crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.DSP_Mute, 0, 0);
-            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.DSP_MuteOut);
+            crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.LevelIn, 0, 0);
+            crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.MuteIn, 0, 0);
+            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             // Sync is read at coordinates 0, 0.
             crossoverBN.Value.Sync = getSync_bn(block, 0, 0);
@@ -480,16 +481,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 // Common properties are applied right after construction, before any
                 // crossover-specific parameter.
                 SetCommonBlockProperties(blockGUI, iterBlocCrossoverSplitter.Current.Value.CommonProperties);
-                setCrossoverFilterDesignParams(iterBlocCrossoverSplitter.Current.Value.FilterDesignHP, blockGUI, ParameterType.DSP_CrossoverFilterDesignHP);
-                setCrossoverFilterDesignParams(iterBlocCrossoverSplitter.Current.Value.FilterDesignLP, blockGUI, ParameterType.DSP_CrossoverFilterDesignLP);
-                setCrossoverFilterOrderParams(iterBlocCrossoverSplitter.Current.Value.FilterOrderHP, blockGUI, ParameterType.DSP_CrossoverFilterOrderHP);
-                setCrossoverFilterOrderParams(iterBlocCrossoverSplitter.Current.Value.FilterOrderLP, blockGUI, ParameterType.DSP_CrossoverFilterOrderLP);
-                setFrequencyParams(iterBlocCrossoverSplitter.Current.Value.FrequencyHP, blockGUI, ParameterType.DSP_CrossoverFrequencyHP);
-                setFrequencyParams(iterBlocCrossoverSplitter.Current.Value.FrequencyLP, blockGUI, ParameterType.DSP_CrossoverFrequencyLP);
-                setGainParams(iterBlocCrossoverSplitter.Current.Value.GainOut, blockGUI, ParameterType.DSP_CrossoverGain);
-                setLevelParam(iterBlocCrossoverSplitter.Current.Value.LevelIn, blockGUI, ParameterType.DSP_Level);
-                setMuteParam(iterBlocCrossoverSplitter.Current.Value.MuteIn, blockGUI, ParameterType.DSP_Mute);
-                setLstMuteParams(iterBlocCrossoverSplitter.Current.Value.MuteOut, blockGUI, ParameterType.DSP_MuteOut);
+                setCrossoverFilterDesignParams(iterBlocCrossoverSplitter.Current.Value.FilterDesignHP, blockGUI, ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(iterBlocCrossoverSplitter.Current.Value.FilterDesignLP, blockGUI, ParameterType.FilterDesign_CrossOverLP);
+                setCrossoverFilterOrderParams(iterBlocCrossoverSplitter.Current.Value.FilterOrderHP, blockGUI, ParameterType.FilterOrderHP);
+                setCrossoverFilterOrderParams(iterBlocCrossoverSplitter.Current.Value.FilterOrderLP, blockGUI, ParameterType.FilterOrderLP);
+                setFrequencyParams(iterBlocCrossoverSplitter.Current.Value.FrequencyHP, blockGUI, ParameterType.FrequencyHP);
+                setFrequencyParams(iterBlocCrossoverSplitter.Current.Value.FrequencyLP, blockGUI, ParameterType.FrequencyLP);
+                setGainParams(iterBlocCrossoverSplitter.Current.Value.GainOut, blockGUI, ParameterType.GainOut);
+                setLevelParam(iterBlocCrossoverSplitter.Current.Value.LevelIn, blockGUI, ParameterType.LevelIn);
+                setMuteParam(iterBlocCrossoverSplitter.Current.Value.MuteIn, blockGUI, ParameterType.MuteIn);
+                setLstMuteParams(iterBlocCrossoverSplitter.Current.Value.MuteOut, blockGUI, ParameterType.MuteOut);
                 // Phase reverse and sync setters take no parameter type because each handles a
                 // single fixed parameter.
                 setPhaseReverseParams(iterBlocCrossoverSplitter.Current.Value.PhaseReverse, blockGUI);
@@ -553,7 +554,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 crossover.Value.Index.Value = i;
                 // The stored integer is cast straight to the design enum, so the GUI values must
                 // line up with the enum's numeric values.
-                crossover.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DSP_CrossoverFilterDesignHP, i, 0);
+                crossover.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
                 lstCrossover.Value.Add(crossover);
             }
 

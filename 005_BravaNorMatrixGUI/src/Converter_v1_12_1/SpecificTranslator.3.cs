@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using System.Net.NetworkInformation;
+using DSPAudioBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {
@@ -36,7 +37,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The GUI keeps the filter design as a plain int and it is cast directly to the
                 // encoder's enum, so the int values on the GUI side must match the enum order of
                 // this format version.
-                filterDesignBN.Value.Value.Value.Value = (BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Crossover_FilterDesignLP, i);
+                filterDesignBN.Value.Value.Value.Value = (BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
 
                 lstFilterDesignBN.Value.Add(filterDesignBN); 
             }
@@ -85,7 +86,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 filterOrderBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 filterOrderBN.Value.Index.Value = i;
                 filterOrderBN.Value.Value = new BNCoder_v1_12_1.FilterOrder();
-                filterOrderBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Crossover_FilterOrderHP, i);
+                filterOrderBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderHP, i, 0);
                 lstFilterOrderBN.Value.Add(filterOrderBN);
             }
 
@@ -109,7 +110,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 filterOrderBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 filterOrderBN.Value.Index.Value = i;
                 filterOrderBN.Value.Value = new BNCoder_v1_12_1.FilterOrder();
-                filterOrderBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Crossover_FilterOrderLP, i);
+                filterOrderBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
                 lstFilterOrderBN.Value.Add(filterOrderBN);
             }
 
@@ -152,7 +153,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 frequencyBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 frequencyBN.Value.Index.Value = i;
                 frequencyBN.Value.Value = new BNCoder_v1_12_1.Frequency();
-                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Crossover_FrequencyHP, i);
+                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 lstFrequencyBN.Value.Add(frequencyBN); 
             }
 
@@ -176,7 +177,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 frequencyBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 frequencyBN.Value.Index.Value = i;
                 frequencyBN.Value.Value = new BNCoder_v1_12_1.Frequency();
-                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Crossover_FrequencyLP, i);
+                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 lstFrequencyBN.Value.Add(frequencyBN); 
             }
 
@@ -200,7 +201,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 gainOutBN.Value = new BNCoder_v1_12_1.LstGainValue.LstGainValueSequenceType();
                 gainOutBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 gainOutBN.Value.Index.Value = i;
-                gainOutBN.Value.Value = getGain_bn(blockGUI, ParameterType.Crossover_Gain, i);
+                gainOutBN.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, i);
                 lstGainOutBN.Value.Add(gainOutBN);
             }
             return lstGainOutBN;
@@ -354,26 +355,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static BNCoder_v1_12_1.FilterLength getFilterLength_bn(DSPLibrary.DSPBlock blockGUI, int indexIn=0, int indexOut=0)
         {
             BNCoder_v1_12_1.FilterLength lbn = new BNCoder_v1_12_1.FilterLength();
-            lbn.Value = blockGUI.GetParameterValue(ParameterType.DelayFilterLength, indexIn, indexOut);
+            lbn.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
             return lbn;
         }
         private static void setFilterLengthParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterLength filterLengthBN, DSPLibrary.DSPBlock blockGUI)
         {
             // Delay filter length is stored only at input 0 and output 0, which mirrors the read
             // done with the default indices.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.DelayFilterLength, 0, 0, (int)filterLengthBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterOrder, 0, 0, (int)filterLengthBN.Value);
         }
 
         private static BNCoder_v1_12_1.UpsamplingFactor getUpsamplingFactor_bn(DSPLibrary.DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             BNCoder_v1_12_1.UpsamplingFactor lbn = new BNCoder_v1_12_1.UpsamplingFactor();
-            lbn.Value = blockGUI.GetParameterValue(ParameterType.DelayUpSampling, indexIn, indexOut);
+            lbn.Value = blockGUI.GetParameterValue(ParameterType.Delay, indexIn, indexOut);
             return lbn;
         }
         private static void setUpsamplingFactorParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.UpsamplingFactor upsamplingFactorBN, DSPLibrary.DSPBlock blockGUI)
         {
             // The upsampling factor is likewise stored only at input 0 and output 0.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.DelayUpSampling, 0, 0, (int)upsamplingFactorBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Delay, 0, 0, (int)upsamplingFactorBN.Value);
         }
         #endregion
         #region Ducker
@@ -391,10 +392,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             duckerBN.Value.LookAhead = getLookAhead_bn(block);
             // Range is encoded with the threshold helper, so it must use the same value encoding
             // as a threshold.
-            duckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.DuckerRange);
+            duckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker);
             duckerBN.Value.Release = getRelease_bn(block);
             duckerBN.Value.RmsWindow = getRMSWindow_bn(block);
-            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.DuckerThreshold);
+            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker);
             duckerBN.Value.CommonProperties = getBlockProperties_bn(block);
             return duckerBN;
         }
@@ -418,10 +419,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 setBypassParam(duckerEnumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setHoldTimeParam(duckerEnumerator.Current.Value.HoldTime, blockGUI);
                 setLookAheadParam(duckerEnumerator.Current.Value.LookAhead, blockGUI);
-                setThresholdParam(duckerEnumerator.Current.Value.RangeDucker, blockGUI, ParameterType.DuckerRange);
+                setThresholdParam(duckerEnumerator.Current.Value.RangeDucker, blockGUI, ParameterType.Range_Ducker);
                 setReleaseParam(duckerEnumerator.Current.Value.Release, blockGUI);
                 setRMSWindowParam(duckerEnumerator.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(duckerEnumerator.Current.Value.ThresholdDucker, blockGUI, ParameterType.DuckerThreshold);
+                setThresholdParam(duckerEnumerator.Current.Value.ThresholdDucker, blockGUI, ParameterType.Threshold_Ducker);
                 audioStack.DSPBlocks.Add(blockGUI);
             }
         }
@@ -440,14 +441,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             blockDynamicBN.Value.DynamicsGain = getDynamicsGain_bn(block);
             blockDynamicBN.Value.DynamicsLink = getDynamicsLink_bn(block);
             blockDynamicBN.Value.LookAhead = getLookAhead_bn(block);
-            blockDynamicBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.CompressorRatio);
-            blockDynamicBN.Value.RatioExpander = getRatio_bn(block, ParameterType.ExpanderRatio);
+            blockDynamicBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.RatioCompressor);
+            blockDynamicBN.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander);
             blockDynamicBN.Value.Release = getRelease_bn(block);
             blockDynamicBN.Value.RmsWindow = getRMSWindow_bn(block);
-            blockDynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.CompressorThreshold);
-            blockDynamicBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.ExpanderThreshold);
-            blockDynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.LimiterThreshold);
-            blockDynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.NoiseGateThreshold);
+            blockDynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor);
+            blockDynamicBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander);
+            blockDynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter);
+            blockDynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate);
             blockDynamicBN.Value.CommonProperties = getBlockProperties_bn(block);
             return blockDynamicBN;
         }
@@ -473,14 +474,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 setDynamicsGainParam(dynamicEnumerator.Current.Value.DynamicsGain, blockGUI);
                 setDynamicsLinkParam(dynamicEnumerator.Current.Value.DynamicsLink, blockGUI);
                 setLookAheadParam(dynamicEnumerator.Current.Value.LookAhead, blockGUI);
-                setRatioParam(dynamicEnumerator.Current.Value.RatioCompressor, blockGUI, ParameterType.CompressorRatio);
-                setRatioParam(dynamicEnumerator.Current.Value.RatioExpander, blockGUI, ParameterType.ExpanderRatio);
+                setRatioParam(dynamicEnumerator.Current.Value.RatioCompressor, blockGUI, ParameterType.RatioCompressor);
+                setRatioParam(dynamicEnumerator.Current.Value.RatioExpander, blockGUI, ParameterType.RatioExpander);
                 setReleaseParam(dynamicEnumerator.Current.Value.Release, blockGUI);
                 setRMSWindowParam(dynamicEnumerator.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdCompressor, blockGUI, ParameterType.CompressorThreshold);
-                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdExpander, blockGUI, ParameterType.ExpanderThreshold);
-                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdLimiter, blockGUI, ParameterType.LimiterThreshold);
-                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdNoiseGate, blockGUI, ParameterType.NoiseGateThreshold);
+                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdCompressor, blockGUI, ParameterType.Threshold_Compressor);
+                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdExpander, blockGUI, ParameterType.Threshold_Expander);
+                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdLimiter, blockGUI, ParameterType.Threshold_Limiter);
+                setThresholdParam(dynamicEnumerator.Current.Value.ThresholdNoiseGate, blockGUI, ParameterType.Threshold_NoiseGate);
                 // This check runs only after all thresholds and ratios are in place, so it should
                 // stay after the last set call.
                 blockGUI.CheckParameters();

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using BravaNor.Localization;
 using BravaNor.MatrixGUI.BNCoder_v1_12_1;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPLibrary.AudioStrips;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using System.Windows.Forms;
+using PortType = BravaNor.MatrixGUI.BNCoder_v1_12_1.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {
@@ -13,7 +13,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 	/// Converter class translates DSP blocks into machine-parsable formats
 	/// for sending to hardware.
 	/// </summary>
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 		/// <summary>
 		/// Filled by setLstPort with one entry per port that has a user description; it starts out
@@ -300,7 +300,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					lstSwitchValueBN.Value.Value.Value.Value.Value =
 						(OnOffValue.OnOffValueEnumType.EnumType)
 						blockGUI.GetParameterValue(
-						DSPLibrary.ParameterType.OnOff, j, i);
+						DSPLibrary.ParameterType.NodeSwitch, j, i);
 
 					mxSwitchValueBN.Value.Value.Value.Add(lstSwitchValueBN);
 				}
@@ -336,7 +336,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 					// The decoded enum is cast back to int, which depends on the same value
 					// mapping used during encoding.
-					blockGUI.SetParameter(DSPLibrary.ParameterType.OnOff,
+					blockGUI.SetParameter(DSPLibrary.ParameterType.NodeSwitch,
 						(int)lstSwitchEnum.Current.Value.Index1.Value,
 						(int)mxSwitchEnum.Current.Value.Index2.Value,
 						(int)lstSwitchEnum.Current.Value.Value.Value.Value.Value);

@@ -5,13 +5,6 @@ using System.IO.Ports;
 using BravaNor.MatrixGUI.BNCoder_v1_12_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPVideoBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPFilterBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMci.DSPMixingConsole;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMci.DSPMixingConsole.DSPInput;
-using BravaNor.MatrixGUI.DSPLibrary.DSPAutomaticMixerBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPAutomaticMixerBlocks.SpatializerBlocks;
-using BravaNor.MatrixGUI.BNCoder_v1_12_1.BlockSource;
 using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
@@ -65,28 +58,27 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             switch (portTypeGUI)
             {
 
-                case PortType.audioHardwareInputSink:
+                case PortType.AudioHardware:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
 
-                case PortType.audioSink:
+                case PortType.AudioLine:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioSink;
 
-                case PortType.logicHardwareInputSink:
+                case PortType.ControlLogicHardware:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
 
-                case PortType.analogSink:
+                case PortType.ControlLevel:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogSink;
 
-                case PortType.logicSink:
+                case PortType.ControlLogic:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicSink;
 
-                case PortType.analogHardwareInputSink:
+                case PortType.ControlLevelHardware:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
 
-                case PortType.serialSink:
+                case PortType.ControlSerial:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.serialSink;
                  
-                case PortType.serialSource:
                     return BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.serialSource;
 
                 default:
@@ -115,33 +107,33 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogSource:
-                    return PortType.analogSink;
+                    return PortType.ControlLevel;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioSource:
-                    return PortType.audioSink;
+                    return PortType.AudioLine;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicSource:
-                    return PortType.logicSink;
+                    return PortType.ControlLogic;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.serialSink:
-                    return PortType.serialSink;
+                    return PortType.ControlSerial;
                 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.serialSource:
                     // serialSource also decodes as serialSink, so encoding this port again gives
                     // serialSink and not serialSource.
-                    return PortType.serialSink;
+                    return PortType.ControlSerial;
                 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return PortType.audioHardwareInputSink;
+                    return PortType.AudioHardware;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
                     // All audio hardware input and output variants collapse to
                     // audioHardwareInputSink.
-                    return PortType.audioHardwareInputSink;
+                    return PortType.AudioHardware;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
@@ -150,11 +142,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                     // Logic hardware types decode as analogHardwareInputSink, and analog hardware
                     // types decode as logicHardwareInputSink. The pairing is not symmetric with
                     // toPortTypeBN, so encoding and then decoding swaps these two families.
-                    return PortType.analogHardwareInputSink;
+                    return PortType.ControlLevelHardware;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return PortType.logicHardwareInputSink;
+                    return PortType.ControlLogicHardware;
 
                 default:
                     // Unlike encoding, decoding has no fallback; an unlisted BN type stops the
@@ -179,10 +171,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             BlockControlInput ctrlInputBN = new BlockControlInput();
 
             ctrlInputBN.Value = new BlockControlInput.BlockControlInputSequenceType();
-            ctrlInputBN.Value.LevelMax = getLevel_bn(block, ParameterType.analogControlInputLevelMax, 0, 0);
-            ctrlInputBN.Value.LevelMin = getLevel_bn(block, ParameterType.analogControlInputLevelMin, 0, 0);
-            ctrlInputBN.Value.VoltageMax = getVoltage_bn(block, ParameterType.analogControlInputVoltageMax, 0, 0);
-            ctrlInputBN.Value.VoltageMin = getVoltage_bn(block, ParameterType.analogControlInputVoltageMin, 0, 0);
+            ctrlInputBN.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+            ctrlInputBN.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+            ctrlInputBN.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+            ctrlInputBN.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
 
             ctrlInputBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -215,10 +207,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // written into the block that already has its ports and identity.
                 SetCommonBlockProperties(tempInput, ctrlInIt.Current.Value.CommonProperties);
 
-                setLevelParam(ctrlInIt.Current.Value.LevelMax, tempInput, ParameterType.analogControlInputLevelMax);
-                setLevelParam(ctrlInIt.Current.Value.LevelMin, tempInput, ParameterType.analogControlInputLevelMin);
-                setVoltageParam(ctrlInIt.Current.Value.VoltageMax, tempInput, ParameterType.analogControlInputVoltageMax);
-                setVoltageParam(ctrlInIt.Current.Value.VoltageMin, tempInput, ParameterType.analogControlInputVoltageMin);
+                setLevelParam(ctrlInIt.Current.Value.LevelMax, tempInput, ParameterType.LevelMax);
+                setLevelParam(ctrlInIt.Current.Value.LevelMin, tempInput, ParameterType.LevelMin);
+                setVoltageParam(ctrlInIt.Current.Value.VoltageMax, tempInput, ParameterType.VoltageMax);
+                setVoltageParam(ctrlInIt.Current.Value.VoltageMin, tempInput, ParameterType.VoltageMin);
 
                 controlStack.DSPBlocks.Add(tempInput);
             }
@@ -310,7 +302,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.dmxControlEnable, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Enable, indexIn, indexOut);
 
             return param;
         }
@@ -318,7 +310,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static void setEnableParam(Enable enableBN, DSPDmxControlBlock blockGUI)
         {
 
-            blockGUI.SetParameter(ParameterType.dmxControlEnable, 0, 0, (int)enableBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Enable, 0, 0, (int)enableBN.Value.Value.Value);
         }
         
         private static LstDMXValue getLstDmxValue_bn(DSPDmxControlBlock blockGUI)
@@ -335,7 +327,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 item.Value.Index = new Index1();
                 item.Value.Index.Value = i;
                 item.Value.Value = new DMXChannelValue();
-                item.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.dmxControlChannelValue, i, 0);
+                item.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxValue, i, 0);
 
                 param.Value.Add(item);
             }
@@ -353,7 +345,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             for (int i = 0; i < dmxValueBN.Value.Count; i++)
             {
                 chIt.MoveNext();
-                blockGUI.SetParameter(ParameterType.dmxControlChannelValue, (int)chIt.Current.Value.Index.Value, 0, (int)chIt.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.DmxValue, (int)chIt.Current.Value.Index.Value, 0, (int)chIt.Current.Value.Value.Value);
             }
         }
         #endregion
@@ -422,7 +414,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The first control sink is forced to serialSink after the common properties are
                 // applied, whatever type the decoded ports gave it. This requires the block to
                 // have at least one control sink.
-                tempEthInput.ControlSinks[0].PortType = PortType.serialSink;
+                tempEthInput.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(tempEthInput);
             }
@@ -440,7 +432,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 SetCommonBlockProperties(tempEthOutput, ethInIt.Current.Value.CommonProperties);
                 // The output's first control source is also forced to serialSink, which is the
                 // same GUI type the decoder gives to serialSource ports.
-                tempEthOutput.ControlSources[0].PortType = PortType.serialSink;
+                tempEthOutput.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(tempEthOutput);
             }
@@ -460,14 +452,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static NetPort getPort_bn(DSPEthernetInterfaceBlock blockGUI)
         {
             NetPort param = new NetPort();
-            param.Value = blockGUI.GetParameterValue(ParameterType.ethernetControlInterfacePort, 0, 0);
+            param.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
             return param;
         }
 
         private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ethernetControlInterfacePort, 0, 0, (int)portBN.Value);
+            blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
         }
 
         private static NetPortType getPortType_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -476,27 +468,27 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             param.Value = new NetPortType.NetPortTypeEnumType();
             // The stored int is cast straight to the BN enum; no range check is made, so the
             // parameter value has to be a valid member.
-            param.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ethernetControlInterfaceType, 0, 0);
+            param.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
             return param;
         }
 
         private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ethernetControlInterfaceType, 0, 0, (int)portTypeBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int)portTypeBN.Value.Value);
         }
         private static NetTransportProtocol getTransportProtocol_bn(DSPEthernetInterfaceBlock blockGUI)
         {
             NetTransportProtocol param = new NetTransportProtocol();
             param.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
-            param.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ethernetControlInterfaceProtocol, 0, 0);
+            param.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
             return param;
         }
 
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ethernetControlInterfaceProtocol, 0, 0, (int)protocolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.SerialProtocolID, 0, 0, (int)protocolBN.Value.Value);
         }
         #endregion
 
@@ -532,11 +524,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 if (flipFlopIt.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() &&
                     flipFlopIt.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
                 {
-                    tempFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.flipState);
+                    tempFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
                 }
                 else
                 {
-                    tempFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.flipCmd);
+                    tempFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
                 }
                 // Common properties are applied after the variant is chosen, so the decoded ports
                 // override the ones the constructor creates for that variant.
@@ -553,7 +545,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.flipflopControlState, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
             return param;
         }
@@ -562,7 +554,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
             // The state is written at index 0,0 as the int value of the OnOffValue enum;
             // getFlipflopState_bn reverses this cast.
-            blockGUI.SetParameter(ParameterType.flipflopControlState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
         }
         #endregion
     }

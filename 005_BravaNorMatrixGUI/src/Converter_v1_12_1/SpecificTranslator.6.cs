@@ -177,8 +177,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // Text data 2 is stored as the false string and text data 1 as the true string;
             // CreateLogicToSerialStack reads them back with the same pairing, and swapping either
             // side alone would invert the trigger texts.
-            bn.Value.StringForFalse = getSerialControlTextValue_bn(block, (DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.TEXT_DATA_2, 0, 0);
-            bn.Value.StringForTrue = getSerialControlTextValue_bn(block, (DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.TEXT_DATA_1, 0, 0);
+            bn.Value.StringForFalse = getSerialControlTextValue_bn(block, DSPLibrary.ParameterType.StringForFalse, 0, 0);
+            bn.Value.StringForTrue = getSerialControlTextValue_bn(block, DSPLibrary.ParameterType.StringForTrue, 0, 0);
 
             // Common Properties
             bn.Value.CommonProperties = getBlockProperties_bn(block);
@@ -200,8 +200,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 SetCommonBlockProperties(gui, enumerator.Current.Value.CommonProperties);
                 // StringForFalse and StringForTrue are dereferenced without a check, so a decoded
                 // block missing either one throws here and stops the whole stack.
-                gui.SetStringParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.TEXT_DATA_2, 0, 0, enumerator.Current.Value.StringForFalse.Value);
-                gui.SetStringParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.TEXT_DATA_1, 0, 0, enumerator.Current.Value.StringForTrue.Value);
+                gui.SetStringParameter(DSPLibrary.ParameterType.StringForFalse, 0, 0, enumerator.Current.Value.StringForFalse.Value);
+                gui.SetStringParameter(DSPLibrary.ParameterType.StringForTrue, 0, 0, enumerator.Current.Value.StringForTrue.Value);
 
                 controlStack.DSPBlocks.Add(gui);
             }
@@ -272,7 +272,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The first control sink is forced to a text port after common properties are set,
                 // so serial inputs connect as text whatever the block constructor chose; this
                 // assumes the block has at least one sink.
-                gui.ControlSinks[0].PortType = DSPLibrary.PortType.TEXT;
+                gui.ControlSinks[0].PortType = DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(gui);
             }
@@ -292,7 +292,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 SetCommonBlockProperties(gui, enumerator.Current.Value.CommonProperties);
                 // The first control source is forced to a text port, the output-side counterpart
                 // of the sink assignment in the input stacks.
-                gui.ControlSources[0].PortType = DSPLibrary.PortType.TEXT;
+                gui.ControlSources[0].PortType = DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(gui);
             }
@@ -305,7 +305,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // The raw integer parameter is cast straight to the enum with no range check, so a
             // value outside the enum is carried through unchanged; setRS232FlowControlParam casts
             // it back to int the same way.
-            bn.Value.Value = (BNC.RS232FlowControl.RS232FlowControlEnumType.EnumType)(blockGUI.GetParameterValue((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.HANDSHAKE_PROTOCOL, indexIn, indexOut));
+            bn.Value.Value = (BNC.RS232FlowControl.RS232FlowControlEnumType.EnumType)(blockGUI.GetParameterValue(DSPLibrary.ParameterType.FlowControlRS232, indexIn, indexOut));
             return bn;
         }
 
@@ -313,7 +313,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
             // Flow control is always written to index 0,0, whatever indices were used when
             // reading.
-            blockGUI.SetParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.HANDSHAKE_PROTOCOL, 0, 0, (int)flowcontrolBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
         }
         #endregion Rs232Interface Fxns
 
@@ -373,7 +373,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 gui = new DSPLibrary.DSPControlBlocks.DSPRS485InputBlock(controlStack);
 
                 SetCommonBlockProperties(gui, enumerator.Current.Value.CommonProperties);
-                gui.ControlSinks[0].PortType = DSPLibrary.PortType.TEXT;
+                gui.ControlSinks[0].PortType = DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(gui);
             }
@@ -391,7 +391,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 gui = new DSPLibrary.DSPControlBlocks.DSPRS485OutputBlock(controlStack);
 
                 SetCommonBlockProperties(gui, enumerator.Current.Value.CommonProperties);
-                gui.ControlSources[0].PortType = DSPLibrary.PortType.TEXT;
+                gui.ControlSources[0].PortType = DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(gui);
             }
@@ -447,7 +447,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             BravaNor.MatrixGUI.BNCoder_v1_12_1.SerialControlTextValue subBn = new BNC.SerialControlTextValue();
 
             subBn = new BNC.SerialControlTextValue();
-            subBn.Value = blockGUI.GetParameterString((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.CASE_STRING, 0, 0);
+            subBn.Value = blockGUI.GetParameterString(DSPLibrary.ParameterType.StringLst, 0, 0);
             bn.Value.Add(subBn);
 
             return bn;
@@ -475,7 +475,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             if (stringArray.Length == 0)
                 stringArray = new string[1];
 
-            blockGUI.SetStringParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.CASE_STRING, 0, 0, stringArray[0]);
+            blockGUI.SetStringParameter(DSPLibrary.ParameterType.StringLst, 0, 0, stringArray[0]);
         }
 
         #endregion Define Helper Fxns
@@ -486,17 +486,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         /// Attack can be read from any indexIn and indexOut, but setAttackParam always writes 0,0,
         /// so values at other indices are not restored to their original position.
         /// </summary>
-        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Attack getAttack_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
+        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Attack getAttack_bn(DSPLibrary.DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             BravaNor.MatrixGUI.BNCoder_v1_12_1.Attack bn = new BNC.Attack();
-            bn.Value = blockGUI.GetParameterValue((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.ATTACK, indexIn, indexOut);
+            bn.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Attack, indexIn, indexOut);
             return bn;
         }
 
         private static void setAttackParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.Attack attackBN, DSPLibrary.DSPBlock blockGUI)
         {
             // The explicit cast narrows the stored value to int before it reaches the block.
-            blockGUI.SetParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.ATTACK, 0, 0, (int)attackBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Attack, 0, 0, (int)attackBN.Value);
         }
 
         #endregion Attack Fxns
@@ -507,7 +507,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         /// The parameter type is passed in so one helper serves any on/off bypass parameter; the
         /// stored enum is the block's integer value cast without validation.
         /// </summary>
-        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Bypass getBypass_bn(DSPLibrary.DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
+        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Bypass getBypass_bn(DSPLibrary.DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             BravaNor.MatrixGUI.BNCoder_v1_12_1.Bypass bypassBN = new BNC.Bypass();
             bypassBN.Value = new BNC.OnOffValue();
@@ -531,13 +531,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTDatabits getUARTDatabits_bn(DSPLibrary.DSPBlock blockGUI)
         {
             BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTDatabits bn = new BNC.UARTDatabits();
-            bn.Value = blockGUI.GetParameterValue((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.UART_DATA_BITS, 0, 0);
+            bn.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.DatabitsUART, 0, 0);
             return bn;
         }
 
         private static void setUARTDatabitsParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.UARTDatabits databitsBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.UART_DATA_BITS, 0, 0, (int)databitsBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
         }
         #endregion UARTDatabits Fxns
 
@@ -547,7 +547,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         /// The caller picks the delay parameter type; as with bypass, the value is written back at
         /// 0,0 only.
         /// </summary>
-        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Delay getDelayParam_bn(DSPLibrary.DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
+        private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Delay getDelayParam_bn(DSPLibrary.DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             BravaNor.MatrixGUI.BNCoder_v1_12_1.Delay bn = new BNC.Delay();
             bn.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
@@ -568,13 +568,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static BravaNor.MatrixGUI.BNCoder_v1_12_1.Fade getFade_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BravaNor.MatrixGUI.BNCoder_v1_12_1.Fade bn = new BNC.Fade();
-            bn.Value = blockGUI.GetParameterValue((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.FADE, indexIn, indexOut);
+            bn.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Fade, indexIn, indexOut);
             return bn;
         }
 
         private static void setFadeParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.Fade fadeBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter((DSPLibrary.ParameterType)DSPLib.DSP_Block.ParameterType.FADE, 0, 0, (int)fadeBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Fade, 0, 0, (int)fadeBN.Value);
         }
         #endregion Fade Fxns
     }

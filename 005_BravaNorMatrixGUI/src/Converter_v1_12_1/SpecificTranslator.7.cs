@@ -19,7 +19,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         private static FilterDesignSingleFilter getFilterDesignSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             FilterDesignSingleFilter bnFilterDesignSingleFilter1 = new FilterDesignSingleFilter();
             bnFilterDesignSingleFilter1.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
-            bnFilterDesignSingleFilter1.Value.Value = ((FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_EQ_FILTER_TYPE, indexIn, indexOut)));
+            bnFilterDesignSingleFilter1.Value.Value = ((FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut)));
             return bnFilterDesignSingleFilter1;
         }
 
@@ -30,12 +30,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// first slot here.
         /// </summary>
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_EQ_FILTER_TYPE, 0, 0, ((int)(filterDesignSingleFilterBN.Value.Value)));
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, ((int)(filterDesignSingleFilterBN.Value.Value)));
         }
         
         private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             FilterOrder bnFilterOrder1 = new FilterOrder();
-            bnFilterOrder1.Value = blockGUI.GetParameterValue(ParameterType.PRM_EQ_FILTER_ORDER, indexIn, indexOut);
+            bnFilterOrder1.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
             return bnFilterOrder1;
         }
         
@@ -43,7 +43,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// The encoded value is narrowed to int; a value outside the int range would not fit.
         /// </summary>
         private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_EQ_FILTER_ORDER, 0, 0, ((int)(filterOrderBN.Value)));
+            blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, ((int)(filterOrderBN.Value)));
         }
         
         /// <summary>
@@ -53,12 +53,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         private static FilterTypeSingleFilter getFilterTypeSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             FilterTypeSingleFilter bnFilterTypeSingleFilter1 = new FilterTypeSingleFilter();
             bnFilterTypeSingleFilter1.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
-            bnFilterTypeSingleFilter1.Value.Value = ((FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_EQ_FILTER_MODE, indexIn, indexOut)));
+            bnFilterTypeSingleFilter1.Value.Value = ((FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut)));
             return bnFilterTypeSingleFilter1;
         }
         
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_EQ_FILTER_MODE, 0, 0, ((int)(filterTypeSingleFilterBN.Value.Value)));
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, ((int)(filterTypeSingleFilterBN.Value.Value)));
         }
         
         /// <summary>
@@ -67,12 +67,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// </summary>
         private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             Frequency bnFrequency1 = new Frequency();
-            bnFrequency1.Value = blockGUI.GetParameterValue(ParameterType.PRM_CROSSOVERHP_FREQUENCY, indexIn, indexOut);
+            bnFrequency1.Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut);
             return bnFrequency1;
         }
         
         private static void setFrequencyParam(Frequency frequencyBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_CROSSOVERHP_FREQUENCY, 0, 0, ((int)(frequencyBN.Value)));
+            blockGUI.SetParameter(ParameterType.Frequency, 0, 0, ((int)(frequencyBN.Value)));
         }
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// The caller chooses the parameter type, so one Gain message type serves several block
         /// parameters.
         /// </summary>
-        private static Gain getGain_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
+        private static Gain getGain_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0) {
             Gain bnGain1 = new Gain();
             bnGain1.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
             return bnGain1;
@@ -108,12 +108,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         private static GainLine getGainLine_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             GainLine bnGainLine1 = new GainLine();
             bnGainLine1.Value = new GainLine.GainLineEnumType();
-            bnGainLine1.Value.Value = ((GainLine.GainLineEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_GAIN_LINE, indexIn, indexOut)));
+            bnGainLine1.Value.Value = ((GainLine.GainLineEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.GainLine, indexIn, indexOut)));
             return bnGainLine1;
         }
         
         private static void setGainLineParam(GainLine gainLineBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_GAIN_LINE, 0, 0, ((int)(gainLineBN.Value.Value)));
+            blockGUI.SetParameter(ParameterType.GainLine, 0, 0, ((int)(gainLineBN.Value.Value)));
         }
         
         /// <summary>
@@ -128,14 +128,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             }
         }
         
-        private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
+        private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0) {
             HoldTime bnHoldTime1 = new HoldTime();
-            bnHoldTime1.Value = blockGUI.GetParameterValue(ParameterType.PRM_HOLD_TIME, indexIn, indexOut);
+            bnHoldTime1.Value = blockGUI.GetParameterValue(ParameterType.HoldTime, indexIn, indexOut);
             return bnHoldTime1;
         }
         
         private static void setHoldTimeParam(HoldTime holdTimeBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_HOLD_TIME, 0, 0, ((int)(holdTimeBN.Value)));
+            blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, ((int)(holdTimeBN.Value)));
         }
         
         /// <summary>
@@ -147,7 +147,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             Invert bnInvert1 = new Invert();
             bnInvert1.Value = new OnOffValue();
             bnInvert1.Value.Value = new OnOffValue.OnOffValueEnumType();
-            bnInvert1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_INVERT, indexIn, indexOut)));
+            bnInvert1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Invert, indexIn, indexOut)));
             return bnInvert1;
         }
         
@@ -156,17 +156,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// parameter.
         /// </summary>
         private static void setInvertParam(Invert invertBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_INVERT, 0, 0, ((int)(invertBN.Value.Value.Value)));
+            blockGUI.SetParameter(ParameterType.Invert, 0, 0, ((int)(invertBN.Value.Value.Value)));
         }
         
         private static LevelAbsolute getLevelAbsolute_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             LevelAbsolute bnLevelAbsolute1 = new LevelAbsolute();
-            bnLevelAbsolute1.Value = blockGUI.GetParameterValue(ParameterType.PRM_LEVEL_ABSOLUTE, indexIn, indexOut);
+            bnLevelAbsolute1.Value = blockGUI.GetParameterValue(ParameterType.LevelAbsolute, indexIn, indexOut);
             return bnLevelAbsolute1;
         }
         
         private static void setLevelAbsoluteParam(LevelAbsolute levelBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_LEVEL_ABSOLUTE, 0, 0, ((int)(levelBN.Value)));
+            blockGUI.SetParameter(ParameterType.LevelAbsolute, 0, 0, ((int)(levelBN.Value)));
         }
         
         /// <summary>
@@ -183,14 +183,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             blockGUI.SetParameter(typeGUI, 0, 0, ((int)(levelBN.Value)));
         }
         
-        private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
+        private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0) {
             LookAhead bnLookAhead1 = new LookAhead();
-            bnLookAhead1.Value = blockGUI.GetParameterValue(ParameterType.PRM_LOOKAHEAD, indexIn, indexOut);
+            bnLookAhead1.Value = blockGUI.GetParameterValue(ParameterType.LookAhead, indexIn, indexOut);
             return bnLookAhead1;
         }
         
         private static void setLookAheadParam(LookAhead lookAheadBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_LOOKAHEAD, 0, 0, ((int)(lookAheadBN.Value)));
+            blockGUI.SetParameter(ParameterType.LookAhead, 0, 0, ((int)(lookAheadBN.Value)));
         }
         
         /// <summary>
@@ -266,12 +266,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             MuteForChange bnMuteForChange1 = new MuteForChange();
             bnMuteForChange1.Value = new OnOffValue();
             bnMuteForChange1.Value.Value = new OnOffValue.OnOffValueEnumType();
-            bnMuteForChange1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_MUTE_ON_CHANGE, indexIn, indexOut)));
+            bnMuteForChange1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Mute, indexIn, indexOut)));
             return bnMuteForChange1;
         }
         
         private static void setMuteForChangeParam(MuteForChange muteBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_MUTE_ON_CHANGE, 0, 0, ((int)(muteBN.Value.Value.Value)));
+            blockGUI.SetParameter(ParameterType.Mute, 0, 0, ((int)(muteBN.Value.Value.Value)));
         }
         
         /// <summary>
@@ -282,12 +282,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             PhaseReverse bnPhaseReverse1 = new PhaseReverse();
             bnPhaseReverse1.Value = new OnOffValue();
             bnPhaseReverse1.Value.Value = new OnOffValue.OnOffValueEnumType();
-            bnPhaseReverse1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_PHASE_REVERSE, indexIn, indexOut)));
+            bnPhaseReverse1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut)));
             return bnPhaseReverse1;
         }
         
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_PHASE_REVERSE, 0, 0, ((int)(phaseReverseBN.Value.Value.Value)));
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, ((int)(phaseReverseBN.Value.Value.Value)));
         }
         
         /// <summary>
@@ -316,7 +316,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             System.Collections.Generic.IEnumerator<LstPhaseReverseValue> lstPhaseReverseValues = lstPhaseReverseBN.Value.GetEnumerator();
             for (int i = 0; (i < lstPhaseReverseBN.Value.Count); i = (i + 1)) {
                 lstPhaseReverseValues.MoveNext();
-                blockGUI.SetParameter(ParameterType.PRM_PHASE_REVERSE, ((int)(lstPhaseReverseValues.Current.Value.Index.Value)), 0, ((int)(lstPhaseReverseValues.Current.Value.Value.Value.Value.Value)));
+                blockGUI.SetParameter(ParameterType.PhaseReverse, ((int)(lstPhaseReverseValues.Current.Value.Index.Value)), 0, ((int)(lstPhaseReverseValues.Current.Value.Value.Value.Value.Value)));
             }
         }
         
@@ -325,15 +325,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// </summary>
         private static PresetID getPresetID_bn(DSPBlock blockgui, int indexIn, int indexOut) {
             PresetID bnPresetID1 = new PresetID();
-            bnPresetID1.Value = blockgui.GetParameterValue(ParameterType.PRM_PRESET_ID, indexIn, indexOut);
+            bnPresetID1.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return bnPresetID1;
         }
         
         private static void setPresetIdParam(PresetID presetIdBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_PRESET_ID, 0, 0, ((int)(presetIdBN.Value)));
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, ((int)(presetIdBN.Value)));
         }
         
-        private static Ratio getRatio_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
+        private static Ratio getRatio_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0) {
             Ratio bnRatio1 = new Ratio();
             bnRatio1.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
             return bnRatio1;
@@ -343,24 +343,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             blockGUI.SetParameter(typeGUI, 0, 0, ((int)(ratioBN.Value)));
         }
         
-        private static Release getRelease_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
+        private static Release getRelease_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0) {
             Release bnRelease1 = new Release();
-            bnRelease1.Value = blockGUI.GetParameterValue(ParameterType.PRM_RELEASE, indexIn, indexOut);
+            bnRelease1.Value = blockGUI.GetParameterValue(ParameterType.Release, indexIn, indexOut);
             return bnRelease1;
         }
         
         private static void setReleaseParam(Release releaseBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_RELEASE, 0, 0, ((int)(releaseBN.Value)));
+            blockGUI.SetParameter(ParameterType.Release, 0, 0, ((int)(releaseBN.Value)));
         }
         
-        private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
+        private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0) {
             RMSWindow bnRMSWindow1 = new RMSWindow();
-            bnRMSWindow1.Value = blockGUI.GetParameterValue(ParameterType.PRM_RMS_WINDOW_TIME, indexIn, indexOut);
+            bnRMSWindow1.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
             return bnRMSWindow1;
         }
         
         private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_RMS_WINDOW_TIME, 0, 0, ((int)(rmsWindowBN.Value)));
+            blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, ((int)(rmsWindowBN.Value)));
         }
         
         /// <summary>
@@ -368,12 +368,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// </summary>
         private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             QFactor bnQFactor1 = new QFactor();
-            bnQFactor1.Value = blockGUI.GetParameterValue(ParameterType.PRM_EQ_FILTER_Q, indexIn, indexOut);
+            bnQFactor1.Value = blockGUI.GetParameterValue(ParameterType.FilterType_EQ, indexIn, indexOut);
             return bnQFactor1;
         }
         
         private static void setQFactorParam(QFactor qFactorBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_EQ_FILTER_Q, 0, 0, ((int)(qFactorBN.Value)));
+            blockGUI.SetParameter(ParameterType.FilterType_EQ, 0, 0, ((int)(qFactorBN.Value)));
         }
 
         private static SerialControlTextValue getSerialControlTextValue_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
@@ -393,7 +393,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             // PRM_PROTOCOL_ID holds a whole int array as its value rather than one int per index,
             // so it is read through GetParameter and cast, not through GetParameterValue. An empty
             // array gives an empty list.
-            int[] guiids = ((int[])(blockGui.GetParameter(ParameterType.PRM_PROTOCOL_ID).Value));
+            int[] guiids = ((int[])(blockGui.GetParameter(ParameterType.SerialProtocolID).Value));
             foreach (int guiid in guiids) {
                 SerialProtocolID bnSerialProtocolID1 = new SerialProtocolID();
                 bnSerialProtocolID1.Value = guiid;
@@ -416,7 +416,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             // The array is written back in one call at index 0,0, replacing the previous list
             // entirely; entries keep the order of the encoded list. An empty encoded list leaves
             // an empty array.
-            blockGui.GetParameter(ParameterType.PRM_PROTOCOL_ID).SetParameter(0, 0, guiIds);
+            blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0, 0, guiIds);
         }
 
         /// <summary>
@@ -426,15 +426,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             Sync bnSync1 = new Sync();
             bnSync1.Value = new OnOffValue();
             bnSync1.Value.Value = new OnOffValue.OnOffValueEnumType();
-            bnSync1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PRM_SYNC, indexIn, indexOut)));
+            bnSync1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Sync, indexIn, indexOut)));
             return bnSync1;
         }
         
         private static void setSyncParam(Sync syncBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.PRM_SYNC, 0, 0, ((int)(syncBN.Value.Value.Value)));
+            blockGUI.SetParameter(ParameterType.Sync, 0, 0, ((int)(syncBN.Value.Value.Value)));
         }
 
-        private static Threshold getThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
+        private static Threshold getThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0) {
             Threshold bnThreshold1 = new Threshold();
             bnThreshold1.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
             return bnThreshold1;

@@ -13,7 +13,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     {
       return new BNCoder_v1_12_1.UARTBaudrate
           {
-            Value = blockGUI.GetParameterValue(ParameterType.BAUDRATE, indexIn, indexOut)
+            Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut)
           };
     }
 
@@ -21,7 +21,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     {
       // Values read from the file always go to input 0, output 0. The get side takes any index
       // pair, so a block that holds several baudrates gets only its first set on load.
-      blockGUI.SetParameter(ParameterType.BAUDRATE, 0, 0, (int) baudrateBN.Value);
+      blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int) baudrateBN.Value);
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             Value = new BNCoder_v1_12_1.UARTParity.UARTParityEnumType
                 {
                   Value = (BNCoder_v1_12_1.UARTParity.UARTParityEnumType.EnumType)
-                    blockGUI.GetParameterValue(ParameterType.PARITY, indexIn, indexOut)
+                    blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut)
                 }
           };
     }
@@ -44,20 +44,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     {
       // Reverses the ordinal cast from the get method. A parity value outside the GUI's range is
       // still written into the block as is.
-      blockGUI.SetParameter(ParameterType.PARITY, 0, 0, (int) parityBN.Value.Value);
+      blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int) parityBN.Value.Value);
     }
 
     private static BNCoder_v1_12_1.UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
     {
       return new BNCoder_v1_12_1.UARTStopbits
           {
-            Value = blockGUI.GetParameterValue(ParameterType.STOPBITS, indexIn, indexOut)
+            Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut)
           };
     }
 
     private static void setUARTStopbitsParam(BNCoder_v1_12_1.UARTStopbits stopbitsBN, DSPBlock blockGUI)
     {
-      blockGUI.SetParameter(ParameterType.STOPBITS, 0, 0, (int) stopbitsBN.Value);
+      blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int) stopbitsBN.Value);
     }
     /// <summary>
     /// The wait record holds the block's INITIAL_WAIT parameter.
@@ -66,13 +66,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
     {
       return new BNCoder_v1_12_1.Wait
           {
-            Value = blockGUI.GetParameterValue(ParameterType.INITIAL_WAIT, indexIn, indexOut)
+            Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut)
           };
     }
 
     private static void setWaitParam(BNCoder_v1_12_1.Wait waitBN, DSPBlock blockGUI)
     {
-      blockGUI.SetParameter(ParameterType.INITIAL_WAIT, 0, 0, (int) waitBN.Value);
+      blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int) waitBN.Value);
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
           BNCoder_v1_12_1.Project vBNProject = SpecificCodec.getProject(s);
           if (vBNProject != null)
           {
-            return this.ProjectBNToGui(vBNProject);
+            return ProjectBNToGui(vBNProject);
           }
         }
       }

@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using BravaNor.MatrixGUI.BNCoder_v1_12_1;
-using BravaNor.MatrixGUI.Codec_v1_12_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_12_1.LinkID;
+using Preset = BravaNor.MatrixGUI.BNCoder_v1_12_1.Preset;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_12_1.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {
@@ -163,7 +165,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 					LogEntry_temp.Value.Date.Value = project_GUI.Log[index_log].Date;
 					LogEntry_temp.Value.Description.Value = project_GUI.Log[index_log].Description.ToString();
-					LogEntry_temp.Value.Type.Value.Value = project_GUI.Log[index_log].Type;
+					LogEntry_temp.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.LogType.LogTypeEnumType.EnumType)project_GUI.Log[index_log].Type;
 					LogEntry_temp.Value.Version = project_GUI.Log[index_log].GuiVersion;
 				
 					project_notation.Value.LstLogEntry.Value.Add(LogEntry_temp);
@@ -368,7 +370,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 						switch (tempBlock_GUI.Type)
 						{
-							case DSPBlockType.CCLAudioAGCBlock:
+							case DSPBlockType.AutoLevel:
 								lstBlockAutoLevel.Value.Add(GetAGCBlock_bn((DSPAudioAGCBlock)tempBlock_GUI));
 
 								// The stack's block list is a choice type, so each select call
@@ -379,7 +381,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioHardwareInputBlock:
+							case DSPBlockType.AudioHardwareInput:
 
 								BlockHardwareAudioInput temp_hardwareblockInput = new BlockHardwareAudioInput();
 								temp_hardwareblockInput.Value = new BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
@@ -400,7 +402,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioHardwareOutputBlock:
+							case DSPBlockType.AudioHardwareOutput:
 
 								BlockHardwareAudioOutput temp_hardwareblockOutput = new BlockHardwareAudioOutput();
 								temp_hardwareblockOutput.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
@@ -417,7 +419,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioInputBlock:
+							case DSPBlockType.AudioInput:
 
 								lstBlockAudioInput.Value.Add(GetAudioInputBlock_bn((DSPAudioInputBlock)tempBlock_GUI));
 
@@ -426,7 +428,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioOutputBlock:
+							case DSPBlockType.AudioOutput:
 
 								lstBlockAudioOutput.Value.Add(GetAudioOutputBlock_bn((DSPAudioOutputBlock)tempBlock_GUI));
 
@@ -434,7 +436,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioAutoMixerBlock:
+							case DSPBlockType.AutoMixer:
 
 								lstBlockAutoMixer.Value.Add(GetAutomixerBlock_bn((DSPAudioAutoMixerBlock)tempBlock_GUI));
 
@@ -442,7 +444,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioCobranetInputBlock:
+							case DSPBlockType.CobranetAudioInput:
 
 								lstBlockCobraInput.Value.Add(GetCobranetInputBlock_bn((DSPCobranetAudioInputBundleBlock)tempBlock_GUI));
 
@@ -452,7 +454,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioCobranetOutputBlock:
+							case DSPBlockType.CobranetAudioOutput:
 
 								lstBlockCobraOutput.Value.Add(GetCobranetOutputBlock_bn((DSPCobranetAudioOutputBundleBlock)tempBlock_GUI));
 
@@ -465,19 +467,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 							// NetworkInput and NetworkOutput blocks are not converted here. The
 							// block and its stack are remembered, and they are emitted after the
 							// loop only if CobraNet blocks are in use.
-							case DSPBlockType.NetworkInput:
 								networkInputBlock = tempBlock_GUI;
 								networkStack = tempStack_notation;
 								addStack = false;
 								break;
 
-							case DSPBlockType.NetworkOutput:
 								networkOutputBlock = tempBlock_GUI;
 								networkStack2 = tempStack_notation;
 								addStack = false;
 								break;
 
-							case DSPBlockType.CCLAudioDanteInputBlock:
+							case DSPBlockType.DanteAudioInput:
 
 								lstBlockDanteInput.Value.Add(GetDanteAudioInputBlock_bn((DSPDanteAudioInputBlock)tempBlock_GUI));
 
@@ -487,7 +487,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioDanteOutputBlock:
+							case DSPBlockType.DanteAudioOutput:
 
 								lstBlockDanteOutput.Value.Add(GetDanteAudioOutputBlock_bn((DSPDanteAudioOutputBlock)tempBlock_GUI));
 
@@ -499,20 +499,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 							// Dante subnet boundary blocks are remembered in the same way and
 							// emitted only when Dante blocks are present.
-							case DSPBlockType.SubnetDanteInput:
 								danteInputBlock = tempBlock_GUI;
 								dantestack = tempStack_notation;
 								addStack = false;
 								break;
 
 
-							case DSPBlockType.SubnetDanteOutput:
 								danteOutputBlock = tempBlock_GUI;
 								dantestack2 = tempStack_notation;
 								addStack = false;
 								break;
 
-							case DSPBlockType.CCLAudioCrossoverBlock:
+							case DSPBlockType.Crossover:
 
 								lstBlockCrossover.Value.Add(GetCrossoverBlock_bn((DSPAudioCrossoverBlock)tempBlock_GUI));
 
@@ -520,7 +518,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioDelayBlock:
+							case DSPBlockType.Delay:
 
 								lstBlockAudioDelay.Value.Add(GetDelayBlock_bn((DSPAudioDelayBlock)tempBlock_GUI));
 
@@ -529,7 +527,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioDuckerBlock:
+							case DSPBlockType.Ducker:
 
 								lstBlockDucker.Value.Add(GetDuckerBlock_bn((DSPAudioDuckerBlock)tempBlock_GUI));
 
@@ -538,7 +536,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioDynamicsBlock:
+							case DSPBlockType.Dynamics:
 
 								lstBlockDynamics.Value.Add(GetDynamicBlock_bn((DSPAudioDynamicsBlock)tempBlock_GUI));
 
@@ -547,7 +545,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioEqualizerBlock:
+							case DSPBlockType.EQ:
 
 								lstBlockEqualizer.Value.Add(GetEQBlock_bn((DSPAudioEQBlock)tempBlock_GUI));
 
@@ -555,7 +553,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioFilterBlock:
+							case DSPBlockType.Filter:
 
 								lstBlockFilter.Value.Add(GetFilterBlock_bn((DSPAudioFilterBlock)tempBlock_GUI));
 
@@ -563,7 +561,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioGeneratorBlock:
+							case DSPBlockType.Generator:
 
 								lstBlockGenerator.Value.Add(GetGeneratorBlock_bn((DSPAudioGeneratorBlock)tempBlock_GUI));
 
@@ -571,7 +569,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioLevelBlock:
+							case DSPBlockType.Level:
 
 								lstBlockLevel.Value.Add(GetLevelBlock_bn((DSPAudioLevelBlock)tempBlock_GUI));
 
@@ -579,7 +577,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioLevelToLogicBlock:
+							case DSPBlockType.LevelToLogic:
 
 								lstBlockLevelToLogic.Value.Add(GetLevelToLogicBlock_bn((DSPLogicLevelToLogicBlock)tempBlock_GUI));
 
@@ -588,7 +586,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioMixerBlock:
+							case DSPBlockType.Mixer:
 
 								lstBlockMixer.Value.Add(GetMixerBlock_bn((DSPAudioMixerBlock)tempBlock_GUI));
 
@@ -596,7 +594,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioStereoSubtractorBlock:
+							case DSPBlockType.StereoSubtractor:
 
 								BlockStereoSubtractor temp_SubtractorBlock = new BlockStereoSubtractor();
 								temp_SubtractorBlock.Value = new BlockStereoSubtractor.BlockStereoSubtractorSequenceType();
@@ -608,7 +606,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioVumeterBlock:
+							case DSPBlockType.VUMeter:
 
 								lstBlockVUMeter.Value.Add(GetVUMeterBlock_bn((DSPAudioVUMeterBlock)tempBlock_GUI));
 
@@ -617,7 +615,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 								break;
 
 
-							case DSPBlockType.CCLAudioAVCBlock:
+							case DSPBlockType.Avc:
 
 								lstBlockAvc.Value.Add(GetAVCBlock_bn((DSPAudioAvcBlock)tempBlock_GUI));
 
@@ -625,7 +623,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAudioReverbBlock:
+							case DSPBlockType.Reverb:
 
 								// Reverb blocks abort the whole conversion instead of being
 								// dropped silently.
@@ -847,7 +845,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 						}
 						switch (tempBlock_GUI.Type)
 						{
-							case DSPBlockType.CCLHardwareControlInputBlock:
+							case DSPBlockType.AnalogControlHardwareInput:
 
 								BlockHardwareControlInput temp_controlhwInput = new BlockHardwareControlInput();
 								temp_controlhwInput.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
@@ -860,7 +858,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLAnalogControlInputBlock:
+							case DSPBlockType.AnalogControlInput:
 
 								lstBlockControlInput.Value.Add(GetAnalogControlInputBlock_bn((DSPControlInputBlock)tempBlock_GUI));
 
@@ -869,7 +867,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLDMXControlBlock:
+							case DSPBlockType.DmxControl:
 
 								lstBlockDMXControl.Value.Add(GetDmxControlBlock_bn((DSPDmxControlBlock)tempBlock_GUI));
 
@@ -878,7 +876,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLTCPInputBlock:
+							case DSPBlockType.EthernetInput:
 
 								BlockTCPInput temp_TCPinputBlock = new BlockTCPInput();
 								temp_TCPinputBlock.Value = new BlockTCPInput.BlockTCPInputSequenceType();
@@ -891,7 +889,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLEthernetInterfaceBlock:
+							case DSPBlockType.EthernetInterface:
 
 								lstBlockNetworkInterface.Value.Add(GetEthernetInterfaceBlock_bn((DSPEthernetInterfaceBlock)tempBlock_GUI));
 
@@ -899,7 +897,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLTCPOutputBlock:
+							case DSPBlockType.EthernetOutput:
 
 								BlockTCPOutput temp_TCPOutputBlock = new BlockTCPOutput();
 								temp_TCPOutputBlock.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
@@ -912,7 +910,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLFlipflopBlock:
+							case DSPBlockType.Flipflop:
 
 								lstBlockFlipflop.Value.Add(GetFlipFlopBlock_bn((DSPFlipflopBlock)tempBlock_GUI));
 
@@ -920,7 +918,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLHardwareLogicInputBlock:
+							case DSPBlockType.LogicHardwareInput:
 
 								BlockHardwareLogicInput temp_LogicInput = new BlockHardwareLogicInput();
 								temp_LogicInput.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
@@ -932,7 +930,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLHardwareLogicOutputBlock:
+							case DSPBlockType.LogicHardwareOutput:
 
 								BlockHardwareLogicOutput temp_LogicOutput = new BlockHardwareLogicOutput();
 								temp_LogicOutput.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
@@ -945,7 +943,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLLogicInputBlock:
+							case DSPBlockType.LogicInput:
 
 								lstBlockLogicInput.Value.Add(GetLogicInputBlock_bn((DSPLogicInputBlock)tempBlock_GUI));
 
@@ -954,7 +952,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLLogicOutputBlock:
+							case DSPBlockType.LogicOutput:
 
 								lstBlockLogicOutput.Value.Add(GetLogicOutputBlock_bn((DSPLogicOutputBlock)tempBlock_GUI));
 
@@ -963,7 +961,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLLogicPresetBlock:
+							case DSPBlockType.LogicPreset:
 
 								lstBlockLogicPreset.Value.Add(GetLogicPresetBlock_bn((DSPLogicPresetBlock)tempBlock_GUI));
 
@@ -971,7 +969,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLLogicToSerialBlock:
+							case DSPBlockType.LogicToSerial:
 
 								lstBlockLogicToSerial.Value.Add(GetLogicToSerialBlock_bn((DSPLogicToSerialBlock)tempBlock_GUI));
 
@@ -979,7 +977,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLLogicNegatorBlock:
+							case DSPBlockType.Negator:
 
 								BlockLogicNegator temp_LogicNegator = new BlockLogicNegator();
 								temp_LogicNegator.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
@@ -992,7 +990,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS232InputBlock:
+							case DSPBlockType.RS232Input:
 
 								BlockRS232Input temp_rs232InputBlock = new BlockRS232Input();
 								temp_rs232InputBlock.Value = new BlockRS232Input.BlockRS232InputSequenceType();
@@ -1004,7 +1002,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS232InterfaceBlock:
+							case DSPBlockType.RS232Interface:
 
 								lstBlockRS232Interface.Value.Add(GetRS232InterfaceBlock_bn((DSPRS232InterfaceBlock)tempBlock_GUI));
 
@@ -1012,7 +1010,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS232OutputBlock:
+							case DSPBlockType.RS232Output:
 
 								BlockRS232Output temp_rs232OutputBlock = new BlockRS232Output();
 								temp_rs232OutputBlock.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
@@ -1024,7 +1022,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS485InputBlock:
+							case DSPBlockType.RS485Input:
 
 								BlockRS485Input temp_rs485InputBlock = new BlockRS485Input();
 								temp_rs485InputBlock.Value = new BlockRS485Input.BlockRS485InputSequenceType();
@@ -1036,7 +1034,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS485InterfaceBlock:
+							case DSPBlockType.RS485Interface:
 
 								lstBlockRS485Interface.Value.Add(GetRS485InterfaceBlock_bn((DSPRS485InterfaceBlock)tempBlock_GUI));
 
@@ -1044,7 +1042,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLRS485OutputBlock:
+							case DSPBlockType.RS485Output:
 
 								BlockRS485Output temp_rs485OutputBlock = new BlockRS485Output();
 								temp_rs485OutputBlock.Value = new BlockRS485Output.BlockRS485OutputSequenceType();
@@ -1056,7 +1054,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLSerialToLogicBlock:
+							case DSPBlockType.SerialToLogic:
 
 								lstBlockSerialToLogic.Value.Add(GetSerialToLogicBlock_bn((DSPSerialToLogicBlock)tempBlock_GUI));
 
@@ -1065,34 +1063,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.CCLDelayBlock:
+							case DSPBlockType.Delay:
 
 								// Logic delay, function and scheduler blocks abort the conversion
 								// instead of being dropped.
 								throw new Exception("Logic Delay Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
-							case DSPBlockType.CCLFunctionBlock:
+							case DSPBlockType.LogicFunction:
 
 								throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
-							case DSPBlockType.CCLSchedulerBlock:
+							case DSPBlockType.LogicScheduler:
 
 								throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
 
 							// These block types have no representation in this format and are
 							// deliberately grouped with default.
-							case DSPBlockType.Recorder:
-							case DSPBlockType.DataInput:
-							case DSPBlockType.DataLogging:
-							case DSPBlockType.Player:
-							case DSPBlockType.StatusRequest:
-							case DSPBlockType.StatusSource:
-							case DSPBlockType.StatusTarget:
-							case DSPBlockType.DataSource:
-							case DSPBlockType.DallasOW:
-							case DSPBlockType.LCD:
-							case DSPBlockType.TimedeviceControl:
-							case DSPBlockType.DSTUpdate:
 							// Unsupported control block types are traced and the stack is nulled.
 							// Unlike audio stacks, the stack is then skipped without an exception,
 							// so the rest of the project still converts.
@@ -1177,7 +1163,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					// assignment.
 					temp_wirebundle_notation.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
 						
-					temp_wirebundle_notation.Value.Type.Value.Value = temp_wirebundle_GUI.Type;
+					temp_wirebundle_notation.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.WireBundleType.WireBundleTypeEnumType.EnumType)temp_wirebundle_GUI.Type;
 
 					// This initial wire is discarded. Each loop pass allocates a fresh Wire, so no
 					// instance is shared between list entries.
@@ -1255,7 +1241,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					temp_wirebundle_notation.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
 					temp_wirebundle_notation.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
 
-					temp_wirebundle_notation.Value.Type.Value.Value = temp_wirebundle_GUI.Type;
+					temp_wirebundle_notation.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_12_1.WireBundleType.WireBundleTypeEnumType.EnumType)temp_wirebundle_GUI.Type;
 
 					BNCoder_v1_12_1.Wire temp_wire_notation = new BNCoder_v1_12_1.Wire();
 					temp_wire_notation.Value = new BNCoder_v1_12_1.Wire.WireSequenceType();
@@ -1298,7 +1284,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					tempLink.Value.Level = new BravaNor.MatrixGUI.BNCoder_v1_12_1.Level();
 					// The link level is read as the FaderLinkLevel parameter at indices 0,0. A
 					// link has exactly one level.
-					tempLink.Value.Level.Value = project_GUI.Configuration.Links[index_link].GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.FaderLinkLevel, 0, 0);
+					tempLink.Value.Level.Value = project_GUI.Configuration.Links[index_link].GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level, 0, 0);
 
 					LinkBlockID temp_LinkBlockId = new LinkBlockID();
 
@@ -1521,7 +1507,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 				//Create the First Header
 				//[gui_project_properties.SHOW_LABELS] and length [0]
 				//There is no more data being passed w/ this type
-				gui_property_header firstPropertyHeader = new gui_property_header(gui_project_properties.SHOW_LABELS, 0);
+				gui_property_header firstPropertyHeader = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
 
 				// The SHOW_LABELS header has length 0 and no payload, so the blob starts with this
 				// header when labels are shown. A marshalling failure clears noError, and all
@@ -1629,7 +1615,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 				// This scratch buffer holds one stack_info record and is reused for every stack.
 				IntPtr stackRunTimeInfoPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_stack_info);
 				//Create the property header for [gui_project_properties.STACK_INFO], with the Length of the [stack_info] struct
-				gui_property_header stackRunTimeProperyHeader = new gui_property_header(gui_project_properties.STACK_INFO, len_stack_info);
+				gui_property_header stackRunTimeProperyHeader = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
 
 				foreach (stack_run_time_info guiRunTime in lstStackRunTimeInfo)
 				{
@@ -1669,7 +1655,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 				// bundle.
 				IntPtr wirebundleRuntimeInfoPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_wirebundle_info);
 				//Create the property header for [gui_project_properties.WIREBUNDLE_INFO], with the Length of the [wirebundle_info] struct
-				gui_property_header wireBundleRunTimeHeader = new gui_property_header(gui_project_properties.WIREBUNDLE_INFO, len_wirebundle_info);
+				gui_property_header wireBundleRunTimeHeader = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
 
 				foreach (wirebundle_run_time_info wireBundleGUIRunTime in lstWireBundleRuntimeInfo)
 				{

@@ -4,7 +4,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 {
     public partial class SpecificTranslator : CodecTranslator
     {
-        private static List<CodecTranslator.port_description> portDescriptions;
         private static List<TypeTag> typeTagList;
 
         #region Automixer and Automatic Gain Control
@@ -28,14 +27,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             agcBlockBN.Value.Attack = getAttack_bn(block, 0, 0);
 
             // 27 Automatic Gain Control - Bypass
-            agcBlockBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.AGCBypass, 0, 0);
+            agcBlockBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
 
             // 27 Automatic Gain Control - LookAhead
             agcBlockBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
 
             // 27 Automatic Gain Control - Ratio
             agcBlockBN.Value.Ratio = getRatio_bn(block,
-                DSPLibrary.ParameterType.AGCRatio, 0, 0);
+                DSPLibrary.ParameterType.Ratio, 0, 0);
 
             // 27 Automatic Gain Control - Release
             agcBlockBN.Value.Release = getRelease_bn(block, 0, 0);
@@ -45,11 +44,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
             // 27 Automatic Gain Control - Threshold
             agcBlockBN.Value.ThresholdAGC = getThreshold_bn(block,
-                DSPLibrary.ParameterType.AGCThreshold, 0, 0);
+                DSPLibrary.ParameterType.Threshold, 0, 0);
 
             // 27 Automatic Gain Control - Threshold Target
             agcBlockBN.Value.ThresholdAGCTarget = getThreshold_bn(block,
-                DSPLibrary.ParameterType.AGCThresholdTarget, 0, 0);
+                DSPLibrary.ParameterType.Threshold_AGC_Target, 0, 0);
 
             // 27 Automatic Gain Control - Common Properties
             agcBlockBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -90,14 +89,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 setAttackParam(agcBNer.Current.Value.Attack, blockGUI);
 
                 // 27 AGC - Bypass
-                setBypassParam(agcBNer.Current.Value.Bypass, blockGUI, DSPLibrary.ParameterType.AGCBypass);
+                setBypassParam(agcBNer.Current.Value.Bypass, blockGUI, DSPLibrary.ParameterType.Bypass);
 
                 // 27 AGC - LookAhead
                 setLookAheadParam(agcBNer.Current.Value.LookAhead, blockGUI);
 
                 // 27 AGC - Ratio
                 setRatioParam(agcBNer.Current.Value.Ratio, blockGUI,
-                DSPLibrary.ParameterType.AGCRatio);
+                DSPLibrary.ParameterType.Ratio);
 
                 // 27 AGC - Release
                 setReleaseParam(agcBNer.Current.Value.Release, blockGUI);
@@ -107,12 +106,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
                 // 27 AGC - Threshold
                 setThresholdParam(agcBNer.Current.Value.ThresholdAGC, blockGUI, 
-                    DSPLibrary.ParameterType.AGCThreshold);
+                    DSPLibrary.ParameterType.Threshold_AGC);
 
 
                 // 27 AGC - ThresholdTarget
                 setThresholdParam(agcBNer.Current.Value.ThresholdAGCTarget, blockGUI,
-                    DSPLibrary.ParameterType.AGCThresholdTarget);
+                    DSPLibrary.ParameterType.Threshold_AGC_Target);
 
                 #region Add AGC Stack
                 /* Add the newly created agc Block to the Audio Stack. */
@@ -220,7 +219,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 28 Audio Input - Gain Mic Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.DCMGain, indexIn, indexOut)
+                    DSPLibrary.ParameterType.GainMic, indexIn, indexOut)
             };
         }
 
@@ -236,7 +235,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
            // The encoded gain is cast to int before it is stored, so any fractional part of the
            // encoded value is dropped.
-           blockGUI.SetParameter(DSPLibrary.ParameterType.DCMGain, 0, 0, (int)gainMicBN.Value);
+           blockGUI.SetParameter(DSPLibrary.ParameterType.GainMic, 0, 0, (int)gainMicBN.Value);
         }
 
         #endregion
@@ -257,7 +256,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // must match one of that enum's members for the encoded value to be meaningful.
             micLineBN.Value.Value =
                 (BNCoder_v1_12_1.MicLine.MicLineEnumType.EnumType)
-                blockGUI.GetParameterValue(DSPLibrary.ParameterType.DCMMicLine, indexIn, indexOut);
+                blockGUI.GetParameterValue(DSPLibrary.ParameterType.MicLine, indexIn, indexOut);
 
             return micLineBN;
         }
@@ -274,7 +273,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
             // The reverse cast turns the enum back into the int the GUI block stores, so reading
             // and writing keep the same numbering.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.DCMMicLine, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
 
         #endregion
@@ -296,7 +295,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // enum, so the two must share the same numbering.
             phantomPower.Value.Value.Value =
                 (BNCoder_v1_12_1.OnOffValue.OnOffValueEnumType.EnumType)
-                blockGUI.GetParameterValue(DSPLibrary.ParameterType.DSP48VPowerState, indexIn, indexOut);
+                blockGUI.GetParameterValue(DSPLibrary.ParameterType.PhantomPower, indexIn, indexOut);
 
             return phantomPower;
         }
@@ -314,7 +313,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // The on/off enum is nested three levels deep in the encoded type; the innermost value
             // is the one cast back to int.
             blockGUI.SetParameter(
-                DSPLibrary.ParameterType.DSP48VPowerState, 0, 0, (int)phantomPowerBN.Value.Value.Value);
+                DSPLibrary.ParameterType.PhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
         }
 
         #endregion
@@ -338,7 +337,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
             // 29 Audio Output - Mute
             audioOutputBlockBN.Value.Mute = getMute_bn(block,
-                DSPLibrary.ParameterType.LRMuteState, 0, 0);
+                DSPLibrary.ParameterType.Mute, 0, 0);
 
             // 29 Audio Output - Common Properties
             audioOutputBlockBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -375,7 +374,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
                 // 29 Audio Output - Mute
                 setMuteParam(audioOutputBNer.Current.Value.Mute, blockGUI,
-                    DSPLibrary.ParameterType.LRMuteState);
+                    DSPLibrary.ParameterType.Mute);
 
                 #region Add Audio Output Stack
                 /* Add the newly created ao Block to the Audio Stack. */
@@ -526,7 +525,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - decision security Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.ExpertPrio2, indexIn, indexOut)
+                    DSPLibrary.ParameterType.Decision_Security, indexIn, indexOut)
             };
         }
 
@@ -542,7 +541,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
             // Scalar automixer parameters are always written at input 0, output 0, whatever
             // indices the matching getter was called with.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.ExpertPrio2, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
 
         #endregion
@@ -576,7 +575,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // Each input's enabled state is read from ExpertMix at that input index with
                 // output index 0.
                 inputEnabledBN.Value.Value.Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.ExpertMix, index, 0);
+                    DSPLibrary.ParameterType.InputEnabled, index, 0);
 
                 lstInputEnabledBN.Value.Add(inputEnabledBN);
             }
@@ -605,7 +604,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 listIter.MoveNext();
                 blockGUI.SetParameter(
-                    DSPLibrary.ParameterType.ExpertMix, (int)listIter.Current.Value.Index1.Value, 0,
+                    DSPLibrary.ParameterType.InputEnabled, (int)listIter.Current.Value.Index1.Value, 0,
                     (int)listIter.Current.Value.Value.Value);
             }
         }
@@ -625,7 +624,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Last Mic Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.DCMLastMic, indexIn, indexOut)
+                    DSPLibrary.ParameterType.LastMic, indexIn, indexOut)
             };
         }
 
@@ -639,7 +638,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static void setLastMicParam(BNCoder_v1_12_1.LastMic lastMicBN,
             DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.DCMLastMic, 0, 0, (int)lastMicBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
 
         #endregion
@@ -659,7 +658,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Level Decay Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.ExpertAlpha, indexIn, indexOut)
+                    DSPLibrary.ParameterType.Level_Decay, indexIn, indexOut)
             };
         }
 
@@ -673,7 +672,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static void setLevelDecayParam(BNCoder_v1_12_1.LevelDecay levelDecayBN,
             DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.ExpertAlpha, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
 
         #endregion
@@ -694,7 +693,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Max Curv Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.FoltCurveRolloff, indexIn, indexOut)
+                    DSPLibrary.ParameterType.MaxCurv, indexIn, indexOut)
             };
         }
 
@@ -709,7 +708,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
             blockGUI.SetParameter(
-                DSPLibrary.ParameterType.FoltCurveRolloff, 0, 0, (int)maxCurvBN.Value);
+                DSPLibrary.ParameterType.MaxCurv, 0, 0, (int)maxCurvBN.Value);
         }
 
         #endregion
@@ -727,7 +726,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Max Deriv Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.FoltD1Rolloff, indexIn, indexOut)
+                    DSPLibrary.ParameterType.MaxDeriv, indexIn, indexOut)
             };
         }
 
@@ -742,7 +741,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
             blockGUI.SetParameter(
-                DSPLibrary.ParameterType.FoltD1Rolloff, 0, 0, (int)maxDerivBN.Value);
+                DSPLibrary.ParameterType.MaxDeriv, 0, 0, (int)maxDerivBN.Value);
         }
 
         #endregion
@@ -760,7 +759,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Max Offset Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.ExpertPrio1, indexIn, indexOut)
+                    DSPLibrary.ParameterType.Max_Offset, indexIn, indexOut)
             };
         }
 
@@ -774,7 +773,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static void setMaxOffsetParam(BNCoder_v1_12_1.MaxOffset maxOffsetBN,
             DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.ExpertPrio1, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
 
         #endregion
@@ -793,7 +792,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 // 30 Automixer - Max NoM Value
                 Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.DisLimitOnM, indexIn, indexOut)
+                    DSPLibrary.ParameterType.MaxNoM, indexIn, indexOut)
             };
         }
 
@@ -808,7 +807,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
             blockGUI.SetParameter(
-                DSPLibrary.ParameterType.DisLimitOnM, 0, 0, (int)maxNoBN.Value);
+                DSPLibrary.ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
 
         #endregion
@@ -839,7 +838,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // 30 Automixer - LstPriority - inner list Value
                 priorityBN.Value.Value = new BNCoder_v1_12_1.Priority();
                 priorityBN.Value.Value.Value = blockGUI.GetParameterValue(
-                    DSPLibrary.ParameterType.ExpertPrio3, index, 0);
+                    DSPLibrary.ParameterType.Priority, index, 0);
 
                 lstPriorityBN.Value.Add(priorityBN);
             }
@@ -866,7 +865,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             {
                 listIter.MoveNext();
                 blockGUI.SetParameter(
-                    DSPLibrary.ParameterType.ExpertPrio3, (int)listIter.Current.Value.Index1.Value, 0,
+                    DSPLibrary.ParameterType.Priority, (int)listIter.Current.Value.Index1.Value, 0,
                     (int)listIter.Current.Value.Value.Value);
             }
         }

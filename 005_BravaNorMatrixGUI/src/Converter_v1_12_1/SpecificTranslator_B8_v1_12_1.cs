@@ -82,7 +82,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // Each per-band list is sized from NumberOfEQBands, so the encoded lists always carry
             // exactly one entry per band with Index running 0..bands-1; with 3 bands the indices
             // are 0, 1 and 2, and with 0 bands the list is empty.
-            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumberOfEQBands,
+            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumBand,
                                                 0, 0);
             for (int bandIndex = 0; bandIndex < bands; bandIndex++)
             {
@@ -93,7 +93,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // Band bypass uses ParameterType.BypassEQ with the band as the input index,
                 // distinct from the block-wide ParameterType.Bypass encoded at index 0,0.
                 lstBypassValueBN.Value.Value = getBypass_bn(blockGUI,
-                                                   ParameterType.BypassEQ,        
+                                                   ParameterType.Bypass,        
                                                    bandIndex, 0);
                 lstBypassBN.Value.Add(lstBypassValueBN);
             }
@@ -113,7 +113,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
                 // The nested Value chain unwraps the list entry, then the bypass wrapper, then its
                 // inner enum down to the raw number passed as the parameter value.
-                blockGUI.SetParameter(ParameterType.BypassEQ, (int)lstBypassValueBN.Current.Value.Index.Value,
+                blockGUI.SetParameter(ParameterType.Bypass, (int)lstBypassValueBN.Current.Value.Index.Value,
                                      0, (int)lstBypassValueBN.Current.Value.Value.Value.Value.Value);
             }
         }
@@ -124,7 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             lstFilterTypeEQBN.Value = new System.Collections.Generic.List<BN.LstFilterTypeEQValue>();
             BN.LstFilterTypeEQValue lstFilterTypeEQValueBN;
 
-            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumberOfEQBands,
+            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumBand,
                                                 0, 0);
             for (int bandIndex = 0; bandIndex < bands; bandIndex++)
             {
@@ -137,7 +137,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The GUI value is cast straight to the encoder's enum, so the GUI's EQ filter
                 // numbering has to match the enum's numbering one for one.
                 lstFilterTypeEQValueBN.Value.Value.Value.Value = (BN.FilterTypeEQ.FilterTypeEQEnumType.EnumType) 
-                                                             blockGUI.GetParameterValue(ParameterType.EQFilter, 
+                                                             blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 
                                                                                 bandIndex, 0);
                 lstFilterTypeEQBN.Value.Add(lstFilterTypeEQValueBN);
             }
@@ -155,7 +155,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
                 // The reverse mapping casts the enum back to int, relying on the same shared
                 // numbering as the encoder side.
-                blockGUI.SetParameter(ParameterType.EQFilter, (int)lstFilterTypeEqValueBN.Current.Value.Index.Value,
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)lstFilterTypeEqValueBN.Current.Value.Index.Value,
                                       0, (int)lstFilterTypeEqValueBN.Current.Value.Value.Value.Value);
             }
         }
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             lstFrequencyBN.Value = new System.Collections.Generic.List<BN.LstFrequencyValue>();
             BN.LstFrequencyValue lstFrequencyValueBN;
 
-            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumberOfEQBands,
+            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumBand,
                                                 0, 0);
             for (int bandIndex = 0; bandIndex < bands; bandIndex++)
             {
@@ -187,7 +187,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             lstGainBN.Value = new System.Collections.Generic.List<BN.LstGainValue>();
             BN.LstGainValue lstGainValueBN;
 
-            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumberOfEQBands,
+            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumBand,
                                                 0, 0);
             for (int bandIndex = 0; bandIndex < bands; bandIndex++)
             {
@@ -207,7 +207,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         {
             // Indices are passed through from the caller; the EQ encoder calls this with 0,0
             // because the band count is a block-wide value.
-            return new BN.NumBand { Value = blockGUI.GetParameterValue(ParameterType.NumberOfEQBands, indexIn, indexOut) };
+            return new BN.NumBand { Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut) };
         }
 
         static private BN.LstQFactor getLstQFactorEQ_bn(DSPBlock blockGUI)
@@ -216,7 +216,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             lstQFactorBN.Value = new System.Collections.Generic.List<BN.LstQFactorValue>();
             BN.LstQFactorValue lstQFactorValueBN;
 
-            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumberOfEQBands,
+            int bands = (int)blockGUI.GetParameterValue(ParameterType.NumBand,
                                                 0, 0);
             for (int bandIndex = 0; bandIndex < bands; bandIndex++)
             {
@@ -343,14 +343,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
             // The generator parameter is read as a number and cast to the encoder's enum, so both
             // sides must share the same generator type numbering.
             generatorType.Value.Value = (BN.GeneratorType.GeneratorTypeEnumType.EnumType) 
-                                        (int)((DSPBlock)blockGUI).GetParameterValue(ParameterType.Generator, 0, 0);
+                                        (int)((DSPBlock)blockGUI).GetParameterValue(ParameterType.GeneratorType, 0, 0);
             return generatorType;
         }
 
         private static void setGeneratorTypeParam(BN.GeneratorType generatorTypeBN, 
                                                   DSPAudioGeneratorBlock blockGUI)
         {
-            ((DSPBlock)blockGUI).SetParameter(ParameterType.Generator,
+            ((DSPBlock)blockGUI).SetParameter(ParameterType.GeneratorType,
                                  0, 0, (int)generatorTypeBN.Value.Value);
         }
 

@@ -1,5 +1,4 @@
 using BNCoder = BravaNor.MatrixGUI.BNCoder_v1_13_1;
-using DSPLib;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
@@ -23,11 +22,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         }
         static private BNCoder.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(global::BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI) {
             switch(permissionTypeGUI) {
-            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.everybody:
+            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.Everybody:
                 return BNCoder.PermissionType.PermissionTypeEnumType.EnumType.everybody;
-            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.nobody:
+            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.Nobody:
                 return BNCoder.PermissionType.PermissionTypeEnumType.EnumType.nobody;
-            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.guiOnly:
+            case global::BravaNor.MatrixGUI.DSPLibrary.PermissionType.GUIOnly:
                 return BNCoder.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
             default:
                 // Any unlisted permission level falls back to nobody, so an unmapped value never

@@ -9,8 +9,7 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Localization;
-using BravaNor.MatrixGUI.Converter.Tools;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
@@ -76,12 +75,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                     try
                     {
                         DateTime dt = DateTime.Parse(enu.Current.Value.Date.Value);
-                        log_entry_gui = new DSPLibrary.LogEntry(dt, DSPLibrary.LogEntry.LogEntryType.Defect, enu.Current.Value.Description.Value,version);
+                        log_entry_gui = new DSPLibrary.LogEntry(dt, DSPLibrary.LogEntry.LogEntryType.Creation, enu.Current.Value.Description.Value,version);
                     }
                     catch
                     {
                         string date_str = enu.Current.Value.Date.Value;
-                        log_entry_gui = new DSPLibrary.LogEntry(date_str, DSPLibrary.LogEntry.LogEntryType.Defect, enu.Current.Value.Description.Value,version);
+                        log_entry_gui = new DSPLibrary.LogEntry(date_str, DSPLibrary.LogEntry.LogEntryType.Creation, enu.Current.Value.Description.Value,version);
                     }
                     // Every entry starts as Defect. Only "change" switches it to Change, and
                     // "other" and any remaining value stay Defect.
@@ -89,9 +88,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                     {
                         log_entry_gui.Type = DSPLibrary.LogEntry.LogEntryType.Change;
                     }
-                    else if (enu.Current.Value.Type.Value.Value == LogType.LogTypeEnumType.EnumType.other)
+                    else if (enu.Current.Value.Type.Value.Value == LogType.LogTypeEnumType.EnumType.creation)
                     {
-                        log_entry_gui.Type = DSPLibrary.LogEntry.LogEntryType.Defect;
+                        log_entry_gui.Type = DSPLibrary.LogEntry.LogEntryType.Creation;
                     }
                     guiproj.Log.Add(log_entry_gui);
                 }
@@ -613,7 +612,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                     gui_link.LinkId = (int)enu.Current.Value.LinkID.Value;
                     gui_link.Description = enu.Current.Value.Description;
                     // The link level is stored as a parameter with both indices 0.
-                    gui_link.SetParameter(DSPLibrary.ParameterType.proc_parm_link_level, 0, 0, (int)enu.Current.Value.Level.Value);
+                    gui_link.SetParameter(DSPLibrary.ParameterType.Level, 0, 0, (int)enu.Current.Value.Level.Value);
                     // DSPBlockIds is always a new list, so a link with no block ids loads with an
                     // empty list, not null.
                     gui_link.DSPBlockIds = new List<DSPBlockId>();
@@ -798,7 +797,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             catch (Exception ex)
             {
                 Trace.WriteLine(ex.Message);
-                MessageBox.Show(Localization.Localization.MSG_PROJ_DAMAGED
+                MessageBox.Show(Localization.AppResources.MessageProjectDamaged
                                 , "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return null;

@@ -3,8 +3,7 @@ using System;
 using System.Windows.Forms;
 
 
-using BinaryNotes;
-using BravaNor.MatrixGUI.Common;
+using static BravaNor.MatrixGUI.Common;
 using BravaNor.MatrixGUI.DSPLibrary;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1

@@ -6,7 +6,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 	/// Maps decoded device messages onto plain values the GUI can show; this translator works
 	/// against the BNCoder_v1_13_1 types.
 	/// </summary>
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 		/// <summary>
 		/// Pairs a type with a tag number; neither field is checked or filled here.

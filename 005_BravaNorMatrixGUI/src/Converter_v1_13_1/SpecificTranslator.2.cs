@@ -27,7 +27,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 currentBaseBN.Value = new LstThresholdValue.LstThresholdValueSequenceType();
                 currentBaseBN.Value.Index1 = new Index1();
                 currentBaseBN.Value.Index1.Value = index;
-                currentBaseBN.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.AutoMixer, index, 0);
+                currentBaseBN.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.Threshold_Sensing, index, 0);
                 listBaseBN.Value.Add(currentBaseBN);
             }
             return listBaseBN;
@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IEnum.MoveNext();
                 // Both the index and the value are narrowed to int, so an encoded value outside
                 // the int range would not survive.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.AutoMixer, (int)IEnum.Current.Value.Index1.Value, 0, (int)IEnum.Current.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.Threshold_Sensing, (int)IEnum.Current.Value.Index1.Value, 0, (int)IEnum.Current.Value.Value.Value);
             }
         }
 
@@ -59,14 +59,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BlockAVC bloqueAvcBN = new BlockAVC();
             bloqueAvcBN.Value = new BlockAVC.BlockAVCSequenceType();
             bloqueAvcBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
-            bloqueAvcBN.Value.GainMax = getAvcGainMax_bn(block, DSPLibrary.ParameterType.GainMax, 0, 0);
-            bloqueAvcBN.Value.GainMin = getAvcGainMin_bn(block, DSPLibrary.ParameterType.GainMin, 0, 0);
+            bloqueAvcBN.Value.GainMax = getAvcGainMax_bn(block, DSPLibrary.ParameterType.GainMax_Avc, 0, 0);
+            bloqueAvcBN.Value.GainMin = getAvcGainMin_bn(block, DSPLibrary.ParameterType.GainMin_Avc, 0, 0);
             bloqueAvcBN.Value.Ratioavc = getAvcRatio_bn(block, DSPLibrary.ParameterType.Ratio, 0, 0);
-            bloqueAvcBN.Value.GapDuration = getAvcDuration_bn(block, DSPLibrary.ParameterType.GapDuration, 0, 0);
-            bloqueAvcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, DSPLibrary.ParameterType.GapLevelRef, 0, 0);
-            bloqueAvcBN.Value.GapThreshold = getAvcThreshold_bn(block, DSPLibrary.ParameterType.GapThreshold, 0, 0);
-            bloqueAvcBN.Value.Fadetime = getAvcFadetime_bn(block, DSPLibrary.ParameterType.FadeTime, 0, 0);
-            bloqueAvcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, DSPLibrary.ParameterType.GapLevelMeasured, 0, 0);
+            bloqueAvcBN.Value.GapDuration = getAvcDuration_bn(block, DSPLibrary.ParameterType.Duration_Avc, 0, 0);
+            bloqueAvcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, DSPLibrary.ParameterType.GapLevelRef_Avc, 0, 0);
+            bloqueAvcBN.Value.GapThreshold = getAvcThreshold_bn(block, DSPLibrary.ParameterType.GapThreshold_Avc, 0, 0);
+            bloqueAvcBN.Value.Fadetime = getAvcFadetime_bn(block, DSPLibrary.ParameterType.Fadetime_Dmx, 0, 0);
+            bloqueAvcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, DSPLibrary.ParameterType.GapLevelMeasured_Avc, 0, 0);
             bloqueAvcBN.Value.CommonProperties = getBlockProperties_bn(block);
             return bloqueAvcBN;
         }
@@ -87,13 +87,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 bloque = new DSPLibrary.DSPAudioBlocks.DSPAudioAvcBlock(audioStack);
                 SetCommonBlockProperties(bloque, IEnum.Current.Value.CommonProperties);
                 setBypassParam(IEnum.Current.Value.Bypass, bloque, DSPLibrary.ParameterType.Bypass);
-                setAvcDurationParam(IEnum.Current.Value.GapDuration, bloque, DSPLibrary.ParameterType.GapDuration);
-                setAvcGainMinParam(IEnum.Current.Value.GainMin, bloque, DSPLibrary.ParameterType.GainMin);
-                setAvcGainMaxParam(IEnum.Current.Value.GainMax, bloque, DSPLibrary.ParameterType.GainMax);
-                setAvcGapLevelRefParam(IEnum.Current.Value.GapLevelRef, bloque, DSPLibrary.ParameterType.GapLevelRef);
-                setAvcThresholdParam(IEnum.Current.Value.GapThreshold, bloque, DSPLibrary.ParameterType.GapThreshold);
+                setAvcDurationParam(IEnum.Current.Value.GapDuration, bloque, DSPLibrary.ParameterType.Duration_Avc);
+                setAvcGainMinParam(IEnum.Current.Value.GainMin, bloque, DSPLibrary.ParameterType.GainMin_Avc);
+                setAvcGainMaxParam(IEnum.Current.Value.GainMax, bloque, DSPLibrary.ParameterType.GainMax_Avc);
+                setAvcGapLevelRefParam(IEnum.Current.Value.GapLevelRef, bloque, DSPLibrary.ParameterType.GapLevelRef_Avc);
+                setAvcThresholdParam(IEnum.Current.Value.GapThreshold, bloque, DSPLibrary.ParameterType.GapThreshold_Avc);
                 setAvcRatioParam(IEnum.Current.Value.Ratioavc, bloque, DSPLibrary.ParameterType.Ratio);
-                setAvcFadetimeParam(IEnum.Current.Value.Fadetime, bloque, DSPLibrary.ParameterType.FadeTime);
+                setAvcFadetimeParam(IEnum.Current.Value.Fadetime, bloque, DSPLibrary.ParameterType.Fadetime_Dmx);
                 audioStack.DSPBlocks.Add(bloque);
             }
         }
@@ -110,8 +110,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
             bloqueCobranetEntradaBN.Value.RxMinDelay = new CobraRxMinDelay();
             bloqueCobranetEntradaBN.Value.RxMinDelay.Value = 0;
-            bloqueCobranetEntradaBN.Value.RxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.RxBundleNumber);
-            bloqueCobranetEntradaBN.Value.RxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.RxSubMap);
+            bloqueCobranetEntradaBN.Value.RxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetRxBundleNumber);
+            bloqueCobranetEntradaBN.Value.RxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.CobranetRxSubMap);
             bloqueCobranetEntradaBN.Value.RxStatus = new CobraRxStatus();
             bloqueCobranetEntradaBN.Value.RxStatus.Value = new CobraRxStatus.CobraRxStatusEnumType();
             bloqueCobranetEntradaBN.Value.RxStatus.Value.Value = CobraRxStatus.CobraRxStatusEnumType.EnumType.notreceiving;
@@ -147,8 +147,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             BlockCobraOutput bloqueCobranetSalidaBN = new BlockCobraOutput();
             bloqueCobranetSalidaBN.Value = new BlockCobraOutput.BlockCobraOutputSequenceType();
-            bloqueCobranetSalidaBN.Value.TxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.TxBundleNumber);
-            bloqueCobranetSalidaBN.Value.TxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.TxSubMap);
+            bloqueCobranetSalidaBN.Value.TxBundleNumber = getBundleNumber_bn(block, DSPLibrary.ParameterType.CobranetTxBundleNumber);
+            bloqueCobranetSalidaBN.Value.TxSubMap = getSubMap_bn(block, DSPLibrary.ParameterType.CobranetTxSubMap);
             bloqueCobranetSalidaBN.Value.TxSubCount = new CobraTxSubCount();
             bloqueCobranetSalidaBN.Value.TxSubCount.Value = 8;
             bloqueCobranetSalidaBN.Value.TxUnicastMode = new CobraTxUnicastMode();
@@ -191,8 +191,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IEnum.MoveNext();
                 bloque = new DSPLibrary.DSPAudioBlocks.DSPCobranetAudioInputBundleBlock(audioStack);
                 SetCommonBlockProperties(bloque, IEnum.Current.Value.CommonProperties);
-                setBundleNumberParam(IEnum.Current.Value.RxBundleNumber, bloque, DSPLibrary.ParameterType.RxBundleNumber);
-                setSubMapParams(IEnum.Current.Value.RxSubMap, bloque, DSPLibrary.ParameterType.RxSubMap);
+                setBundleNumberParam(IEnum.Current.Value.RxBundleNumber, bloque, DSPLibrary.ParameterType.CobranetRxBundleNumber);
+                setSubMapParams(IEnum.Current.Value.RxSubMap, bloque, DSPLibrary.ParameterType.CobranetRxSubMap);
                 audioStack.DSPBlocks.Add(bloque);
             }
         }
@@ -225,8 +225,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IEnum.MoveNext();
                 bloque = new DSPLibrary.DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock(audioStack);
                 SetCommonBlockProperties(bloque, IEnum.Current.Value.CommonProperties);
-                setBundleNumberParam(IEnum.Current.Value.TxBundleNumber, bloque, DSPLibrary.ParameterType.TxBundleNumber);
-                setSubMapParams(IEnum.Current.Value.TxSubMap, bloque, DSPLibrary.ParameterType.TxSubMap);
+                setBundleNumberParam(IEnum.Current.Value.TxBundleNumber, bloque, DSPLibrary.ParameterType.CobranetTxBundleNumber);
+                setSubMapParams(IEnum.Current.Value.TxSubMap, bloque, DSPLibrary.ParameterType.CobranetTxSubMap);
                 audioStack.DSPBlocks.Add(bloque);
             }
         }
@@ -339,8 +339,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 number_paths = IEnum.Current.Value.CommonProperties.Value.LstPort.Value.LstAudioSource.Value.Count;
                 bloque = new DSPLibrary.DSPAudioBlocks.DSPAudioCrossoverBlock(audioStack, number_paths);
                 SetCommonBlockProperties(bloque, IEnum.Current.Value.CommonProperties);
-                setCrossoverFilterDesignParams(IEnum.Current.Value.FilterDesignHP, bloque, DSPLibrary.ParameterType.FilterDesignHP);
-                setCrossoverFilterDesignParams(IEnum.Current.Value.FilterDesignLP, bloque, DSPLibrary.ParameterType.FilterDesignLP);
+                setCrossoverFilterDesignParams(IEnum.Current.Value.FilterDesignHP, bloque, DSPLibrary.ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(IEnum.Current.Value.FilterDesignLP, bloque, DSPLibrary.ParameterType.FilterDesign_CrossOverLP);
                 setCrossoverFilterOrderParams(IEnum.Current.Value.FilterOrderHP, bloque, DSPLibrary.ParameterType.FilterOrderHP);
                 setCrossoverFilterOrderParams(IEnum.Current.Value.FilterOrderLP, bloque, DSPLibrary.ParameterType.FilterOrderLP);
                 setFrequencyParams(IEnum.Current.Value.FrequencyHP, bloque, DSPLibrary.ParameterType.FrequencyHP);
@@ -396,7 +396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // The index is assigned only after the nested value objects are created. Any order
                 // works, as long as both are set before the entry is added.
                 currentFilterBN.Value.Index.Value = index;
-                currentFilterBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesignHP, index, 0);
+                currentFilterBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverHP, index, 0);
                 listFilterBN.Value.Add(currentFilterBN);
             }
             return listFilterBN;

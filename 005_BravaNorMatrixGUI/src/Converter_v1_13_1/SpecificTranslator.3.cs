@@ -12,7 +12,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             // The encoded dynamics link mode is written as an int to channel 0, output 0, the only
             // slot this parameter uses.
-            blockGUI.SetParameter(ParameterType.DYNAMICS_LINK_MODE, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsLink, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
         }
         
         /// <summary>
@@ -24,7 +24,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BlockEqualizer blockEqualizerBN = new BlockEqualizer();
 
             blockEqualizerBN.Value = new BlockEqualizer.BlockEqualizerSequenceType();
-            blockEqualizerBN.Value.Bypass = getBypass_bn(block, ParameterType.EQ_GRAPHIC_BYPASS, 0, 0);
+            blockEqualizerBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockEqualizerBN.Value.BypassBand = getLstBypassEQ_bn(block);
             blockEqualizerBN.Value.FilterTypeEQ = getLstFilterTypeEQ_bn(block);     
             blockEqualizerBN.Value.Frequency = getLstFrequencyEQ_bn(block);
@@ -54,11 +54,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	// the block has been sized to the encoded NumBand.
             	eqBlockGUI.SetNumberOfEQBands((int)eqEnumerator.Current.Value.NumBand.Value);
             	SetCommonBlockProperties(eqBlockGUI, eqEnumerator.Current.Value.CommonProperties);
-            	setBypassParam(eqEnumerator.Current.Value.Bypass, eqBlockGUI, ParameterType.EQ_GRAPHIC_BYPASS);
+            	setBypassParam(eqEnumerator.Current.Value.Bypass, eqBlockGUI, ParameterType.Bypass);
             	setBypassBandEQParam(eqEnumerator.Current.Value.BypassBand, eqBlockGUI);
             	setFilterTypeEqParam(eqEnumerator.Current.Value.FilterTypeEQ, eqBlockGUI);
-            	setFrequencyParams(eqEnumerator.Current.Value.Frequency, eqBlockGUI, ParameterType.EQ_GRAPHIC_FREQ);
-            	setGainParams(eqEnumerator.Current.Value.Gain, eqBlockGUI,  ParameterType.EQ_GRAPHIC_GAIN);
+            	setFrequencyParams(eqEnumerator.Current.Value.Frequency, eqBlockGUI, ParameterType.Frequency);
+            	setGainParams(eqEnumerator.Current.Value.Gain, eqBlockGUI,  ParameterType.Gain);
             	setQFactorParam(eqEnumerator.Current.Value.QFactor, eqBlockGUI);
             	setMuteForChangeParam(eqEnumerator.Current.Value.MuteForChange, eqBlockGUI);
             	// CheckQFactor runs only after frequency, gain, type and Q have all been set.
@@ -82,13 +82,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             // EQ_BANDS is read again on every iteration and bounds the loop. Each entry records
             // its own band index, so the decoder writes each value back to the band it came from
             // even if the entries arrive out of order.
-            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.EQ_BANDS, 0, 0); i++)
+            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
     		{           
 	            bypassValueBN = new LstBypassValue();
 	            bypassValueBN.Value = new LstBypassValue.LstBypassValueSequenceType();
 	            bypassValueBN.Value.Index = new Index1();
 	            bypassValueBN.Value.Index.Value = i; 
-	            bypassValueBN.Value.Value = getBypass_bn(blockGUI, ParameterType.EQ_GRAPHIC_BAND_BYPASS, i, 0);
+	            bypassValueBN.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, i, 0);
 	            lstBypassBN.Value.Add(bypassValueBN);
 	        }
             
@@ -104,7 +104,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	// The value goes to the band named by the stored Index, not to the loop counter i.
             	// An Index beyond the block's current band count depends on how SetParameter
             	// treats out-of-range bands.
-            	blockGUI.SetParameter(ParameterType.EQ_GRAPHIC_BAND_BYPASS, (int)lstBypassValueEnumerator.Current.Value.Index.Value,0,(int)lstBypassValueEnumerator.Current.Value.Value.Value.Value.Value);
+            	blockGUI.SetParameter(ParameterType.BypassBand, (int)lstBypassValueEnumerator.Current.Value.Index.Value,0,(int)lstBypassValueEnumerator.Current.Value.Value.Value.Value.Value);
             }
         }
         
@@ -115,7 +115,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             lstFilterTypeEQBN.Value = new List<LstFilterTypeEQValue>();
             LstFilterTypeEQValue filterTypeEQBN;
             
-            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.EQ_BANDS, 0, 0); i++)
+            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
     		{           
 	            filterTypeEQBN = new LstFilterTypeEQValue();
 	            filterTypeEQBN.Value = new LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -126,7 +126,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 	            // The block's integer parameter is cast straight to the encoded enum. Its numeric
 	            // values must line up with FilterTypeEQ's enum members. setFilterTypeEqParam
 	            // relies on the same correspondence in reverse.
-	            filterTypeEQBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.EQ_GRAPHIC_TYPE, i, 0);
+	            filterTypeEQBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
 	            lstFilterTypeEQBN.Value.Add(filterTypeEQBN);
 	        }
             
@@ -139,7 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             for (int i = 0; i < lstFilterTypeEqBN.Value.Count; i++)
             {
             	lstFilterTypeEqValueEnumerator.MoveNext();
-            	blockGUI.SetParameter(ParameterType.EQ_GRAPHIC_TYPE, (int)lstFilterTypeEqValueEnumerator.Current.Value.Index.Value,0,(int)lstFilterTypeEqValueEnumerator.Current.Value.Value.Value.Value);
+            	blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)lstFilterTypeEqValueEnumerator.Current.Value.Index.Value,0,(int)lstFilterTypeEqValueEnumerator.Current.Value.Value.Value.Value);
             }
         }
         
@@ -151,7 +151,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             
             LstFrequencyValue frequencyValueBN;
             
-            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.EQ_BANDS, 0, 0); i++)
+            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
     		{           
 	            frequencyValueBN = new LstFrequencyValue();
 	            frequencyValueBN.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -172,13 +172,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             
             LstGainValue gainValueBN;
             
-            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.EQ_BANDS, 0, 0); i++)
+            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
     		{           
 	            gainValueBN = new LstGainValue();
 	            gainValueBN.Value = new LstGainValue.LstGainValueSequenceType();
 	            gainValueBN.Value.Index = new Index1();
 	            gainValueBN.Value.Index.Value = i; 
-	            gainValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.EQ_GRAPHIC_GAIN, i, 0);
+	            gainValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.Gain, i, 0);
 	            lstGainBN.Value.Add(gainValueBN);
 	        }
             
@@ -193,7 +193,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             NumBand num = new NumBand();
 
-            num.Value = blockGUI.GetParameterValue(ParameterType.EQ_BANDS, indexIn, indexOut);
+            num.Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut);
                             
             return num;
         }
@@ -207,7 +207,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             
             LstQFactorValue qFactorValueBN;
             
-            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.EQ_BANDS, 0, 0); i++)
+            for(int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
     		{           
 	            qFactorValueBN = new LstQFactorValue();
 	            qFactorValueBN.Value = new LstQFactorValue.LstQFactorValueSequenceType();
@@ -228,7 +228,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	lstQFactorValueEnumerator.MoveNext();
             	// The stored Q value is cast to int before it is written to the block, so only the
             	// integer part reaches EQ_GRAPHIC_Q.
-            	blockGUI.SetParameter(ParameterType.EQ_GRAPHIC_Q, (int)lstQFactorValueEnumerator.Current.Value.Index.Value, 0, (int) lstQFactorValueEnumerator.Current.Value.Value.Value);
+            	blockGUI.SetParameter(ParameterType.QFactor, (int)lstQFactorValueEnumerator.Current.Value.Index.Value, 0, (int) lstQFactorValueEnumerator.Current.Value.Value.Value);
             }
         }
         
@@ -240,12 +240,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             // The filter block stores its bypass and gain under the EQ_GRAPHIC parameter types.
             // CreateFilterStack reads them back under the same types, so the saved and loaded
             // values correspond.
-            blockFilterBN.Value.Bypass = getBypass_bn(block, ParameterType.EQ_GRAPHIC_BYPASS, 0, 0);
+            blockFilterBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockFilterBN.Value.FilterDesignSingleFilter = getFilterDesignSingleFilter_bn(block, 0, 0);
             blockFilterBN.Value.FilterOrder = getFilterOrder_bn(block, 0, 0);
             blockFilterBN.Value.FilterTypeSingleFilter = getFilterTypeSingleFilter_bn(block, 0, 0);
             blockFilterBN.Value.Frequency = getFrequency_bn(block, 0, 0);
-            blockFilterBN.Value.Gain = getGain_bn(block, ParameterType.EQ_GRAPHIC_GAIN, 0, 0);
+            blockFilterBN.Value.Gain = getGain_bn(block, ParameterType.Gain, 0, 0);
             blockFilterBN.Value.QFactor = getQFactor_bn(block, 0, 0);
             blockFilterBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -266,12 +266,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	filterEnumerator.MoveNext();
             	filterBlockGUI = new DSPAudioFilterBlock(audioStack);
             	SetCommonBlockProperties(filterBlockGUI, filterEnumerator.Current.Value.CommonProperties);
-            	setBypassParam(filterEnumerator.Current.Value.Bypass, filterBlockGUI, ParameterType.EQ_GRAPHIC_BYPASS);
+            	setBypassParam(filterEnumerator.Current.Value.Bypass, filterBlockGUI, ParameterType.Bypass);
             	setFilterDesignSingleFilterParam(filterEnumerator.Current.Value.FilterDesignSingleFilter, filterBlockGUI);
             	setFilterOrderParam(filterEnumerator.Current.Value.FilterOrder, filterBlockGUI);
             	setFilterTypeSingleFilterParam(filterEnumerator.Current.Value.FilterTypeSingleFilter, filterBlockGUI);
             	setFrequencyParam(filterEnumerator.Current.Value.Frequency, filterBlockGUI);
-            	setGainParam(filterEnumerator.Current.Value.Gain,filterBlockGUI, ParameterType.EQ_GRAPHIC_GAIN);
+            	setGainParam(filterEnumerator.Current.Value.Gain,filterBlockGUI, ParameterType.Gain);
             	setQFactorParam(filterEnumerator.Current.Value.QFactor, filterBlockGUI);
             	// CheckParameters runs after design, order, type, frequency, gain and Q are all in
             	// place. This lets it judge the combination that was actually loaded rather than
@@ -287,8 +287,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
             blockGeneratorBN.Value = new BlockGenerator.BlockGeneratorSequenceType();
             blockGeneratorBN.Value.GeneratorType = getGeneratorType_bn(block);
-            blockGeneratorBN.Value.Level = getLevel_bn(block, ParameterType.AUDIO_LEVEL_LEVEL, 0, 0);
-            blockGeneratorBN.Value.Mute = getMute_bn(block, ParameterType.AUDIO_LEVEL_MUTE, 0, 0);
+            blockGeneratorBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            blockGeneratorBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockGeneratorBN.Value.Frequency = getFrequency_bn(block, 0, 0);
             blockGeneratorBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -310,8 +310,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	generatorBlockGUI = new DSPAudioGeneratorBlock(audioStack);
             	SetCommonBlockProperties(generatorBlockGUI, generatorEnumerator.Current.Value.CommonProperties);
             	setGeneratorTypeParam(generatorEnumerator.Current.Value.GeneratorType, generatorBlockGUI);
-            	setLevelParam(generatorEnumerator.Current.Value.Level, generatorBlockGUI, ParameterType.AUDIO_LEVEL_LEVEL);
-            	setMuteParam(generatorEnumerator.Current.Value.Mute, generatorBlockGUI, ParameterType.AUDIO_LEVEL_MUTE);
+            	setLevelParam(generatorEnumerator.Current.Value.Level, generatorBlockGUI, ParameterType.Level);
+            	setMuteParam(generatorEnumerator.Current.Value.Mute, generatorBlockGUI, ParameterType.Mute);
             	setFrequencyParam(generatorEnumerator.Current.Value.Frequency, generatorBlockGUI);
             	audioStack.DSPBlocks.Add(generatorBlockGUI);
             } 
@@ -324,14 +324,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             
             // The generator type is carried as the raw parameter number cast to the encoded enum.
             // setGeneratorTypeParam casts it back to int, so the two numberings must stay aligned.
-            generatorType.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GENERATOR_TYPE, 0,0);
+            generatorType.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GeneratorType, 0,0);
             
             return generatorType;
         }
         
         private static void setGeneratorTypeParam(GeneratorType generatorTypeBN, DSPAudioGeneratorBlock blockGUI)
         {
-        	blockGUI.SetParameter(ParameterType.GENERATOR_TYPE, 0, 0, (int)generatorTypeBN.Value.Value);
+        	blockGUI.SetParameter(ParameterType.GeneratorType, 0, 0, (int)generatorTypeBN.Value.Value);
         }
 
         private static BlockLevel GetLevelBlock_bn(DSPAudioLevelBlock block)
@@ -340,8 +340,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
             blockLevelBN.Value = new BlockLevel.BlockLevelSequenceType();
             blockLevelBN.Value.Fade = getFade_bn(block, 0, 0);
-            blockLevelBN.Value.Level = getLevel_bn(block, ParameterType.AUDIO_LEVEL_LEVEL, 0, 0);
-            blockLevelBN.Value.Mute = getMute_bn(block, ParameterType.AUDIO_LEVEL_MUTE, 0, 0);
+            blockLevelBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            blockLevelBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockLevelBN.Value.PhaseReverse = getPhaseReverse_bn(block, 0, 0);
             blockLevelBN.Value.Wait = getWait_bn(block, 0, 0);
             blockLevelBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -364,8 +364,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	levelBlockGUI = new DSPAudioLevelBlock(audioStack);
             	SetCommonBlockProperties(levelBlockGUI, levelEnumerator.Current.Value.CommonProperties);
             	setFadeParam(levelEnumerator.Current.Value.Fade, levelBlockGUI);
-				setLevelParam(levelEnumerator.Current.Value.Level, levelBlockGUI, ParameterType.AUDIO_LEVEL_LEVEL);
-            	setMuteParam(levelEnumerator.Current.Value.Mute, levelBlockGUI, ParameterType.AUDIO_LEVEL_MUTE);
+				setLevelParam(levelEnumerator.Current.Value.Level, levelBlockGUI, ParameterType.Level);
+            	setMuteParam(levelEnumerator.Current.Value.Mute, levelBlockGUI, ParameterType.Mute);
             	setPhaseReverseParam(levelEnumerator.Current.Value.PhaseReverse, levelBlockGUI);
             	setWaitParam(levelEnumerator.Current.Value.Wait, levelBlockGUI);
             	audioStack.DSPBlocks.Add(levelBlockGUI);
@@ -378,8 +378,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
             blockLevelToLogicBN.Value = new BlockLevelToLogic.BlockLevelToLogicSequenceType();
             blockLevelToLogicBN.Value.HoldTime = getHoldTime_bn(block, 0, 0);
-            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, ParameterType.LOGIC_LEVELTOLOGIC_LOWER_THRESHOLD, 0, 0);
-            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.LOGIC_LEVELTOLOGIC_UPPER_THRESHOLD, 0, 0);
+            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, ParameterType.ThresholdLower, 0, 0);
+            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.ThresholdUpper, 0, 0);
             blockLevelToLogicBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockLevelToLogicBN;
@@ -400,8 +400,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	levelToLogicBlockGUI = new DSPLogicLevelToLogicBlock(audioStack);
             	SetCommonBlockProperties(levelToLogicBlockGUI, levelToLogicEnumerator.Current.Value.CommonProperties);
             	setHoldTimeParam(levelToLogicEnumerator.Current.Value.HoldTime, levelToLogicBlockGUI);
-            	setThresholdParam(levelToLogicEnumerator.Current.Value.ThresholdLower, levelToLogicBlockGUI, ParameterType.LOGIC_LEVELTOLOGIC_LOWER_THRESHOLD);
-            	setThresholdParam(levelToLogicEnumerator.Current.Value.ThresholdUpper, levelToLogicBlockGUI, ParameterType.LOGIC_LEVELTOLOGIC_UPPER_THRESHOLD);
+            	setThresholdParam(levelToLogicEnumerator.Current.Value.ThresholdLower, levelToLogicBlockGUI, ParameterType.ThresholdLower);
+            	setThresholdParam(levelToLogicEnumerator.Current.Value.ThresholdUpper, levelToLogicBlockGUI, ParameterType.ThresholdUpper);
             	// Validation has to run after both thresholds and the hold time are set. Running
             	// it between the two thresholds could reject a valid pair.
             	levelToLogicBlockGUI.CheckParameters();
@@ -414,10 +414,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BlockMixer blockMixerBN = new BlockMixer();
 
             blockMixerBN.Value = new BlockMixer.BlockMixerSequenceType();
-            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.MATRIX_LEVEL_IN);
-            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.MATRIX_LEVEL_OUT);
-            blockMixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MATRIX_MUTE_IN);
-            blockMixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MATRIX_MUTE_OUT);
+            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
+            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
+            blockMixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
+            blockMixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             blockMixerBN.Value.MxDelay = getMatrixNodeDelay_bn(block);
             blockMixerBN.Value.MxLevel = getMatrixNodeLevel_bn(block);
             blockMixerBN.Value.MxSwitch = getMatrixNodeSwitch_bn(block);
@@ -449,10 +449,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             	audioSourcesNum = mixerEnumerator.Current.Value.CommonProperties.Value.LstPort.Value.LstAudioSource.Value.Count;
             	mixerBlockGUI = new DSPAudioMixerBlock(audioStack, audioSinksNum, audioSourcesNum);
             	SetCommonBlockProperties(mixerBlockGUI, mixerEnumerator.Current.Value.CommonProperties);
-            	setLevelMixerParams(mixerEnumerator.Current.Value.LevelIn, mixerBlockGUI, ParameterType.MATRIX_LEVEL_IN);
-            	setLevelMixerParams(mixerEnumerator.Current.Value.LevelOut, mixerBlockGUI, ParameterType.MATRIX_LEVEL_OUT);
-            	setLstMuteParams(mixerEnumerator.Current.Value.MuteIn, mixerBlockGUI, ParameterType.MATRIX_MUTE_IN);
-            	setLstMuteParams(mixerEnumerator.Current.Value.MuteOut, mixerBlockGUI, ParameterType.MATRIX_MUTE_OUT);
+            	setLevelMixerParams(mixerEnumerator.Current.Value.LevelIn, mixerBlockGUI, ParameterType.LevelIn);
+            	setLevelMixerParams(mixerEnumerator.Current.Value.LevelOut, mixerBlockGUI, ParameterType.LevelOut);
+            	setLstMuteParams(mixerEnumerator.Current.Value.MuteIn, mixerBlockGUI, ParameterType.MuteIn);
+            	setLstMuteParams(mixerEnumerator.Current.Value.MuteOut, mixerBlockGUI, ParameterType.MuteOut);
             	setMatrixNodeDelayParams(mixerEnumerator.Current.Value.MxDelay, mixerBlockGUI);
             	setMatrixNodeLevelParams(mixerEnumerator.Current.Value.MxLevel, mixerBlockGUI);
             	setMatrixNodeSwitchParams(mixerEnumerator.Current.Value.MxSwitch, mixerBlockGUI);
@@ -473,7 +473,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             // Input levels are sized by the sinks and output levels by the sources. A mixer with 4
             // sinks and 2 sources therefore produces 4 LevelIn entries and 2 LevelOut entries. Any
             // parameter type other than MATRIX_LEVEL_IN takes the source count.
-            if (typeGUI == ParameterType.MATRIX_LEVEL_IN)
+            if (typeGUI == ParameterType.NodeLevel)
             	num = blockGUI.AudioSinks.Count;
             else
             	num = blockGUI.AudioSources.Count;

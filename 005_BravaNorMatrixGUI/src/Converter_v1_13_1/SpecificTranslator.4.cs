@@ -8,7 +8,8 @@ using BN = BravaNor.MatrixGUI.BNCoder_v1_13_1;
 
 using GUI = BravaNor.MatrixGUI.DSPLibrary;
 using GUIAudioBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using Utils = BravaNor.MatrixGUI.Utils;
+using PortType = BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType;
+using Switch = BravaNor.MatrixGUI.BNCoder_v1_13_1.Switch;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
@@ -45,7 +46,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 			// Reads the surround format at the crosspoint given by the caller. setMatrixTypeParam
 			// always writes it back at (0, 0), so any other pair passed here does not survive a
 			// round trip.
-			mtMT.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.SurroundFormatID, indexIn, indexOut);
+			mtMT.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.MatrixType, indexIn, indexOut);
 			return mtMT;
 		}
 
@@ -53,7 +54,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		private static void setMatrixTypeParam(MatrixType matrixTypeBN, GUIAudioBlocks.DSPAudioMixerBlock blockGUI)
 		{
 			// The single matrix type is stored at index (0, 0), whatever the block's size.
-			blockGUI.SetParameter(ParameterType.SurroundFormatID, 0, 0, (int)matrixTypeBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.MatrixType, 0, 0, (int)matrixTypeBN.Value.Value.Value);
 		}
 
 		// matrix node DELAY ------------------------------------------------------------------------
@@ -82,7 +83,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					// The GUI parameter is addressed as (sink index j, source index i). The outer
 					// list is keyed by source and each inner list by sink. A block with 2 sources
 					// and 3 sinks gives 2 outer entries with 3 delay values each.
-					lstValue.Value.Value = getDelayParam_bn(blockGUI, ParameterType.InputAudioDelayID, j, i);
+					lstValue.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, j, i);
 
 					mxValue.Value.Value.Value.Add(lstValue);
 				}
@@ -109,7 +110,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					// The inner entry's Index gives the first GUI index (the sink) and the outer
 					// entry's Index gives the second (the source). This mirrors the order
 					// getMatrixNodeDelay_bn writes, and swapping them would transpose the matrix.
-					blockGUI.SetParameter(ParameterType.InputAudioDelayID,
+					blockGUI.SetParameter(ParameterType.NodeDelay,
 														(int)lstLevelBNEnumerator.Current.Value.Index.Value,
 														(int)mxDelayBNEnumerator.Current.Value.Index.Value,
 														(int)lstLevelBNEnumerator.Current.Value.Value.Value);
@@ -142,7 +143,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					lstValue.Value.Index.Value = j;
 					// The level crosspoint for sink j and source i is written under outer index i
 					// and inner index j, the same layout as the delay matrix.
-					lstValue.Value.Value = getLevel_bn(blockGUI, ParameterType.CrosspointVolumeID, j, i);
+					lstValue.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
 
 					mxValue.Value.Value.Value.Add(lstValue);
 				}
@@ -168,7 +169,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					lstLevelBNEnumerator.MoveNext();
 					// Indices come from the stored Index fields, not from list position, so
 					// entries may arrive in any order. Each one still lands on its own crosspoint.
-					blockGUI.SetParameter(ParameterType.CrosspointVolumeID,
+					blockGUI.SetParameter(ParameterType.NodeLevel,
 																(int)lstLevelBNEnumerator.Current.Value.Index.Value,
 																(int)mxLevelBNEnumerator.Current.Value.Index.Value,
 																(int)lstLevelBNEnumerator.Current.Value.Value.Value);
@@ -209,7 +210,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					// The GUI integer is cast straight into the on/off enum. Only values defined
 					// by that enum produce a meaningful entry.
 					lstValue.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(
-							ParameterType.CrosspointSwitchID,
+							ParameterType.NodeSwitch,
 							j, i);
 
 					mxValue.Value.Value.Value.Add(lstValue);
@@ -232,7 +233,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 				for (int ll2Index = 0; ll2Index < mxSwitchBNEnumerator.Current.Value.Value.Value.Count; ++ll2Index)
 				{
 					lstOnOffValuesBNEnumerator.MoveNext();
-					blockGUI.SetParameter(ParameterType.CrosspointSwitchID,
+					blockGUI.SetParameter(ParameterType.NodeSwitch,
 								(int)lstOnOffValuesBNEnumerator.Current.Value.Index1.Value,
 								(int)mxSwitchBNEnumerator.Current.Value.Index2.Value,
 								(int)lstOnOffValuesBNEnumerator.Current.Value.Value.Value.Value.Value);

@@ -2,12 +2,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
 	using System.Collections.Generic;
 	using System.Diagnostics;
-	using BinaryNotes;
 	using BravaNor.MatrixGUI.BNCoder_v1_13_1;
 	using BravaNor.MatrixGUI.DSPLibrary;
 	using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 	using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 	using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
+	using Enable = BravaNor.MatrixGUI.BNCoder_v1_13_1.Enable;
 
 	public partial class SpecificTranslator : CodecTranslator
 	{
@@ -42,24 +42,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
 			switch (portTypeGUI)
 			{
-				case PortType.AudioHardwareInputSink:
+				case PortType.AudioHardware:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 						audioHardwareInputSink;
-				case PortType.AudioSink:
+				case PortType.AudioLine:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.audioSink;
-				case PortType.AnalogHardwareInputSink:
+				case PortType.ControlLevelHardware:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 						logicHardwareInputSink;
-				case PortType.AnalogSink:
+				case PortType.ControlLevel:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.analogSink;
-				case PortType.LogicSink:
+				case PortType.ControlLogic:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.logicSink;
-				case PortType.LogicHardwareInputSink:
+				case PortType.ControlLogicHardware:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 						analogHardwareInputSink;
-				case PortType.SerialSink:
+				case PortType.ControlSerial:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSink;
-				case PortType.SerialSource:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSource;
 				// An unmapped model type is written as audioSink, and the only sign of it is a
 				// trace line. The save still succeeds, but the file no longer records the original
@@ -80,24 +79,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 			{
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.analogSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.analogSource:
-					return PortType.AnalogSink;
+					return PortType.ControlLevel;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.audioSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.audioSource:
-					return PortType.AudioSink;
+					return PortType.AudioLine;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.logicSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.logicSource:
-					return PortType.LogicSink;
+					return PortType.ControlLogic;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSink:
-					return PortType.SerialSink;
+					return PortType.ControlSerial;
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSource:
-					return PortType.SerialSink;
+					return PortType.ControlSerial;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					audioHardwareInputSink:
-					return PortType.AudioHardwareInputSink;
+					return PortType.AudioHardware;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					audioHardwareInputSource:
@@ -105,7 +104,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					audioHardwareOutputSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					audioHardwareOutputSource:
-					return PortType.AudioHardwareInputSink;
+					return PortType.AudioHardware;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					logicHardwareInputSink:
@@ -115,13 +114,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					logicHardwareOutputSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					logicHardwareOutputSource:
-					return PortType.LogicHardwareInputSink;
+					return PortType.ControlLogicHardware;
 
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					analogHardwareInputSink:
 				case BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
 					analogHardwareInputSource:
-					return PortType.AnalogHardwareInputSink;
+					return PortType.ControlLevelHardware;
 
 				default:
 					throw new System.Exception("Unknown ASN1 Port type.");
@@ -135,10 +134,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 			controlInput.Value = new BlockControlInput.BlockControlInputSequenceType();
 			// All four level and voltage parameters are read at index 0, 0, matching the indices
 			// the load side writes to.
-			controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.ControlOutputAmplitudeMax, 0, 0);
-			controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.ControlOutputAmplitudeMin, 0, 0);
-			controlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.ControlInputVoltageMax, 0, 0);
-			controlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.ControlInputVoltageMin, 0, 0);
+			controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+			controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+			controlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+			controlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
 			controlInput.Value.CommonProperties = getBlockProperties_bn(block);
 
 			return controlInput;
@@ -163,13 +162,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 				SetCommonBlockProperties(ctrlInputBlock, enumerator.Current.Value.CommonProperties);
 
 				setLevelParam(enumerator.Current.Value.LevelMax, ctrlInputBlock,
-							  ParameterType.ControlOutputAmplitudeMax);
+							  ParameterType.VoltageMax);
 				setLevelParam(enumerator.Current.Value.LevelMin, ctrlInputBlock,
-							  ParameterType.ControlOutputAmplitudeMin);
+							  ParameterType.VoltageMin);
 				setVoltageParam(enumerator.Current.Value.VoltageMax, ctrlInputBlock,
-								ParameterType.ControlInputVoltageMax);
+								ParameterType.VoltageMax);
 				setVoltageParam(enumerator.Current.Value.VoltageMin, ctrlInputBlock,
-								ParameterType.ControlInputVoltageMin);
+								ParameterType.VoltageMin);
 
 				controlStack.DSPBlocks.Add(ctrlInputBlock);
 			}
@@ -288,7 +287,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					paramChannelBN.Value.Index.Value = i;
 					paramChannelBN.Value.Value = new DMXChannelValue();
 					paramChannelBN.Value.Value.Value = blockGUI.GetParameterValue(
-						ParameterType.DMXControlValue, i, 0);
+						ParameterType.DmxValue, i, 0);
 					lstDmxBN.Value.Add(paramChannelBN);
 				}
 			}
@@ -307,7 +306,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 				// Each value goes to the channel named by its stored Index, not by its position in
 				// the list, so the order in the file does not matter. Channels missing from the
 				// file keep whatever value the new block already had.
-				blockGUI.SetParameter(ParameterType.DMXControlValue, (int)enumerator.Current.Value.Index.Value, 0,
+				blockGUI.SetParameter(ParameterType.DmxValue, (int)enumerator.Current.Value.Index.Value, 0,
 									  (int)enumerator.Current.Value.Value.Value);
 			}
 		}
@@ -376,7 +375,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
 				// The block is expected to have at least one control sink; indexing [0] throws if
 				// it has none.
-				dspEthBlock.ControlSinks[0].PortType = PortType.SerialSink;
+				dspEthBlock.ControlSinks[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(dspEthBlock);
 			}
@@ -396,7 +395,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
 				// The block is expected to have at least one control source; index [0] is
 				// overwritten after the common properties are applied.
-				dspEthBlock.ControlSources[0].PortType = PortType.SerialSink;
+				dspEthBlock.ControlSources[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(dspEthBlock);
 			}
@@ -406,25 +405,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
 			// The destination address is stored as the model's string parameter with no parsing or
 			// checking here.
-			return new BNCoder_v1_13_1.IPAddress {Value = blockGUI.GetParameterString(ParameterType.TransportDstAddress,
+			return new BNCoder_v1_13_1.IPAddress {Value = blockGUI.GetParameterString(ParameterType.IPAddress,
 																					   0, 0)};
 		}
 
 		private static NetPort getPort_bn(DSPEthernetInterfaceBlock blockGUI)
 		{
-			return new NetPort {Value = blockGUI.GetParameterValue(ParameterType.TransportDstPort, 0, 0)};
+			return new NetPort {Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0)};
 		}
 
 		private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
 		{
 			// The port number is narrowed to int by a cast.
-			blockGUI.SetParameter(ParameterType.TransportDstPort, 0, 0, (int)portBN.Value);
+			blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
 		}
 
 		private static void setDstAddress(BNCoder_v1_13_1.IPAddress ipAddressBN,
 										  DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetStringParameter(ParameterType.TransportDstAddress, 0, 0, ipAddressBN.Value);
+			blockGUI.SetStringParameter(ParameterType.IPAddress, 0, 0, ipAddressBN.Value);
 		}
 
 		private static NetPortType getPortType_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -435,14 +434,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 			// The parameter integer is cast directly to the file's port-type enum, which relies on
 			// the numeric values matching.
 			portTypeBN.Value.Value =
-				(NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NetPortType, 0, 0);
+				(NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
 			return portTypeBN;
 		}
 
 		private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.NetPortType, 0, 0, (int)portTypeBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int)portTypeBN.Value.Value);
 		}
 
 		private static NetTransportProtocol getTransportProtocol_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -454,7 +453,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 			// the numeric values matching.
 			protocolBN.Value.Value =
 				(NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(
-																				ParameterType.TransportProtocol, 0, 0);
+																				ParameterType.TransportProtocolNet, 0, 0);
 
 			return protocolBN;
 		}
@@ -462,7 +461,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock
 																						   blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.TransportProtocol, 0, 0, (int)protocolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int)protocolBN.Value.Value);
 		}
 
 		private static BlockFlipflop GetFlipFlopBlock_bn(DSPFlipflopBlock block)
@@ -494,11 +493,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					(enumerator.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1))
 				{
 					//Lite flipflop
-					flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.Lite);
+					flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
 				}
 				else
 				{
-					flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.Full);
+					flipFlopBlock = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
 				}
 
 				SetCommonBlockProperties(flipFlopBlock, enumerator.Current.Value.CommonProperties);

@@ -49,14 +49,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static BravaNor.MatrixGUI.BNCoder_v1_13_1.Fade getFade_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BravaNor.MatrixGUI.BNCoder_v1_13_1.Fade fadeBN = new Fade();
-            fadeBN.Value = blockGUI.GetParameterValue(ParameterType.PalFade, indexIn, indexOut);
+            fadeBN.Value = blockGUI.GetParameterValue(ParameterType.Fade, indexIn, indexOut);
             return fadeBN;
         }
 
         private static void setFadeParam(BravaNor.MatrixGUI.BNCoder_v1_13_1.Fade fadeBN,
                                          BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PalFade, 0, 0, (int)fadeBN.Value);
+            blockGUI.SetParameter(ParameterType.Fade, 0, 0, (int)fadeBN.Value);
         }
 
         #endregion
@@ -76,7 +76,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             filterDesignSingleFilterBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
             // A C# enum cast does not validate. An integer with no matching enum member passes
             // through unchanged and reaches the encoder as is.
-            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.LinFilters,
+            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter,
                 indexIn, indexOut);
 
             return filterDesignSingleFilterBN;
@@ -85,7 +85,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN,
                                               DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LinFilters, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
         }
 
         #endregion
@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                                      int indexOut)
         {
             FilterOrder filterOrderBN = new FilterOrder();
-            filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.LinFilterOrder,
+            filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder,
                 indexIn, indexOut);
 
             return filterOrderBN;
@@ -106,7 +106,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setFilterOrderParam(FilterOrder filterOrderBN,
                                               DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LinFilterOrder, 0, 0, (int)filterOrderBN.Value);
+            blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, (int)filterOrderBN.Value);
         }
 
         #endregion
@@ -119,7 +119,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             FilterTypeSingleFilter filterTypeSingleFilterBN = new FilterTypeSingleFilter();
             filterTypeSingleFilterBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
-            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.LinFilterType,
+            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter,
                 indexIn, indexOut);
 
             return filterTypeSingleFilterBN;
@@ -128,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN,
                                              BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LinFilterType, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
         }
 
         #endregion
@@ -138,13 +138,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static BravaNor.MatrixGUI.BNCoder_v1_13_1.Frequency getFrequency_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BravaNor.MatrixGUI.BNCoder_v1_13_1.Frequency frequency = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Frequency();
-            frequency.Value = blockGUI.GetParameterValue(ParameterType.XoverFrequency, indexIn, indexOut);
+            frequency.Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut);
             return frequency;
         }
 
         private static void setFrequencyParam(BravaNor.MatrixGUI.BNCoder_v1_13_1.Frequency frequencyBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.XoverFrequency, 0, 0, (int)frequencyBN.Value);
+            blockGUI.SetParameter(ParameterType.Frequency, 0, 0, (int)frequencyBN.Value);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                                 int indexOut)
         {
             HoldTime holdTimeBN = new HoldTime();
-            holdTimeBN.Value = blockGUI.GetParameterValue(ParameterType.EffectiveHoldTime,
+            holdTimeBN.Value = blockGUI.GetParameterValue(ParameterType.HoldTime,
             indexIn, indexOut);
 
             return holdTimeBN;
@@ -238,7 +238,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setHoldTimeParam(HoldTime holdTimeBN,
                                              DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.EffectiveHoldTime, 0, 0, (int)holdTimeBN.Value);
+            blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, (int)holdTimeBN.Value);
         }
         #endregion
 
@@ -306,7 +306,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                                  int indexOut)
         {
             LookAhead lookAheadBN = new LookAhead();
-            lookAheadBN.Value = blockGUI.GetParameterValue(ParameterType.LookAheadDl,
+            lookAheadBN.Value = blockGUI.GetParameterValue(ParameterType.LookAhead,
                 indexIn, indexOut);
 
             return lookAheadBN;
@@ -315,7 +315,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setLookAheadParam(LookAhead lookAheadBN,
                                               DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LookAheadDl, 0, 0, (int)lookAheadBN.Value);
+            blockGUI.SetParameter(ParameterType.LookAhead, 0, 0, (int)lookAheadBN.Value);
         }
 
         #endregion
@@ -431,14 +431,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             polarityReverse.Value = new OnOffValue();
             polarityReverse.Value.Value = new OnOffValue.OnOffValueEnumType();
             polarityReverse.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)
-                blockGUI.GetParameterValue(ParameterType.ReverseGain, indexIn, indexOut);
+                blockGUI.GetParameterValue(ParameterType.Gain, indexIn, indexOut);
 
             return polarityReverse;
         }
 
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ReverseGain, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Gain, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             for (int i = 0; i < lstPhaseReverseBN.Value.Count; i++)
             {
                 enumerator.MoveNext();
-                blockGUI.SetParameter(ParameterType.ReverseGain,
+                blockGUI.SetParameter(ParameterType.Gain,
                                       (int)enumerator.Current.Value.Index.Value,
                                       0,
                                       (int)enumerator.Current.Value.Value.Value.Value.Value);
@@ -494,13 +494,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static PresetID getPresetID_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockgui, int indexIn, int indexOut)
         {
             PresetID presentIDBN = new PresetID();
-            presentIDBN.Value = blockgui.GetParameterValue(ParameterType.PresetID, indexIn, indexOut);
+            presentIDBN.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return presentIDBN;
         }
 
         private static void setPresetIdParam(PresetID presetIdBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PresetID, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
 
         #endregion
@@ -524,14 +524,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static BravaNor.MatrixGUI.BNCoder_v1_13_1.Release getRelease_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BravaNor.MatrixGUI.BNCoder_v1_13_1.Release release = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Release();
-            release.Value = blockGUI.GetParameterValue(ParameterType.RmsRelease, indexIn, indexOut);
+            release.Value = blockGUI.GetParameterValue(ParameterType.Release, indexIn, indexOut);
 
             return release;
         }
 
         private static void setReleaseParam(BravaNor.MatrixGUI.BNCoder_v1_13_1.Release releaseBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RmsRelease, 0, 0, (int)releaseBN.Value);
+            blockGUI.SetParameter(ParameterType.Release, 0, 0, (int)releaseBN.Value);
         }
 
         #endregion
@@ -541,13 +541,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static RMSWindow getRMSWindow_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             RMSWindow rmsWindow = new RMSWindow();
-            rmsWindow.Value = blockGUI.GetParameterValue(ParameterType.RmsWindow, indexIn, indexOut);
+            rmsWindow.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
             return rmsWindow;
         }
 
         private static void setRMSWindowParam(BravaNor.MatrixGUI.BNCoder_v1_13_1.RMSWindow rmsWindowBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RmsWindow, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
 
         #endregion
@@ -559,7 +559,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                             int indexOut)
         {
             QFactor qFactorBN = new QFactor();
-            qFactorBN.Value = blockGUI.GetParameterValue(ParameterType.LinQ,
+            qFactorBN.Value = blockGUI.GetParameterValue(ParameterType.QFactor,
                 indexIn, indexOut);
 
             return qFactorBN;
@@ -568,7 +568,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static void setQFactorParam(QFactor qFactorBN,
                                               DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LinQ, 0, 0, (int)qFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.QFactor, 0, 0, (int)qFactorBN.Value);
         }
 
         #endregion
@@ -607,7 +607,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             // InvalidCastException, and a null array makes the foreach below throw. An empty array
             // gives an empty list.
             int[] deviceProtocolValue =
-                (int[])blockGui.GetParameter(ParameterType.UiSerialProtocolID).Value;
+                (int[])blockGui.GetParameter(ParameterType.SerialProtocolID).Value;
 
             // Keeps the array order, so setSerialProtocolIdParams rebuilds the same sequence.
             foreach (int val in deviceProtocolValue)
@@ -641,7 +641,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             }
             // Writes the new array through the parameter object at (0,0), not through
             // blockGui.SetParameter like the other setters.
-            blockGui.GetParameter(ParameterType.UiSerialProtocolID).SetParameter(0, 0, valueList);
+            blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0, 0, valueList);
         }
 
         #endregion

@@ -18,7 +18,7 @@ public partial class SpecificTranslator : CodecTranslator
 		SyncBN.Value.Value = new OnOffValue.OnOffValueEnumType();
 		// The block's integer is cast straight to the generated enum. This relies on the editor's
 		// sync values and the enum's numeric values matching one to one.
-		SyncBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.sync, indexIn, indexOut);
+		SyncBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.Sync, indexIn, indexOut);
 		return SyncBN;
 	}
 
@@ -26,7 +26,7 @@ public partial class SpecificTranslator : CodecTranslator
 	{
 		// Every setter writes at input and output index 0, whatever indices the getter read from.
 		// A load therefore fills only the first slot of a block.
-		blockGUI.SetParameter(ParameterType.sync, 0, 0, (int)syncBN.Value.Value.Value);
+		blockGUI.SetParameter(ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
 	}
 
 	/// <summary>
@@ -51,13 +51,13 @@ public partial class SpecificTranslator : CodecTranslator
 	static UARTBaudrate getUARTBaudrate_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 	{
 		UARTBaudrate baudrateBN = new UARTBaudrate();
-		baudrateBN.Value = blockGUI.GetParameterValue(ParameterType.uartBaudrate, indexIn, indexOut);
+		baudrateBN.Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut);
 		return baudrateBN;
 	}
 
 	static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPBlock blockGUI)
 	{
-		blockGUI.SetParameter(ParameterType.uartBaudrate, 0, 0, (int)baudrateBN.Value);
+		blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
 	}
 
 	static UARTParity getUARTParity_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -66,37 +66,37 @@ public partial class SpecificTranslator : CodecTranslator
 		parityBN.Value = new UARTParity.UARTParityEnumType();
 		// This is the same direct integer-to-enum cast as for sync, so the editor's parity codes
 		// must equal the enum's numeric values.
-		parityBN.Value.Value = (UARTParity.UARTParityEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.uartParity, indexIn, indexOut);
+		parityBN.Value.Value = (UARTParity.UARTParityEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut);
 		return parityBN;
 	}
 
 	static void setUARTParityParam(UARTParity parityBN, DSPBlock blockGUI)
 	{
-		blockGUI.SetParameter(ParameterType.uartParity, 0, 0, (int)parityBN.Value.Value);
+		blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
 	}
 
 	static UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 	{
 		UARTStopbits stopbitsBN = new UARTStopbits();
-		stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.uartStopbits, indexIn, indexOut);
+		stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut);
 		return stopbitsBN;
 	}
 
 	static void setUARTStopbitsParam(UARTStopbits stopbitsBN, DSPBlock blockGUI)
 	{
-		blockGUI.SetParameter(ParameterType.uartStopbits, 0, 0, (int)stopbitsBN.Value);
+		blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
 	}
 
 	static Wait getWait_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 	{
 		Wait waitBN = new Wait();
-		waitBN.Value = blockGUI.GetParameterValue(ParameterType.wait, indexIn, indexOut);
+		waitBN.Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut);
 		return waitBN;
 	}
 
 	static void setWaitParam(Wait waitBN, DSPBlock blockGUI)
 	{
-		blockGUI.SetParameter(ParameterType.wait, 0, 0, (int)waitBN.Value);
+		blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int)waitBN.Value);
 	}
 
 	static AvcDuration getAvcDuration_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -244,7 +244,7 @@ public partial class SpecificTranslator : CodecTranslator
 				Project projectBN = SpecificCodec.getProject(s);
 				if (null != projectBN)
 				{
-					return this.ProjectBNToGui(projectBN);
+					return ProjectBNToGui(projectBN);
 				}
 				else
 					return null;

@@ -6,6 +6,9 @@ using BravaNor.MatrixGUI.BNCoder_v1_13_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_13_1.LinkID;
+using Preset = BravaNor.MatrixGUI.BNCoder_v1_13_1.Preset;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_13_1.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
@@ -167,7 +170,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
                     log_entry_ASN1.Value.Date.Value = project_GUI.Log[j].Date;
                     log_entry_ASN1.Value.Description.Value = project_GUI.Log[j].Description.ToString();
-                    log_entry_ASN1.Value.Type.Value.Value = project_GUI.Log[j].Type;
+                    log_entry_ASN1.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_13_1.LogType.LogTypeEnumType.EnumType)project_GUI.Log[j].Type;
                     log_entry_ASN1.Value.Version = project_GUI.Log[j].GuiVersion;
 
                     project_ASN1.Value.LstLogEntry.Value.Add(log_entry_ASN1);
@@ -343,7 +346,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #region Audio
 
                             #region AudioAGCBlock
-                            case (DSPBlockType.AudioAGC):
+                            case (DSPBlockType.AutoLevel):
                                 autoLevelBlocks.Value.Add(GetAGCBlock_bn(((BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAGCBlock)block_gui)));
                                 // The choice is selected again after each add. The choice holds a
                                 // single list, so a stack whose blocks are of several types keeps
@@ -396,13 +399,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 break;
                             #endregion
                             #region AutoMixerBlock
-                            case (DSPBlockType.AudioAutoMixer):
+                            case (DSPBlockType.AutoMixer):
                                 autoMixerBlocks.Value.Add(GetAutomixerBlock_bn(((BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockAutoMixer(autoMixerBlocks);
                                 break;
                             #endregion
                             #region CobraInputBlock
-                            case (DSPBlockType.AudioCobraInputBundle):
+                            case (DSPBlockType.CobranetAudioInput):
                                 cobraInputBlocks.Value.Add(GetCobranetInputBlock_bn(((DSPCobranetAudioInputBundleBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockCobraInput(cobraInputBlocks);
                                 //this flag is set to create a cobranet stack
@@ -410,7 +413,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 break;
                             #endregion
                             #region CobraOutputBlock
-                            case (DSPBlockType.AudioCobraOutputBundle):
+                            case (DSPBlockType.CobranetAudioOutput):
                                 cobraOutputBlocks.Value.Add(GetCobranetOutputBlock_bn(((DSPCobranetAudioOutputBundleBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockCobraOutput(cobraOutputBlocks);
                                 existsDCB = true;
@@ -419,7 +422,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #region NetworkInputCobBlock
                             //this block is a must have block in each Cobranet system stack, so we have to search this 
                             //map it to the stack element and create this stack
-                            case (DSPBlockType.AudioNetworkInputCobranet):
+                            case (DSPBlockType.CobranetHardwareInput):
                                 // The stack holding the network block is kept aside rather than
                                 // added now. Setting createCB to false stops the check after the
                                 // block loop from adding it. It is added later in the existsDCB
@@ -432,21 +435,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #region NetworkOutputCobBlock
                             //this block is a must have block in each Cobranet system stack, so we have to search this 
                             //map it to the stack element and create this stack
-                            case (DSPBlockType.AudioNetworkOutputCobranet):
+                            case (DSPBlockType.CobranetHardwareOutput):
                                 networkAudioOutputCB = block_gui;
                                 networkBN_AudioOutputCB = stack_asn1;
                                 createCB = false;
                                 break;
                             #endregion
                             #region DanteInputBlock
-                            case (DSPBlockType.AudioDanteInput):
+                            case (DSPBlockType.DanteAudioInput):
                                 danteInputBlocks.Value.Add(GetDanteAudioInputBlock_bn(((BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPDanteAudioInputBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockDanteInput(danteInputBlocks);
                                 existsDan = true;
                                 break;
                             #endregion
                             #region DanteOutputBlock
-                            case (DSPBlockType.AudioDanteOutput):
+                            case (DSPBlockType.DanteAudioOutput):
                                 danteOutputBlocks.Value.Add(GetDanteAudioOutputBlock_bn(((BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPDanteAudioOutputBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockDanteOutput(danteOutputBlocks);
                                 existsDan = true;
@@ -454,7 +457,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #endregion
                             #region NetworkInputDanteBlock
                             //like the CB blocks, only depending to Dante
-                            case (DSPBlockType.AudioNetworkInputDante): //NetworkAudioInputDanteBlock
+                            case (DSPBlockType.DanteHardwareInput): //NetworkAudioInputDanteBlock
                                 // Dante works the same way: the stack is kept aside and is only
                                 // added in the existsDan section further down.
                                 networkAudioInputDan = block_gui;
@@ -463,74 +466,74 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 break;
                             #endregion
                             #region NetworkOutputDanteBlock
-                            case (DSPBlockType.AudioNetworkOutputDante)://NetworkAudioOutputDanteBlock
+                            case (DSPBlockType.DanteHardwareOutput)://NetworkAudioOutputDanteBlock
                                 networkAudioOutputDan = block_gui;
                                 networkBN_AudioOutputDan = stack_asn1;
                                 createCB = false;
                                 break;
                             #endregion
                             #region CrossoverBlock
-                            case (DSPBlockType.AudioAudioCrossover):
+                            case (DSPBlockType.Crossover):
                                 crossoverBlocks.Value.Add(GetCrossoverBlock_bn(((DSPAudioCrossoverBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockCrossover(crossoverBlocks);
                                 break;
                             #endregion
                             #region DelayBlock
-                            case (DSPBlockType.AudioAudioDelay):
+                            case (DSPBlockType.Delay):
                                 delayBlocks.Value.Add(GetDelayBlock_bn(((DSPAudioDelayBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockAudioDelay(delayBlocks);
                                 break;
                             #endregion
                             #region DuckerBlock
-                            case (DSPBlockType.AudioDucker):
+                            case (DSPBlockType.Ducker):
                                 duckerBlocks.Value.Add(GetDuckerBlock_bn(((DSPAudioDuckerBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockDucker(duckerBlocks);
                                 break;
                             #endregion
                             #region DynamicsBlock
-                            case (DSPBlockType.AudioDynamics):
+                            case (DSPBlockType.Dynamics):
                                 dynamicBlocks.Value.Add(GetDynamicBlock_bn(((DSPAudioDynamicsBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockDynamics(dynamicBlocks);
                                 break;
                             #endregion
                             #region EQBlock
-                            case (DSPBlockType.AudioEQ):
+                            case (DSPBlockType.EQ):
                                 eqBlocks.Value.Add(GetEQBlock_bn(((DSPAudioEQBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockEqualizer(eqBlocks);
                                 break;
                             #endregion
                             #region FilterBlock
-                            case (DSPBlockType.AudioFilter):
+                            case (DSPBlockType.Filter):
                                 filterBlocks.Value.Add(GetFilterBlock_bn(((DSPAudioFilterBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockFilter(filterBlocks);
                                 break;
                             #endregion
                             #region GeneratorBlock
-                            case (DSPBlockType.AudioSignalGenerator):
+                            case (DSPBlockType.Generator):
                                 generatorBlocks.Value.Add(GetGeneratorBlock_bn(((DSPAudioGeneratorBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockGenerator(generatorBlocks);
                                 break;
                             #endregion
                             #region LevelBlock
-                            case (DSPBlockType.AudioLevel):
+                            case (DSPBlockType.Level):
                                 levelBlocks.Value.Add(GetLevelBlock_bn(((DSPAudioLevelBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLevel(levelBlocks);
                                 break;
                             #endregion
                             #region LevelToLogicBlock
-                            case (DSPBlockType.AudioLevelToLogic):
+                            case (DSPBlockType.LevelToLogic):
                                 levelToLogicBlocks.Value.Add(GetLevelToLogicBlock_bn(((DSPLogicLevelToLogicBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLevelToLogic(levelToLogicBlocks);
                                 break;
                             #endregion
                             #region MixerBlock
-                            case (DSPBlockType.AudioMixer):
+                            case (DSPBlockType.Mixer):
                                 mixerBlocks.Value.Add(GetMixerBlock_bn(((DSPAudioMixerBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockMixer(mixerBlocks);
                                 break;
                             #endregion
                             #region StereoSubtractorBlock
-                            case (DSPBlockType.AudioStereoSubtractor):
+                            case (DSPBlockType.StereoSubtractor):
                                 BlockStereoSubtractor stereoSub = new BlockStereoSubtractor();
                                 stereoSub.Value = new BlockStereoSubtractor.BlockStereoSubtractorSequenceType();
                                 stereoSub.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -539,19 +542,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 break;
                             #endregion
                             #region VUMeter
-                            case (DSPBlockType.AudioVuMeter):
+                            case (DSPBlockType.VUMeter):
                                 vuMeterBlocks.Value.Add(GetVUMeterBlock_bn(((DSPAudioVUMeterBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockVUMeter(vuMeterBlocks);
                                 break;
                             #endregion
                             #region AVC
-                            case (DSPBlockType.AudioAvc):
+                            case (DSPBlockType.Avc):
                                 avcBlocks.Value.Add(GetAVCBlock_bn(((DSPAudioAvcBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockAvc(avcBlocks);
                                 break;
                             #endregion
                             #region ReverbBlock
-                            case (DSPBlockType.AudioReverb):
+                            case (DSPBlockType.Reverb):
                                 // A reverb block aborts the whole translation, so nothing is
                                 // saved.
                                 throw new Exception("Reverb block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
@@ -758,7 +761,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
                             #region HardwareControlInput
                             //this block does not need so many parameter, because it contains only one UDP in-port and we just verify if it has UDP-Port defined, nothing else
-                            case (DSPBlockType.ControlHardwareInput):
+                            case (DSPBlockType.AnalogControlHardwareInput):
                                 BlockHardwareControlInput hardwareControlInput = new BlockHardwareControlInput();
                                 hardwareControlInput.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
 
@@ -771,20 +774,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region AnalogControlInputBlock
-                            case (DSPBlockType.ControlControlInput):
+                            case (DSPBlockType.AnalogControlInput):
                                 controlInputBlocks.Value.Add(GetAnalogControlInputBlock_bn(((DSPControlInputBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockControlInput(controlInputBlocks);
                                 continue;
                             #endregion
                             #region DMXControlBlock
-                            case (DSPBlockType.ControlDMXControl):
+                            case (DSPBlockType.DmxControl):
                                 dmxControlBlocks.Value.Add(GetDmxControlBlock_bn(((DSPDmxControlBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockDMXControl(dmxControlBlocks);
                                 continue;
                             #endregion
                             #region TCPInputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlTcpInput):
+                            case (DSPBlockType.EthernetInput):
                                 BlockTCPInput tcpInput = new BlockTCPInput();
                                 tcpInput.Value = new BlockTCPInput.BlockTCPInputSequenceType();
                                 tcpInput.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -793,14 +796,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region EthernetInterfaceBlock
-                            case (DSPBlockType.ControlEthernetInput):
+                            case (DSPBlockType.EthernetInterface):
                                 ethernetInterfaceBlocks.Value.Add(GetEthernetInterfaceBlock_bn(((DSPEthernetInterfaceBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockNetworkInterface(ethernetInterfaceBlocks);
                                 continue;
                             #endregion
                             #region TCPOutputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlTcpOutput):
+                            case (DSPBlockType.EthernetOutput):
                                 BlockTCPOutput tcpOutput = new BlockTCPOutput();
                                 tcpOutput.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
                                 tcpOutput.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -809,13 +812,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region FlipFlopBlock
-                            case (DSPBlockType.ControlFlipFlop):
+                            case (DSPBlockType.Flipflop):
                                 flipflopBlocks.Value.Add(GetFlipFlopBlock_bn(((DSPFlipflopBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockFlipflop(flipflopBlocks);
                                 continue;
                             #endregion
                             #region HardwareLogicInputBlock
-                            case (DSPBlockType.ControlLogicHardwareInput):
+                            case (DSPBlockType.LogicHardwareInput):
                                 BlockHardwareLogicInput logicInput = new BlockHardwareLogicInput();
                                 logicInput.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
                                 logicInput.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -824,7 +827,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region LogicOutputHardwareBlock
-                            case (DSPBlockType.ControlLogicHardwareOutput):
+                            case (DSPBlockType.LogicHardwareOutput):
                                 BlockHardwareLogicOutput logicOutput = new BlockHardwareLogicOutput();
                                 logicOutput.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
                                 logicOutput.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -833,32 +836,32 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region LogicInputBlock
-                            case (DSPBlockType.ControlLogicInput):
+                            case (DSPBlockType.LogicInput):
                                 logicInputBlocks.Value.Add(GetLogicInputBlock_bn(((DSPLogicInputBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLogicInput(logicInputBlocks);
                                 continue;
                             #endregion
                             #region LogicOutputBlock
-                            case (DSPBlockType.ControlLogicOutput):
+                            case (DSPBlockType.LogicOutput):
                                 logicOutputBlocks.Value.Add(GetLogicOutputBlock_bn(((DSPLogicOutputBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLogicOutput(logicOutputBlocks);
                                 continue;
                             #endregion
                             #region LogicPresetBlock
-                            case (DSPBlockType.ControlSetPreset):
+                            case (DSPBlockType.LogicPreset):
                                 logicPresetBlocks.Value.Add(GetLogicPresetBlock_bn(((DSPLogicPresetBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLogicPreset(logicPresetBlocks);
                                 continue;
                             #endregion
                             #region LogicToSerialBlock
-                            case (DSPBlockType.ControlLogicToSerial):
+                            case (DSPBlockType.LogicToSerial):
                                 logicToSerialBlocks.Value.Add(GetLogicToSerialBlock_bn(((DSPLogicToSerialBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockLogicToSerial(logicToSerialBlocks);
                                 continue;
                             #endregion
                             #region LogicNegatorBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlLogicNegator):
+                            case (DSPBlockType.Negator):
                                 BlockLogicNegator logicNegator = new BlockLogicNegator();
                                 logicNegator.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 logicNegator.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -868,7 +871,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #endregion
                             #region RS232InputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlRs232Input):
+                            case (DSPBlockType.RS232Input):
                                 BlockRS232Input RS232Input = new BlockRS232Input();
                                 RS232Input.Value = new BlockRS232Input.BlockRS232InputSequenceType();
                                 RS232Input.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -877,14 +880,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region RS232InterfaceBlock
-                            case (DSPBlockType.ControlRs232Interface):
+                            case (DSPBlockType.RS232Interface):
                                 RS232InterfaceBlocks.Value.Add(GetRS232InterfaceBlock_bn(((DSPRS232InterfaceBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockRS232Interface(RS232InterfaceBlocks);
                                 continue;
                             #endregion
                             #region RS232OutputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlRs232Output):
+                            case (DSPBlockType.RS232Output):
                                 BlockRS232Output RS232Output = new BlockRS232Output();
                                 RS232Output.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
                                 RS232Output.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -894,7 +897,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                             #endregion
                             #region RS485InputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlRs485Input):
+                            case (DSPBlockType.RS485Input):
                                 BlockRS485Input RS485Input = new BlockRS485Input();
                                 RS485Input.Value = new BlockRS485Input.BlockRS485InputSequenceType();
                                 RS485Input.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -903,14 +906,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region RS485InterfaceBlock
-                            case (DSPBlockType.ControlRs485Interface):
+                            case (DSPBlockType.RS485Interface):
                                 RS485InterfaceBlocks.Value.Add(GetRS485InterfaceBlock_bn(((DSPRS485InterfaceBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockRS485Interface(RS485InterfaceBlocks);
                                 continue;
                             #endregion
                             #region RS485OutputBlock
                             //only has two output ports, so we dont need additional parameters
-                            case (DSPBlockType.ControlRs485Output):
+                            case (DSPBlockType.RS485Output):
                                 BlockRS485Output RS485Output = new BlockRS485Output();
                                 RS485Output.Value = new BlockRS485Output.BlockRS485OutputSequenceType();
                                 RS485Output.Value.CommonProperties = getBlockProperties_bn(block_gui);
@@ -919,54 +922,40 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                                 continue;
                             #endregion
                             #region SerialToLogicBlock
-                            case (DSPBlockType.ControlSerialToLogic):
+                            case (DSPBlockType.SerialToLogic):
                                 serialToLogicBlocks.Value.Add(GetSerialToLogicBlock_bn(((DSPSerialToLogicBlock)block_gui)));
                                 stack_asn1.Value.LstBlock.Value.selectLstBlockSerialToLogic(serialToLogicBlocks);
                                 continue;
                             #endregion
                             #region LogicDelay
-                            case (DSPBlockType.ControlLogicDelay):
+                            case (DSPBlockType.LogicDelay):
                                 // These unsupported logic blocks abort the translation, while the
                                 // display and video types below only cause their stack to be
                                 // dropped.
                                 throw new Exception("Logic Delay Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             #endregion
                             #region LogicFunction
-                            case (DSPBlockType.ControlLogicFunction):
+                            case (DSPBlockType.LogicFunction):
                                 throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             #endregion
                             #region LogicScheduler
-                            case (DSPBlockType.ControlLogicScheduler):
+                            case (DSPBlockType.LogicScheduler):
                                 throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             #endregion
                             #region default
                             #region HardwareDisplayOutput
-                            case (DSPBlockType.ControlHardwareDisplayOutput):
-                                break;
                             #endregion
                             #region HardwareVideoPlayer
-                            case (DSPBlockType.ControlHardwareVideoPlayer):
-                                break;
                             #endregion
                             #region DisplayOutput
-                            case (DSPBlockType.ControlDisplayOutput):
-                                break;
                             #endregion
                             #region ImageOutput
-                            case (DSPBlockType.ControlImageOutput):
-                                break;
                             #endregion
                             #region VideoPlayer
-                            case (DSPBlockType.ControlVideoPlayer):
-                                break;
                             #endregion
                             #region EmailOutput
-                            case (DSPBlockType.ControlEmailOutput):
-                                break;
                             #endregion
                             #region Scheduler
-                            case (DSPBlockType.ControlScheduler):
-                                break;
                             #endregion
                         }
                             #endregion
@@ -1038,7 +1027,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                     wire_bundle_Asn.Value.Type.Value = new BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType();
                     // This mono default is overwritten at once by the bundle's real type.
                     wire_bundle_Asn.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wire_bundle_Asn.Value.Type.Value.Value = wire_bundle.Type;
+                    wire_bundle_Asn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType.EnumType)wire_bundle.Type;
                     BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire temp_wire = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire();
                     temp_wire.Value = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire.WireSequenceType();
                     wire_bundle_Asn.Value.LstWire = new BravaNor.MatrixGUI.BNCoder_v1_13_1.LstWire();
@@ -1106,7 +1095,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                     wire_bundle_Asn.Value.Type = new BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType();
                     wire_bundle_Asn.Value.Type.Value = new BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType();
                     wire_bundle_Asn.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wire_bundle_Asn.Value.Type.Value.Value = wire_bundle.Type;
+                    wire_bundle_Asn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_13_1.WireBundleType.WireBundleTypeEnumType.EnumType)wire_bundle.Type;
                     BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire temp_wire = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire();
                     temp_wire.Value = new BravaNor.MatrixGUI.BNCoder_v1_13_1.Wire.WireSequenceType();
                     wire_bundle_Asn.Value.LstWire = new BravaNor.MatrixGUI.BNCoder_v1_13_1.LstWire();
@@ -1336,7 +1325,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             {
                 // The show-labels record is a header with a payload length of 0. When the flag is
                 // present it means "on"; when it is absent it means "off".
-                gui_property_header property_header = new gui_property_header(gui_project_properties.ShowLabels, 0);
+                gui_property_header property_header = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                 try
                 {
                     Marshal.StructureToPtr(property_header, structPtr, true);//parsing
@@ -1357,7 +1346,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IntPtr structPtr1 = Marshal.AllocHGlobal(len_block_base); //alocate temporal memory for gui_block_base
                 IntPtr structPtr2;
                 int sLength;
-                gui_property_header property_header = new gui_property_header(gui_project_properties.Description); //gives property header as type Description
+                gui_property_header property_header = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION); //gives property header as type Description
                 block_description blockDescriptionTemp;
                 foreach (block_description description in LstDescriptions)
                 {
@@ -1405,7 +1394,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IntPtr structPtr1 = Marshal.AllocHGlobal(len_stack_info);
                 // Stack-size records have a fixed payload, so one header with length
                 // len_stack_info is used for every stack.
-                gui_property_header property_header = new gui_property_header(gui_project_properties.StackSize, len_stack_info);
+                gui_property_header property_header = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
                 foreach (stack_run_time_info stackInfoTemp in LstStackRuntimeInfos)
                 {
                     try
@@ -1432,7 +1421,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IntPtr structPtr1 = Marshal.AllocHGlobal(len_wirebundle_info);
                 // Wire bundle records are fixed size as well, and share one header with length
                 // len_wirebundle_info.
-                gui_property_header property_header = new gui_property_header(gui_project_properties.WirebundlePoints, len_wirebundle_info);
+                gui_property_header property_header = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
                 foreach (wirebundle_run_time_info wirebundleInfoTemp in LstWirebundleRuntimeInfos)
                 {
                     try
@@ -1459,7 +1448,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 IntPtr structPtr1 = Marshal.AllocHGlobal(len_port_base); //alocate temporal memory for gui_block_base
                 IntPtr structPtr2;
                 int sLength;
-                gui_property_header property_header = new gui_property_header(gui_project_properties.PortDescription); //gives property header as type Description
+                gui_property_header property_header = new gui_property_header(gui_project_properties.PORT_DESCRIPTION); //gives property header as type Description
                 foreach (port_description description in portDescriptions)
                 {
                     port_description portDescriptionTemp = description;

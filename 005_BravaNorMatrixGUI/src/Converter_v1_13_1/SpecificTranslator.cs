@@ -4,7 +4,6 @@ using BravaNor.MatrixGUI.BNCoder_v1_13_1;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.Controls.v2_1_3;
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
 {
@@ -28,16 +27,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BlockAutoLevel blockAGC = new BlockAutoLevel();
             blockAGC.Value = new BlockAutoLevel.BlockAutoLevelSequenceType();
             blockAGC.Value.Attack = getAttack_bn(block, 0, 0);
-            blockAGC.Value.Bypass = getBypass_bn(block, ParameterType.AGC_AudioEnableDisable, 0, 0);
+            blockAGC.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockAGC.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            blockAGC.Value.Ratio = getRatio_bn(block, ParameterType.AGCWideBand_AudioRatio, 0, 0);
+            blockAGC.Value.Ratio = getRatio_bn(block, ParameterType.Ratio, 0, 0);
             blockAGC.Value.Release = getRelease_bn(block, 0, 0);
             blockAGC.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockAGC.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.AGC_AudioThreshold, 0, 0);
+            blockAGC.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
             // Threshold and target threshold share the same helper and are told apart only by the
             // parameter type, so swapping the types here or in the loader exchanges the two
             // values.
-            blockAGC.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.AGCWideBand_AudioThresholdTarget, 0, 0);
+            blockAGC.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
             blockAGC.Value.CommonProperties = getBlockProperties_bn(block);
             return blockAGC;
         }
@@ -60,15 +59,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 SetCommonBlockProperties(blockAGC, enumAgc.Current.Value.CommonProperties);
 
                 setAttackParam(enumAgc.Current.Value.Attack, blockAGC);
-                setBypassParam(enumAgc.Current.Value.Bypass, blockAGC, ParameterType.AGC_AudioEnableDisable);
+                setBypassParam(enumAgc.Current.Value.Bypass, blockAGC, ParameterType.Bypass);
                 setLookAheadParam(enumAgc.Current.Value.LookAhead, blockAGC);
-                setRatioParam(enumAgc.Current.Value.Ratio, blockAGC, ParameterType.AGCWideBand_AudioRatio);
+                setRatioParam(enumAgc.Current.Value.Ratio, blockAGC, ParameterType.Ratio);
                 setReleaseParam(enumAgc.Current.Value.Release, blockAGC);
                 setRMSWindowParam(enumAgc.Current.Value.RmsWindow, blockAGC);
                 // The parameter types must match the ones used when saving, or a threshold is
                 // restored into the wrong parameter.
-                setThresholdParam(enumAgc.Current.Value.ThresholdAGC, blockAGC, ParameterType.AGC_AudioThreshold);
-                setThresholdParam(enumAgc.Current.Value.ThresholdAGCTarget, blockAGC, ParameterType.AGCWideBand_AudioThresholdTarget);
+                setThresholdParam(enumAgc.Current.Value.ThresholdAGC, blockAGC, ParameterType.Threshold_AGC);
+                setThresholdParam(enumAgc.Current.Value.ThresholdAGCTarget, blockAGC, ParameterType.Threshold_AGC_Target);
 
                 // Blocks are appended in the order they appear in the saved collection, so the
                 // stack order follows the file.
@@ -155,7 +154,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         static private GainMic getGainMic_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut)
         {
             GainMic gainMicBN = new GainMic();
-            gainMicBN.Value = blockGUI.GetParameterValue(ParameterType.AInpMic_AudioControl, indexIn, indexOut);
+            gainMicBN.Value = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn, indexOut);
             return gainMicBN;
         }
 
@@ -163,7 +162,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             // Scalar parameters are always restored at input 0, output 0, matching the indices the
             // save side passes in.
-            blockGUI.SetParameter(ParameterType.AInpMic_AudioControl, 0, 0, (int)gainMicBN.Value);
+            blockGUI.SetParameter(ParameterType.GainMic, 0, 0, (int)gainMicBN.Value);
         }
         static private MicLine getMicLine_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut)
         {
@@ -171,13 +170,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             micLineBN.Value = new MicLine.MicLineEnumType();
             // The stored integer is cast straight to the encoder's enum, so the editor's level
             // values must line up with that enum's members.
-            micLineBN.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.AInp_AudioInputLevel, indexIn, indexOut);
+            micLineBN.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MicLine, indexIn, indexOut);
             return micLineBN;
         }
 
         static private void setMicLineParam(MicLine micLineBN, DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AInp_AudioInputLevel, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)micLineBN.Value.Value);
         }
         static private PhantomPower getPhantomPower_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut)
         {
@@ -186,13 +185,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             phantomPowerBN.Value.Value = new OnOffValue.OnOffValueEnumType();
             // Phantom power is stored as an on/off enum; the block value is cast directly, so it
             // must map onto that enum's members.
-            phantomPowerBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.AInp_AudioPhantomPower, indexIn, indexOut);
+            phantomPowerBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhantomPower, indexIn, indexOut);
             return phantomPowerBN;
         }
 
         static private void setPhantomPowerParam(PhantomPower phantomPowerBN, DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AInp_AudioPhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
         }
 
         #endregion
@@ -212,7 +211,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             blockAO.Value.GainLine = getGainLine_bn(block, 0, 0);
             // Output mute is read with the AOutR parameter type; the loader must use the same type
             // so the saved state comes back to the same parameter.
-            blockAO.Value.Mute = getMute_bn(block, ParameterType.AOutR_AudioMute, 0, 0);
+            blockAO.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockAO.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockAO;
@@ -231,7 +230,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 SetCommonBlockProperties(blockAO, enumAO.Current.Value.CommonProperties);
 
                 setGainLineParam(enumAO.Current.Value.GainLine, blockAO);
-                setMuteParam(enumAO.Current.Value.Mute, blockAO, ParameterType.AOutR_AudioMute);
+                setMuteParam(enumAO.Current.Value.Mute, blockAO, ParameterType.Mute);
 
                 audioStack.DSPBlocks.Add(blockAO);                
             }
@@ -337,13 +336,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         static private DecisionSecurity getDecisionSecurity_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             DecisionSecurity decisionSecurityBN = new DecisionSecurity();
-            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioDecisionSecurity, indexIn, indexOut);
+            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut);
             return decisionSecurityBN;
         }
 
         static private void setDecisionSecurityParam(DecisionSecurity decisionSecurityBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_AudioDecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
 
         static private LstInputEnabled getLstInputEnabled_bn(DSPAudioAutoMixerBlock blockGUI)
@@ -361,7 +360,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 	            currentLstInputEnabled.Value.Index1 = new Index1();
 	            currentLstInputEnabled.Value.Index1.Value = i;
 	            currentLstInputEnabled.Value.Value = new InputEnabled();
-	            currentLstInputEnabled.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioInputEnable, i, 0);
+	            currentLstInputEnabled.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Enable, i, 0);
 	            
                 lstInputEnabledBN.Value.Add(currentLstInputEnabled);
             }
@@ -382,7 +381,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // Each entry carries its own input index, so entries are applied by that stored
                 // index rather than by their position in the list; an index beyond the block's
                 // input count reaches SetParameter unchanged.
-                blockGUI.SetParameter(ParameterType.AM_AudioInputEnable, 
+                blockGUI.SetParameter(ParameterType.Enable, 
                            (int)currentLstInputEnabledBN.Current.Value.Index1.Value,
                            0,
                            (int)currentLstInputEnabledBN.Current.Value.Value.Value);
@@ -392,55 +391,55 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         static private LastMic getLastMic_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
         {
             LastMic lastMicBN = new LastMic();
-            lastMicBN.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioLastMic, indexIn, indexOut);
+            lastMicBN.Value = blockGUI.GetParameterValue(ParameterType.LastMic, indexIn, indexOut);
             return lastMicBN;
         }
 
         static private void setLastMicParam(LastMic lastMicBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_AudioLastMic, 0, 0, (int)lastMicBN.Value);
+            blockGUI.SetParameter(ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
 
         static private LevelDecay getLevelDecay_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LevelDecay levelDecayBN = new LevelDecay();
-            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioLevelDecay, indexIn, indexOut);
+            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut);
             return levelDecayBN;
         }
 
         static private void setLevelDecayParam(LevelDecay levelDecayBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_AudioLevelDecay, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
 
         static private MaxCurv getMaxCurv_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
         {
             MaxCurv maxCurvBN = new MaxCurv();
-            maxCurvBN.Value = blockGUI.GetParameterValue(ParameterType.AM_Audio_Exp_MaxCurv_Coeff, indexIn, indexOut);
+            maxCurvBN.Value = blockGUI.GetParameterValue(ParameterType.MaxCurv, indexIn, indexOut);
             return maxCurvBN;
         }
 
         static private void setMaxCurvParam(MaxCurv maxCurvBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_Audio_Exp_MaxCurv_Coeff, 0, 0, (int)maxCurvBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxCurv, 0, 0, (int)maxCurvBN.Value);
         }
 
         static private MaxDeriv getMaxDeriv_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
         {
             MaxDeriv maxDerivBN = new MaxDeriv();
-            maxDerivBN.Value = blockGUI.GetParameterValue(ParameterType.AM_Audio_Exp_MaxDeriv_Coeff, indexIn, indexOut);
+            maxDerivBN.Value = blockGUI.GetParameterValue(ParameterType.MaxDeriv, indexIn, indexOut);
             return maxDerivBN;
         }
 
         static private void setMaxDerivParam(MaxDeriv maxDerivBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_Audio_Exp_MaxDeriv_Coeff, 0, 0, (int)maxDerivBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxDeriv, 0, 0, (int)maxDerivBN.Value);
         }
 
         static private MaxOffset getMaxOffset_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             MaxOffset maxOffsetBN = new MaxOffset();
-            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioCommonOffset, indexIn, indexOut);
+            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut);
             return maxOffsetBN;
         }
 
@@ -448,20 +447,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             // The saved value is cast to int before it is set, as every setter here does, so any
             // fractional part is dropped.
-            blockGUI.SetParameter(ParameterType.AM_AudioCommonOffset, 0, 0, 
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, 
                               (int)maxOffsetBN.Value);
         }
 
         static private MaxNoM getMaxNoM_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
         {
             MaxNoM maxNoBN = new MaxNoM();
-            maxNoBN.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioNumberOfMics, indexIn, indexOut);
+            maxNoBN.Value = blockGUI.GetParameterValue(ParameterType.MaxNoM, indexIn, indexOut);
             return maxNoBN;
         }
 
         static private void setMaxNoMParam(MaxNoM maxNoBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.AM_AudioNumberOfMics, 0, 0, (int)maxNoBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
 
         static private LstPriority getLstPriority_bn(DSPAudioAutoMixerBlock blockGUI)
@@ -478,7 +477,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 currentLstPriority.Value.Index1 = new Index1();
                 currentLstPriority.Value.Index1.Value = i;
                 currentLstPriority.Value.Value = new Priority();
-                currentLstPriority.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.AM_AudioInputPriority, i, 0);
+                currentLstPriority.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Priority, i, 0);
                 lstPriorityBN.Value.Add(currentLstPriority);
             }
             return lstPriorityBN;
@@ -495,7 +494,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // As with input enable, the stored Index1 picks the input, so list order in the
                 // file does not matter; duplicate indices are applied in order and the last one
                 // wins.
-                blockGUI.SetParameter(ParameterType.AM_AudioInputPriority, 
+                blockGUI.SetParameter(ParameterType.Priority, 
                            (int)currentLstPriorityBN.Current.Value.Index1.Value,
                            0,
                            (int)currentLstPriorityBN.Current.Value.Value.Value);

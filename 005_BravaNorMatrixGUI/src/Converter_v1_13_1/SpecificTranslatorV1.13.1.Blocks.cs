@@ -2,6 +2,7 @@ using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_13_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_13_1
@@ -21,7 +22,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             flipflopState.Value.Value = new OnOffValue.OnOffValueEnumType();
             // Reads the state at the given input/output pair; the setter does not take these
             // indices.
-            flipflopState.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.kFlipflopState, indexIn, indexOut);
+            flipflopState.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
             return flipflopState;
 		}
@@ -31,7 +32,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		/// </summary>
 		private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
 		{
-            blockGUI.SetParameter(ParameterType.kFlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
 		}
 		
 		/// <summary>
@@ -161,8 +162,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
 			var blockLogicToSerial = new BlockLogicToSerial();
             blockLogicToSerial.Value = new BlockLogicToSerial.BlockLogicToSerialSequenceType();
-            blockLogicToSerial.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.kFalseText, 0, 0);
-            blockLogicToSerial.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.kTrueText, 0, 0);
+            blockLogicToSerial.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
+            blockLogicToSerial.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
             blockLogicToSerial.Value.CommonProperties = getBlockProperties_bn(block);
             return blockLogicToSerial;
 		}
@@ -178,8 +179,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 SetCommonBlockProperties(logicToSerial, enumerator.Current.Value.CommonProperties);
                 // False and true texts are restored directly from the record's string values; both
                 // fields must be present, or dereferencing Value throws.
-                logicToSerial.SetStringParameter(ParameterType.kFalseText, 0, 0, enumerator.Current.Value.StringForFalse.Value);
-                logicToSerial.SetStringParameter(ParameterType.kTrueText, 0, 0, enumerator.Current.Value.StringForTrue.Value);
+                logicToSerial.SetStringParameter(ParameterType.StringForFalse, 0, 0, enumerator.Current.Value.StringForFalse.Value);
+                logicToSerial.SetStringParameter(ParameterType.StringForTrue, 0, 0, enumerator.Current.Value.StringForTrue.Value);
                 controlStack.DSPBlocks.Add(logicToSerial);
             }
         }
@@ -236,7 +237,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 SetCommonBlockProperties(rs232Input, enumerator.Current.Value.CommonProperties);
                 // The sink port type is set after the common properties are applied, so the value
                 // set in this line is the one that stays.
-                rs232Input.ControlSinks[0].PortType = PortType.kRS232;
+                rs232Input.ControlSinks[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs232Input);
             }
         }
@@ -250,7 +251,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 enumerator.MoveNext();
                 rs232Output = new DSPRS232OutputBlock(controlStack);
                 SetCommonBlockProperties(rs232Output, enumerator.Current.Value.CommonProperties);
-                rs232Output.ControlSources[0].PortType = PortType.kRS232;
+                rs232Output.ControlSources[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs232Output);
             }
         }
@@ -263,7 +264,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
 			RS232FlowControl flowcontrol = new RS232FlowControl();
 			flowcontrol.Value = new RS232FlowControl.RS232FlowControlEnumType();
-            flowcontrol.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.kFlow, indexIn, indexOut);
+            flowcontrol.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlowControlRS232, indexIn, indexOut);
 
             return flowcontrol;
 		}
@@ -271,7 +272,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		private static void setRS232FlowControlParam(RS232FlowControl flowcontrolBN, DSPRS232InterfaceBlock blockGUI)
 		{
             // The enum is cast back to int, the reverse of the cast used when saving.
-            blockGUI.SetParameter(ParameterType.kFlow, 0, 0, (int)flowcontrolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
 		}
 		
 		/// <summary>
@@ -320,7 +321,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 SetCommonBlockProperties(rs485Input, enumerator.Current.Value.CommonProperties);
                 // The sink port type is set to kRS232 here as well, the same value the RS-232
                 // input uses.
-                rs485Input.ControlSinks[0].PortType = PortType.kRS232;
+                rs485Input.ControlSinks[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs485Input);
             }
         }
@@ -335,7 +336,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 rs485Output = new DSPRS485OutputBlock(controlStack);
                 SetCommonBlockProperties(rs485Output, enumerator.Current.Value.CommonProperties);
                 // The source port type is set to kRS232, the same value the RS-232 output uses.
-                rs485Output.ControlSources[0].PortType = PortType.kRS232;
+                rs485Output.ControlSources[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs485Output);
             }
         }
@@ -374,7 +375,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             
             SerialControlTextValue serialControlTextValue = new SerialControlTextValue();
             serialControlTextValue = new SerialControlTextValue();
-            serialControlTextValue.Value = blockGUI.GetParameterString(ParameterType.kText, 0, 0);
+            serialControlTextValue.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
             lstSerialControlTextValue.Value.Add(serialControlTextValue);
 
             return lstSerialControlTextValue;
@@ -397,7 +398,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             {
                 array = new string[1];
             }
-            blockGUI.SetStringParameter(ParameterType.kText, 0, 0, array[0]);
+            blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, array[0]);
 		}
 		
 		
@@ -407,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		private static Attack getAttack_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			var attack = new Attack();
-            attack.Value = blockGUI.GetParameterValue(ParameterType.kAttack, indexIn, indexOut);
+            attack.Value = blockGUI.GetParameterValue(ParameterType.Attack, indexIn, indexOut);
 
             return attack;
 		}
@@ -416,7 +417,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
 			// The cast to int drops any fractional part, so a restored value matches the saved one
 			// only when it was whole.
-			blockGUI.SetParameter(ParameterType.kAttack, 0, 0, (int)attackBN.Value);
+			blockGUI.SetParameter(ParameterType.Attack, 0, 0, (int)attackBN.Value);
 		}
 		
 		/// <summary>
@@ -446,7 +447,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		private static UARTDatabits getUARTDatabits_bn(DSPBlock blockGUI)
 		{
 			var databits = new UARTDatabits();
-            databits.Value = blockGUI.GetParameterValue(ParameterType.kDataBits, 0, 0);
+            databits.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
 
             return databits;
 		}
@@ -455,7 +456,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 		{
             // The cast to int mirrors getUARTDatabits_bn; the stored value is the raw parameter
             // number, not an enum.
-            blockGUI.SetParameter(ParameterType.kDataBits, 0, 0, (int)databitsBN.Value);
+            blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
 		}
 	}
 }

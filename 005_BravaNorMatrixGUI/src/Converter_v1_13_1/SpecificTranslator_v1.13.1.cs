@@ -1,4 +1,3 @@
-using BravaNor.MatrixGUI.BNCoder_v1_12_0;
 using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
@@ -30,7 +29,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // The GUI's stored integer is cast straight to the record's enum, so the GUI's
                 // design numbering must match the enum's numbering; a value outside it is still
                 // cast without a check.
-                temp.Value.Value.Value.Value = (BNCoder_v1_13_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.CROSSOVER_DESIGN_LIST, i, 0);
+                temp.Value.Value.Value.Value = (BNCoder_v1_13_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
                 filterDesign.Value.Add(temp);
             }
             return filterDesign;
@@ -70,7 +69,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.FilterOrder();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.CROSSOVER_ORDER_HP_LIST, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderHP, i, 0);
                 filterOrderBN.Value.Add(temp);
             }
             return filterOrderBN;
@@ -90,7 +89,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.FilterOrder();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.CROSSOVER_ORDER_LP_LIST, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
                 filterOrderBN.Value.Add(temp);
             }
             return filterOrderBN;
@@ -124,7 +123,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.Frequency();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.CROSSOVER_FREQUENCY_HP_LIST, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 frequency_bn.Value.Add(temp);
             }
             return frequency_bn;
@@ -143,7 +142,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.Frequency();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.CROSSOVER_FREQUENCY_LP_LIST, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 frequency_bn.Value.Add(temp);
             }
             return frequency_bn;
@@ -162,7 +161,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value = new BNCoder_v1_13_1.LstGainValue.LstGainValueSequenceType();
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
-                temp.Value.Value = getGain_bn(blockGUI, ParameterType.CROSSOVER_MIXER_OUT_LIST, i, 0);
+                temp.Value.Value = getGain_bn(blockGUI, ParameterType.MuteOut, i, 0);
                 gain_bn.Value.Add(temp);
             }
             return gain_bn;
@@ -258,8 +257,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         {
             BNCoder_v1_13_1.BlockAudioDelay blockAudioDelay = new BNCoder_v1_13_1.BlockAudioDelay();
             blockAudioDelay.Value = new BNCoder_v1_13_1.BlockAudioDelay.BlockAudioDelaySequenceType();
-            blockAudioDelay.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
-            blockAudioDelay.Value.Delay = getDelayParam_bn(block, ParameterType.DELAY, 0, 0);
+            blockAudioDelay.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
+            blockAudioDelay.Value.Delay = getDelayParam_bn(block, ParameterType.Delay, 0, 0);
             blockAudioDelay.Value.FilterLength = getFilterLength_bn(block, 0,0);
             blockAudioDelay.Value.UpsamplingFactor = getUpsamplingFactor_bn(block, 0,0);
             
@@ -280,8 +279,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 bnIterator.MoveNext();
                 blockAudioDelay = new DSPAudioDelayBlock(audioStack);
                 SetCommonBlockProperties(blockAudioDelay, bnIterator.Current.Value.CommonProperties);
-                setBypassParam(bnIterator.Current.Value.Bypass, blockAudioDelay, ParameterType.BYPASS);
-                setDelayParam(bnIterator.Current.Value.Delay, blockAudioDelay, ParameterType.DELAY);
+                setBypassParam(bnIterator.Current.Value.Bypass, blockAudioDelay, ParameterType.Bypass);
+                setDelayParam(bnIterator.Current.Value.Delay, blockAudioDelay, ParameterType.Delay);
                 setFilterLengthParam(bnIterator.Current.Value.FilterLength, blockAudioDelay);
                 setUpsamplingFactorParam(bnIterator.Current.Value.UpsamplingFactor, blockAudioDelay);
                 
@@ -292,7 +291,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static BNCoder_v1_13_1.FilterLength getFilterLength_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BNCoder_v1_13_1.FilterLength temp = new BNCoder_v1_13_1.FilterLength();
-            temp.Value = blockGUI.GetParameterValue(ParameterType.FILTER_LENGTH, indexIn, indexOut);
+            temp.Value = blockGUI.GetParameterValue(ParameterType.FilterLength, indexIn, indexOut);
             return temp;
         }
         /// <summary>
@@ -301,12 +300,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         /// </summary>
         private static void setFilterLengthParam(BNCoder_v1_13_1.FilterLength filterLengthBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FILTER_LENGTH, 0, 0, (int)filterLengthBN.Value);
+            blockGUI.SetParameter(ParameterType.FilterLength, 0, 0, (int)filterLengthBN.Value);
         }
         private static BNCoder_v1_13_1.UpsamplingFactor getUpsamplingFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BNCoder_v1_13_1.UpsamplingFactor temp = new BNCoder_v1_13_1.UpsamplingFactor();
-            temp.Value = blockGUI.GetParameterValue(ParameterType.UPSAMPLE_FACTOR, indexIn, indexOut);
+            temp.Value = blockGUI.GetParameterValue(ParameterType.UpsamplingFactor, indexIn, indexOut);
             return temp;
         }
         /// <summary>
@@ -315,7 +314,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         /// </summary>
         private static void setUpsamplingFactorParam(BNCoder_v1_13_1.UpsamplingFactor upsamplingFactorBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UPSAMPLE_FACTOR, 0, 0, (int)upsamplingFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
         }
 
         private static BNCoder_v1_13_1.BlockDucker GetDuckerBlock_bn(DSPAudioDuckerBlock block)
@@ -323,16 +322,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BNCoder_v1_13_1.BlockDucker blockDucker = new BNCoder_v1_13_1.BlockDucker();
             blockDucker.Value = new BNCoder_v1_13_1.BlockDucker.BlockDuckerSequenceType();
             blockDucker.Value.Attack = getAttack_bn(block, 0, 0);
-            blockDucker.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            blockDucker.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockDucker.Value.HoldTime = getHoldTime_bn(block, 0, 0);
             blockDucker.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The ducker range is carried in the record's threshold type and read through
             // getThreshold_bn under DUCKER_RANGE; CreateDuckerStack must read it back with
             // DUCKER_RANGE.
-            blockDucker.Value.RangeDucker = getThreshold_bn(block, ParameterType.DUCKER_RANGE, 0, 0);
+            blockDucker.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker, 0, 0);
             blockDucker.Value.Release = getRelease_bn(block, 0, 0);
             blockDucker.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockDucker.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.DUCKER_THRESH, 0, 0);
+            blockDucker.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker, 0, 0);
             
             blockDucker.Value.CommonProperties = getBlockProperties_bn(block);
             return blockDucker;
@@ -347,15 +346,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 blockDucker = new DSPAudioDuckerBlock(audioStack);
                 SetCommonBlockProperties(blockDucker, bnIterator.Current.Value.CommonProperties);
                 setAttackParam(bnIterator.Current.Value.Attack, blockDucker);
-                setBypassParam(bnIterator.Current.Value.Bypass, blockDucker, ParameterType.BYPASS);
+                setBypassParam(bnIterator.Current.Value.Bypass, blockDucker, ParameterType.Bypass);
                 setHoldTimeParam(bnIterator.Current.Value.HoldTime, blockDucker);
                 setLookAheadParam(bnIterator.Current.Value.LookAhead, blockDucker);
                 // Range and threshold share the threshold setter, so the ParameterType passed here
                 // is the only thing that decides which GUI value is set.
-                setThresholdParam(bnIterator.Current.Value.RangeDucker, blockDucker, ParameterType.DUCKER_RANGE);
+                setThresholdParam(bnIterator.Current.Value.RangeDucker, blockDucker, ParameterType.Range_Ducker);
                 setReleaseParam(bnIterator.Current.Value.Release, blockDucker);
                 setRMSWindowParam(bnIterator.Current.Value.RmsWindow, blockDucker);
-                setThresholdParam(bnIterator.Current.Value.ThresholdDucker, blockDucker, ParameterType.DUCKER_THRESH);   
+                setThresholdParam(bnIterator.Current.Value.ThresholdDucker, blockDucker, ParameterType.Threshold_Ducker);   
                 audioStack.DSPBlocks.Add(blockDucker);
             }
         }
@@ -370,18 +369,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BNCoder_v1_13_1.BlockDynamics blockDynamics = new BNCoder_v1_13_1.BlockDynamics();
             blockDynamics.Value = new BNCoder_v1_13_1.BlockDynamics.BlockDynamicsSequenceType();
             blockDynamics.Value.Attack = getAttack_bn(block, 0, 0);
-            blockDynamics.Value.Bypass = getBypass_bn(block, ParameterType.BYPASS, 0, 0);
+            blockDynamics.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockDynamics.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
             blockDynamics.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
             blockDynamics.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            blockDynamics.Value.RatioCompressor = getRatio_bn(block, ParameterType.RATIO_COMPRESSOR, 0, 0);
-            blockDynamics.Value.RatioExpander = getRatio_bn(block, ParameterType.RATIO_EXPANDER, 0, 0);
+            blockDynamics.Value.RatioCompressor = getRatio_bn(block, ParameterType.RatioCompressor, 0, 0);
+            blockDynamics.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander, 0, 0);
             blockDynamics.Value.Release = getRelease_bn(block, 0, 0);
             blockDynamics.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockDynamics.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.THRESHOLD_COMPRESSOR, 0, 0);
-            blockDynamics.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.THRESHOLD_EXPANDER, 0, 0);
-            blockDynamics.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.THRESHOLD_LIMITER, 0, 0);
-            blockDynamics.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.THRESHOLD_GATE, 0, 0);
+            blockDynamics.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor, 0, 0);
+            blockDynamics.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander, 0, 0);
+            blockDynamics.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter, 0, 0);
+            blockDynamics.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate, 0, 0);
             
             blockDynamics.Value.CommonProperties = getBlockProperties_bn(block);
             return blockDynamics;
@@ -401,18 +400,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 blockDynamic = new DSPAudioDynamicsBlock(audioStack);
                 SetCommonBlockProperties(blockDynamic, bnIterator.Current.Value.CommonProperties);
                 setAttackParam(bnIterator.Current.Value.Attack, blockDynamic);
-                setBypassParam(bnIterator.Current.Value.Bypass, blockDynamic, ParameterType.BYPASS);
+                setBypassParam(bnIterator.Current.Value.Bypass, blockDynamic, ParameterType.Bypass);
                 setDynamicsGainParam(bnIterator.Current.Value.DynamicsGain, blockDynamic);
                 setDynamicsLinkParam(bnIterator.Current.Value.DynamicsLink, blockDynamic);
                 setLookAheadParam(bnIterator.Current.Value.LookAhead, blockDynamic);
-                setRatioParam(bnIterator.Current.Value.RatioCompressor, blockDynamic, ParameterType.RATIO_COMPRESSOR);
-                setRatioParam(bnIterator.Current.Value.RatioExpander, blockDynamic, ParameterType.RATIO_EXPANDER);
+                setRatioParam(bnIterator.Current.Value.RatioCompressor, blockDynamic, ParameterType.RatioCompressor);
+                setRatioParam(bnIterator.Current.Value.RatioExpander, blockDynamic, ParameterType.RatioExpander);
                 setReleaseParam(bnIterator.Current.Value.Release, blockDynamic);
                 setRMSWindowParam(bnIterator.Current.Value.RmsWindow, blockDynamic);
-                setThresholdParam(bnIterator.Current.Value.ThresholdCompressor, blockDynamic, ParameterType.THRESHOLD_COMPRESSOR);
-                setThresholdParam(bnIterator.Current.Value.ThresholdExpander, blockDynamic, ParameterType.THRESHOLD_EXPANDER);
-                setThresholdParam(bnIterator.Current.Value.ThresholdLimiter, blockDynamic, ParameterType.THRESHOLD_LIMITER);
-                setThresholdParam(bnIterator.Current.Value.ThresholdNoiseGate, blockDynamic, ParameterType.THRESHOLD_GATE);
+                setThresholdParam(bnIterator.Current.Value.ThresholdCompressor, blockDynamic, ParameterType.Threshold_Compressor);
+                setThresholdParam(bnIterator.Current.Value.ThresholdExpander, blockDynamic, ParameterType.Threshold_Expander);
+                setThresholdParam(bnIterator.Current.Value.ThresholdLimiter, blockDynamic, ParameterType.Threshold_Limiter);
+                setThresholdParam(bnIterator.Current.Value.ThresholdNoiseGate, blockDynamic, ParameterType.Threshold_NoiseGate);
                 
                 // Run only after every parameter of this record is applied, so the checks see the
                 // whole loaded setting set instead of a half-filled block.
@@ -424,7 +423,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static BNCoder_v1_13_1.DynamicsGain getDynamicsGain_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BNCoder_v1_13_1.DynamicsGain temp = new BNCoder_v1_13_1.DynamicsGain();
-            temp.Value = blockGUI.GetParameterValue(ParameterType.DYNAMICS_GAIN, indexIn, indexOut);
+            temp.Value = blockGUI.GetParameterValue(ParameterType.DynamicsGain, indexIn, indexOut);
             return temp;
         }
         /// <summary>
@@ -432,7 +431,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         /// </summary>
         private static void setDynamicsGainParam(BNCoder_v1_13_1.DynamicsGain gainBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.DYNAMICS_GAIN, 0, 0, (int)gainBN.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsGain, 0, 0, (int)gainBN.Value);
         }
         /// <summary>
         /// The GUI's integer link value is cast to the record's on/off enum, so the GUI's on and
@@ -443,7 +442,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             BNCoder_v1_13_1.DynamicsLink temp = new BNCoder_v1_13_1.DynamicsLink();
             temp.Value = new BNCoder_v1_13_1.OnOffValue();
             temp.Value.Value = new BNCoder_v1_13_1.OnOffValue.OnOffValueEnumType();
-            temp.Value.Value.Value = (BNCoder_v1_13_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DYNAMICS_LINK, indexIn, indexOut);
+            temp.Value.Value.Value = (BNCoder_v1_13_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DynamicsLink, indexIn, indexOut);
             return temp;
         }
 

@@ -8,7 +8,7 @@ using BravaNor.MatrixGUI;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         public struct TypeTag
         {

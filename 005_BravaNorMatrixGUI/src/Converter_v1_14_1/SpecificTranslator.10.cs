@@ -2,12 +2,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using BravaNor.MatrixGUI.GUILibrary;
 
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.BNEncoderLib_v1_14_1;
-using BravaNor.MatrixGUI.DSPCoder_v1_14_1;
-using MatrixGUIDataFile;
 using Constants;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
@@ -96,7 +92,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 					BravaNor.MatrixGUI.BNCoder_v1_14_1.Project BinaryNotesProject = SpecificCodec.getProject(s);
 
 					if (BinaryNotesProject != null)
-						return this.ProjectBNToGui(BinaryNotesProject);
+						return ProjectBNToGui(BinaryNotesProject);
 				}
 			}
 			catch 
@@ -108,7 +104,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		}
 				// convert from Binary notes struct to GUI
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMax getAvcGainMax_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMax getAvcGainMax_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMax avcGainMaxBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMax() 
    														 { 
@@ -126,7 +122,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcGainMaxBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMin getAvcGainMin_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMin getAvcGainMin_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMin avcGainMinBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGainMin() 
    														 { 
@@ -139,7 +135,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcGainMinBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelMeasured getAvcGapLevelMeasured_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelMeasured getAvcGapLevelMeasured_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelMeasured avcGapLevelMeasuredBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelMeasured() 
    														 { 
@@ -152,7 +148,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcGapLevelMeasuredBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelRef getAvcGapLevelRef_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelRef getAvcGapLevelRef_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelRef avcGapLevelRefBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcGapLevelRef() 
    														 { 
@@ -165,7 +161,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcGapLevelRefBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcRatio getAvcRatio_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcRatio getAvcRatio_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcRatio avcRatioBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcRatio() 
    														 { 
@@ -178,7 +174,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcRatioBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcFadetime getAvcFadetime_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcFadetime getAvcFadetime_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcFadetime avcFadetimeBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcFadetime() 
    														 { 
@@ -191,7 +187,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			blockGUI.SetParameter(typeGUI, 0, 0, (int)avcFadetimeBN.Value);
 		}
 
-		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcThreshold getAvcThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+		static BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcThreshold getAvcThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
 		{
 			BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcThreshold avcThresholdBN = new BravaNor.MatrixGUI.BNCoder_v1_14_1.AvcThreshold() 
    														 { 

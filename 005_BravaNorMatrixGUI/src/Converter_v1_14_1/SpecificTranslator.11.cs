@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using BinaryNotes;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using BravaNor.MatrixGUI.DSPLibrary;
@@ -11,7 +10,7 @@ using BravaNor.MatrixGUI.BNCoder_v1_14_1;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         public static BNCoder_v1_14_1.Project ProjectGuiToBN(DSPProject project_GUI_origin, bool syncCobranet)
         {
@@ -121,7 +120,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     bnLogEntry.Value.Type.Value = new BNCoder_v1_14_1.LogType.LogTypeEnumType();
                     bnLogEntry.Value.Date.Value = projectGUI.Log[i].Date;
                     bnLogEntry.Value.Description.Value = projectGUI.Log[i].Description.ToString();
-                    bnLogEntry.Value.Type.Value.Value = projectGUI.Log[i].Type;
+                    bnLogEntry.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_14_1.LogType.LogTypeEnumType.EnumType)projectGUI.Log[i].Type;
                     bnLogEntry.Value.Version = projectGUI.Log[i].GuiVersion;
                     bn.Value.LstLogEntry.Value.Add(bnLogEntry);
 
@@ -298,7 +297,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         switch (guiBlock.Type)
                         {
                             //Automatic Level Control
-                            case DSPBlockType.AGC: //AGC
+                            case DSPBlockType.AutoLevel: //AGC
                                 // The whole list is selected again after every add. The choice
                                 // always points at the current list object, so later adds to it
                                 // are included without selecting again.
@@ -352,18 +351,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockAutoMixer(bnAutomixerBlocks);
                                 break;
                             //Cobra Audio network
-                            case DSPBlockType.CobranetAudioInputBundleBlock: //CobranetInput
+                            case DSPBlockType.CobranetAudioInput: //CobranetInput
                                 bnCobraInBlocks.Value.Add(GetCobranetInputBlock_bn((DSPCobranetAudioInputBundleBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockCobraInput(bnCobraInBlocks);
                                 hasCobranetBlocks = true;
                                 break;
-                            case DSPBlockType.CobranetAudioOutputBundleBlock: //CobranetOutput
+                            case DSPBlockType.CobranetAudioOutput: //CobranetOutput
                                 bnCobraOutBlocks.Value.Add(GetCobranetOutputBlock_bn((DSPCobranetAudioOutputBundleBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockCobraOutput(bnCobraOutBlocks);
                                 hasCobranetBlocks = true;
                                 break;
                             //Extra Hardware blocks
-                            case DSPBlockType.CobranetStatusInput: //cobranetInputStatusBlock
+                            case DSPBlockType.CobranetHardwareInput: //cobranetInputStatusBlock
                                 // Status blocks are not written into any block list at this point.
                                 // The block and its stack are remembered so that a network block
                                 // can be attached after all stacks have been seen.
@@ -374,29 +373,29 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 // suppresses the stack, because no later case sets the flag again.
                                 otherAudioBlocksFound = false;
                                 break;
-                            case DSPBlockType.CobranetStatusOutput: //cobranetOutputStatusBlock
+                            case DSPBlockType.CobranetHardwareOutput: //cobranetOutputStatusBlock
                                 cobranetOutputStatusBlock = guiBlock;
                                 bnCobranetStackOut = bnStack;
                                 otherAudioBlocksFound = false;
                                 break;
                             //Dante Audio
-                            case DSPBlockType.DanteAudioInputBundleBlock: //DanteAudioInput
+                            case DSPBlockType.DanteAudioInput: //DanteAudioInput
                                 bnDanteInBlocks.Value.Add(GetDanteAudioInputBlock_bn((DSPDanteAudioInputBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockDanteInput(bnDanteInBlocks);
                                 hasDanteBlocks = true;
                                 break;
-                            case DSPBlockType.DanteAudioOutputBlock: //DanteAudioOutput
+                            case DSPBlockType.DanteAudioOutput: //DanteAudioOutput
                                 bnDanteOutBlocks.Value.Add(GetDanteAudioOutputBlock_bn((DSPDanteAudioOutputBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockDanteOutput(bnDanteOutBlocks);
                                 hasDanteBlocks = true;
                                 break;
                             //Extra Hardware blocks
-                            case DSPBlockType.DanteStatusInput: //danteInputStatusBlock
+                            case DSPBlockType.DanteHardwareInput: //danteInputStatusBlock
                                 danteInputStatusBlock = guiBlock;
                                 bnDanteStackIn = bnStack;
                                 otherAudioBlocksFound = false;
                                 break;
-                            case DSPBlockType.DanteStatusOutput: //danteOutputStatusBlock
+                            case DSPBlockType.DanteHardwareOutput: //danteOutputStatusBlock
                                 danteOutputStatusBlock = guiBlock;
                                 bnDanteStackOut = bnStack;
                                 otherAudioBlocksFound = false;
@@ -673,7 +672,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         switch (guiBlock.Type)
                         {
                             //HardwareControlInput
-                            case DSPBlockType.ControlHardwareInput: //HardwareControlInput
+                            case DSPBlockType.AnalogControlHardwareInput: //HardwareControlInput
                                 BNCoder_v1_14_1.BlockHardwareControlInput bnHardwareControlInputBlock = new BNCoder_v1_14_1.BlockHardwareControlInput();
                                 bnHardwareControlInputBlock.Value = new BNCoder_v1_14_1.BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 bnHardwareControlInputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -693,7 +692,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockDMXControl(bnDMXControlBlocks);
                                 break;
                             //consumerControlBlockTCPInput
-                            case DSPBlockType.TCPInputControl: //TCPInputControl
+                            case DSPBlockType.EthernetInput: //TCPInputControl
                                 BNCoder_v1_14_1.BlockTCPInput bnTCPInputBlock = new BNCoder_v1_14_1.BlockTCPInput();
                                 bnTCPInputBlock.Value = new BNCoder_v1_14_1.BlockTCPInput.BlockTCPInputSequenceType();
                                 bnTCPInputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -706,7 +705,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockNetworkInterface(bnEthernetInterfaceBlocks);
                                 break;
                             //consumerControlBlockTCPOutput
-                            case DSPBlockType.TCPOutputControl: //TCPOutputControl
+                            case DSPBlockType.EthernetOutput: //TCPOutputControl
                                 BNCoder_v1_14_1.BlockTCPOutput bnTCPOutputBlock = new BNCoder_v1_14_1.BlockTCPOutput();
                                 bnTCPOutputBlock.Value = new BNCoder_v1_14_1.BlockTCPOutput.BlockTCPOutputSequenceType();
                                 bnTCPOutputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -715,7 +714,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockTCPOutput(bnTCPOutputBlocks);
                                 break;
                             //consumerControlBlockFlipFlop
-                            case DSPBlockType.FlipflopControl: //Flipflop
+                            case DSPBlockType.Flipflop: //Flipflop
                                 bnFlipflopBlocks.Value.Add(GetFlipFlopBlock_bn((DSPFlipflopBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockFlipflop(bnFlipflopBlocks);
                                 break;
@@ -752,7 +751,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnLogicToSerialBlocks.Value.Add(GetLogicToSerialBlock_bn((DSPLogicToSerialBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockLogicToSerial(bnLogicToSerialBlocks);
                                 break;
-                            case DSPBlockType.LogicNegator:
+                            case DSPBlockType.Negator:
                                 BNCoder_v1_14_1.BlockLogicNegator bnLogicNegatorBlock = new BNCoder_v1_14_1.BlockLogicNegator();
                                 bnLogicNegatorBlock.Value = new BNCoder_v1_14_1.BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 bnLogicNegatorBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -761,7 +760,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockLogicNegator(bnLogicNegatorBlocks);
                                 break;
                             //RS232
-                            case DSPBlockType.Rs232Input: //Rs232Input
+                            case DSPBlockType.RS232Input: //Rs232Input
                                 BNCoder_v1_14_1.BlockRS232Input bnRS232InputBlock = new BNCoder_v1_14_1.BlockRS232Input();
                                 bnRS232InputBlock.Value = new BNCoder_v1_14_1.BlockRS232Input.BlockRS232InputSequenceType();
                                 bnRS232InputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -773,7 +772,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnRS232InterfaceBlocks.Value.Add(GetRS232InterfaceBlock_bn((DSPRS232InterfaceBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockRS232Interface(bnRS232InterfaceBlocks);
                                 break;
-                            case DSPBlockType.Rs232Output: //Rs232Output
+                            case DSPBlockType.RS232Output: //Rs232Output
                                 BNCoder_v1_14_1.BlockRS232Output bnRS232OutputBlock = new BNCoder_v1_14_1.BlockRS232Output();
                                 bnRS232OutputBlock.Value = new BNCoder_v1_14_1.BlockRS232Output.BlockRS232OutputSequenceType();
                                 bnRS232OutputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -782,7 +781,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnStack.Value.LstBlock.Value.selectLstBlockRS232Output(bnRS232OutputBlocks);
                                 break;
                             //RS485
-                            case DSPBlockType.Rs485Input: //Rs485Input
+                            case DSPBlockType.RS485Input: //Rs485Input
                                 BNCoder_v1_14_1.BlockRS485Input bnRS485InputBlock = new BNCoder_v1_14_1.BlockRS485Input();
                                 bnRS485InputBlock.Value = new BNCoder_v1_14_1.BlockRS485Input.BlockRS485InputSequenceType();
                                 bnRS485InputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -794,7 +793,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                                 bnRS485InterfaceBlocks.Value.Add(GetRS485InterfaceBlock_bn((DSPRS485InterfaceBlock)guiBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockRS485Interface(bnRS485InterfaceBlocks);
                                 break;
-                            case DSPBlockType.Rs485Output: //Rs485Output
+                            case DSPBlockType.RS485Output: //Rs485Output
                                 BNCoder_v1_14_1.BlockRS485Output bnRS485OutputBlock = new BNCoder_v1_14_1.BlockRS485Output();
                                 bnRS485OutputBlock.Value = new BNCoder_v1_14_1.BlockRS485Output.BlockRS485OutputSequenceType();
                                 bnRS485OutputBlock.Value.CommonProperties = getBlockProperties_bn(guiBlock);
@@ -816,11 +815,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                             case DSPBlockType.LogicScheduler:
                                 throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             // Cases that simply do not have methods to convert.
-                            case DSPBlockType.LogicMonoFlop:
-                            case DSPBlockType.Cmd485cAudioNetworkOut:
-                            case DSPBlockType.Cmd485cNetworkIn:
-                            case DSPBlockType.Cmd485cNetworkOut:
-                            case DSPBlockType.Cmd485cAudioNetworkIn:
                             default:
                                 Trace.WriteLine("Could not translate block.");
                                 bnStack = null;
@@ -995,7 +989,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     bnLinkCurrent.Value.Description = projectGUI.Configuration.Links[i].Description;
                     bnLinkCurrent.Value.Level = new BNCoder_v1_14_1.Level();
                     // A link's level is read from its LinkValue parameter at indices 0, 0.
-                    bnLinkCurrent.Value.Level.Value = projectGUI.Configuration.Links[i].GetParameterValue(ParameterType.LinkValue, 0, 0);
+                    bnLinkCurrent.Value.Level.Value = projectGUI.Configuration.Links[i].GetParameterValue(ParameterType.Level, 0, 0);
 
                     BNCoder_v1_14_1.LinkBlockID bnLinkBlockIDCurrent = new BNCoder_v1_14_1.LinkBlockID();
                     for (int j = 0; j < projectGUI.Configuration.Links[i].DSPBlockIds.Count; j++)

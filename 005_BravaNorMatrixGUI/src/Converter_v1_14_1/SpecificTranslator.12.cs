@@ -11,6 +11,7 @@ using org.bn.coders.uper;
 using org.bn.coders;
 using org.bn.coders.ber;
 using System.Runtime.InteropServices;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {

@@ -10,7 +10,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     // BN defition and Serializer, parser implementation. If a one of the interfaces changes this
     // implementation  should be replaced with new version of this class
 
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
 
         // Maps the MatrixGUI parameter GUI types to BN
@@ -29,7 +29,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             param.Value = new BNCoder_v1_14_1.Parameter.ParameterChoiceType();
             switch (parameterTypeGui)
             {
-                case DSPLibrary.ParameterType.AGC_ATTACK:
+                case DSPLibrary.ParameterType.Attack:
                     {
                         Attack valueBN = new Attack();
                         valueBN.Value = (int)value;
@@ -38,15 +38,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // Serial port settings (baud rate, data bits, parity and stop bits) are passed as
                 // given, so the caller must supply values the device accepts.
-                case DSPLibrary.ParameterType.UART_BAUDRATE:
+                case DSPLibrary.ParameterType.BaudrateUART:
                     {
                         UARTBaudrate valueBN = new UARTBaudrate();
                         valueBN.Value = (int)value;
                         param.Value.selectUartBaudrate(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.POST_EQ_AEC_BYPASS:
-                case DSPLibrary.ParameterType.INPUT_AEC_BYPASS:
+                case DSPLibrary.ParameterType.Bypass:
+                case DSPLibrary.ParameterType.BypassBand:
                     {
                         // On/off kinds need three nested objects: the wrapper, an OnOffValue, and
                         // its enum holder. Each level must be created before the next assignment,
@@ -64,16 +64,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // Each pair of kinds, the first and the second instance of a setting, shares one
                 // alternative. The encoded value does not say which instance it belongs to.
-                case DSPLibrary.ParameterType.COBRA_BUNDLE_NUMBER:
-                case DSPLibrary.ParameterType.COBRA_BUNDLE_NUMBER_2:
+                case DSPLibrary.ParameterType.CobranetRxBundleNumber:
+                case DSPLibrary.ParameterType.CobranetTxBundleNumber:
                     {
                         CobraBundleNumber cobraBundle = new CobraBundleNumber();
                         cobraBundle.Value = (int)value;
                         param.Value.selectCobraBundleNumber(cobraBundle);
                         break;
                     }
-                case DSPLibrary.ParameterType.COBRA_SUB_FORMAT:
-                case DSPLibrary.ParameterType.COBRA_SUB_FORMAT_2:
+                case DSPLibrary.ParameterType.CobranetRxSubFormat:
+                case DSPLibrary.ParameterType.CobranetTxSubFormat:
                     {
                         CobraSubFormat cobraFmt = new CobraSubFormat();
 
@@ -84,36 +84,36 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectCobraSubFormat(cobraFmt);
                         break;
                     }
-                case DSPLibrary.ParameterType.COBRA_SUB_MAP:
-                case DSPLibrary.ParameterType.COBRA_SUB_MAP_2:
+                case DSPLibrary.ParameterType.CobranetSubMapGui:
+                case DSPLibrary.ParameterType.CobranetRxSubMap:
                     {
                         CobraSubMap cobraMap = new CobraSubMap();
                         cobraMap.Value = (int)value;
                         param.Value.selectCobraSubMap(cobraMap);
                         break;
                     }
-                case DSPLibrary.ParameterType.COBRA_TX_MAX_UNICAST:
+                case DSPLibrary.ParameterType.CobranetTxMaxUnicast:
                     {
                         CobraTxMaxUnicast cobraMax = new CobraTxMaxUnicast();
                         cobraMax.Value = (int)value;
                         param.Value.selectCobraTxMaxUnicast(cobraMax);
                         break;
                     }
-                case DSPLibrary.ParameterType.COBRA_TX_UNICAST_MODE:
+                case DSPLibrary.ParameterType.CobranetTxUnicastMode:
                     {
                         CobraTxUnicastMode cobraUnic = new CobraTxUnicastMode();
                         cobraUnic.Value = (int)value;
                         param.Value.selectCobraTxUnicastMode(cobraUnic);
                         break;
                     }
-                case DSPLibrary.ParameterType.UART_DATABITS:
+                case DSPLibrary.ParameterType.DatabitsUART:
                     {
                         UARTDatabits valueBN = new UARTDatabits();
                         valueBN.Value = (int)value;
                         param.Value.selectUartDatabits(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.DECISION_SECURITY:
+                case DSPLibrary.ParameterType.Decision_Security:
                     {
                         DecisionSecurity valueBN = new DecisionSecurity();
                         valueBN.Value = (int)value;
@@ -123,24 +123,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // The general delay and all eight numbered logic input delays share the Delay
                 // alternative. LOGIC_DELAY below uses LogicDelay instead, so the two groups must
                 // not be merged.
-                case DSPLibrary.ParameterType.AGC_DELAY:
-                case DSPLibrary.ParameterType.NML_DELAY:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_1:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_2:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_3:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_4:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_5:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_6:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_7:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_DELAY_8:
+                case DSPLibrary.ParameterType.Delay:
+                case DSPLibrary.ParameterType.NodeDelay:
                     {
                         Delay valueBN = new Delay();
                         valueBN.Value = (int)value;
                         param.Value.selectDelay(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOGIC_DELAY:
+                case DSPLibrary.ParameterType.DelayTime:
                     {
                         LogicDelay valueBN = new LogicDelay();
                         valueBN.Value = (int)value;
@@ -149,21 +140,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // The kind named VAL is encoded as a DMX channel value. The int is not checked
                 // against any channel range here.
-                case DSPLibrary.ParameterType.VAL:
+                case DSPLibrary.ParameterType.DmxChanValue:
                     {
                         DMXChannelValue valueBN = new DMXChannelValue();
                         valueBN.Value = (int)value;
                         param.Value.selectDmxValue(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.DMX_FADETIME:
+                case DSPLibrary.ParameterType.Fadetime_Dmx:
                     {
                         DMXFadetime valueBN = new DMXFadetime();
                         valueBN.Value = (int)value;
                         param.Value.selectDmxFadetime(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AGC11_LINK:
+                case DSPLibrary.ParameterType.DynamicsLink:
                     {
                         DynamicsLink valueBN = new DynamicsLink();
                         valueBN.Value = new OnOffValue();
@@ -172,14 +163,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectDynamicsLink(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.DAGC_LEVEL:
+                case DSPLibrary.ParameterType.DynamicsGain:
                     {
                         DynamicsGain valueBN = new DynamicsGain();
                         valueBN.Value = (int)value;
                         param.Value.selectDynamicsGain(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.ENABLE:
+                case DSPLibrary.ParameterType.Enable:
                     {
                         Enable valueBN = new Enable();
                         valueBN.Value = new OnOffValue();
@@ -188,17 +179,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectEnable(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AGC_FADE:
-                case DSPLibrary.ParameterType.NML_FADE:
+                case DSPLibrary.ParameterType.Fade:
                     {
                         Fade valueBN = new Fade();
                         valueBN.Value = (int)value;
                         param.Value.selectFade(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.EQ_CROSS_DESIGN:
-                case DSPLibrary.ParameterType.NOTCH_DESIGN:
-                case DSPLibrary.ParameterType.PEAK_DESIGN:
+                case DSPLibrary.ParameterType.FilterDesign_CrossOver:
+                case DSPLibrary.ParameterType.FilterDesign_CrossOverHP:
+                case DSPLibrary.ParameterType.FilterDesign_CrossOverLP:
                     {
                         FilterDesignCrossover valueBN = new FilterDesignCrossover();
                         valueBN.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
@@ -209,7 +199,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectFilterDesignCrossover(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.FILTER_DESIGN:
+                case DSPLibrary.ParameterType.FilterDesign_SingleFilter:
                     {
                         FilterDesignSingleFilter valueBN = new FilterDesignSingleFilter();
                         valueBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
@@ -217,16 +207,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectFilterDesignSingleFilter(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.SWEEP_ORDER:
-                case DSPLibrary.ParameterType.PEAK_ORDER:
-                case DSPLibrary.ParameterType.NOTCH_ORDER:
+                case DSPLibrary.ParameterType.FilterOrder:
+                case DSPLibrary.ParameterType.FilterOrderHP:
+                case DSPLibrary.ParameterType.FilterOrderLP:
                     {
                         FilterOrder valueBN = new FilterOrder();
                         valueBN.Value = (int)value;
                         param.Value.selectFilterOrder(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.FILTER_TYPE:
+                case DSPLibrary.ParameterType.FilterType_EQ:
                     {
                         FilterTypeEQ valueBN = new FilterTypeEQ();
                         valueBN.Value = new FilterTypeEQ.FilterTypeEQEnumType();
@@ -234,7 +224,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectFilterTypeEQ(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.FUNCTION:
+                case DSPLibrary.ParameterType.FilterType_SingleFilter:
                     {
                         FilterTypeSingleFilter valueBN = new FilterTypeSingleFilter();
                         valueBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
@@ -242,21 +232,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectFilterTypeSingleFilter(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.FIR_TAPS:
+                case DSPLibrary.ParameterType.FIRTaps:
                     {
                         FIRTaps valueBN = new FIRTaps();
                         valueBN.Value = (int)value;
                         param.Value.selectFirTaps(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.FIR_TAPS_COUNT:
+                case DSPLibrary.ParameterType.FIRTapsCount:
                     {
                         FIRTapsCount valueBN = new FIRTapsCount();
                         valueBN.Value = (int)value;
                         param.Value.selectFirTapsCount(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOGIC_FLIPFLOP:
+                case DSPLibrary.ParameterType.FlipflopState:
                     {
                         FlipflopState valueBN = new FlipflopState();
                         valueBN.Value = new OnOffValue();
@@ -265,7 +255,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectFlipflopState(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.RS232_FLOWCTRL:
+                case DSPLibrary.ParameterType.FlowControlRS232:
                     {
                         RS232FlowControl valueBN = new RS232FlowControl();
                         valueBN.Value = new RS232FlowControl.RS232FlowControlEnumType();
@@ -273,24 +263,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectRs232Flowctrl(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AGC_FREQUENCY:
-                case DSPLibrary.ParameterType.SWEEP_FREQUENCY:
-                case DSPLibrary.ParameterType.NOTCH_FREQUENCY:
+                case DSPLibrary.ParameterType.Frequency:
+                case DSPLibrary.ParameterType.FrequencyHP:
+                case DSPLibrary.ParameterType.FrequencyLP:
                     {
                         Frequency valueBN = new Frequency();
                         valueBN.Value = (int)value;
                         param.Value.selectFrequency(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.OUTPUT_GAIN:
-                case DSPLibrary.ParameterType.NML_GAIN:
+                case DSPLibrary.ParameterType.Gain:
+                case DSPLibrary.ParameterType.GainOut:
                     {
                         Gain valueBN = new Gain();
                         valueBN.Value = (int)value;
                         param.Value.selectGain(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LINE_GAIN_MODE:
+                case DSPLibrary.ParameterType.GainLine:
                     {
                         GainLine valueBN = new GainLine();
                         valueBN.Value = new GainLine.GainLineEnumType();
@@ -298,14 +288,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectGainLine(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MIC_GAIN:
+                case DSPLibrary.ParameterType.GainMic:
                     {
                         GainMic valueBN = new GainMic();
                         valueBN.Value = (int)value;
                         param.Value.selectGainMic(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.GENERATOR_TYPE:
+                case DSPLibrary.ParameterType.GeneratorType:
                     {
                         GeneratorType valueBN = new GeneratorType();
                         valueBN.Value = new GeneratorType.GeneratorTypeEnumType();
@@ -313,28 +303,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectGeneratorType(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AGC_HOLDTIME:
+                case DSPLibrary.ParameterType.HoldTime:
                     {
                         HoldTime valueBN = new HoldTime();
                         valueBN.Value = (int)value;
                         param.Value.selectHoldTime(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.IIR_SECT_COUNT:
+                case DSPLibrary.ParameterType.IIRSectCount:
                     {
                         IIRSectCount valueBN = new IIRSectCount();
                         valueBN.Value = (int)value;
                         param.Value.selectIirSectCount(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.IIR_SECTIONS:
+                case DSPLibrary.ParameterType.IIRSections:
                     {
                         IIRSections valueBN = new IIRSections();
                         valueBN.Value = (int)value;
                         param.Value.selectIirSections(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.INPUT_ENABLED:
+                case DSPLibrary.ParameterType.InputEnabled:
                     {
                         // InputEnabled takes a plain int, unlike ENABLE, which goes through
                         // OnOffValue. A boxed enum or bool here throws InvalidCastException.
@@ -343,7 +333,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectInputEnabled(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PHASE_INVERT:
+                case DSPLibrary.ParameterType.Invert:
                     {
                         Invert valueBN = new Invert();
                         valueBN.Value = new OnOffValue();
@@ -352,7 +342,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectInvert(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.NET_INTERFACE_IP_ADDR:
+                case DSPLibrary.ParameterType.IPAddress:
                     {
                         IPAddress valueBN = new IPAddress();
                         // The text is passed unchanged. A null value casts to null without an
@@ -362,7 +352,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectIpAddress(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LAST_MIC_INPUT:
+                case DSPLibrary.ParameterType.LastMic:
                     {
                         LastMic valueBN = new LastMic();
                         valueBN.Value = (int)value;
@@ -373,32 +363,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // their names. Kinds that must reach the device as a Threshold belong in the
                 // separate group further down, so a new threshold kind has to be placed by its
                 // encoded type, not by its name.
-                case DSPLibrary.ParameterType.GATE_THRESHOLD:
-                case DSPLibrary.ParameterType.THRESHOLD:
-                case DSPLibrary.ParameterType.ON_THRESHOLD:
-                case DSPLibrary.ParameterType.NOISE_THRESHOLD:
-                case DSPLibrary.ParameterType.CHANGE_THRESHOLD:
-                case DSPLibrary.ParameterType.CHANGE_THRESHOLD_2:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_1_LEVEL:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_2_LEVEL:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_3_LEVEL:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_4_LEVEL:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_5_LEVEL:
-                case DSPLibrary.ParameterType.LOGIC_INPUT_6_LEVEL:
+                case DSPLibrary.ParameterType.Level:
+                case DSPLibrary.ParameterType.LevelIn:
+                case DSPLibrary.ParameterType.LevelOut:
+                case DSPLibrary.ParameterType.NodeLevel:
+                case DSPLibrary.ParameterType.LevelMin:
+                case DSPLibrary.ParameterType.LevelMax:
                     {
                         Level valueBN = new Level();
                         valueBN.Value = (int)value;
                         param.Value.selectLevel(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LEVEL_DECAY:
+                case DSPLibrary.ParameterType.Level_Decay:
                     {
                         LevelDecay valueBN = new LevelDecay();
                         valueBN.Value = (int)value;
                         param.Value.selectLevelDecay(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOGIC_FCT:
+                case DSPLibrary.ParameterType.LogicFunctionType:
                     {
                         LogicFunctionType valueBN = new LogicFunctionType();
                         valueBN.Value = new LogicFunctionType.LogicFunctionTypeEnumType();
@@ -406,14 +390,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectLogicFunctionType(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOOKAHEAD:
+                case DSPLibrary.ParameterType.LookAhead:
                     {
                         LookAhead valueBN = new LookAhead();
                         valueBN.Value = (int)value;
                         param.Value.selectLookAhaed(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MATRIX_TYPE:
+                case DSPLibrary.ParameterType.MatrixType:
                     {
                         MatrixType valueBN = new MatrixType();
                         // Matrix type nests one level deeper than the other enum kinds: the
@@ -425,35 +409,35 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectMatrixType(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AGC_MAXMICS:
+                case DSPLibrary.ParameterType.MaxNoM:
                     {
                         MaxNoM valueBN = new MaxNoM();
                         valueBN.Value = (int)value;
                         param.Value.selectMaxNoM(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MAX_CURVATURE:
+                case DSPLibrary.ParameterType.MaxCurv:
                     {
                         MaxCurv valueBN = new MaxCurv();
                         valueBN.Value = (int)value;
                         param.Value.selectMaxCurv(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MAX_DERIVATION:
+                case DSPLibrary.ParameterType.MaxDeriv:
                     {
                         MaxDeriv valueBN = new MaxDeriv();
                         valueBN.Value = (int)value;
                         param.Value.selectMaxDeriv(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MAX_OFFSET:
+                case DSPLibrary.ParameterType.Max_Offset:
                     {
                         MaxOffset valueBN = new MaxOffset();
                         valueBN.Value = (int)value;
                         param.Value.selectMaxOffset(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MIC_LINE_MODE:
+                case DSPLibrary.ParameterType.MicLine:
                     {
                         MicLine valueBN = new MicLine();
                         valueBN.Value = new MicLine.MicLineEnumType();
@@ -461,7 +445,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectMicLine(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.DIRAC_MODE:
+                case DSPLibrary.ParameterType.MinPhase:
                     {
 
                         MinPhase valueBN = new MinPhase();
@@ -471,9 +455,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectMinPhase(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.INPUT_MUTE:
-                case DSPLibrary.ParameterType.POST_EQ_AEC_MUTE:
-                case DSPLibrary.ParameterType.INPUT_AEC_MUTE:
+                case DSPLibrary.ParameterType.Mute:
+                case DSPLibrary.ParameterType.MuteIn:
+                case DSPLibrary.ParameterType.MuteOut:
                     {
                         Mute valueBN = new Mute();
                         valueBN.Value = new OnOffValue();
@@ -482,7 +466,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectMute(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.MUTE_DURING_CHANGE:
+                case DSPLibrary.ParameterType.MuteForChange:
                     {
                         MuteForChange valueBN = new MuteForChange();
                         valueBN.Value = new OnOffValue();
@@ -491,7 +475,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectMuteForChange(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PEAK_SWITCH:
+                case DSPLibrary.ParameterType.NodeSwitch:
                     {
                         Switch valueBN = new Switch();
                         valueBN.Value = new OnOffValue();
@@ -500,28 +484,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectSwitch(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.NUM_BAND:
+                case DSPLibrary.ParameterType.NumBand:
                     {
                         NumBand valueBN = new NumBand();
                         valueBN.Value = (int)value;
                         param.Value.selectNumBand(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.NUM_ER:
+                case DSPLibrary.ParameterType.NumER:
                     {
                         NumER valueBN = new NumER();
                         valueBN.Value = (int)value;
                         param.Value.selectNumER(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.NUM_MR:
+                case DSPLibrary.ParameterType.NumMR:
                     {
                         NumMR valueBN = new NumMR();
                         valueBN.Value = (int)value;
                         param.Value.selectNumMR(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.UART_PARITY:
+                case DSPLibrary.ParameterType.ParityUART:
                     {
                         UARTParity valueBN = new UARTParity();
                         valueBN.Value = new UARTParity.UARTParityEnumType();
@@ -529,7 +513,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectUartParity(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PHANTOM_POWER:
+                case DSPLibrary.ParameterType.PhantomPower:
                     {
                         PhantomPower valueBN = new PhantomPower();
                         valueBN.Value = new OnOffValue();
@@ -538,7 +522,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectPhantomPower(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PHASE_REVERSE:
+                case DSPLibrary.ParameterType.PhaseReverse:
                     {
                         PhaseReverse valueBN = new PhaseReverse();
                         valueBN.Value = new OnOffValue();
@@ -547,28 +531,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectPhaseReverse(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.NET_INTERFACE_PORT:
+                case DSPLibrary.ParameterType.PortNet:
                     {
                         NetPort valueBN = new NetPort();
                         valueBN.Value = (int)value;
                         param.Value.selectNetPort(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PRESET_ID:
+                case DSPLibrary.ParameterType.PresetId:
                     {
                         PresetID valueBN = new PresetID();
                         valueBN.Value = (int)value;
                         param.Value.selectPresetId(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.PRIORITY:
+                case DSPLibrary.ParameterType.Priority:
                     {
                         Priority valueBN = new Priority();
                         valueBN.Value = (int)value;
                         param.Value.selectPriority(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.Q_FACTOR:
+                case DSPLibrary.ParameterType.QFactor:
                     {
                         QFactor valueBN = new QFactor();
                         valueBN.Value = (int)value;
@@ -577,9 +561,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // Ratio is shared by three kinds. AVC_RATIO uses its own AvcRatio alternative
                 // further down.
-                case DSPLibrary.ParameterType.AGC_RATIO:
-                case DSPLibrary.ParameterType.RATE:
-                case DSPLibrary.ParameterType.RATE_2:
+                case DSPLibrary.ParameterType.Ratio:
+                case DSPLibrary.ParameterType.RatioCompressor:
+                case DSPLibrary.ParameterType.RatioExpander:
                     {
                         Ratio valueBN = new Ratio();
                         valueBN.Value = (int)value;
@@ -589,28 +573,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // RMS_THRESHOLD is encoded as the same Threshold alternative as the large
                 // threshold group below, not as Level. Moving it into the Level group would change
                 // which choice alternative the device sees.
-                case DSPLibrary.ParameterType.RMS_THRESHOLD:
+                case DSPLibrary.ParameterType.Threshold:
                     {
                         Threshold valueBN = new Threshold();
                         valueBN.Value = (int)value;
                         param.Value.selectThreshold(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.RELEASE:
+                case DSPLibrary.ParameterType.Release:
                     {
                         Release valueBN = new Release();
                         valueBN.Value = (int)value;
                         param.Value.selectRelease(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.RMS_WINDOW:
+                case DSPLibrary.ParameterType.RMS_Window:
                     {
                         RMSWindow valueBN = new RMSWindow();
                         valueBN.Value = (int)value;
                         param.Value.selectRmsWindow(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.RANDOM_SEED:
+                case DSPLibrary.ParameterType.Seed:
                     {
                         Seed valueBN = new Seed();
                         valueBN.Value = (int)value;
@@ -619,24 +603,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // Attenuation and both skew kinds are all encoded as Percent. The int is passed as
                 // is, and no range check on it is made here.
-                case DSPLibrary.ParameterType.ATTENUATION:
-                case DSPLibrary.ParameterType.SKEW:
-                case DSPLibrary.ParameterType.SKEW_2:
                     {
                         Percent valueBN = new Percent();
                         valueBN.Value = (int)value;
                         param.Value.selectPercent(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.UART_STOPBITS:
+                case DSPLibrary.ParameterType.StopbitsUART:
                     {
                         UARTStopbits valueBN = new UARTStopbits();
                         valueBN.Value = (int)value;
                         param.Value.selectUartStopbits(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.SERIAL_CTRL_TXT:
-                case DSPLibrary.ParameterType.SERIAL_CTRL_TXT_2:
+                case DSPLibrary.ParameterType.StringForTrue:
+                case DSPLibrary.ParameterType.StringForFalse:
                     {
                         SerialControlTextValue valueBN = new SerialControlTextValue();
                         // Both serial text kinds encode as a single text value. Null passes
@@ -646,7 +627,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectSerialControlTextValue(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.REPEAT_SERIAL_CTRL_TXT:
+                case DSPLibrary.ParameterType.StringLst:
                     {
                         LstSerialControlTextValue valueBN = new LstSerialControlTextValue();
                         valueBN.Value = new List<SerialControlTextValue>();
@@ -675,7 +656,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectLstSerialControlTextValue(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.REPEAT_SERIAL_PROTOCOLS:
+                case DSPLibrary.ParameterType.SerialProtocolID:
                     {
                         LstSerialProtocolID valueBN = new LstSerialProtocolID();
                         valueBN.Value = new List<SerialProtocolID>();
@@ -699,7 +680,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         param.Value.selectLstSerialProtocolID(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.SYNC:
+                case DSPLibrary.ParameterType.Sync:
                     {
                         Sync valueBN = new Sync();
                         valueBN.Value = new OnOffValue();
@@ -712,20 +693,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // cannot tell from the encoded type alone which threshold was sent. The addressing
                 // that separates them has to travel outside this value. Both the THRESHOLD and
                 // THREASHOLD spellings are listed because both exist in the enum.
-                case DSPLibrary.ParameterType.AGC_THRESHOLD:
-                case DSPLibrary.ParameterType.AGC11_THREASHOLD:
-                case DSPLibrary.ParameterType.EXPANDER_THRESHOLD:
-                case DSPLibrary.ParameterType.NML11_THRESHOLD:
-                case DSPLibrary.ParameterType.LIMITER_THRESHOLD:
-                case DSPLibrary.ParameterType.DAGC_THRESHOLD:
-                case DSPLibrary.ParameterType.EXPANDER_THREASHOLD:
-                case DSPLibrary.ParameterType.GATE_THREASHOLD:
-                case DSPLibrary.ParameterType.NML_THREASHOLD:
-                case DSPLibrary.ParameterType.DRC_A_THRESHOLD:
-                case DSPLibrary.ParameterType.DRC_AB_THRESHOLD:
-                case DSPLibrary.ParameterType.DRC_B_THRESHOLD:
-                case DSPLibrary.ParameterType.NCNC_THRESHOLD:
-                case DSPLibrary.ParameterType.SABINE_THRESHOLD:
+                case DSPLibrary.ParameterType.Threshold_AGC:
+                case DSPLibrary.ParameterType.Threshold_AGC_Target:
+                case DSPLibrary.ParameterType.Threshold_Expander:
+                case DSPLibrary.ParameterType.Threshold_Compressor:
+                case DSPLibrary.ParameterType.Threshold_Limiter:
+                case DSPLibrary.ParameterType.Threshold_NoiseGate:
+                case DSPLibrary.ParameterType.Threshold_Ducker:
+                case DSPLibrary.ParameterType.ThresholdLower:
+                case DSPLibrary.ParameterType.ThresholdUpper:
+                case DSPLibrary.ParameterType.Range_Ducker:
                     {
                         Threshold valueBN = new Threshold();
                         valueBN.Value = (int)value;
@@ -734,78 +711,78 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     }
                 // These two thresholds use the Voltage alternative rather than Threshold, so their
                 // int value must already be in whatever units Voltage expects.
-                case DSPLibrary.ParameterType.PEAK_LIMITER_THRESHOLD:
-                case DSPLibrary.ParameterType.CLIP_THRESHOLD:
+                case DSPLibrary.ParameterType.VoltageMin:
+                case DSPLibrary.ParameterType.VoltageMax:
                     {
                         Voltage valueBN = new Voltage();
                         valueBN.Value = (int)value;
                         param.Value.selectVoltage(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOGIC_INPUT_WAIT:
+                case DSPLibrary.ParameterType.Wait:
                     {
                         Wait valueBN = new Wait();
                         valueBN.Value = (int)value;
                         param.Value.selectWait(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.LOGIC_INPUT_LEVEL_ABSOLUTE:
+                case DSPLibrary.ParameterType.LevelAbsolute:
                     {
                         LevelAbsolute valueBN = new LevelAbsolute();
                         valueBN.Value = (int)value;
                         param.Value.selectLevelAbsolute(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_RATIO:
+                case DSPLibrary.ParameterType.Ratio_Avc:
                     {
                         AvcRatio valueBN = new AvcRatio();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcRatio(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_FADETIME:
+                case DSPLibrary.ParameterType.Fadetime_Avc:
                     {
                         AvcFadetime valueBN = new AvcFadetime();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcFadetime(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_DURATION:
+                case DSPLibrary.ParameterType.Duration_Avc:
                     {
                         AvcDuration valueBN = new AvcDuration();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcDuration(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_GAINMAX:
+                case DSPLibrary.ParameterType.GainMax_Avc:
                     {
                         AvcGainMax valueBN = new AvcGainMax();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcGainMax(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_GAINMIN:
+                case DSPLibrary.ParameterType.GainMin_Avc:
                     {
                         AvcGainMin valueBN = new AvcGainMin();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcGainMin(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_GAP_REF:
+                case DSPLibrary.ParameterType.GapLevelRef_Avc:
                     {
                         AvcGapLevelRef valueBN = new AvcGapLevelRef();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcGapLevelRef(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_THRESHOLD:
+                case DSPLibrary.ParameterType.GapThreshold_Avc:
                     {
                         AvcThreshold valueBN = new AvcThreshold();
                         valueBN.Value = (int)value;
                         param.Value.selectAvcThreshold(valueBN);
                         break;
                     }
-                case DSPLibrary.ParameterType.AVC_GAP_REL:
+                case DSPLibrary.ParameterType.GapLevelMeasured_Avc:
                     {
                         AvcGapLevelMeasured valueBN = new AvcGapLevelMeasured();
                         valueBN.Value = (int)value;

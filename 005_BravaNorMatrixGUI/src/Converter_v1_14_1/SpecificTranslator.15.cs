@@ -30,13 +30,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             BNCoder_v1_14_1.PermissionType.PermissionTypeEnumType.EnumType permissionTypeBN;
             switch (permissionTypeGUI)
             {
-                case DSPLibrary.PermissionType.everybody:
+                case DSPLibrary.PermissionType.Everybody:
                     permissionTypeBN = BNCoder_v1_14_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
                     break;
-                case DSPLibrary.PermissionType.nobody:
+                case DSPLibrary.PermissionType.Nobody:
                     permissionTypeBN = BNCoder_v1_14_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
                     break;
-                case DSPLibrary.PermissionType.guiOnly:
+                case DSPLibrary.PermissionType.GUIOnly:
                     permissionTypeBN = BNCoder_v1_14_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
                     break;
                 // Any level not listed above, including undefined enum values, falls back to

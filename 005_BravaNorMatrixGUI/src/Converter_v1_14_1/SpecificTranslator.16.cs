@@ -8,7 +8,9 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Windows.Forms;
-using constSR = Localization.SimpleResources.SR;
+using constSR = BravaNor.Localization.AppResources;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_14_1.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
@@ -76,20 +78,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                         // If the date text cannot be parsed, the raw string is kept through the
                         // string constructor instead of dropping the entry.
                         DateTime dateTime =  DateTime.Parse(enumLog.Current.Value.Date.Value);
-                        newLog = new DSPLibrary.LogEntry(dateTime, DSPLibrary.LogEntry.LogEntryType.info, enumLog.Current.Value.Description.Value, strVersion);
+                        newLog = new DSPLibrary.LogEntry(dateTime, DSPLibrary.LogEntry.LogEntryType.Creation, enumLog.Current.Value.Description.Value, strVersion);
                     }
                     catch 
                     {                        
                         strtmp = enumLog.Current.Value.Date.Value;                        
-                        newLog = new DSPLibrary.LogEntry(strtmp, DSPLibrary.LogEntry.LogEntryType.info, enumLog.Current.Value.Description.Value, strVersion);
+                        newLog = new DSPLibrary.LogEntry(strtmp, DSPLibrary.LogEntry.LogEntryType.Creation, enumLog.Current.Value.Description.Value, strVersion);
                     }
 
                     // Only change and info are mapped. Any other log type keeps the info type
                     // given at construction.
                     if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_14_1.LogType.LogTypeEnumType.EnumType.change)
-                            newLog.Type = DSPLibrary.LogEntry.LogEntryType.change;
-                        else if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_14_1.LogType.LogTypeEnumType.EnumType.info)
-                            newLog.Type = DSPLibrary.LogEntry.LogEntryType.info;
+                            newLog.Type = DSPLibrary.LogEntry.LogEntryType.Change;
+                        else if (enumLog.Current.Value.Type.Value.Value == BNCoder_v1_14_1.LogType.LogTypeEnumType.EnumType.creation)
+                            newLog.Type = DSPLibrary.LogEntry.LogEntryType.Creation;
                     
 
                     gui_project.Log.Add(newLog);
@@ -587,7 +589,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     // The description is assigned from the field itself, without reading Value.
                     newLink.Description = enumLink.Current.Value.Description;
                     // The stored link level is applied as a LINK_LEVEL parameter at index 0, 0.
-                    newLink.SetParameter(ParameterType.LINK_LEVEL, 0, 0, (int) enumLink.Current.Value.Level.Value);
+                    newLink.SetParameter(ParameterType.Level, 0, 0, (int) enumLink.Current.Value.Level.Value);
                     // The link always gets a fresh block id list, which is empty when the file
                     // lists no blocks.
                     newLink.DSPBlockIds = new List<DSPLibrary.DSPBlockId>();
@@ -766,7 +768,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // The exception text goes only to the trace output. The user sees a fixed message
                 // and gets null back.
                 Trace.WriteLine(ex.Message);
-                MessageBox.Show(constSR.gs_msg_bn_postDeserialize, "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(constSR.MessageProjectDamaged, "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return null;
             }
                         

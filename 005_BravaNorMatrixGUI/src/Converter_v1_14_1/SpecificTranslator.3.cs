@@ -33,7 +33,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFDCarg.Value.Index.Value = i;
     // The raw parameter value is cast straight to the encoder's enum, so the block's design
     // numbering and the enum's member values must stay identical.
-    lstFDCarg.Value.Value.Value.Value = (BNCoder_v1_14_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioCrossoverFilterDesignLP, i, 0);
+    lstFDCarg.Value.Value.Value.Value = (BNCoder_v1_14_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOver, i, 0);
     ret.Value.Add(lstFDCarg);
    }
    return ret;
@@ -78,7 +78,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFOarg.Value.Index = new BNCoder_v1_14_1.Index1();
     lstFOarg.Value.Index.Value = i;
     lstFOarg.Value.Value = new BNCoder_v1_14_1.FilterOrder();
-    lstFOarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioCrossoverFilterOrderHP, i, 0);
+    lstFOarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderHP, i, 0);
     ret.Value.Add(lstFOarg);
    }
    return ret;
@@ -95,7 +95,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFOarg.Value.Index = new BNCoder_v1_14_1.Index1();
     lstFOarg.Value.Index.Value = i;
     lstFOarg.Value.Value = new BNCoder_v1_14_1.FilterOrder();
-    lstFOarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioCrossoverFilterOrderLP, i, 0);
+    lstFOarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderLP, i, 0);
     ret.Value.Add(lstFOarg);
    }
    return ret;
@@ -133,7 +133,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFarg.Value.Index = new BNCoder_v1_14_1.Index1();
     lstFarg.Value.Index.Value = i;
     lstFarg.Value.Value = new BNCoder_v1_14_1.Frequency();
-    lstFarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioCrossoverFrequencyHP, i, 0);
+    lstFarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyHP, i, 0);
     ret.Value.Add(lstFarg);
    }
    return ret;
@@ -150,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFarg.Value.Index = new BNCoder_v1_14_1.Index1();
     lstFarg.Value.Index.Value = i;
     lstFarg.Value.Value = new BNCoder_v1_14_1.Frequency();
-    lstFarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioCrossoverFrequencyLP, i, 0);
+    lstFarg.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyLP, i, 0);
     ret.Value.Add(lstFarg);
    }
    return ret;
@@ -173,7 +173,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstGain.Value = new BNCoder_v1_14_1.LstGainValue.LstGainValueSequenceType();
     lstGain.Value.Index = new BNCoder_v1_14_1.Index1();
     lstGain.Value.Index.Value = i;
-    lstGain.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.AudioCrossoverGainOut, i, 0);
+    lstGain.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.GainOut, i, 0);
     ret.Value.Add(lstGain);
    }
    return ret;
@@ -278,7 +278,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
    BNCoder_v1_14_1.BlockAudioDelay ret = new BNCoder_v1_14_1.BlockAudioDelay();
    ret.Value = new BNCoder_v1_14_1.BlockAudioDelay.BlockAudioDelaySequenceType();
    ret.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
-   ret.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.AudioDelay, 0, 0);
+   ret.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.Delay, 0, 0);
    ret.Value.FilterLength = getFilterLength_bn(block, 0, 0);
    ret.Value.UpsamplingFactor = getUpsamplingFactor_bn(block, 0, 0);
    ret.Value.CommonProperties = getBlockProperties_bn(block);
@@ -301,7 +301,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     SetCommonBlockProperties(block, enumeratorBlock.Current.Value.CommonProperties);
 
     setBypassParam(enumeratorBlock.Current.Value.Bypass, block, DSPLibrary.ParameterType.Bypass);
-    setDelayParam(enumeratorBlock.Current.Value.Delay, block, DSPLibrary.ParameterType.AudioDelay);
+    setDelayParam(enumeratorBlock.Current.Value.Delay, block, DSPLibrary.ParameterType.Delay);
     setFilterLengthParam(enumeratorBlock.Current.Value.FilterLength, block);
     setUpsamplingFactorParam(enumeratorBlock.Current.Value.UpsamplingFactor, block);
 
@@ -313,27 +313,27 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
   {
    BNCoder_v1_14_1.FilterLength ret = new BNCoder_v1_14_1.FilterLength();
 
-   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioDelayFilterLength, indexIn, indexOut);
+   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterLength, indexIn, indexOut);
    return ret;
   }
 
   static void setFilterLengthParam(BNCoder_v1_14_1.FilterLength filterLengthBN, DSPLibrary.DSPBlock blockGUI)
   {
    // The block is always written at indexes 0, 0; the stored value is narrowed to int.
-   blockGUI.SetParameter(DSPLibrary.ParameterType.AudioDelayFilterLength, 0, 0, (int)filterLengthBN.Value);
+   blockGUI.SetParameter(DSPLibrary.ParameterType.FilterLength, 0, 0, (int)filterLengthBN.Value);
   }
 
   static BNCoder_v1_14_1.UpsamplingFactor getUpsamplingFactor_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
   {
    BNCoder_v1_14_1.UpsamplingFactor ret = new BNCoder_v1_14_1.UpsamplingFactor();
 
-   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioDelayUpsample, indexIn, indexOut);
+   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Delay, indexIn, indexOut);
    return ret;
   }
 
   static void setUpsamplingFactorParam(BNCoder_v1_14_1.UpsamplingFactor upsamplingFactorBN, DSPLibrary.DSPBlock blockGUI)
   {
-   blockGUI.SetParameter(DSPLibrary.ParameterType.AudioDelayUpsample, 0, 0, (int)upsamplingFactorBN.Value);
+   blockGUI.SetParameter(DSPLibrary.ParameterType.Delay, 0, 0, (int)upsamplingFactorBN.Value);
   }
   #endregion
 
@@ -350,10 +350,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
    ret.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
    ret.Value.HoldTime = getHoldTime_bn(block, 0, 0);
    ret.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-   ret.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDuckerRange, 0, 0);
+   ret.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Range_Ducker, 0, 0);
    ret.Value.Release = getRelease_bn(block, 0, 0);
    ret.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-   ret.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDuckerThreshold, 0, 0);
+   ret.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Ducker, 0, 0);
    ret.Value.CommonProperties = getBlockProperties_bn(block);
    return ret;
   }
@@ -375,10 +375,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     setLookAheadParam(enumeratorBlock.Current.Value.LookAhead, block);
     // Range is restored through setThresholdParam with the ducker range parameter type, mirroring
     // the encoder.
-    setThresholdParam(enumeratorBlock.Current.Value.RangeDucker, block, DSPLibrary.ParameterType.AudioDuckerRange);
+    setThresholdParam(enumeratorBlock.Current.Value.RangeDucker, block, DSPLibrary.ParameterType.Range_Ducker);
     setReleaseParam(enumeratorBlock.Current.Value.Release, block);
     setRMSWindowParam(enumeratorBlock.Current.Value.RmsWindow, block);
-    setThresholdParam(enumeratorBlock.Current.Value.ThresholdDucker, block, DSPLibrary.ParameterType.AudioDuckerThreshold);
+    setThresholdParam(enumeratorBlock.Current.Value.ThresholdDucker, block, DSPLibrary.ParameterType.Threshold_Ducker);
     audioStack.DSPBlocks.Add(block);
    }
   }
@@ -398,14 +398,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
    ret.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
    ret.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
    ret.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-   ret.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusRatio, 0, 0);
-   ret.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusExpanderRatio, 0, 0);
+   ret.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.RatioCompressor, 0, 0);
+   ret.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.RatioExpander, 0, 0);
    ret.Value.Release = getRelease_bn(block, 0, 0);
    ret.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-   ret.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusThreshold, 0, 0);
-   ret.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusExpanderThreshold, 0, 0);
-   ret.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusLimiterThreshold, 0, 0);
-   ret.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.AudioDynamicsPlusNoiseGateThreshold, 0, 0);
+   ret.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Compressor, 0, 0);
+   ret.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Expander, 0, 0);
+   ret.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Limiter, 0, 0);
+   ret.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_NoiseGate, 0, 0);
    ret.Value.CommonProperties = getBlockProperties_bn(block);
    return ret;
   }
@@ -428,14 +428,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     setLookAheadParam(enumeratorBlock.Current.Value.LookAhead, block);
     // Compressor and expander ratios share setRatioParam; only the parameter type tells them
     // apart.
-    setRatioParam(enumeratorBlock.Current.Value.RatioCompressor, block, DSPLibrary.ParameterType.AudioDynamicsPlusRatio);
-    setRatioParam(enumeratorBlock.Current.Value.RatioExpander, block, DSPLibrary.ParameterType.AudioDynamicsPlusExpanderRatio);
+    setRatioParam(enumeratorBlock.Current.Value.RatioCompressor, block, DSPLibrary.ParameterType.RatioCompressor);
+    setRatioParam(enumeratorBlock.Current.Value.RatioExpander, block, DSPLibrary.ParameterType.RatioExpander);
     setReleaseParam(enumeratorBlock.Current.Value.Release, block);
     setRMSWindowParam(enumeratorBlock.Current.Value.RmsWindow, block);
-    setThresholdParam(enumeratorBlock.Current.Value.ThresholdCompressor, block, DSPLibrary.ParameterType.AudioDynamicsPlusThreshold);
-    setThresholdParam(enumeratorBlock.Current.Value.ThresholdExpander, block, DSPLibrary.ParameterType.AudioDynamicsPlusExpanderThreshold);
-    setThresholdParam(enumeratorBlock.Current.Value.ThresholdLimiter, block, DSPLibrary.ParameterType.AudioDynamicsPlusLimiterThreshold);
-    setThresholdParam(enumeratorBlock.Current.Value.ThresholdNoiseGate, block, DSPLibrary.ParameterType.AudioDynamicsPlusNoiseGateThreshold);
+    setThresholdParam(enumeratorBlock.Current.Value.ThresholdCompressor, block, DSPLibrary.ParameterType.Threshold_Compressor);
+    setThresholdParam(enumeratorBlock.Current.Value.ThresholdExpander, block, DSPLibrary.ParameterType.Threshold_Expander);
+    setThresholdParam(enumeratorBlock.Current.Value.ThresholdLimiter, block, DSPLibrary.ParameterType.Threshold_Limiter);
+    setThresholdParam(enumeratorBlock.Current.Value.ThresholdNoiseGate, block, DSPLibrary.ParameterType.Threshold_NoiseGate);
           // Runs after every parameter is restored so the block can reconcile them as a set;
           // calling it earlier would see a mix of restored values and constructor defaults. No
           // other block restorer in this file makes this call.
@@ -448,13 +448,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
   {
    BNCoder_v1_14_1.DynamicsGain ret = new BNCoder_v1_14_1.DynamicsGain();
 
-   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioDynamicsPlusGain, indexIn, indexOut);
+   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Gain, indexIn, indexOut);
    return ret;
   }
 
   static void setDynamicsGainParam(BNCoder_v1_14_1.DynamicsGain gainBN, DSPLibrary.DSPBlock blockGUI)
   {
-   blockGUI.SetParameter(DSPLibrary.ParameterType.AudioDynamicsPlusGain, 0, 0, (int)gainBN.Value);
+   blockGUI.SetParameter(DSPLibrary.ParameterType.Gain, 0, 0, (int)gainBN.Value);
   }
 
   static BNCoder_v1_14_1.DynamicsLink getDynamicsLink_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
@@ -466,7 +466,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
    // The link setting is cast directly to the OnOff enum, so the block's stored values must match
    // that enum's member values.
-   ret.Value.Value.Value = (BNCoder_v1_14_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.AudioDynamicsLink, indexIn, indexOut);
+   ret.Value.Value.Value = (BNCoder_v1_14_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.DynamicsLink, indexIn, indexOut);
    return ret;
   }
   #endregion

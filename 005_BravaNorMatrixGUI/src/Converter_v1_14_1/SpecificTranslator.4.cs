@@ -98,13 +98,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             lstBypassBN.Value = new List<LstBypassValue>();
             // The band count is read again on every pass through the loop, so it has to stay
             // unchanged while the list is built. A block with zero bands gives an empty list.
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.BandEq, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstBypassValue lstBypassValueBN = new LstBypassValue();
                 lstBypassValueBN.Value = new LstBypassValue.LstBypassValueSequenceType();
                 lstBypassValueBN.Value.Index = new Index1();
                 lstBypassValueBN.Value.Index.Value = i;
-                lstBypassValueBN.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBandEq, i, 0);
+                lstBypassValueBN.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, i, 0);
                 lstBypassBN.Value.Add(lstBypassValueBN);
             }
             return lstBypassBN;
@@ -124,7 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // The band index comes from the entry's own Index field, not from its position in
                 // the list. Entries may arrive in any order, and if an index repeats, the last
                 // entry with that index wins.
-                blockGUI.SetParameter(ParameterType.BypassBandEq, (int)lstBypassBNEnum.Current.Value.Index.Value, 0, (int)lstBypassBNEnum.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.BypassBand, (int)lstBypassBNEnum.Current.Value.Index.Value, 0, (int)lstBypassBNEnum.Current.Value.Value.Value.Value.Value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             LstFilterTypeEQ lstFilterTypeEqBN = new LstFilterTypeEQ();
             lstFilterTypeEqBN.Value = new List<LstFilterTypeEQValue>();
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.BandEq, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.FilterType_EQ, 0, 0); i++)
             {
                 LstFilterTypeEQValue lstFilterTypeEqValueBN = new LstFilterTypeEQValue();
                 lstFilterTypeEqValueBN.Value = new LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -147,7 +147,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 lstFilterTypeEqValueBN.Value.Value.Value = new FilterTypeEQ.FilterTypeEQEnumType();
                 // The block's int value is cast straight to the encoded enum. This relies on the
                 // two enums sharing numeric values.
-                lstFilterTypeEqValueBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterTypeEQ, i, 0);
+                lstFilterTypeEqValueBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
                 lstFilterTypeEqBN.Value.Add(lstFilterTypeEqValueBN);
             }
             return lstFilterTypeEqBN;
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 lstFilterTypeEqBNEnum.MoveNext();
                 // The encoded enum is cast back to int with the same numbering as in
                 // getLstFilterTypeEQ_bn, and the band is chosen by the stored index.
-                blockGUI.SetParameter(ParameterType.FilterTypeEQ, (int)lstFilterTypeEqBNEnum.Current.Value.Index.Value, 0, (int)lstFilterTypeEqBNEnum.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)lstFilterTypeEqBNEnum.Current.Value.Index.Value, 0, (int)lstFilterTypeEqBNEnum.Current.Value.Value.Value.Value);
             }
         }
 
@@ -178,7 +178,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             LstFrequency lstFrequencyBN = new LstFrequency();
             lstFrequencyBN.Value = new List<LstFrequencyValue>();
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.BandEq, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstFrequencyValue lstFrequencyValueBN = new LstFrequencyValue();
                 lstFrequencyValueBN.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -198,7 +198,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             LstGain lstGainBN = new LstGain();
             lstGainBN.Value = new List<LstGainValue>();
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.BandEq, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstGainValue lstGainValueBN = new LstGainValue();
                 lstGainValueBN.Value = new LstGainValue.LstGainValueSequenceType();
@@ -219,7 +219,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static NumBand getNumBand_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             NumBand numBandBN = new NumBand();
-            numBandBN.Value = blockGUI.GetParameterValue(ParameterType.BandEq, indexIn, indexOut);
+            numBandBN.Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut);
             return numBandBN;
         }
 
@@ -232,7 +232,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             LstQFactor lstQFactorBN = new LstQFactor();
             lstQFactorBN.Value = new List<LstQFactorValue>();
-            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.BandEq, 0, 0); i++)
+            for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstQFactorValue lstQFactorValueBN = new LstQFactorValue();
                 lstQFactorValueBN.Value = new LstQFactorValue.LstQFactorValueSequenceType();
@@ -413,8 +413,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(diracLiveBlock, diracLiveEnumerator.Current.Value.CommonProperties);
                 setLstBypassParam(diracLiveEnumerator.Current.Value.Bypass, diracLiveBlock);
                 setLstMinPhaseParam(diracLiveEnumerator.Current.Value.MinPhase, diracLiveBlock);
-                setLstFIRTapsCountParams(diracLiveEnumerator.Current.Value.FirTapsCount, diracLiveBlock, ParameterType.FirTapsCount);
-                setLstIIRSectCountParams(diracLiveEnumerator.Current.Value.IirSectCount, diracLiveBlock, ParameterType.IirSectionCount);
+                setLstFIRTapsCountParams(diracLiveEnumerator.Current.Value.FirTapsCount, diracLiveBlock, ParameterType.FIRTapsCount);
+                setLstIIRSectCountParams(diracLiveEnumerator.Current.Value.IirSectCount, diracLiveBlock, ParameterType.IIRSectCount);
                 // The tap and section matrices are applied after their per-channel counts, and the
                 // counts are set before the data they describe.
                 setMatrixFIRTapsParams(diracLiveEnumerator.Current.Value.FirTaps, diracLiveBlock);
@@ -545,7 +545,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 lstFIRTapsCountValueBN.Value.Value = new MatrixGUI.BNCoder_v1_14_1.FIRTapsCount();
                 // The taps count is read per channel index, using the same two-per-source range as
                 // the bypass list.
-                lstFIRTapsCountValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FirTapsCount, i, 0);
+                lstFIRTapsCountValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FIRTapsCount, i, 0);
                 lstFIRTapsCountBN.Value.Add(lstFIRTapsCountValueBN);
             }
             return lstFIRTapsCountBN;

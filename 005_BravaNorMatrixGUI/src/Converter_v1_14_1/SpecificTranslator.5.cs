@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NodeClient_v1_14;
 using BravaNor.MatrixGUI.BNCoder_v1_14_1;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary;
@@ -46,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 lstIIRSectCountValBN.Value.Value = new IIRSectCount();
                 // The IIR section count is always taken as DiracIIRSecCnt, whatever parameter type
                 // the set side was called with.
-                lstIIRSectCountValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DiracIIRSecCnt, i, 0);
+                lstIIRSectCountValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.IIRSectCount, i, 0);
                 lstIrrSectCountBN.Value.Add(lstIIRSectCountValBN);
             }
             return lstIrrSectCountBN;
@@ -63,7 +62,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     lstFIRTapsVal_bn.MoveNext();
                     // The outer Index selects the channel and the inner Index selects the tap.
                     // Positions in the lists are not used, so entries may arrive in any order.
-                    blockGUI.SetParameter(ParameterType.DiracFIRTaps, (int)mxFIRTapsVal_bn.Current.Value.Index.Value, (int)lstFIRTapsVal_bn.Current.Value.Index.Value, (int)lstFIRTapsVal_bn.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.FIRTaps, (int)mxFIRTapsVal_bn.Current.Value.Index.Value, (int)lstFIRTapsVal_bn.Current.Value.Index.Value, (int)lstFIRTapsVal_bn.Current.Value.Value.Value);
                 }
             }
         }
@@ -83,14 +82,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // The number of taps per channel comes from that channel's DiracFIRLen, so a
                 // channel with length 0 sends an empty tap list but still gets its own outer
                 // entry.
-                for (int j = 0; j < blockGUI.GetParameterValue(ParameterType.DiracFIRLen, i, 0); j++)
+                for (int j = 0; j < blockGUI.GetParameterValue(ParameterType.FIRTaps, i, 0); j++)
                 {
                     lstFIRTapsValBN = new LstFIRTapsValue();
                     lstFIRTapsValBN.Value = new LstFIRTapsValue.LstFIRTapsValueSequenceType();
                     lstFIRTapsValBN.Value.Index = new Index1();
                     lstFIRTapsValBN.Value.Index.Value = j;
                     lstFIRTapsValBN.Value.Value = new FIRTaps();
-                    lstFIRTapsValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DiracFIRTaps, i, j);
+                    lstFIRTapsValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FIRTaps, i, j);
                     mxFIRTapsValBN.Value.Value.Value.Add(lstFIRTapsValBN);
                 }
                 mxFIRTapsValBN.Value.Index.Value = i;
@@ -111,7 +110,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     // Coefficients are placed by their Index fields and the section count is not
                     // checked here, so the count list and the section lists are restored
                     // independently.
-                    blockGUI.SetParameter(ParameterType.DiracIIRSec, (int)mxIIRSectionsVal_bn.Current.Value.Index.Value, (int)lstIIRSectionsVal_bn.Current.Value.Index.Value, (int)lstIIRSectionsVal_bn.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.IIRSections, (int)mxIIRSectionsVal_bn.Current.Value.Index.Value, (int)lstIIRSectionsVal_bn.Current.Value.Index.Value, (int)lstIIRSectionsVal_bn.Current.Value.Value.Value);
                 }
             }
         }
@@ -134,14 +133,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // Each IIR section carries four values, so a channel with a section count of 3
                 // sends 12 entries indexed 0 to 11. The count comes from DiracIIRSecCnt in the
                 // block, so it must already hold the current count before this runs.
-                for (int j = 0; j < 4 * blockGUI.GetParameterValue(ParameterType.DiracIIRSecCnt, i, 0); j++)
+                for (int j = 0; j < 4 * blockGUI.GetParameterValue(ParameterType.IIRSections, i, 0); j++)
                 {
                     lstIIRSectionsValBN = new LstIIRSectionsValue();
                     lstIIRSectionsValBN.Value = new LstIIRSectionsValue.LstIIRSectionsValueSequenceType();
                     lstIIRSectionsValBN.Value.Index = new Index1();
                     lstIIRSectionsValBN.Value.Index.Value = j;
                     lstIIRSectionsValBN.Value.Value = new IIRSections();
-                    lstIIRSectionsValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DiracIIRSec, i, j);
+                    lstIIRSectionsValBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.IIRSections, i, j);
                     mxIIRSectionsValBN.Value.Value.Value.Add(lstIIRSectionsValBN);
                 }
                 mxIIRSectionsValBN.Value.Index.Value = i;
@@ -205,8 +204,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // The lower and upper thresholds share one parameter type key and are kept apart only
             // by the thresholdLowerGUI and thresholdUpperGUI selectors.
             blockLevelToLogicBN.Value.HoldTime = getHoldTime_bn(block, 0, 0);
-            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, DSPLogicLevelToLogicBlock.thresholdLowerGUI, 0, 0);
-            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, DSPLogicLevelToLogicBlock.thresholdUpperGUI, 0, 0);
+            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, ParameterType.ThresholdLower, 0, 0);
+            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.ThresholdUpper, 0, 0);
             blockLevelToLogicBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockLevelToLogicBN;
@@ -224,8 +223,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(block, levelToLogicBlock_bn.Current.Value.CommonProperties);
 
                 setHoldTimeParam(levelToLogicBlock_bn.Current.Value.HoldTime, block);
-                setThresholdParam(levelToLogicBlock_bn.Current.Value.ThresholdLower, block, DSPLogicLevelToLogicBlock.thresholdLowerGUI);
-                setThresholdParam(levelToLogicBlock_bn.Current.Value.ThresholdUpper, block, DSPLogicLevelToLogicBlock.thresholdUpperGUI);
+                setThresholdParam(levelToLogicBlock_bn.Current.Value.ThresholdLower, block, ParameterType.ThresholdLower);
+                setThresholdParam(levelToLogicBlock_bn.Current.Value.ThresholdUpper, block, ParameterType.ThresholdUpper);
                 // Both thresholds are set before CheckParameters runs, so any check of the lower
                 // threshold against the upper one sees the final pair instead of a half-updated
                 // one.
@@ -242,8 +241,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
             // In and out levels use the same helper, and the parameter type decides whether the
             // sink count or the source count sizes each list.
-            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.MixLevelIn);
-            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.MixLevelOut);
+            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
+            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
             blockMixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
             blockMixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             blockMixerBN.Value.MxDelay = getMatrixNodeDelay_bn(block);
@@ -276,8 +275,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // when indexed values are written.
                 SetCommonBlockProperties(block, mixerBlock_bn.Current.Value.CommonProperties);
 
-                setLevelMixerParams(mixerBlock_bn.Current.Value.LevelIn, block, ParameterType.MixLevelIn);
-                setLevelMixerParams(mixerBlock_bn.Current.Value.LevelOut, block, ParameterType.MixLevelOut);
+                setLevelMixerParams(mixerBlock_bn.Current.Value.LevelIn, block, ParameterType.LevelIn);
+                setLevelMixerParams(mixerBlock_bn.Current.Value.LevelOut, block, ParameterType.LevelOut);
                 setLstMuteParams(mixerBlock_bn.Current.Value.MuteIn, block, ParameterType.MuteIn);
                 setLstMuteParams(mixerBlock_bn.Current.Value.MuteOut, block, ParameterType.MuteOut);
                 setMatrixNodeDelayParams(mixerBlock_bn.Current.Value.MxDelay, block);
@@ -302,7 +301,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             int portCount;
             // Input levels give one entry per audio sink. Every other type, including MixLevelOut,
             // gives one entry per audio source.
-            if (typeGUI == ParameterType.MixLevelIn)
+            if (typeGUI == ParameterType.LevelIn)
             {
                 portCount = blockGUI.AudioSinks.Count;
             }
@@ -342,13 +341,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             matrixTypeBN.Value.Value = new EnumMatrixType.EnumMatrixTypeEnumType();
             // The block's int value is cast directly to the wire enum, with no mapping between
             // them.
-            matrixTypeBN.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(DSPAudioMixerBlock.matrixTypeGUI, indexIn, indexOut);
+            matrixTypeBN.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MatrixType, indexIn, indexOut);
             return matrixTypeBN;
         }
         private static void setMatrixTypeParam(MatrixType matrixTypeBN, DSPAudioMixerBlock blockGUI)
         {
             // The type is always written at (0, 0), the only position getMatrixType_bn reads from.
-            blockGUI.SetParameter(DSPAudioMixerBlock.matrixTypeGUI, 0, 0, (int)matrixTypeBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MatrixType, 0, 0, (int)matrixTypeBN.Value.Value.Value);
         }
 
         private static MxDelay getMatrixNodeDelay_bn(DSPAudioMixerBlock blockGUI)
@@ -375,7 +374,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     lstDelayValBN.Value = new LstDelayValue.LstDelayValueSequenceType();
                     lstDelayValBN.Value.Index = new Index1();
                     lstDelayValBN.Value.Index.Value = j;
-                    lstDelayValBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.MatrixDelay, j, i);
+                    lstDelayValBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, j, i);
                     mxDelayValBN.Value.Value.Value.Add(lstDelayValBN);
                 }
                 mxDelayValBN.Value.Index.Value = i; ;
@@ -397,7 +396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     lstDelayVal_bn.MoveNext();
                     // The (sink, source) argument order reverses the wire nesting so the delay
                     // goes back to the node it was read from in getMatrixNodeDelay_bn.
-                    blockGUI.SetParameter(ParameterType.MatrixDelay, (int)lstDelayVal_bn.Current.Value.Index.Value, (int)mxDelayVal_bn.Current.Value.Index.Value, (int)lstDelayVal_bn.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeDelay, (int)lstDelayVal_bn.Current.Value.Index.Value, (int)mxDelayVal_bn.Current.Value.Index.Value, (int)lstDelayVal_bn.Current.Value.Value.Value);
                 }
             }
         }
@@ -426,7 +425,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     lstLevelValBN.Value = new LstLevelValue.LstLevelValueSequenceType();
                     lstLevelValBN.Value.Index = new Index1();
                     lstLevelValBN.Value.Index.Value = j;
-                    lstLevelValBN.Value.Value = getLevel_bn(blockGUI, ParameterType.MatrixLevel, j, i);
+                    lstLevelValBN.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
                     mxLevelValBN.Value.Value.Value.Add(lstLevelValBN);
                 }
                 mxLevelValBN.Value.Index.Value = i; ;
@@ -449,7 +448,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     // Inner index goes first and outer index second, the reverse of the wire
                     // nesting, to match how getMatrixNodeLevel_bn reads MatrixLevel as (sink,
                     // source).
-                    blockGUI.SetParameter(ParameterType.MatrixLevel, (int)lstLevelVal_bn.Current.Value.Index.Value, (int)mxLevelVal_bn.Current.Value.Index.Value, (int)lstLevelVal_bn.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeLevel, (int)lstLevelVal_bn.Current.Value.Index.Value, (int)mxLevelVal_bn.Current.Value.Index.Value, (int)lstLevelVal_bn.Current.Value.Value.Value);
                 }
             }
         }

@@ -6,9 +6,9 @@ using System.Diagnostics;
 using BravaNor.MatrixGUI.BNCoder_v1_14_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using Constants = BravaNor.MatrixGUI.Constants.ConstantsCollection;
 using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 using PortTypeBN = BravaNor.MatrixGUI.BNCoder_v1_14_1.PortType;
+using Switch = BravaNor.MatrixGUI.BNCoder_v1_14_1.Switch;
 
 #endregion
 
@@ -57,7 +57,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     // switch values must line up with that enum's numbering.
                     lstSwitchValue.Value.Value.Value.Value.Value =
                         (OnOffValue.OnOffValueEnumType.EnumType)
-                            blockGUI.GetParameterValue(ParameterType.MatrixSwitch, iIn, iOut);
+                            blockGUI.GetParameterValue(ParameterType.NodeSwitch, iIn, iOut);
 
                     switchValue.Value.Value.Value.Add(lstSwitchValue);
                 }
@@ -88,7 +88,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     enumeratorIn.MoveNext();
                     // Arguments go in the order (sink, source, value), matching how
                     // getMatrixNodeSwitch_bn reads the parameter.
-                    blockGUI.SetParameter(ParameterType.MatrixSwitch,
+                    blockGUI.SetParameter(ParameterType.NodeSwitch,
                         (int) enumeratorIn.Current.Value.Index1.Value,
                         (int) enumeratorOut.Current.Value.Index2.Value,
                         (int) enumeratorIn.Current.Value.Value.Value.Value.Value);
@@ -379,22 +379,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             {
                 switch (portTypeGUI)
                 {
-                    case PortType.audioHardwareInput:
+                    case PortType.AudioHardware:
                         return PortTypeBN.PortTypeEnumType.EnumType.audioHardwareInputSource;
-                    case PortType.audio:
+                    case PortType.AudioLine:
                         return PortTypeBN.PortTypeEnumType.EnumType.audioSource;
-                    case PortType.analogHardwareInput:
+                    case PortType.ControlLevelHardware:
                         return PortTypeBN.PortTypeEnumType.EnumType.analogHardwareInputSource;
-                    case PortType.analog:
+                    case PortType.ControlLevel:
                         return PortTypeBN.PortTypeEnumType.EnumType.analogSource;
-                    case PortType.logic:
+                    case PortType.ControlLogic:
                         return PortTypeBN.PortTypeEnumType.EnumType.logicSource;
-                    case PortType.logicHardwareInput:
+                    case PortType.ControlLogicHardware:
                         return PortTypeBN.PortTypeEnumType.EnumType.logicHardwareInputSource;
-                    case PortType.serial:
+                    case PortType.ControlSerial:
                         return PortTypeBN.PortTypeEnumType.EnumType.serialSource;
                     // None is written as serial in both directions.
-                    case PortType.None:
+                    case PortType.Generic:
                         return PortTypeBN.PortTypeEnumType.EnumType.serialSource;
                     // Unlisted types are traced and written as audioSink, so encoding does not
                     // stop on them.
@@ -407,23 +407,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             {
                 switch (portTypeGUI)
                 {
-                    case PortType.audioHardwareInput:
+                    case PortType.AudioHardware:
                         return PortTypeBN.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                    case PortType.audio:
+                    case PortType.AudioLine:
                         return PortTypeBN.PortTypeEnumType.EnumType.audioSink;
-                    case PortType.analogHardwareInput:
+                    case PortType.ControlLevelHardware:
                         return
                             PortTypeBN.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                    case PortType.analog:
+                    case PortType.ControlLevel:
                         return PortTypeBN.PortTypeEnumType.EnumType.analogSink;
-                    case PortType.logic:
+                    case PortType.ControlLogic:
                         return PortTypeBN.PortTypeEnumType.EnumType.logicSink;
-                    case PortType.logicHardwareInput:
+                    case PortType.ControlLogicHardware:
                         return
                             PortTypeBN.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                    case PortType.serial:
+                    case PortType.ControlSerial:
                         return PortTypeBN.PortTypeEnumType.EnumType.serialSink;
-                    case PortType.None:
+                    case PortType.Generic:
                         return PortTypeBN.PortTypeEnumType.EnumType.serialSink;
                     default:
                         Trace.WriteLine("PortType not found");
@@ -442,40 +442,40 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             {
                 case PortTypeBN.PortTypeEnumType.EnumType.analogSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.analogSource:
-                    return PortType.analog;
+                    return PortType.ControlLevel;
 
                 case PortTypeBN.PortTypeEnumType.EnumType.audioSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.audioSource:
-                    return PortType.audio;
+                    return PortType.AudioLine;
 
                 case PortTypeBN.PortTypeEnumType.EnumType.logicSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.logicSource:
-                    return PortType.logic;
+                    return PortType.ControlLogic;
 
                 case PortTypeBN.PortTypeEnumType.EnumType.serialSink:
-                    return PortType.serial;
+                    return PortType.ControlSerial;
                 case PortTypeBN.PortTypeEnumType.EnumType.serialSource:
-                    return PortType.serial;
+                    return PortType.ControlSerial;
 
                 case PortTypeBN.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return PortType.audioHardwareInput;
+                    return PortType.AudioHardware;
                 case PortTypeBN.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 // Hardware output types are read back as the matching hardware input type. The
                 // editor type set has no output entries to map them to.
                 case PortTypeBN.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return PortType.audioHardwareInput;
+                    return PortType.AudioHardware;
 
 
                 case PortTypeBN.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case PortTypeBN.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return PortType.logicHardwareInput;
+                    return PortType.ControlLogicHardware;
    
                 case PortTypeBN.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case PortTypeBN.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return PortType.analogHardwareInput;
+                    return PortType.ControlLevelHardware;
 
                 // Any encoded type not listed above throws, which aborts the whole decode instead
                 // of skipping the port.

@@ -6,6 +6,10 @@ using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using BravaNor.MatrixGUI.BNCoder_v1_14_1;
+using Enable = BravaNor.MatrixGUI.BNCoder_v1_14_1.Enable;
+using IPAddress = BravaNor.MatrixGUI.BNCoder_v1_14_1.IPAddress;
+using FlipflopState = BravaNor.MatrixGUI.BNCoder_v1_14_1.FlipflopState;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
@@ -20,10 +24,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			BlockControlInput block_bn = new BlockControlInput();
 			block_bn.Value = new BlockControlInput.BlockControlInputSequenceType();
 
-			block_bn.Value.LevelMax = getLevel_bn(block, ParameterType.LEVELMAX, 0, 0);
-			block_bn.Value.LevelMin = getLevel_bn(block, ParameterType.LEVELMIN, 0, 0);
-			block_bn.Value.VoltageMax = getVoltage_bn(block, ParameterType.VOLTAGEMAX, 0, 0);
-			block_bn.Value.VoltageMin = getVoltage_bn(block, ParameterType.VOLTAGEMIN, 0, 0);
+			block_bn.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+			block_bn.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+			block_bn.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+			block_bn.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
 
 			// Common properties are written last and are shared by every block kind, so the Create
 			// methods can restore them the same way.
@@ -49,10 +53,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				// whose ports and identity are already in place.
 				SetCommonBlockProperties(ctrlInput, enumCtrlInput.Current.Value.CommonProperties);
 
-				setLevelParam(enumCtrlInput.Current.Value.LevelMax, ctrlInput, ParameterType.LEVELMAX);
-				setLevelParam(enumCtrlInput.Current.Value.LevelMin, ctrlInput, ParameterType.LEVELMIN);
-				setVoltageParam(enumCtrlInput.Current.Value.VoltageMax, ctrlInput, ParameterType.VOLTAGEMAX);
-				setVoltageParam(enumCtrlInput.Current.Value.VoltageMin, ctrlInput, ParameterType.VOLTAGEMIN);
+				setLevelParam(enumCtrlInput.Current.Value.LevelMax, ctrlInput, ParameterType.LevelMax);
+				setLevelParam(enumCtrlInput.Current.Value.LevelMin, ctrlInput, ParameterType.LevelMin);
+				setVoltageParam(enumCtrlInput.Current.Value.VoltageMax, ctrlInput, ParameterType.VoltageMax);
+				setVoltageParam(enumCtrlInput.Current.Value.VoltageMin, ctrlInput, ParameterType.VoltageMin);
 
 				controlStack.DSPBlocks.Add(ctrlInput);
 			}
@@ -99,7 +103,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
 			block_bn.Value.Enable = getEnable_bn(block, 0, 0);
 			block_bn.Value.DmxValue = getLstDmxValue_bn(block);
-			block_bn.Value.Fadetime = getDmxFadetime_bn(block, ParameterType.DMXFADETIME, 0, 0);
+			block_bn.Value.Fadetime = getDmxFadetime_bn(block, ParameterType.Fadetime_Dmx, 0, 0);
 
 			block_bn.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -120,7 +124,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
 				setEnableParam(enumDmxCtrl.Current.Value.Enable, dmxCtrl);
 				setDmxValueParameters(enumDmxCtrl.Current.Value.DmxValue, dmxCtrl);
-				setDmxFadetimeParam(enumDmxCtrl.Current.Value.Fadetime, dmxCtrl, ParameterType.DMXFADETIME);
+				setDmxFadetimeParam(enumDmxCtrl.Current.Value.Fadetime, dmxCtrl, ParameterType.Fadetime_Dmx);
 
 				controlStack.DSPBlocks.Add(dmxCtrl);
 			}
@@ -141,7 +145,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			dmxEnable.Value.Value = new OnOffValue.OnOffValueEnumType();
 			// The stored integer is cast straight to the on/off enum, so the parameter's numbers
 			// must match the enum's numbering; setEnableParam casts back the same way.
-			dmxEnable.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DMXENABLE, indexIn, indexOut);	
+			dmxEnable.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Enable, indexIn, indexOut);	
 
 			return dmxEnable;
 		}
@@ -149,7 +153,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		private static void setEnableParam(Enable enableBN, DSPDmxControlBlock blockGUI)
 		{
 			// Inverse of getEnable_bn; the enum is written as its underlying integer.
-			blockGUI.SetParameter(ParameterType.DMXENABLE, 0, 0, (int)enableBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.Enable, 0, 0, (int)enableBN.Value.Value.Value);
 		}
 		// get
 		private static LstDMXValue getLstDmxValue_bn(DSPDmxControlBlock blockGUI)
@@ -171,7 +175,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				dmxValue.Value.Index.Value = i;
 
 				dmxValue.Value.Value = new DMXChannelValue();
-				dmxValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DMXVALUE, i, 0);
+				dmxValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxValue, i, 0);
 
 				lstDmxValue.Value.Add(dmxValue);
 			}
@@ -189,7 +193,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				// Each entry is placed by its stored Index, not by list order, so a sparse or
 				// reordered list still lands on the right channels. A duplicate index overwrites
 				// the earlier value, and unlisted channels keep the block's default.
-				blockGUI.SetParameter(ParameterType.DMXVALUE, (int)enumDmxValueBN.Current.Value.Index.Value, 0, (int)enumDmxValueBN.Current.Value.Value.Value);
+				blockGUI.SetParameter(ParameterType.DmxValue, (int)enumDmxValueBN.Current.Value.Index.Value, 0, (int)enumDmxValueBN.Current.Value.Value.Value);
 			}
 		}
 		// set
@@ -228,8 +232,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				// Protocol and port type are read from the encoded block first because the GUI
 				// block takes them in its constructor; they are not set afterwards like address,
 				// port and serial IDs.
-				TransportProtocolNet.EnumTransportProtocolNet netprotocol = enumEthernetIface.Current.Value.Protocol.Value.Value;
-				PortTypeNet.EnumPortTypeNet PortTypeNet = enumEthernetIface.Current.Value.PortType.Value.Value;
+				TransportProtocolNet.EnumTransportProtocolNet netprotocol = (BravaNor.MatrixGUI.DSPLibrary.DSPParameters.TransportProtocolNet.EnumTransportProtocolNet)enumEthernetIface.Current.Value.Protocol.Value.Value;
+				PortTypeNet.EnumPortTypeNet PortTypeNet = (BravaNor.MatrixGUI.DSPLibrary.DSPParameters.PortTypeNet.EnumPortTypeNet)enumEthernetIface.Current.Value.PortType.Value.Value;
 
 				ethernetIface = new DSPEthernetInterfaceBlock(controlStack, netprotocol, PortTypeNet);
 				SetCommonBlockProperties(ethernetIface, enumEthernetIface.Current.Value.CommonProperties);
@@ -254,7 +258,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				SetCommonBlockProperties(ethernetInput, enumEthernetInput.Current.Value.CommonProperties);
 				// The sink's port type is forced to a logic channel after the common properties
 				// are applied, so it holds whatever those properties set.
-				ethernetInput.ControlSinks[0].PortType = PortType.PI_CTRL_LOGIC_CHANNEL;
+				ethernetInput.ControlSinks[0].PortType = PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(ethernetInput);
 			}
 		}
@@ -271,7 +275,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				SetCommonBlockProperties(ethernetOutput, enumEthernetOutput.Current.Value.CommonProperties);
 				// The source's port type is forced to a logic channel after the common properties,
 				// like the ethernet input sink.
-				ethernetOutput.ControlSources[0].PortType = PortType.PI_CTRL_LOGIC_CHANNEL;
+				ethernetOutput.ControlSources[0].PortType = PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(ethernetOutput);
 			}
 		}
@@ -280,7 +284,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		{
 			IPAddress ipAddress = new IPAddress();
 			// The address is kept as the parameter's string, with no parsing or checks here.
-			ipAddress.Value = blockGUI.GetParameterString(ParameterType.IPADDRESS, 0, 0);
+			ipAddress.Value = blockGUI.GetParameterString(ParameterType.IPAddress, 0, 0);
 
 			return ipAddress;
 
@@ -289,7 +293,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		private static NetPort getPort_bn(DSPEthernetInterfaceBlock blockGUI)
 		{
 			NetPort port = new NetPort();
-			port.Value = blockGUI.GetParameterValue(ParameterType.PORT, 0, 0);
+			port.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
 			return port;
 		}
@@ -297,12 +301,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
 		{
 			// The port is cast to int; a value outside int range is not checked here.
-			blockGUI.SetParameter(ParameterType.PORT, 0, 0, (int)portBN.Value);
+			blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
 		}
 		// set
 		private static void setDstAddress(IPAddress ipAddressBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetStringParameter(ParameterType.IPADDRESS, 0, 0, ipAddressBN.Value);
+			blockGUI.SetStringParameter(ParameterType.IPAddress, 0, 0, ipAddressBN.Value);
 		}
 		// port type
 		private static NetPortType getPortType_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -311,7 +315,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			portType.Value = new NetPortType.NetPortTypeEnumType();
 			// The stored integer is cast straight to the port-type enum, so both must use the same
 			// numbering.
-			portType.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PORTTYPE, 0, 0);
+			portType.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
 			return portType;
 
@@ -319,7 +323,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		// set
 		private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.PORTTYPE, 0, 0, (int)portTypeBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int)portTypeBN.Value.Value);
 		}
 		// transport protocol
 		private static NetTransportProtocol getTransportProtocol_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -328,14 +332,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			protocol.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
 			// The protocol is read from the MEDIATYPEPROTOCOL parameter and cast straight to the
 			// transport-protocol enum.
-			protocol.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MEDIATYPEPROTOCOL, 0, 0);
+			protocol.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
 			return protocol;
 		}
 		// set
 		private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.MEDIATYPEPROTOCOL, 0, 0, (int)protocolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int)protocolBN.Value.Value);
 		}
 		// flipflop
 		private static BlockFlipflop GetFlipFlopBlock_bn(DSPFlipflopBlock block)
@@ -367,11 +371,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				{
 					// The type must be fixed in the constructor, before SetCommonBlockProperties
 					// applies the ports, so the ports can match the block's shape.
-					flipflop = new DSPFlipflopBlock(controlStack, FlipFlopType.TOGGLE_ON_LOW);
+					flipflop = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
 				}
 				else
 				{
-					flipflop = new DSPFlipflopBlock(controlStack, FlipFlopType.TOGGLE_ON_CHANGE);
+					flipflop = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
 				}
 				SetCommonBlockProperties(flipflop, enumFlipflop.Current.Value.CommonProperties);
 				// The state is set after the block type and common properties, on a block whose
@@ -389,14 +393,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			FlipflopState dmxEnable = new FlipflopState();
 			dmxEnable.Value = new OnOffValue();
 			dmxEnable.Value.Value = new OnOffValue.OnOffValueEnumType();
-			dmxEnable.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FLIPFLOPSTATE, indexIn, indexOut);
+			dmxEnable.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
 			return dmxEnable;
 		}
 		// set
 		private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.FLIPFLOPSTATE, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
 		}
 		// logic input
 		private static BlockLogicInput GetLogicInputBlock_bn(DSPLogicInputBlock block)

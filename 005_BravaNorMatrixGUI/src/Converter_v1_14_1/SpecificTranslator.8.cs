@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_14_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
@@ -96,9 +97,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // Both strings are read from matrix position 0,0; the block holds one false string and
             // one true string.
             blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, 
-                                                            ParameterType.LogicToSerialFalseString, 0, 0);
+                                                            ParameterType.StringForFalse, 0, 0);
             blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block,
-                                                            ParameterType.LogicToSerialTrueString, 0, 0);
+                                                            ParameterType.StringForTrue, 0, 0);
 
             blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -125,10 +126,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
                 // StringForFalse and StringForTrue are dereferenced without a null check, so both
                 // must be present in the loaded data.
-                blockGUI.SetStringParameter(ParameterType.LogicToSerialFalseString, 0, 0,
+                blockGUI.SetStringParameter(ParameterType.StringForFalse, 0, 0,
                     ((BlockLogicToSerial)enumBN.Current).Value.StringForFalse.Value);
 
-                blockGUI.SetStringParameter(ParameterType.LogicToSerialTrueString, 0, 0,
+                blockGUI.SetStringParameter(ParameterType.StringForTrue, 0, 0,
                     ((BlockLogicToSerial)enumBN.Current).Value.StringForTrue.Value);
 
                 controlStack.DSPBlocks.Add(blockGUI);
@@ -215,7 +216,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(blockGUI, ((BlockRS232Input)enumBN.Current).Value.CommonProperties);
 
                 // Override the PortType, since the deserializer just gets Any.
-                blockGUI.ControlSinks[0].PortType = PortType.Data;
+                blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(blockGUI);
             }
@@ -240,7 +241,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(blockGUI, ((BlockRS232Output)enumBN.Current).Value.CommonProperties);
 
                 // Override the PortType, since the deserializer just gets Any.
-                blockGUI.ControlSources[0].PortType = PortType.Data;
+                blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(blockGUI);
             }
@@ -256,7 +257,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // must match; a value outside the enum is carried through unchanged.
             RS232FlowControl_bn.Value.Value =
                 (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(
-                ParameterType.RS232FlowControl, indexIn, indexOut);
+                ParameterType.FlowControlRS232, indexIn, indexOut);
 
             return RS232FlowControl_bn;
         }
@@ -264,7 +265,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             // The enum is written back as its integer value at position 0,0, which assumes the GUI
             // numbering matches the encoded enum.
-            blockGUI.SetParameter(ParameterType.RS232FlowControl, 0, 0,
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0,
                 (int)flowcontrolBN.Value.Value);
         }
         #endregion
@@ -345,7 +346,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(blockGUI, ((BlockRS485Input)enumBN.Current).Value.CommonProperties);
 
                 // Override the PortType, since the deserializer just gets Any.
-                blockGUI.ControlSinks[0].PortType = PortType.Data;
+                blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(blockGUI);
             }
@@ -370,7 +371,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 SetCommonBlockProperties(blockGUI, ((BlockRS485Output)enumBN.Current).Value.CommonProperties);
 
                 // Override the PortType, since the deserializer just gets Any.
-                blockGUI.ControlSources[0].PortType = PortType.Data;
+                blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(blockGUI);
             }
@@ -427,7 +428,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			System.Collections.Generic.List<SerialControlTextValue> l = new System.Collections.Generic.List<SerialControlTextValue>();
             l.Add(new SerialControlTextValue()
             {
-                Value = blockGUI.GetParameterString(ParameterType.SerialToLogicMatchString, 0, 0),
+                Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0),
             });
 
             return new LstSerialControlTextValue() { Value = l };
@@ -451,7 +452,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
 
             // SerialToLogic block has one parameter that is a 1-by-1 matrix.
-            blockGUI.SetStringParameter(ParameterType.SerialToLogicMatchString, 0, 0, textList[0]);
+            blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, textList[0]);
         }
         #endregion
         #region Attack methods
@@ -475,7 +476,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         /// The parameter type is passed in, so one helper serves any on/off bypass parameter; the
         /// integer value is cast straight into the on/off enum.
         /// </summary>
-        private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Bypass Bypass_bn = new Bypass();
             Bypass_bn.Value = new OnOffValue();
@@ -499,14 +500,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             
             // Data bits are stored under the RS232 parameter type at position 0,0 for every UART
             // block.
-            UARTDatabits_bn.Value = blockGUI.GetParameterValue(ParameterType.RS232Databits, 0, 0);
+            UARTDatabits_bn.Value = blockGUI.GetParameterValue(ParameterType.FlowControlRS232, 0, 0);
       
             return UARTDatabits_bn;
         }
         private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
         {
             // The cast to int drops any fractional part of the encoded value.
-            blockGUI.SetParameter(ParameterType.RS232Databits, 0, 0,
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0,
                 (int)databitsBN.Value);
         }   
 
@@ -534,14 +535,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             Fade Fade_bn = new Fade();
             // Fade time is read from the given matrix position.
-            Fade_bn.Value = blockGUI.GetParameterValue(ParameterType.FadeTime, indexIn, indexOut);
+            Fade_bn.Value = blockGUI.GetParameterValue(ParameterType.Fadetime_Dmx, indexIn, indexOut);
 
             return Fade_bn;
         }
         private static void setFadeParam(Fade fadeBN, DSPBlock blockGUI)
         {
             // The fade value is cast to int and set at 0,0.
-            blockGUI.SetParameter(ParameterType.FadeTime, 0, 0, (int)fadeBN.Value);
+            blockGUI.SetParameter(ParameterType.Fadetime_Dmx, 0, 0, (int)fadeBN.Value);
         }
         #endregion
         #region FilterDesignSingleFilter methods
@@ -566,7 +567,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // above must match that enum.
             filterDesignSingleFilter_BN.Value.Value =
                 (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)
-                blockGUI.GetParameterValue(ParameterType.SingleFilterDesign, indexIn, indexOut);
+                blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 
 
             return filterDesignSingleFilter_BN;
@@ -574,7 +575,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI)
         {
             // The enum's integer value is written back at 0,0.
-            blockGUI.SetParameter(ParameterType.SingleFilterDesign, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
         }
         #endregion
         #region FilterOrder methods
@@ -583,14 +584,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             FilterOrder filterOrder_bn = new FilterOrder();
 
             // The filter order is copied as a plain number, and no range is checked here.
-            filterOrder_bn.Value = blockGUI.GetParameterValue(ParameterType.SingleFilterOrder, indexIn, indexOut);
+            filterOrder_bn.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
 
             return filterOrder_bn;
         }
         private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI)
         {
             // The cast to int drops any fractional part of the order.
-            blockGUI.SetParameter(ParameterType.SingleFilterOrder, 0, 0, (int)filterOrderBN.Value);
+            blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, (int)filterOrderBN.Value);
         }
         #endregion
         #region FilterTypeSingleFilter methods
@@ -619,14 +620,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // enum's integers.
             filterTypeSingleFilter_bn.Value.Value =
                 (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)
-                blockGUI.GetParameterValue(ParameterType.SingleFilterType, indexIn, indexOut);
+                blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 
 
             return filterTypeSingleFilter_bn;
         }
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.SingleFilterType, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
         }
         #endregion
         #region Frequency methods
@@ -634,7 +635,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             Frequency Frequency_bn = new Frequency();
             // The frequency is read as the block's raw parameter value with no unit conversion.
-            Frequency_bn.Value = blockGUI.GetParameterValue(ParameterType.SingleFilterFreq, indexIn, indexOut);
+            Frequency_bn.Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut);
 
             return Frequency_bn;
         }
@@ -642,7 +643,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             // Casting to int drops any fractional part, so a frequency stored with a fraction
             // loses it when loaded.
-            blockGUI.SetParameter(ParameterType.SingleFilterFreq, 0, 0, (int)frequencyBN.Value);
+            blockGUI.SetParameter(ParameterType.Frequency, 0, 0, (int)frequencyBN.Value);
         }
         #endregion
     }

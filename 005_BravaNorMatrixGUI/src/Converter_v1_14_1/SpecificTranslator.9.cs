@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // The stored integer becomes the enum value directly, so the block model's numbering
             // must match the protocol enum's numbering. A number outside the enum is still cast
             // without complaint.
-            retValue.Value.Value = (GainLine.GainLineEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.GAIN_LINE, indexIn, indexOut));
+            retValue.Value.Value = (GainLine.GainLineEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.GainLine, indexIn, indexOut));
             return retValue;
         }
         
@@ -53,7 +53,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             // The enum is written back as its underlying integer, so it mirrors the cast in
             // getGainLine_bn.
-            blockGUI.SetParameter(ParameterType.GAIN_LINE, 0, 0, (int)gainLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.GainLine, 0, 0, (int)gainLineBN.Value.Value);
         }
         
         private static void setGainParams(LstGain lstGainBN, DSPBlock blockGUI, ParameterType typeGUI)
@@ -72,13 +72,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             HoldTime retValue = new HoldTime();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.HOLD_TIME, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.HoldTime, indexIn, indexOut);
             return retValue;
         }
         
         private static void setHoldTimeParam(HoldTime holdTimeBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.HOLD_TIME, 0, 0, (int)holdTimeBN.Value);
+            blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, (int)holdTimeBN.Value);
         }
         
         private static Invert getInvert_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -88,28 +88,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             retValue.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The value is wrapped in OnOffValue and then in its enum type, because the encoded
             // Invert holds that nested structure. The integer is cast without any range check.
-            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.INVERT, indexIn, indexOut));
+            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Invert, indexIn, indexOut));
             return retValue;
         }
 
         private static void setInvertParam(Invert invertBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.INVERT, 0, 0, (int)invertBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Invert, 0, 0, (int)invertBN.Value.Value.Value);
         }
 
         private static LevelAbsolute getLevelAbsolute_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LevelAbsolute retValue = new LevelAbsolute();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.LEVEL_ABSOLUTE, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.LevelAbsolute, indexIn, indexOut);
             return retValue;
         }
         
         private static void setLevelAbsoluteParam(LevelAbsolute levelBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LEVEL_ABSOLUTE, 0, 0, (int)levelBN.Value);
+            blockGUI.SetParameter(ParameterType.LevelAbsolute, 0, 0, (int)levelBN.Value);
         }
         
-        private static Level getLevel_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Level getLevel_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Level retValue = new Level();
             retValue.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
@@ -124,16 +124,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LookAhead retValue = new LookAhead();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.LOOK_AHEAD, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.LookAhead, indexIn, indexOut);
             return retValue;
         }
         
         private static void setLookAheadParam(LookAhead lookAheadBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LOOK_AHEAD, 0, 0, (int)lookAheadBN.Value);
+            blockGUI.SetParameter(ParameterType.LookAhead, 0, 0, (int)lookAheadBN.Value);
         }
         
-        private static Mute getMute_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Mute getMute_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Mute retValue = new Mute();
             retValue.Value = new OnOffValue();
@@ -208,13 +208,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             MuteForChange retValue = new MuteForChange();
             retValue.Value = new OnOffValue();
             retValue.Value.Value = new OnOffValue.OnOffValueEnumType();
-            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.MUTE_FOR_CHANGE, indexIn, indexOut));
+            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.MuteForChange, indexIn, indexOut));
             return retValue;
         }
         
         private static void setMuteForChangeParam(MuteForChange muteBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.MUTE_FOR_CHANGE, 0, 0, (int)muteBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MuteForChange, 0, 0, (int)muteBN.Value.Value.Value);
         }
         
         private static PhaseReverse getPhaseReverse_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -222,13 +222,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             PhaseReverse retValue = new PhaseReverse();
             retValue.Value = new OnOffValue();
             retValue.Value.Value = new OnOffValue.OnOffValueEnumType();
-            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PHASE_REVERSE, indexIn, indexOut));
+            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut));
             return retValue;
         }
         
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PHASE_REVERSE, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
         
         private static LstPhaseReverse getLstPhaseReverse_bn(DSPBlock blockGUI)
@@ -257,19 +257,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             for (int i = 0; i < lstPhaseReverseBN.Value.Count; i++)
             {
                 listBlockEnumerator.MoveNext();
-                blockGUI.SetParameter(ParameterType.PHASE_REVERSE, (int)listBlockEnumerator.Current.Value.Index.Value, 0, (int)listBlockEnumerator.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.PhaseReverse, (int)listBlockEnumerator.Current.Value.Index.Value, 0, (int)listBlockEnumerator.Current.Value.Value.Value.Value.Value);
             }
         }
         private static PresetID getPresetID_bn(DSPBlock blockgui, int indexIn, int indexOut)
         {
             PresetID retValue = new PresetID();
-            retValue.Value = blockgui.GetParameterValue(ParameterType.PRESET_ID, indexIn, indexOut);
+            retValue.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return retValue;
         }
 
         private static void setPresetIdParam(PresetID presetIdBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PRESET_ID, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
         
         private static Ratio getRatio_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -287,37 +287,37 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static Release getRelease_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Release retValue = new Release();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.RELEASE, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.Release, indexIn, indexOut);
             return retValue;
         }
         
         private static void setReleaseParam(Release releaseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RELEASE, 0, 0, (int)releaseBN.Value);
+            blockGUI.SetParameter(ParameterType.Release, 0, 0, (int)releaseBN.Value);
         }
         
         private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             RMSWindow retValue = new RMSWindow();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.RMS_WINDOW, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
             return retValue;
         }
         
         private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RMS_WINDOW, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
         
         private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             QFactor retValue = new QFactor();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.Q_FACTOR, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.QFactor, indexIn, indexOut);
             return retValue;
         }
         
         private static void setQFactorParam(QFactor qFactorBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Q_FACTOR, 0, 0, (int)qFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.QFactor, 0, 0, (int)qFactorBN.Value);
         }
         
         private static SerialControlTextValue getSerialControlTextValue_bn(DSPBlock blockGUI,  ParameterType typeGUI, int indexIn, int indexOut)
@@ -340,7 +340,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // The parameter's Value must hold an int[], because it is converted through object
             // straight to int[] rather than read one entry at a time. indexIn and indexOut are
             // ignored here, so the whole protocol list is always read, in stored order.
-            int[] serialProtocol_t = (int[])(object)blockGui.GetParameter(ParameterType.SERIAL_PROTOCOL_ID).Value;
+            int[] serialProtocol_t = (int[])(object)blockGui.GetParameter(ParameterType.SerialProtocolID).Value;
             foreach (int bla in serialProtocol_t)
             {
                 SerialProtocolID listElement = new SerialProtocolID();
@@ -365,25 +365,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 // The array replaces the parameter's value as a whole at position 0,0 instead of
                 // being merged entry by entry. An empty list stores an empty array, which clears
                 // every protocol ID the block had before.
-                blockGui.GetParameter(ParameterType.SERIAL_PROTOCOL_ID).SetParameter(0, 0, retValue);
+                blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0, 0, retValue);
         }
         
-        private static Sync getSync_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static Sync getSync_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             Sync retValue = new Sync();
             retValue.Value = new OnOffValue();
             retValue.Value.Value = new OnOffValue.OnOffValueEnumType();
             // Sync uses the same nested on/off wrapping as Mute and Invert.
-            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.SYNC, indexIn, indexOut));
+            retValue.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Sync, indexIn, indexOut));
             return retValue;
         }
         
         private static void setSyncParam(Sync syncBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.SYNC, 0, 0, (int)syncBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
         }
         
-        private static Threshold getThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Threshold getThreshold_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Threshold retValue = new Threshold();
             retValue.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);
@@ -398,13 +398,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static UARTBaudrate getUARTBaudrate_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTBaudrate retValue = new UARTBaudrate();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.UART_BAUDRATE, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut);
             return retValue;
         }
         
         private static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UART_BAUDRATE, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
         
         private static UARTParity getUARTParity_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -413,40 +413,40 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             retValue.Value = new UARTParity.UARTParityEnumType();
             // Parity crosses as an enum: the block's integer must match the numbering of
             // UARTParityEnumType.
-            retValue.Value.Value = (UARTParity.UARTParityEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.UART_PARITY, indexIn, indexOut));
+            retValue.Value.Value = (UARTParity.UARTParityEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut));
             return retValue;
         }
         
         private static void setUARTParityParam(UARTParity parityBN, DSPBlock blockGUI)
         {
             // The parity is stored back as the enum's integer at position 0,0.
-            blockGUI.SetParameter(ParameterType.UART_PARITY, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
         
         private static UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTStopbits retValue = new UARTStopbits();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.UART_STOPBITS, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut);
             return retValue;
         }
         
         private static void setUARTStopbitsParam(UARTStopbits stopbitsBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UART_STOPBITS, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
         
         private static Wait getWait_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Wait retValue = new Wait();
-            retValue.Value = blockGUI.GetParameterValue(ParameterType.WAIT, indexIn, indexOut);
+            retValue.Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut);
             return retValue;
         }
 
         private static void setWaitParam(Wait waitBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.WAIT, 0, 0, (int)waitBN.Value);
+            blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int)waitBN.Value);
         }
-        private static AvcDuration getAvcDuration_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static AvcDuration getAvcDuration_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             AvcDuration retValue = new AvcDuration();
             retValue.Value = blockGUI.GetParameterValue(typeGUI, indexIn, indexOut);

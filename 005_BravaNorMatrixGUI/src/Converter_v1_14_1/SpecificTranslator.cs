@@ -21,10 +21,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			result.Value.Ratio = getRatio_bn (block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Ratio, 0, 0);
 			result.Value.Release = getRelease_bn (block, 0, 0);
 			result.Value.RmsWindow = getRMSWindow_bn (block, 0, 0);
-			result.Value.ThresholdAGC = getThreshold_bn (block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdAGC, 0, 0);
+			result.Value.ThresholdAGC = getThreshold_bn (block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC, 0, 0);
 			// Both thresholds go through getThreshold_bn and are told apart only by the parameter
 			// type passed in.
-			result.Value.ThresholdAGCTarget = getThreshold_bn (block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdAGCTarget, 0, 0);
+			result.Value.ThresholdAGCTarget = getThreshold_bn (block, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC_Target, 0, 0);
 			result.Value.CommonProperties = getBlockProperties_bn (block);
 			return result;
 			}
@@ -53,8 +53,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				setRatioParam (thisAGCD.Current.Value.Ratio, thisBlock, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Ratio);
 				setReleaseParam (thisAGCD.Current.Value.Release, thisBlock);
 				setRMSWindowParam (thisAGCD.Current.Value.RmsWindow, thisBlock);
-				setThresholdParam (thisAGCD.Current.Value.ThresholdAGC, thisBlock, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdAGC);
-				setThresholdParam (thisAGCD.Current.Value.ThresholdAGCTarget, thisBlock, BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdAGCTarget);
+				setThresholdParam (thisAGCD.Current.Value.ThresholdAGC, thisBlock, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC);
+				setThresholdParam (thisAGCD.Current.Value.ThresholdAGCTarget, thisBlock, BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC_Target);
 				audioStack.DSPBlocks.Add (thisBlock);
 				}
 			}
@@ -268,14 +268,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 		private static BNCoder_v1_14_1.DecisionSecurity getDecisionSecurity_bn (BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.DecisionSecurity result = new DecisionSecurity();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_DecisionSecurity, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Decision_Security, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setDecisionSecurityParam (BNCoder_v1_14_1.DecisionSecurity decisionSecurityBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 			{
 			// Cast to int on the way into the block, matching the other scalar automixer settings.
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_DecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
 			}
 		
 		/// <summary>
@@ -298,7 +298,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				thisLI.Value.Value = new InputEnabled();
 				// Each source's enabled flag is read with the source position as the input index
 				// and 0 as the output index.
-				thisLI.Value.Value.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_InputEnabled, i, 0);
+				thisLI.Value.Value.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.InputEnabled, i, 0);
 				result.Value.Add (thisLI);
 				}
 			return result;
@@ -318,7 +318,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				// The target input comes from the stored Index1 value, not from the loop position,
 				// so entries may arrive in any order; an Index1 beyond the block's source count
 				// reaches SetParameter unchanged.
-				blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_InputEnabled, (int)thisOne.Current.Value.Index1.Value, 0, (int)thisOne.Current.Value.Value.Value);
+				blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.InputEnabled, (int)thisOne.Current.Value.Index1.Value, 0, (int)thisOne.Current.Value.Value.Value);
 				}
 			}
 		
@@ -327,73 +327,73 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			BNCoder_v1_14_1.LastMic result = new LastMic();
 			// The LastMic field is read from the AutoMix_MicPriority parameter, and
 			// setLastMicParam writes it back to the same parameter, so the pair round-trips.
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MicPriority, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setLastMicParam (BNCoder_v1_14_1.LastMic lastMicBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MicPriority, 0, 0, (int)lastMicBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, 0, 0, (int)lastMicBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.LevelDecay getLevelDecay_bn (BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.LevelDecay result = new LevelDecay();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_LevelDecay, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level_Decay, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setLevelDecayParam (BNCoder_v1_14_1.LevelDecay levelDecayBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_LevelDecay, 0, 0, (int)levelDecayBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.MaxCurv getMaxCurv_bn (BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.MaxCurv result = new MaxCurv();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_CurvatureThreshold, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxCurv, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setMaxCurvParam (BNCoder_v1_14_1.MaxCurv maxCurvBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_CurvatureThreshold, 0, 0, (int)maxCurvBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxCurv, 0, 0, (int)maxCurvBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.MaxDeriv getMaxDeriv_bn (BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.MaxDeriv result = new MaxDeriv();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_DerivativeThreshold, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxDeriv, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setMaxDerivParam (BNCoder_v1_14_1.MaxDeriv maxDerivBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_DerivativeThreshold, 0, 0, (int)maxDerivBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxDeriv, 0, 0, (int)maxDerivBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.MaxOffset getMaxOffset_bn (BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.MaxOffset result = new MaxOffset();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MaxOffset, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Max_Offset, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setMaxOffsetParam (BNCoder_v1_14_1.MaxOffset maxOffsetBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MaxOffset, 0, 0, (int)maxOffsetBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.MaxNoM getMaxNoM_bn (BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
 			{
 			BNCoder_v1_14_1.MaxNoM result = new MaxNoM();
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MaxNoM, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxNoM, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setMaxNoMParam (BNCoder_v1_14_1.MaxNoM maxNoBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_MaxNoM, 0, 0, (int)maxNoBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
 			}
 		
 		/// <summary>
@@ -413,7 +413,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				thisLI.Value.Value = new Priority();
 				// Priority is stored per source in the same shape as the enabled flags: one entry
 				// per audio sink, Index1 equal to the sink position.
-				thisLI.Value.Value.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_SourcePriority, i, 0);
+				thisLI.Value.Value.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, i, 0);
 				result.Value.Add (thisLI);
 				}
 			return result;
@@ -430,7 +430,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 				thisOne.MoveNext();
 				// As with the enabled flags, the stored Index1 decides which source receives the
 				// priority.
-				blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.AutoMix_SourcePriority, (int)thisOne.Current.Value.Index1.Value, 0, (int)thisOne.Current.Value.Value.Value);
+				blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, (int)thisOne.Current.Value.Index1.Value, 0, (int)thisOne.Current.Value.Value.Value);
 				}
 			}
 		

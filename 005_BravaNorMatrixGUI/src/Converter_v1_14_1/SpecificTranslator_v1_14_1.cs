@@ -1,12 +1,9 @@
 namespace BravaNor.MatrixGUI.Converter_v1_14_1
 {
     using System;
-    using BravaNor.MatrixGUI.BinaryNotes_v1_14_1;
     using BravaNor.MatrixGUI.BNCoder_v1_14_1;
     using BravaNor.MatrixGUI.DSPLibrary;
-    using BravaNor.MatrixGUI.GUISocket_v1_14_1;
-    using BravaNor.MatrixGUI.Localization_v1_14_1;
-    using BravaNor.MatrixGUI.ProgramFileInterface_v1_14_1;
+    using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
     public partial class SpecificTranslator : CodecTranslator
     {

@@ -58,14 +58,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             BlockAVC retBlock = new BlockAVC();
             retBlock.Value = new BlockAVC.BlockAVCSequenceType();
             retBlock.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0);
-            retBlock.Value.GainMax = getAvcGainMax_bn(block, ParameterType.GainMax, 0);
-            retBlock.Value.GainMin = getAvcGainMin_bn(block, ParameterType.GainMin, 0);
-            retBlock.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.Ratioavc, 0);
-            retBlock.Value.GapDuration = getAvcDuration_bn(block, ParameterType.GapDuration, 0);
-            retBlock.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.GapLevelRef, 0);
-            retBlock.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.GapThreshold, 0);
-            retBlock.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime, 0);
-            retBlock.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.GapLevelMeasured, 0);
+            retBlock.Value.GainMax = getAvcGainMax_bn(block, ParameterType.GainMax_Avc, 0);
+            retBlock.Value.GainMin = getAvcGainMin_bn(block, ParameterType.GainMin_Avc, 0);
+            retBlock.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.Ratio_Avc, 0);
+            retBlock.Value.GapDuration = getAvcDuration_bn(block, ParameterType.Duration_Avc, 0);
+            retBlock.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.GapLevelRef_Avc, 0);
+            retBlock.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.GapThreshold_Avc, 0);
+            retBlock.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime_Dmx, 0);
+            retBlock.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.GapLevelMeasured_Avc, 0);
             retBlock.Value.CommonProperties = getBlockProperties_bn(block);
             return retBlock;
         }
@@ -84,13 +84,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 DSPAudioAvcBlock block = new DSPAudioAvcBlock(audioStack);
                 SetCommonBlockProperties(block, avcBNEnum.Current.Value.CommonProperties);
                 setBypassParam(avcBNEnum.Current.Value.Bypass, block, ParameterType.Bypass);
-                setAvcDurationParam(avcBNEnum.Current.Value.GapDuration, block, ParameterType.GapDuration);
-                setAvcGainMinParam(avcBNEnum.Current.Value.GainMin, block, ParameterType.GainMin);
-                setAvcGainMaxParam(avcBNEnum.Current.Value.GainMax, block, ParameterType.GainMax);
-                setAvcGapLevelRefParam(avcBNEnum.Current.Value.GapLevelRef, block, ParameterType.GapLevelRef);
-                setAvcThresholdParam(avcBNEnum.Current.Value.GapThreshold, block, ParameterType.GapThreshold);
-                setAvcRatioParam(avcBNEnum.Current.Value.Ratioavc, block, ParameterType.Ratioavc);
-                setAvcFadetimeParam(avcBNEnum.Current.Value.Fadetime, block, ParameterType.Fadetime);
+                setAvcDurationParam(avcBNEnum.Current.Value.GapDuration, block, ParameterType.Duration_Avc);
+                setAvcGainMinParam(avcBNEnum.Current.Value.GainMin, block, ParameterType.GainMin_Avc);
+                setAvcGainMaxParam(avcBNEnum.Current.Value.GainMax, block, ParameterType.GainMax_Avc);
+                setAvcGapLevelRefParam(avcBNEnum.Current.Value.GapLevelRef, block, ParameterType.GapLevelRef_Avc);
+                setAvcThresholdParam(avcBNEnum.Current.Value.GapThreshold, block, ParameterType.GapThreshold_Avc);
+                setAvcRatioParam(avcBNEnum.Current.Value.Ratioavc, block, ParameterType.Ratio_Avc);
+                setAvcFadetimeParam(avcBNEnum.Current.Value.Fadetime, block, ParameterType.Fadetime_Dmx);
                 audioStack.DSPBlocks.Add(block);
             }
         }
@@ -111,8 +111,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             // Always encoded as zero; the decoder never reads this field back.
             retBlock.Value.RxMinDelay.Value = 0;
 
-            retBlock.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.RxBundleNumber);
-            retBlock.Value.RxSubMap = getSubMap_bn(block, ParameterType.RxSubMap);
+            retBlock.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetRxBundleNumber);
+            retBlock.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetRxSubMap);
 
             // Status is innately incompatible between the coder and decoder. The GUI is responsible for all initial settings associated
             // with status. For that reason Status and StatusEnumType objects are fabricated here to meet Voltaire requirements with a
@@ -159,8 +159,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             BlockCobraOutput retBlock = new BlockCobraOutput();
             retBlock.Value = new BlockCobraOutput.BlockCobraOutputSequenceType();
-            retBlock.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.TxBundleNumber);
-            retBlock.Value.TxSubMap = getSubMap_bn(block, ParameterType.TxSubMap);
+            retBlock.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetTxBundleNumber);
+            retBlock.Value.TxSubMap = getSubMap_bn(block, ParameterType.CobranetTxSubMap);
 
             // This is a uniform and invariant value set by Armani's use of Cobranet.
             retBlock.Value.TxSubCount = new CobraTxSubCount();
@@ -225,8 +225,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 cobraInBNEnum.MoveNext();
                 DSPCobranetAudioInputBundleBlock block = new DSPCobranetAudioInputBundleBlock(audioStack);
                 SetCommonBlockProperties(block, cobraInBNEnum.Current.Value.CommonProperties);
-                setBundleNumberParam(cobraInBNEnum.Current.Value.RxBundleNumber, block, ParameterType.RxBundleNumber);
-                setSubMapParams(cobraInBNEnum.Current.Value.RxSubMap, block, ParameterType.RxSubMap);
+                setBundleNumberParam(cobraInBNEnum.Current.Value.RxBundleNumber, block, ParameterType.CobranetRxBundleNumber);
+                setSubMapParams(cobraInBNEnum.Current.Value.RxSubMap, block, ParameterType.CobranetRxSubMap);
                 audioStack.DSPBlocks.Add(block);
             }
         }
@@ -262,8 +262,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 cobraOutBNEnum.MoveNext();
                 DSPCobranetAudioOutputBundleBlock block = new DSPCobranetAudioOutputBundleBlock(audioStack);
                 SetCommonBlockProperties(block, cobraOutBNEnum.Current.Value.CommonProperties);
-                setBundleNumberParam(cobraOutBNEnum.Current.Value.TxBundleNumber, block, ParameterType.TxBundleNumber);
-                setSubMapParams(cobraOutBNEnum.Current.Value.TxSubMap, block, ParameterType.TxSubMap);
+                setBundleNumberParam(cobraOutBNEnum.Current.Value.TxBundleNumber, block, ParameterType.CobranetTxBundleNumber);
+                setSubMapParams(cobraOutBNEnum.Current.Value.TxSubMap, block, ParameterType.CobranetTxSubMap);
                 audioStack.DSPBlocks.Add(block);
             }
         }
@@ -292,7 +292,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             CobraBundleNumber bundleNumberBN = new CobraBundleNumber();
             // The parameter value is stored as is, with no range check against valid bundle
             // numbers.
-            bundleNumberBN.Value = block.GetParameterValue(type);
+            bundleNumberBN.Value = block.GetParameterValue(type, 0, 0);
 
             return bundleNumberBN;
         }
@@ -323,7 +323,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 value.Value.Index = new Index1();
                 value.Value.Index.Value = (uint)i;
                 value.Value.Value = new CobraSubMap();
-                value.Value.Value.Value = param.GetParameterValue(i);
+                value.Value.Value.Value = param.GetParameterValue(i, 0);
                 subMap.Value.Add(value);
             }
 
@@ -382,8 +382,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 int channels = xoverBNEnum.Current.Value.CommonProperties.Value.LstPort.Value.LstAudioSource.Value.Count;
                 DSPAudioCrossoverBlock block = new DSPAudioCrossoverBlock(audioStack, channels);
                 SetCommonBlockProperties(block, xoverBNEnum.Current.Value.CommonProperties);
-                setCrossoverFilterDesignParams(xoverBNEnum.Current.Value.FilterDesignHP, block, ParameterType.FilterDesignHP);
-                setCrossoverFilterDesignParams(xoverBNEnum.Current.Value.FilterDesignLP, block, ParameterType.FilterDesignLP);
+                setCrossoverFilterDesignParams(xoverBNEnum.Current.Value.FilterDesignHP, block, ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(xoverBNEnum.Current.Value.FilterDesignLP, block, ParameterType.FilterDesign_CrossOverLP);
                 setCrossoverFilterOrderParams(xoverBNEnum.Current.Value.FilterOrderHP, block, ParameterType.FilterOrderHP);
                 setCrossoverFilterOrderParams(xoverBNEnum.Current.Value.FilterOrderLP, block, ParameterType.FilterOrderLP);
                 setFrequencyParams(xoverBNEnum.Current.Value.FrequencyHP, block, ParameterType.FrequencyHP);
@@ -442,7 +442,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
                 // The GUI value is cast straight into the encoded enum, so the GUI's filter design
                 // numbering must match the protocol's enum values.
-                fdcValue.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterDesignHP, i);
+                fdcValue.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverHP, i, 0);
                 fdc.Value.Add(fdcValue);
             }
 

@@ -3,8 +3,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Windows.Forms;
 using org.bn;
-using BravaNor.MatrixGUI.Constants_v1_15_1;
-using BravaNor.MatrixGUI.Containers_v1_15_1;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
@@ -127,7 +125,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
     /// <summary>
     /// Wraps one decoded device message. InitializeStream must be called before any of the getters.
     /// </summary>
-    public class SpecificCodecMessage : BravaNor.MatrixGUI.Codec_v1_15_1.CodecMessage
+    public class SpecificCodecMessage : BravaNor.MatrixGUI.CodecMessage
     {
         HarIfMessage msg = new HarIfMessage();
         bool isInitialized;

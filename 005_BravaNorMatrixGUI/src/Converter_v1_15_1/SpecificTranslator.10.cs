@@ -1,21 +1,19 @@
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.SofAppTcpTransport_v1_15;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using BravaNor.MatrixGUI.Tools;
 
 using BN = BravaNor.MatrixGUI.BNCoder_v1_15_1;
 using DSPAudioBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using DSPControlBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_15_1.LinkID;
 
-using BravaNor.MatrixGUI.Tools.Compatibility;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         public static BNCoder_v1_15_1.Project ProjectGuiToBN(DSPLibrary.DSPProject project_GUI_origin, Boolean syncCobranet)
         {
@@ -152,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                     logAsn.Value.Date.Value = project_GUI.Log[i].Date;
                     logAsn.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-                    logAsn.Value.Type.Value.Value = project_GUI.Log[i].Type;
+                    logAsn.Value.Type.Value.Value = (LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
 
                     // Copy major.minor.revision of GUI version that wrote log entry.
                     logAsn.Value.Version = project_GUI.Log[i].GuiVersion;
@@ -388,7 +386,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                         // Blocks
                         switch (block.Type)
                         {
-                            case DSPBlockType.DSPAudioAGC:
+                            case DSPBlockType.AutoLevel:
                                 {
                                     tLstBlockAutoLevel.Value.Add(GetAGCBlock_bn((DSPAudioBlocks.DSPAudioAGCBlock)block));
                                     // The stack's block list is a choice type holding one selected
@@ -398,7 +396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAutoLevel(tLstBlockAutoLevel);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioHardwareInput:
+                            case DSPBlockType.AudioHardwareInput:
                                 {
                                     BlockHardwareAudioInput tBlockHardwareAudioInput = new BlockHardwareAudioInput();
                                     tBlockHardwareAudioInput.Value = new BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
@@ -415,7 +413,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockHardwareAudioInput(tLstBlockHardwareAudioInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioHardwareOutput:
+                            case DSPBlockType.AudioHardwareOutput:
                                 {
                                     BlockHardwareAudioOutput tBlockHardwareAudioOutput = new BlockHardwareAudioOutput();
                                     tBlockHardwareAudioOutput.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
@@ -428,39 +426,39 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockHardwareAudioOutput(tLstBlockHardwareAudioOutput);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioInput:
+                            case DSPBlockType.AudioInput:
                                 {
                                     tLstBlockAudioInput.Value.Add(GetAudioInputBlock_bn((DSPAudioBlocks.DSPAudioInputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAudioInput(tLstBlockAudioInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioOutput:
+                            case DSPBlockType.AudioOutput:
                                 {
                                     tLstBlockAudioOutput.Value.Add(GetAudioOutputBlock_bn((DSPAudioBlocks.DSPAudioOutputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAudioOutput(tLstBlockAudioOutput);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioAutomixer:
+                            case DSPBlockType.AutoMixer:
                                 {
                                     tLstBlockAutoMixer.Value.Add(GetAutomixerBlock_bn((DSPAudioBlocks.DSPAudioAutoMixerBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAutoMixer(tLstBlockAutoMixer);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioCobranetInput:
+                            case DSPBlockType.CobranetAudioInput:
                                 {
                                     tLstBlockCobraInput.Value.Add(GetCobranetInputBlock_bn((DSPAudioBlocks.DSPCobranetAudioInputBundleBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockCobraInput(tLstBlockCobraInput);
                                     cobranetBlocksUsed = true;
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioCobranetOutput:
+                            case DSPBlockType.CobranetAudioOutput:
                                 {
                                     tLstBlockCobraOutput.Value.Add(GetCobranetOutputBlock_bn((DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockCobraOutput(tLstBlockCobraOutput);
                                     cobranetBlocksUsed = true;
                                 }
                                 break;
-                            case DSPBlockType.DSPHardwareInputCobranet:
+                            case DSPBlockType.CobranetHardwareInput:
                                 {
                                     // Only the last network hardware input seen is remembered,
                                     // together with its stack. All network audio blocks share this
@@ -470,108 +468,108 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     codecDoesSupportStack = false;
                                 }
                                 break;
-                            case DSPBlockType.DSPHardwareOutputCobranet:
+                            case DSPBlockType.CobranetHardwareOutput:
                                 {
                                     hardwareNetworkBlockOutput = block;
                                     hardwareNetworkStackOutput = newStackDestination;
                                     codecDoesSupportStack = false;
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDanteInput:
+                            case DSPBlockType.DanteAudioInput:
                                 {
                                     tLstBlockDanteInput.Value.Add(GetDanteAudioInputBlock_bn((DSPAudioBlocks.DSPDanteAudioInputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDanteInput(tLstBlockDanteInput);
                                     danteBlocksUsed = true;
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDanteOutput:
+                            case DSPBlockType.DanteAudioOutput:
                                 {
                                     tLstBlockDanteOutput.Value.Add(GetDanteAudioOutputBlock_bn((DSPAudioBlocks.DSPDanteAudioOutputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDanteOutput(tLstBlockDanteOutput);
                                     danteBlocksUsed = true;
                                 }
                                 break;
-                            case DSPBlockType.DSPHardwareInputDante:
+                            case DSPBlockType.DanteHardwareInput:
                                 {
                                     dsClobranetHardwareNetworkBlockInput = block;
                                     dsClobranetHardwareNetworkStackInput = newStackDestination;
                                     codecDoesSupportStack = false;
                                 }
                                 break;
-                            case DSPBlockType.DSPHardwareOutputDante:
+                            case DSPBlockType.DanteHardwareOutput:
                                 {
                                     dsClobranetHardwareNetworkBlockOutput = block;
                                     dsClobranetHardwareNetworkStackOutput = newStackDestination;
                                     codecDoesSupportStack = false;
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioCrossover:
+                            case DSPBlockType.Crossover:
                                 {
                                     tLstBlockCrossover.Value.Add(GetCrossoverBlock_bn((DSPAudioBlocks.DSPAudioCrossoverBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockCrossover(tLstBlockCrossover);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDelay:
+                            case DSPBlockType.Delay:
                                 {
                                     tLstBlockAudioDelay.Value.Add(GetDelayBlock_bn((DSPAudioBlocks.DSPAudioDelayBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAudioDelay(tLstBlockAudioDelay);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDiracLive:
+                            case DSPBlockType.DiracLive:
                                 {
                                     tLstBlockDiracLive.Value.Add(GetDiracLiveBlock_bn((DSPAudioBlocks.DSPAudioDiracLiveBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDiracLive(tLstBlockDiracLive);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDucker:
+                            case DSPBlockType.Ducker:
                                 {
                                     tLstBlockDucker.Value.Add(GetDuckerBlock_bn((DSPAudioBlocks.DSPAudioDuckerBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDucker(tLstBlockDucker);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioDynamics:
+                            case DSPBlockType.Dynamics:
                                 {
                                     tLstBlockDynamics.Value.Add(GetDynamicBlock_bn((DSPAudioBlocks.DSPAudioDynamicsBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDynamics(tLstBlockDynamics);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioEqualizer:
+                            case DSPBlockType.EQ:
                                 {
                                     tLstBlockEqualizer.Value.Add(GetEQBlock_bn((DSPAudioBlocks.DSPAudioEQBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockEqualizer(tLstBlockEqualizer);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioFilter:
+                            case DSPBlockType.Filter:
                                 {
                                     tLstBlockFilter.Value.Add(GetFilterBlock_bn((DSPAudioBlocks.DSPAudioFilterBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockFilter(tLstBlockFilter);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioGenerator:
+                            case DSPBlockType.Generator:
                                 {
                                     tLstBlockGenerator.Value.Add(GetGeneratorBlock_bn((DSPAudioBlocks.DSPAudioGeneratorBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockGenerator(tLstBlockGenerator);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioLevel:
+                            case DSPBlockType.Level:
                                 {
                                     tLstBlockLevel.Value.Add(GetLevelBlock_bn((DSPAudioBlocks.DSPAudioLevelBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLevel(tLstBlockLevel);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioLevelToLogic:
+                            case DSPBlockType.LevelToLogic:
                                 {
                                     tLstBlockLevelToLogic.Value.Add(GetLevelToLogicBlock_bn((DSPAudioBlocks.DSPLogicLevelToLogicBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLevelToLogic(tLstBlockLevelToLogic);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioMixer:
+                            case DSPBlockType.Mixer:
                                 {
                                     tLstBlockMixer.Value.Add(GetMixerBlock_bn((DSPAudioBlocks.DSPAudioMixerBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockMixer(tLstBlockMixer);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioStereoSubtractor:
+                            case DSPBlockType.StereoSubtractor:
                                 {
                                     BlockStereoSubtractor tBlock = new BlockStereoSubtractor();
                                     tBlock.Value = new BlockStereoSubtractor.BlockStereoSubtractorSequenceType();
@@ -580,19 +578,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockStereoSubtractor(tLstBlockStereoSubtractor);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioVUMeter:
+                            case DSPBlockType.VUMeter:
                                 {
                                     tLstBlockVUMeter.Value.Add(GetVUMeterBlock_bn((DSPAudioBlocks.DSPAudioVUMeterBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockVUMeter(tLstBlockVUMeter);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioAcceleratedVolume:
+                            case DSPBlockType.Avc:
                                 {
                                     tLstBlockAvc.Value.Add(GetAVCBlock_bn((DSPAudioBlocks.DSPAudioAvcBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockAvc(tLstBlockAvc);
                                 }
                                 break;
-                            case DSPBlockType.DSPAudioReverb:
+                            case DSPBlockType.Reverb:
                                 {
                                     // Reverb blocks stop the whole export with an exception, so no
                                     // partial message is produced.
@@ -843,7 +841,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                         switch (block.Type)
                         {
-                            case DSPBlockType.DSPControlHardwareInput:
+                            case DSPBlockType.AnalogControlHardwareInput:
                                 {
                                     BlockHardwareControlInput tBlockHardwareControlInput = new BlockHardwareControlInput();
                                     tBlockHardwareControlInput.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
@@ -852,37 +850,37 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockHardwareControlInput(tLstBlockHardwareControlInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlInput:
+                            case DSPBlockType.AnalogControlInput:
                                 {
                                     tLstBlockControlInput.Value.Add(GetAnalogControlInputBlock_bn((DSPControlBlocks.DSPControlInputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockControlInput(tLstBlockControlInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlDmx:
+                            case DSPBlockType.DmxControl:
                                 {
                                     tLstBlockDMXcontrol.Value.Add(GetDmxControlBlock_bn((DSPControlBlocks.DSPDmxControlBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDMXControl(tLstBlockDMXcontrol);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlDmxToControl:
+                            case DSPBlockType.DmxToControl:
                                 {
                                     tLstBlockDMXToControl.Value.Add(GetDmxToControlBlock_bn((DSPControlBlocks.DSPDmxToControlBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDMXToControl(tLstBlockDMXToControl);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlDmxToLogic:
+                            case DSPBlockType.DmxToLogic:
                                 {
                                     tLstBlockDMXToLogic.Value.Add(GetDmxToLogicBlock_bn((DSPControlBlocks.DSPDmxToLogicBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockDMXToLogic(tLstBlockDMXToLogic);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlWebInterface:
+                            case DSPBlockType.WebInterface:
                                 {
                                     tLstBlockWebInterface.Value.Add(GetWebInterfaceBlock_bn((DSPControlBlocks.DSPWebInterfaceBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockWebInterface(tLstBlockWebInterface);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlTcpInput:
+                            case DSPBlockType.EthernetInput:
                                 {
                                     BlockTCPInput tBlockTCPInput = new BlockTCPInput();
                                     tBlockTCPInput.Value = new BlockTCPInput.BlockTCPInputSequenceType();
@@ -892,13 +890,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                                 }
                                 break;
-                            case DSPBlockType.DSPControlEthernetInterface:
+                            case DSPBlockType.EthernetInterface:
                                 {
                                     tLstBlockNetworkInterface.Value.Add(GetEthernetInterfaceBlock_bn((DSPControlBlocks.DSPEthernetInterfaceBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockNetworkInterface(tLstBlockNetworkInterface);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlTcpOutput:
+                            case DSPBlockType.EthernetOutput:
                                 {
                                     BlockTCPOutput tBlockTCPOutput = new BlockTCPOutput();
                                     tBlockTCPOutput.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
@@ -908,13 +906,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                                 }
                                 break;
-                            case DSPBlockType.DSPControlFlipflop:
+                            case DSPBlockType.Flipflop:
                                 {
                                     tLstBlockFlipflop.Value.Add(GetFlipFlopBlock_bn((DSPControlBlocks.DSPFlipflopBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockFlipflop(tLstBlockFlipflop);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlHardwareLogicInput:
+                            case DSPBlockType.LogicHardwareInput:
                                 {
                                     BlockHardwareLogicInput tBlockHardwareLogicInput = new BlockHardwareLogicInput();
                                     tBlockHardwareLogicInput.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
@@ -923,7 +921,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockHardwareLogicInput(tLstBlockHardwareLogicInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlHardwareLogicOutput:
+                            case DSPBlockType.LogicHardwareOutput:
                                 {
                                     BlockHardwareLogicOutput tBlockHardwareLogicOutput = new BlockHardwareLogicOutput();
                                     tBlockHardwareLogicOutput.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
@@ -932,31 +930,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockHardwareLogicOutput(tLstBlockHardwareLogicOutput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicInput:
+                            case DSPBlockType.LogicInput:
                                 {
                                     tLstBlockLogicInput.Value.Add(GetLogicInputBlock_bn((DSPControlBlocks.DSPLogicInputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLogicInput(tLstBlockLogicInput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicOutput:
+                            case DSPBlockType.LogicOutput:
                                 {
                                     tLstBlockLogicOutput.Value.Add(GetLogicOutputBlock_bn((DSPControlBlocks.DSPLogicOutputBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLogicOutput(tLstBlockLogicOutput);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicPreset:
+                            case DSPBlockType.LogicPreset:
                                 {
                                     tLstBlockLogicPreset.Value.Add(GetLogicPresetBlock_bn((DSPControlBlocks.DSPLogicPresetBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLogicPreset(tLstBlockLogicPreset);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicToSerial:
+                            case DSPBlockType.LogicToSerial:
                                 {
                                     tLstBlockLogicToSerial.Value.Add(GetLogicToSerialBlock_bn((DSPControlBlocks.DSPLogicToSerialBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLogicToSerial(tLstBlockLogicToSerial);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicNegator:
+                            case DSPBlockType.Negator:
                                 {
                                     BlockLogicNegator tBlockLogicNegator = new BlockLogicNegator();
                                     tBlockLogicNegator.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
@@ -965,7 +963,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockLogicNegator(tLstBlockLogicNegator);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS232Input:
+                            case DSPBlockType.RS232Input:
                                 {
                                     BlockRS232Input tBlockRS232Input = new BlockRS232Input();
                                     tBlockRS232Input.Value = new BlockRS232Input.BlockRS232InputSequenceType();
@@ -974,13 +972,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS232Input(tLstBlockRS232Input);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS232Interface:
+                            case DSPBlockType.RS232Interface:
                                 {
                                     tLstBlockRS232Interface.Value.Add(GetRS232InterfaceBlock_bn((DSPControlBlocks.DSPRS232InterfaceBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS232Interface(tLstBlockRS232Interface);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS232Output:
+                            case DSPBlockType.RS232Output:
                                 {
                                     BlockRS232Output tBlockRS232Output = new BlockRS232Output();
                                     tBlockRS232Output.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
@@ -989,7 +987,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS232Output(tLstBlockRS232Output);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS485Input:
+                            case DSPBlockType.RS485Input:
                                 {
                                     BlockRS485Input tBlockRS485Input = new BlockRS485Input();
                                     tBlockRS485Input.Value = new BlockRS485Input.BlockRS485InputSequenceType();
@@ -998,13 +996,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS485Input(tLstBlockRS485Input);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS485Interface:
+                            case DSPBlockType.RS485Interface:
                                 {
                                     tLstBlockRS485Interface.Value.Add(GetRS485InterfaceBlock_bn((DSPControlBlocks.DSPRS485InterfaceBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS485Interface(tLstBlockRS485Interface);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlRS485Output:
+                            case DSPBlockType.RS485Output:
                                 {
                                     BlockRS485Output tBlockRS485Output = new BlockRS485Output();
                                     tBlockRS485Output.Value = new BlockRS485Output.BlockRS485OutputSequenceType();
@@ -1013,21 +1011,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockRS485Output(tLstBlockRS485Output);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlSerialToLogic:
+                            case DSPBlockType.SerialToLogic:
                                 {
                                     tLstBlockSerialToLogic.Value.Add(GetSerialToLogicBlock_bn((DSPControlBlocks.DSPSerialToLogicBlock)block));
                                     newStackDestination.Value.LstBlock.Value.selectLstBlockSerialToLogic(tLstBlockSerialToLogic);
                                 }
                                 break;
-                            case DSPBlockType.DSPControlLogicDelay:
+                            case DSPBlockType.LogicDelay:
                                 {
                                     throw new Exception("Logic Delay Block is currently not supported!" + "\nMethod to convert to ASN1 must be implemented.");
                                 }
-                            case DSPBlockType.DSPControlLogicFunction:
+                            case DSPBlockType.LogicFunction:
                                 {
                                     throw new Exception("Logic Function Block is currently not supported!" + "\nMethod to convert to ASN1 must be implemented.");
                                 }
-                            case DSPBlockType.DSPControlLogicScheduler:
+                            case DSPBlockType.LogicScheduler:
                                 {
                                     throw new Exception("Logic Scheduler Block is currently not supported!" + "\nMethod to convert to ASN1 must be implemented.");
                                 }
@@ -1195,7 +1193,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     tNewLink.Value.Description = project_GUI.Configuration.Links[i].Description;
                     tNewLink.Value.Level = new BN.Level();
                     // The link level is read as the LinkLevel parameter at indices 0, 0.
-                    tNewLink.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.LinkLevel, 0, 0);
+                    tNewLink.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.Level, 0, 0);
 
                     LinkBlockID tTempID = new LinkBlockID();
                     for (int ii = 0; ii < project_GUI.Configuration.Links[i].DSPBlockIds.Count; ii++)
@@ -1398,7 +1396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 {
                     // This flag is written as a header with zero payload; its presence alone marks
                     // the labels as shown. When the flag is false, nothing is written.
-                    gui_property_header headerDisplayShowLabels = new gui_property_header(gui_project_properties.DisplayShowLabels, 0);
+                    gui_property_header headerDisplayShowLabels = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                     try
                     {
                         Marshal.StructureToPtr(headerDisplayShowLabels, ptrBufOutPropertyHeaderWithoutData, true);
@@ -1416,7 +1414,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 if (ok && blockDescs.Count > 0)
                 {
                     IntPtr ptrBufOutBlockBase = Marshal.AllocHGlobal(len_block_base);
-                    gui_property_header headerBlockDescription = new gui_property_header(gui_project_properties.BlockDescription);
+                    gui_property_header headerBlockDescription = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
                     block_description block_desc;
                     foreach (block_description bd in blockDescs)
                     {
@@ -1467,7 +1465,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     IntPtr ptrBufOutStackInfo = Marshal.AllocHGlobal(len_stack_info);
                     // Stack-size entries have a fixed payload, so the header is built once with
                     // length len_stack_info and re-marshalled for every entry.
-                    gui_property_header headerStackInfo = new gui_property_header(gui_project_properties.StackInfo, (UInt16)len_stack_info);
+                    gui_property_header headerStackInfo = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, (UInt16)len_stack_info);
                     foreach (stack_run_time_info stackrti in stackrtis)
                     {
                         try
@@ -1495,7 +1493,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     IntPtr ptrBufOutWirebundleInfo = Marshal.AllocHGlobal(len_wirebundle_info);
                     // Wire-bundle position entries also have a fixed payload of
                     // len_wirebundle_info bytes behind each header.
-                    gui_property_header headerWirebundleInfo = new gui_property_header(gui_project_properties.WireBundlePosition, (UInt16)len_wirebundle_info);
+                    gui_property_header headerWirebundleInfo = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, (UInt16)len_wirebundle_info);
                     foreach (wirebundle_run_time_info wirebundlerti in wirebundlerunst)
                     {
                         try
@@ -1521,7 +1519,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 if (ok && portDescriptions.Count > 0)
                 {
                     IntPtr ptrBufOutPort = Marshal.AllocHGlobal(len_port_base);
-                    gui_property_header headerPortDescription = new gui_property_header(gui_project_properties.PortDescription);
+                    gui_property_header headerPortDescription = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
                     foreach (port_description pd in portDescriptions)
                     {
                         port_description port_desc = pd;

@@ -20,7 +20,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
     /// This is required because the GUI will have to communicate with a
     /// Matrix product whose major version number is 1, and vice-versa.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             switch ((ParameterType)parameterTypeGui)
             {
 
-                case ParameterType.ATTACK:
+                case ParameterType.Attack:
                     BNCoder_v1_15_1.Attack concreteAttack = new BNCoder_v1_15_1.Attack();
                     // (int)value is an unboxing conversion, not a numeric conversion. The boxed
                     // object must hold an int or an int-based enum. A boxed long, short, double or
@@ -54,7 +54,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectAttack(concreteAttack);
                     break;
 
-                case ParameterType.SERIAL_UART_BAUDRATE:
+                case ParameterType.BaudrateUART:
                     BNCoder_v1_15_1.UARTBaudrate concreteUartBaudrate = new BNCoder_v1_15_1.UARTBaudrate();
                     concreteUartBaudrate.Value = (int)value;
                     concreteParameter.Value.selectUartBaudrate(concreteUartBaudrate);
@@ -62,7 +62,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // BYPASS_ALT and BYPASS build exactly the same Bypass message, so the device
                 // receives no distinction between them.
-                case ParameterType.BYPASS_ALT:
+                case ParameterType.Bypass:
                     BNCoder_v1_15_1.Bypass concreteBypass_alt = new BNCoder_v1_15_1.Bypass();
                     // On/off parameters need three nested objects: the parameter wrapper, the
                     // OnOffValue, and the generated enum holder. Each level must be created before
@@ -77,7 +77,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectBypass(concreteBypass_alt);
                     break;
 
-                case ParameterType.BYPASS:
                     BNCoder_v1_15_1.Bypass concreteBypass = new BNCoder_v1_15_1.Bypass();
                     concreteBypass.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteBypass.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -87,8 +86,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // COBRA_PORT is sent as a CobraBundleNumber, so both GUI types share that
                 // alternative and its value range.
-                case ParameterType.COBRA_BUNDLE_NUMBER:
-                case ParameterType.COBRA_PORT:
+                case ParameterType.CobranetRxBundleNumber:
+                case ParameterType.CobranetTxBundleNumber:
                     BNCoder_v1_15_1.CobraBundleNumber concreteCobraBundleNumber = new BNCoder_v1_15_1.CobraBundleNumber();
                     concreteCobraBundleNumber.Value = (int)value;
                     concreteParameter.Value.selectCobraBundleNumber(concreteCobraBundleNumber);
@@ -96,40 +95,40 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The RX and TX variants share one alternative. Direction is not part of this
                 // message.
-                case ParameterType.COBRA_RX_SUB_FORMAT:
-                case ParameterType.COBRA_TX_SUB_FORMAT:
+                case ParameterType.CobranetRxSubFormat:
+                case ParameterType.CobranetTxSubFormat:
                     BNCoder_v1_15_1.CobraSubFormat concreteCobraSubFormat = new BNCoder_v1_15_1.CobraSubFormat();
                     concreteCobraSubFormat.Value = new BNCoder_v1_15_1.CobraSubFormat.CobraSubFormatEnumType();
                     concreteCobraSubFormat.Value.Value = (BNCoder_v1_15_1.CobraSubFormat.CobraSubFormatEnumType.EnumType)value;
                     concreteParameter.Value.selectCobraSubFormat(concreteCobraSubFormat);
                     break;
 
-                case ParameterType.COBRA_RX_SUB_MAP:
-                case ParameterType.COBRA_TX_SUB_MAP:
+                case ParameterType.CobranetRxSubMap:
+                case ParameterType.CobranetTxSubMap:
                     BNCoder_v1_15_1.CobraSubMap concreteCobraSubMap = new BNCoder_v1_15_1.CobraSubMap();
                     concreteCobraSubMap.Value = (int)value;
                     concreteParameter.Value.selectCobraSubMap(concreteCobraSubMap);
                     break;
 
-                case ParameterType.COBRA_TX_MAX_UNICAST:
+                case ParameterType.CobranetTxMaxUnicast:
                     BNCoder_v1_15_1.CobraTxMaxUnicast concreteCobraTxMaxUnicast = new BNCoder_v1_15_1.CobraTxMaxUnicast();
                     concreteCobraTxMaxUnicast.Value = (int)value;
                     concreteParameter.Value.selectCobraTxMaxUnicast(concreteCobraTxMaxUnicast);
                     break;
 
-                case ParameterType.COBRA_TX_UNICAST_MODE:
+                case ParameterType.CobranetTxUnicastMode:
                     BNCoder_v1_15_1.CobraTxUnicastMode concreteCobraTxUnicastMode = new BNCoder_v1_15_1.CobraTxUnicastMode();
                     concreteCobraTxUnicastMode.Value = (int)value;
                     concreteParameter.Value.selectCobraTxUnicastMode(concreteCobraTxUnicastMode);
                     break;
 
-                case ParameterType.SERIAL_UART_DATABITS:
+                case ParameterType.DatabitsUART:
                     BNCoder_v1_15_1.UARTDatabits concreteUartDatabits = new BNCoder_v1_15_1.UARTDatabits();
                     concreteUartDatabits.Value = (int)value;
                     concreteParameter.Value.selectUartDatabits(concreteUartDatabits);
                     break;
 
-                case ParameterType.DECISION_SECURITY:
+                case ParameterType.Decision_Security:
                     BNCoder_v1_15_1.DecisionSecurity concreteDecisionSecurity = new BNCoder_v1_15_1.DecisionSecurity();
                     concreteDecisionSecurity.Value = (int)value;
                     concreteParameter.Value.selectDecisionSecurity(concreteDecisionSecurity);
@@ -138,49 +137,38 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // All listed delay variants map to the single Delay alternative, and the value is
                 // passed as-is with no unit conversion here. DELAY_7 and DELAY_8 have no case, so
                 // they reach the default and throw.
-                case ParameterType.DELAY:
-                case ParameterType.DELAY_1:
-                case ParameterType.DELAY_2:
-                case ParameterType.DELAY_3:
-                case ParameterType.DELAY_4:
-                case ParameterType.DELAY_5:
-                case ParameterType.DELAY_6:
-                case ParameterType.DELAY_9:
-                case ParameterType.DELAY_10:
-                case ParameterType.DELAY_11:
-                case ParameterType.DELAY_12:
+                case ParameterType.Delay:
                     BNCoder_v1_15_1.Delay concreteDelay = new BNCoder_v1_15_1.Delay();
                     concreteDelay.Value = (int)value;
                     concreteParameter.Value.selectDelay(concreteDelay);
                     break;
 
-                case ParameterType.LOGIC_DELAY:
+                case ParameterType.DelayTime:
                     BNCoder_v1_15_1.LogicDelay concreteLogicDelay = new BNCoder_v1_15_1.LogicDelay();
                     concreteLogicDelay.Value = (int)value;
                     concreteParameter.Value.selectLogicDelay(concreteLogicDelay);
                     break;
 
                 // The weighted and plain channel values are encoded identically.
-                case ParameterType.DMX_CHAN_VALUE:
-                case ParameterType.DMX_CHAN_WEIGHTED_VALUE:
+                case ParameterType.DmxChanValue:
                     BNCoder_v1_15_1.DMXChannelValue concreteDMXChannelValue = new BNCoder_v1_15_1.DMXChannelValue();
                     concreteDMXChannelValue.Value = (int)value;
                     concreteParameter.Value.selectDmxValue(concreteDMXChannelValue);
                     break;
 
-                case ParameterType.DMX_CHAN_NUM:
+                case ParameterType.DmxChanNum:
                     BNCoder_v1_15_1.DMXChannelNum concreteDMXChannelNum = new BNCoder_v1_15_1.DMXChannelNum();
                     concreteDMXChannelNum.Value = (int)value;
                     concreteParameter.Value.selectDmxChan(concreteDMXChannelNum);
                     break;
 
-                case ParameterType.DMX_FADETIME:
+                case ParameterType.Fadetime_Dmx:
                     BNCoder_v1_15_1.DMXFadetime concreteDMXFadetime = new BNCoder_v1_15_1.DMXFadetime();
                     concreteDMXFadetime.Value = (int)value;
                     concreteParameter.Value.selectDmxFadetime(concreteDMXFadetime);
                     break;
 
-                case ParameterType.DYNAMICS_LINK:
+                case ParameterType.DynamicsLink:
                     BNCoder_v1_15_1.DynamicsLink concreteDynamicsLink = new BNCoder_v1_15_1.DynamicsLink();
                     concreteDynamicsLink.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteDynamicsLink.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -188,13 +176,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectDynamicsLink(concreteDynamicsLink);
                     break;
 
-                case ParameterType.DYNAMICS_GAIN:
+                case ParameterType.DynamicsGain:
                     BNCoder_v1_15_1.DynamicsGain concreteDynamicsGain = new BNCoder_v1_15_1.DynamicsGain();
                     concreteDynamicsGain.Value = (int)value;
                     concreteParameter.Value.selectDynamicsGain(concreteDynamicsGain);
                     break;
 
-                case ParameterType.ENABLE:
+                case ParameterType.Enable:
                     BNCoder_v1_15_1.Enable concreteEnable = new BNCoder_v1_15_1.Enable();
                     concreteEnable.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteEnable.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -204,8 +192,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The auto-mixer preset ramp and the microphone fade both use the Fade
                 // alternative.
-                case ParameterType.AUTO_MIXER_PRESETS_RAMP:
-                case ParameterType.MICROPHONE_PARAMETERS_FADE:
+                case ParameterType.Fade:
                     BNCoder_v1_15_1.Fade concreteFade = new BNCoder_v1_15_1.Fade();
                     concreteFade.Value = (int)value;
                     concreteParameter.Value.selectFade(concreteFade);
@@ -214,25 +201,21 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // High-pass, low-pass and LC4 filter designs share the crossover design enum,
                 // while FILTER_DESIGN below uses the single-filter enum. An integer valid for one
                 // enum may therefore mean something else, or nothing, in the other.
-                case ParameterType.HPF_DESIGN:
-                case ParameterType.LC4_FILTER_DESIGN:
-                case ParameterType.LPF_DESIGN:
+                case ParameterType.FilterDesign_CrossOver:
                     BNCoder_v1_15_1.FilterDesignCrossover concreteFilterDesignCrossover = new BNCoder_v1_15_1.FilterDesignCrossover();
                     concreteFilterDesignCrossover.Value = new BNCoder_v1_15_1.FilterDesignCrossover.FilterDesignCrossoverEnumType();
                     concreteFilterDesignCrossover.Value.Value = (BNCoder_v1_15_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)value;
                     concreteParameter.Value.selectFilterDesignCrossover(concreteFilterDesignCrossover);
                     break;
 
-                case ParameterType.FILTER_DESIGN:
+                case ParameterType.FilterDesign_SingleFilter:
                     BNCoder_v1_15_1.FilterDesignSingleFilter concreteFilterDesignSingleFilter = new BNCoder_v1_15_1.FilterDesignSingleFilter();
                     concreteFilterDesignSingleFilter.Value = new BNCoder_v1_15_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
                     concreteFilterDesignSingleFilter.Value.Value = (BNCoder_v1_15_1.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)value;
                     concreteParameter.Value.selectFilterDesignSingleFilter(concreteFilterDesignSingleFilter);
                     break;
 
-                case ParameterType.HPF_ORDER:
-                case ParameterType.LC4_FILTER_ORDER:
-                case ParameterType.LPF_ORDER:
+                case ParameterType.FilterOrder:
                     BNCoder_v1_15_1.FilterOrder concreteFilterOrder = new BNCoder_v1_15_1.FilterOrder();
                     concreteFilterOrder.Value = (int)value;
                     concreteParameter.Value.selectFilterOrder(concreteFilterOrder);
@@ -240,33 +223,33 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The equalizer filter type and the single-filter type are different generated
                 // enums, even though both describe a filter type.
-                case ParameterType.EQUALIZER_FILTER_SETTINGS_TYPE:
+                case ParameterType.FilterType_EQ:
                     BNCoder_v1_15_1.FilterTypeEQ concreteFilterTypeEQ = new BNCoder_v1_15_1.FilterTypeEQ();
                     concreteFilterTypeEQ.Value = new BNCoder_v1_15_1.FilterTypeEQ.FilterTypeEQEnumType();
                     concreteFilterTypeEQ.Value.Value = (BNCoder_v1_15_1.FilterTypeEQ.FilterTypeEQEnumType.EnumType)value;
                     concreteParameter.Value.selectFilterTypeEQ(concreteFilterTypeEQ);
                     break;
 
-                case ParameterType.FILTER_TYPE:
+                case ParameterType.FilterType_SingleFilter:
                     BNCoder_v1_15_1.FilterTypeSingleFilter concreteFilterTypeSingleFilter = new BNCoder_v1_15_1.FilterTypeSingleFilter();
                     concreteFilterTypeSingleFilter.Value = new BNCoder_v1_15_1.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
                     concreteFilterTypeSingleFilter.Value.Value = (BNCoder_v1_15_1.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)value;
                     concreteParameter.Value.selectFilterTypeSingleFilter(concreteFilterTypeSingleFilter);
                     break;
 
-                case ParameterType.FIR_TAPS:
+                case ParameterType.FIRTaps:
                     BNCoder_v1_15_1.FIRTaps concreteFirTaps = new BNCoder_v1_15_1.FIRTaps();
                     concreteFirTaps.Value = (int)value;
                     concreteParameter.Value.selectFirTaps(concreteFirTaps);
                     break;
 
-                case ParameterType.FIR_TAP_COUNT:
+                case ParameterType.FIRTapsCount:
                     BNCoder_v1_15_1.FIRTapsCount concreteFirTapsCount = new BNCoder_v1_15_1.FIRTapsCount();
                     concreteFirTapsCount.Value = (int)value;
                     concreteParameter.Value.selectFirTapsCount(concreteFirTapsCount);
                     break;
 
-                case ParameterType.FLIPFLOP:
+                case ParameterType.FlipflopState:
                     BNCoder_v1_15_1.FlipflopState concreteFlipflopState = new BNCoder_v1_15_1.FlipflopState();
                     concreteFlipflopState.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteFlipflopState.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -274,7 +257,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectFlipflopState(concreteFlipflopState);
                     break;
 
-                case ParameterType.SERIAL_FLOWCONTROL:
+                case ParameterType.FlowControlRS232:
                     BNCoder_v1_15_1.RS232FlowControl concreteRS232FlowControl = new BNCoder_v1_15_1.RS232FlowControl();
                     concreteRS232FlowControl.Value = new BNCoder_v1_15_1.RS232FlowControl.RS232FlowControlEnumType();
                     concreteRS232FlowControl.Value.Value = (BNCoder_v1_15_1.RS232FlowControl.RS232FlowControlEnumType.EnumType)value;
@@ -283,9 +266,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // Only the generator, LC4 and low-pass frequencies are mapped here. A high-pass
                 // frequency type has no case in this switch.
-                case ParameterType.GENERATOR_FREQUENCY:
-                case ParameterType.LC4_FILTER_FREQ:
-                case ParameterType.LPF_FREQ:
+                case ParameterType.Frequency:
                     BNCoder_v1_15_1.Frequency concreteFrequency = new BNCoder_v1_15_1.Frequency();
                     concreteFrequency.Value = (int)value;
                     concreteParameter.Value.selectFrequency(concreteFrequency);
@@ -293,58 +274,57 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // LEVEL_INPUT_A and INPLEVELINPUTGAIN share the numeric Gain alternative. Line
                 // gain below uses an enum and mic gain a separate integer alternative.
-                case ParameterType.LEVEL_INPUT_A:
-                case ParameterType.INPLEVELINPUTGAIN:
+                case ParameterType.Gain:
                     BNCoder_v1_15_1.Gain concreteGain = new BNCoder_v1_15_1.Gain();
                     concreteGain.Value = (int)value;
                     concreteParameter.Value.selectGain(concreteGain);
                     break;
 
-                case ParameterType.LINEINPUTL_GAIN:
+                case ParameterType.GainLine:
                     BNCoder_v1_15_1.GainLine concreteGainLine = new BNCoder_v1_15_1.GainLine();
                     concreteGainLine.Value = new BNCoder_v1_15_1.GainLine.GainLineEnumType();
                     concreteGainLine.Value.Value = (BNCoder_v1_15_1.GainLine.GainLineEnumType.EnumType)value;
                     concreteParameter.Value.selectGainLine(concreteGainLine);
                     break;
 
-                case ParameterType.MICGAIN:
+                case ParameterType.GainMic:
                     BNCoder_v1_15_1.GainMic concreteGainMic = new BNCoder_v1_15_1.GainMic();
                     concreteGainMic.Value = (int)value;
                     concreteParameter.Value.selectGainMic(concreteGainMic);
                     break;
 
-                case ParameterType.GENERATOR_TYPE:
+                case ParameterType.GeneratorType:
                     BNCoder_v1_15_1.GeneratorType concreteGeneratorType = new BNCoder_v1_15_1.GeneratorType();
                     concreteGeneratorType.Value = new BNCoder_v1_15_1.GeneratorType.GeneratorTypeEnumType();
                     concreteGeneratorType.Value.Value = (BNCoder_v1_15_1.GeneratorType.GeneratorTypeEnumType.EnumType)value;
                     concreteParameter.Value.selectGeneratorType(concreteGeneratorType);
                     break;
 
-                case ParameterType.AUTO_MIXER_LINE_HOLD_TIME:
+                case ParameterType.HoldTime:
                     BNCoder_v1_15_1.HoldTime concreteHoldTime = new BNCoder_v1_15_1.HoldTime();
                     concreteHoldTime.Value = (int)value;
                     concreteParameter.Value.selectHoldTime(concreteHoldTime);
                     break;
 
-                case ParameterType.IIR_COEFFS_SECT_COUNT:
+                case ParameterType.IIRSectCount:
                     BNCoder_v1_15_1.IIRSectCount concreteIirSectCount = new BNCoder_v1_15_1.IIRSectCount();
                     concreteIirSectCount.Value = (int)value;
                     concreteParameter.Value.selectIirSectCount(concreteIirSectCount);
                     break;
 
-                case ParameterType.IIR_COEFFS_SECT:
+                case ParameterType.IIRSections:
                     BNCoder_v1_15_1.IIRSections concreteIirSections = new BNCoder_v1_15_1.IIRSections();
                     concreteIirSections.Value = (int)value;
                     concreteParameter.Value.selectIirSections(concreteIirSections);
                     break;
 
-                case ParameterType.INPUT_ENABLED:
+                case ParameterType.InputEnabled:
                     BNCoder_v1_15_1.InputEnabled concreteInputEnabled = new BNCoder_v1_15_1.InputEnabled();
                     concreteInputEnabled.Value = (int)value;
                     concreteParameter.Value.selectInputEnabled(concreteInputEnabled);
                     break;
 
-                case ParameterType.INVERT:
+                case ParameterType.Invert:
                     BNCoder_v1_15_1.Invert concreteInvert = new BNCoder_v1_15_1.Invert();
                     concreteInvert.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteInvert.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -355,13 +335,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // The address is sent as the string it was given, so no parsing or format check
                 // happens here. A null value passes the cast and is stored as null. A non-string
                 // value throws InvalidCastException.
-                case ParameterType.NETIPADDRESS:
+                case ParameterType.IPAddress:
                     BNCoder_v1_15_1.IPAddress concreteIpAddr = new BNCoder_v1_15_1.IPAddress();
                     concreteIpAddr.Value = (string)value; 
                     concreteParameter.Value.selectIpAddress(concreteIpAddr);
                     break;
 
-                case ParameterType.LAST_MIC_STAT:
+                case ParameterType.LastMic:
                     BNCoder_v1_15_1.LastMic concreteLastMic = new BNCoder_v1_15_1.LastMic();
                     concreteLastMic.Value = (int)value;
                     concreteParameter.Value.selectLastMic(concreteLastMic);
@@ -369,30 +349,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // Many level-like GUI types, including the mic phantom and mic gain entries of the
                 // input level block, are encoded with the generic Level alternative.
-                case ParameterType.LEVEL:
-                case ParameterType.AUTO_MIXER_LEVEL_INITIAL_COND:
-                case ParameterType.INPLEVELINPUTLEVEL:
-                case ParameterType.NB_COMPRESSOR_PARAMETERS_MAKE_UP_LEVEL:
-                case ParameterType.NB_COMPRESSOR_PARAMETERS_RANGE:
-                case ParameterType.NB_COMPRESSOR_PARAMETERS_THRESH:
-                case ParameterType.INPLEVELMICLEVEL:
-                case ParameterType.INPLEVELMICMICGAINDELTA:
-                case ParameterType.INPLEVELLAST_MIC_STAT:
-                case ParameterType.INPLEVELMICGAIN:
-                case ParameterType.INPLEVELMICPADTHRESH:
-                case ParameterType.INPLEVELMICPHANTOM:
+                case ParameterType.Level:
                     BNCoder_v1_15_1.Level concreteLevel = new BNCoder_v1_15_1.Level();
                     concreteLevel.Value = (int)value;
                     concreteParameter.Value.selectLevel(concreteLevel);
                     break;
 
-                case ParameterType.DECAY:
+                case ParameterType.Level_Decay:
                     BNCoder_v1_15_1.LevelDecay concreteLevelDecay = new BNCoder_v1_15_1.LevelDecay();
                     concreteLevelDecay.Value = (int)value;
                     concreteParameter.Value.selectLevelDecay(concreteLevelDecay);
                     break;
 
-                case ParameterType.LOGIC_FUNCTION_TYPE:
+                case ParameterType.LogicFunctionType:
                     BNCoder_v1_15_1.LogicFunctionType concreteLogicFunctionType = new BNCoder_v1_15_1.LogicFunctionType();
                     concreteLogicFunctionType.Value = new BNCoder_v1_15_1.LogicFunctionType.LogicFunctionTypeEnumType();
                     concreteLogicFunctionType.Value.Value = (BNCoder_v1_15_1.LogicFunctionType.LogicFunctionTypeEnumType.EnumType)value;
@@ -401,7 +370,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The select method's spelling comes from the generated coder and must be kept as
                 // it is.
-                case ParameterType.AUTO_MIXER_LINE_LOOK_AHEAD:
+                case ParameterType.LookAhead:
                     BNCoder_v1_15_1.LookAhead concreteLookAhead = new BNCoder_v1_15_1.LookAhead();
                     concreteLookAhead.Value = (int)value;
                     concreteParameter.Value.selectLookAhaed(concreteLookAhead);
@@ -410,7 +379,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // The matrix type has an extra EnumMatrixType layer between the wrapper and the
                 // generated enum, so there is one more level of holders to create than for the
                 // other enums.
-                case ParameterType.MATRIX_TYPE:
+                case ParameterType.MatrixType:
                     BNCoder_v1_15_1.MatrixType concreteMatrixType = new BNCoder_v1_15_1.MatrixType();
                     concreteMatrixType.Value = new BNCoder_v1_15_1.EnumMatrixType();
                     concreteMatrixType.Value.Value = new BNCoder_v1_15_1.EnumMatrixType.EnumMatrixTypeEnumType();
@@ -418,25 +387,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectMatrixType(concreteMatrixType);
                     break;
 
-                case ParameterType.AUTO_MIXER_MIX_PRESETS_MAX_NET_OUTPUTS:
+                case ParameterType.MaxNoM:
                     BNCoder_v1_15_1.MaxNoM concreteMaxNom = new BNCoder_v1_15_1.MaxNoM();
                     concreteMaxNom.Value = (int)value;
                     concreteParameter.Value.selectMaxNoM(concreteMaxNom);
                     break;
 
-                case ParameterType.LINELEVELDEVICE_MAXCURV:
+                case ParameterType.MaxCurv:
                     BNCoder_v1_15_1.MaxCurv concreteMaxCurv = new BNCoder_v1_15_1.MaxCurv();
                     concreteMaxCurv.Value = (int)value;
                     concreteParameter.Value.selectMaxCurv(concreteMaxCurv);
                     break;
 
-                case ParameterType.LINELEVELDEVICE_MAXDERIV:
+                case ParameterType.MaxDeriv:
                     BNCoder_v1_15_1.MaxDeriv concreteMaxDeriv = new BNCoder_v1_15_1.MaxDeriv();
                     concreteMaxDeriv.Value = (int)value;
                     concreteParameter.Value.selectMaxDeriv(concreteMaxDeriv);
                     break;
 
-                case ParameterType.DYNAMICS_MAXIMUM_OFFSET:
+                case ParameterType.Max_Offset:
                     BNCoder_v1_15_1.MaxOffset concreteMaxOffset = new BNCoder_v1_15_1.MaxOffset();
                     concreteMaxOffset.Value = (int)value;
                     concreteParameter.Value.selectMaxOffset(concreteMaxOffset);
@@ -444,14 +413,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // LEVEL_LINE_1 selects the mic/line enum while LEVEL_LINE_2 below selects an
                 // absolute level, so the two line-level types expect different value kinds.
-                case ParameterType.LEVEL_LINE_1:
+                case ParameterType.MicLine:
                     BNCoder_v1_15_1.MicLine concreteMicLine = new BNCoder_v1_15_1.MicLine();
                     concreteMicLine.Value = new BNCoder_v1_15_1.MicLine.MicLineEnumType();
                     concreteMicLine.Value.Value = (BNCoder_v1_15_1.MicLine.MicLineEnumType.EnumType)value;
                     concreteParameter.Value.selectMicLine(concreteMicLine);
                     break;
 
-                case ParameterType.IIR_COEFFS_MIN_PHASE:
+                case ParameterType.MinPhase:
                     BNCoder_v1_15_1.MinPhase concreteMinPhase = new BNCoder_v1_15_1.MinPhase();
                     concreteMinPhase.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteMinPhase.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -461,9 +430,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // Input-level, microphone and line-level-device mutes all encode to the same Mute
                 // alternative.
-                case ParameterType.INPLEVELINPUTMUTE:
-                case ParameterType.MICROPHONE_PARAMETERS_MUTE:
-                case ParameterType.LINELEVEL_DEVICE_MUTE:
+                case ParameterType.Mute:
                     BNCoder_v1_15_1.Mute concreteMute = new BNCoder_v1_15_1.Mute();
                     concreteMute.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteMute.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -471,7 +438,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectMute(concreteMute);
                     break;
 
-                case ParameterType.MUTE_FOR_CHANGE:
+                case ParameterType.MuteForChange:
                     BNCoder_v1_15_1.MuteForChange concreteMuteForChange = new BNCoder_v1_15_1.MuteForChange();
                     concreteMuteForChange.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteMuteForChange.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -479,7 +446,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectMuteForChange(concreteMuteForChange);
                     break;
 
-                case ParameterType.AUTO_MIXER_LINE_SWITCH:
+                case ParameterType.NodeSwitch:
                     BNCoder_v1_15_1.Switch concreteSwitch = new BNCoder_v1_15_1.Switch();
                     concreteSwitch.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteSwitch.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -487,32 +454,32 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectSwitch(concreteSwitch);
                     break;
 
-                case ParameterType.EQUALIZER_NUM_BANDS:
+                case ParameterType.NumBand:
                     BNCoder_v1_15_1.NumBand concreteNumBands = new BNCoder_v1_15_1.NumBand();
                     concreteNumBands.Value = (int)value;
                     concreteParameter.Value.selectNumBand(concreteNumBands);
                     break;
 
-                case ParameterType.NUM_ER:
+                case ParameterType.NumER:
                     BNCoder_v1_15_1.NumER concreteNumER = new BNCoder_v1_15_1.NumER();
                     concreteNumER.Value = (int)value;
                     concreteParameter.Value.selectNumER(concreteNumER);
                     break;
 
-                case ParameterType.NUM_MR:
+                case ParameterType.NumMR:
                     BNCoder_v1_15_1.NumMR concreteNumMR = new BNCoder_v1_15_1.NumMR();
                     concreteNumMR.Value = (int)value;
                     concreteParameter.Value.selectNumMR(concreteNumMR);
                     break;
 
-                case ParameterType.SERIAL_UART_PARITY:
+                case ParameterType.ParityUART:
                     BNCoder_v1_15_1.UARTParity concreteUartParity = new BNCoder_v1_15_1.UARTParity();
                     concreteUartParity.Value = new BNCoder_v1_15_1.UARTParity.UARTParityEnumType();
                     concreteUartParity.Value.Value = (BNCoder_v1_15_1.UARTParity.UARTParityEnumType.EnumType)value;
                     concreteParameter.Value.selectUartParity(concreteUartParity);
                     break;
 
-                case ParameterType.PHANTOM_POWER:
+                case ParameterType.PhantomPower:
                     BNCoder_v1_15_1.PhantomPower concretePhantomPower = new BNCoder_v1_15_1.PhantomPower();
                     concretePhantomPower.Value = new BNCoder_v1_15_1.OnOffValue();
                     concretePhantomPower.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -520,7 +487,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectPhantomPower(concretePhantomPower);
                     break;
 
-                case ParameterType.REVERSE:
+                case ParameterType.PhaseReverse:
                     BNCoder_v1_15_1.PhaseReverse concretePhaseReverse = new BNCoder_v1_15_1.PhaseReverse();
                     concretePhaseReverse.Value = new BNCoder_v1_15_1.OnOffValue();
                     concretePhaseReverse.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -530,33 +497,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // Int32 is the same type as int, so this follows the same unboxing rule as the
                 // other integer cases.
-                case ParameterType.NETPORT:
+                case ParameterType.PortNet:
                     BNCoder_v1_15_1.NetPort concreteNetPort = new BNCoder_v1_15_1.NetPort();
                     concreteNetPort.Value = (Int32)value;
                     concreteParameter.Value.selectNetPort(concreteNetPort);
                     break;
 
-                case ParameterType.AUTO_MIXER_PRESETS_PRESET_ID:
+                case ParameterType.PresetId:
                     BNCoder_v1_15_1.PresetID concretePresetID = new BNCoder_v1_15_1.PresetID();
                     concretePresetID.Value = (int)value;
                     concreteParameter.Value.selectPresetId(concretePresetID);
                     break;
 
-                case ParameterType.INPLEVELINPUTMICPRIORITY:
+                case ParameterType.Priority:
                     BNCoder_v1_15_1.Priority concretePriority = new BNCoder_v1_15_1.Priority();
                     concretePriority.Value = (int)value;
                     concreteParameter.Value.selectPriority(concretePriority);
                     break;
 
-                case ParameterType.QFACTOR_UPPER_LIMIT:
+                case ParameterType.QFactor:
                     BNCoder_v1_15_1.QFactor concreteQFactor = new BNCoder_v1_15_1.QFactor();
                     concreteQFactor.Value = (int)value;
                     concreteParameter.Value.selectQFactor(concreteQFactor);
                     break;
 
-                case ParameterType.RATIO:
-                case ParameterType.LC4_REGIMEN_RATIO:
-                case ParameterType.LIM_COMP_RATIO:
+                case ParameterType.Ratio:
                     BNCoder_v1_15_1.Ratio concreteRatio = new BNCoder_v1_15_1.Ratio();
                     concreteRatio.Value = (int)value;
                     concreteParameter.Value.selectRatio(concreteRatio);
@@ -564,25 +529,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The scrub-list threshold is placed before the large threshold group but builds
                 // the same Threshold alternative.
-                case ParameterType.AUTO_MIXER_PRESETS_SCRUBLIST_THRESH:
+                case ParameterType.Threshold:
                     BNCoder_v1_15_1.Threshold concreteThreshScrub = new BNCoder_v1_15_1.Threshold();
                     concreteThreshScrub.Value = (int)value;
                     concreteParameter.Value.selectThreshold(concreteThreshScrub);
                     break;
 
-                case ParameterType.AUTO_MIXER_LINE_RELEASE_TC:
+                case ParameterType.Release:
                     BNCoder_v1_15_1.Release concreteReleaseTC = new BNCoder_v1_15_1.Release();
                     concreteReleaseTC.Value = (int)value;
                     concreteParameter.Value.selectRelease(concreteReleaseTC);
                     break;
 
-                case ParameterType.LIM_RMS_WINDOW:
+                case ParameterType.RMS_Window:
                     BNCoder_v1_15_1.RMSWindow concreteRmsWindow = new BNCoder_v1_15_1.RMSWindow();
                     concreteRmsWindow.Value = (int)value;
                     concreteParameter.Value.selectRmsWindow(concreteRmsWindow);
                     break;
 
-                case ParameterType.SEED:
+                case ParameterType.Seed:
                     BNCoder_v1_15_1.Seed concreteSeed = new BNCoder_v1_15_1.Seed();
                     concreteSeed.Value = (int)value;
                     concreteParameter.Value.selectSeed(concreteSeed);
@@ -590,29 +555,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                 // The reserved and control buffer percentages share the Percent alternative with
                 // the UART buffered percentage.
-                case ParameterType.SERIAL_UART_BUFFERED_PERCENT:
-                case ParameterType.RESERVED_SERIAL_UART_BUFFERED_PERCENT:
-                case ParameterType.CONTROL_BUFFER_PERCENT:
                     BNCoder_v1_15_1.Percent concretePercent = new BNCoder_v1_15_1.Percent();
                     concretePercent.Value = (int)value;
                     concreteParameter.Value.selectPercent(concretePercent);
                     break;
 
-                case ParameterType.SERIAL_UART_STOPBITS:
+                case ParameterType.StopbitsUART:
                     BNCoder_v1_15_1.UARTStopbits concreteUartStopbits = new BNCoder_v1_15_1.UARTStopbits();
                     concreteUartStopbits.Value = (int)value;
                     concreteParameter.Value.selectUartStopbits(concreteUartStopbits);
                     break;
 
                 // The string value is sent unchanged, and a null value stays null.
-                case ParameterType.SERPROTLIST:
-                case ParameterType.SERIAL_UART_SERPROTLIST:
+                case ParameterType.StringLst:
                     BNCoder_v1_15_1.SerialControlTextValue concreteSerialControlTextValue = new BNCoder_v1_15_1.SerialControlTextValue();
                     concreteSerialControlTextValue.Value = (string)value;
                     concreteParameter.Value.selectSerialControlTextValue(concreteSerialControlTextValue);
                     break;
 
-                case ParameterType.RESERVED_CONTROL_SERVER_OUTPUT:
                     BNCoder_v1_15_1.LstSerialControlTextValue concreteLstSerialControlTextValue = new BNCoder_v1_15_1.LstSerialControlTextValue();
                     concreteLstSerialControlTextValue.Value = new List<BNCoder_v1_15_1.SerialControlTextValue>();
                     // This first instance is replaced in both branches before it is added, so only
@@ -643,7 +603,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectLstSerialControlTextValue(concreteLstSerialControlTextValue);
                     break;
 
-                case ParameterType.SERPROTIDLIST:
+                case ParameterType.SerialProtocolID:
                     BNCoder_v1_15_1.LstSerialProtocolID concreteLstSerialProtocolID = new BNCoder_v1_15_1.LstSerialProtocolID();
                     concreteLstSerialProtocolID.Value = new List<BNCoder_v1_15_1.SerialProtocolID>();
                     BNCoder_v1_15_1.SerialProtocolID concreteSerialProtocolID = new BNCoder_v1_15_1.SerialProtocolID();
@@ -661,7 +621,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectLstSerialProtocolID(concreteLstSerialProtocolID);
                     break;
 
-                case ParameterType.IIR_COEFFS_SYNC:
+                case ParameterType.Sync:
                     BNCoder_v1_15_1.Sync concreteSync = new BNCoder_v1_15_1.Sync();
                     concreteSync.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteSync.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -672,100 +632,86 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // These GUI types, several of them on/off or peak values by name, are all encoded
                 // as an integer Threshold. The value must therefore be a boxed int here, not an
                 // OnOffValue enum.
-                case ParameterType.AUTO_MIXER_PRESETS_SCRUBLIST_SOUND:
-                case ParameterType.LEVEL_SOUND:
-                case ParameterType.LH_CROSSOVER_ON:
-                case ParameterType.AUTO_MIXER_LINE_LOUDLIST:
-                case ParameterType.AUTO_MIXER_LINE_LOUDNESS_BIAS:
-                case ParameterType.LC4_THRESHOLD:
-                case ParameterType.NB_COMPRESSOR_ON:
-                case ParameterType.INPLEVELINPUTPEAK:
-                case ParameterType.LINELEVELDEVICE_PEAK:
-                case ParameterType.NB_COMPRESSOR_PARAMETERS_KNEE:
-                case ParameterType.INPLEVELINPUTON:
-                case ParameterType.MICPADTHRESH:
-                case ParameterType.LINELEVELDEVICE_BLOCKCT:
-                case ParameterType.LINELEVELDEVICE_ON:
                     BNCoder_v1_15_1.Threshold concreteThreshold = new BNCoder_v1_15_1.Threshold();
                     concreteThreshold.Value = (int)value;
                     concreteParameter.Value.selectThreshold(concreteThreshold);
                     break;
 
                 // The line and mic clip voltages share the Voltage alternative.
-                case ParameterType.MAX_LINE_CLIP_MAX_VOLTAGE:
-                case ParameterType.MAX_LINE_CLIP_MAX_VOLTAGE_MIC:
+                case ParameterType.VoltageMax:
+                case ParameterType.VoltageMin:
                     BNCoder_v1_15_1.Voltage concreteVoltage = new BNCoder_v1_15_1.Voltage();
                     concreteVoltage.Value = (int)value;
                     concreteParameter.Value.selectVoltage(concreteVoltage);
                     break;
 
-                case ParameterType.WAIT:
+                case ParameterType.Wait:
                     BNCoder_v1_15_1.Wait concreteWait = new BNCoder_v1_15_1.Wait();
                     concreteWait.Value = (int)value;
                     concreteParameter.Value.selectWait(concreteWait);
                     break;
 
-                case ParameterType.LEVEL_LINE_2:
+                case ParameterType.LevelAbsolute:
                     BNCoder_v1_15_1.LevelAbsolute concreteLevelAbsolute = new BNCoder_v1_15_1.LevelAbsolute();
                     concreteLevelAbsolute.Value = (int)value;
                     concreteParameter.Value.selectLevelAbsolute(concreteLevelAbsolute);
                     break;
 
-                case ParameterType.AVC_RATIO:
+                case ParameterType.Ratio_Avc:
                     BNCoder_v1_15_1.AvcRatio concreteAvcRatio = new BNCoder_v1_15_1.AvcRatio();
                     concreteAvcRatio.Value = (int)value;
                     concreteParameter.Value.selectAvcRatio(concreteAvcRatio);
                     break;
 
-                case ParameterType.AVC_FADE_TIME:
+                case ParameterType.Fadetime_Avc:
                     BNCoder_v1_15_1.AvcFadetime concreteAvcFadetime = new BNCoder_v1_15_1.AvcFadetime();
                     concreteAvcFadetime.Value = (int)value;
                     concreteParameter.Value.selectAvcFadetime(concreteAvcFadetime);
                     break;
 
-                case ParameterType.AVC_DURATION:
+                case ParameterType.Duration_Avc:
                     BNCoder_v1_15_1.AvcDuration concreteAvcDuration = new BNCoder_v1_15_1.AvcDuration();
                     concreteAvcDuration.Value = (int)value;
                     concreteParameter.Value.selectAvcDuration(concreteAvcDuration);
                     break;
-                case ParameterType.AVC_GAIN_UP_LIMIT:
+                case ParameterType.GainMax_Avc:
                     BNCoder_v1_15_1.AvcGainMax concreteAvcMax = new BNCoder_v1_15_1.AvcGainMax();
                     concreteAvcMax.Value = (int)value;
                     concreteParameter.Value.selectAvcGainMax(concreteAvcMax);
                     break;
 
-                case ParameterType.AVC_GAIN_DOWN_LIMIT:
+                case ParameterType.GainMin_Avc:
                     BNCoder_v1_15_1.AvcGainMin concreteAvcMin = new BNCoder_v1_15_1.AvcGainMin();
                     concreteAvcMin.Value = (int)value;
                     concreteParameter.Value.selectAvcGainMin(concreteAvcMin);
                     break;
 
-                case ParameterType.AVC_REFERENCE_SPL:
+                case ParameterType.GapLevelRef_Avc:
                     BNCoder_v1_15_1.AvcGapLevelRef concreteAvcRef = new BNCoder_v1_15_1.AvcGapLevelRef();
                     concreteAvcRef.Value = (int)value;
                     concreteParameter.Value.selectAvcGapLevelRef(concreteAvcRef);
                     break;
 
-                case ParameterType.AVC_THRESHOLD:
+                case ParameterType.GapThreshold_Avc:
                     BNCoder_v1_15_1.AvcThreshold concreteAvcThreshold = new BNCoder_v1_15_1.AvcThreshold();
                     concreteAvcThreshold.Value = (int)value;
                     concreteParameter.Value.selectAvcThreshold(concreteAvcThreshold);
                     break;
 
-                case ParameterType.AVC_MEASURED_SPL:
+                case ParameterType.GapLevelMeasured_Avc:
                     BNCoder_v1_15_1.AvcGapLevelMeasured concreteAvcMeasured = new BNCoder_v1_15_1.AvcGapLevelMeasured();
                     concreteAvcMeasured.Value = (int)value;
                     concreteParameter.Value.selectAvcGapLevelMeasured(concreteAvcMeasured);
                     break;
 
-                case ParameterType.WEBFILES:
+                case ParameterType.WebFiles:
                     // The value must be a WebFile array. The conversion and its handling of empty
                     // or null input are done entirely by getWebFilesParam_bn.
                     BNCoder_v1_15_1.WebFiles concreteWebFiles = getWebFilesParam_bn((DSPLibrary.DSPParameters.WebFiles.WebFile[])value);
                     concreteParameter.Value.selectWwwroot(concreteWebFiles);
                     break;
 
-                case ParameterType.REJECTED_MAC_ADDRESS:
+                case ParameterType.LstMacAddress:
                     // The value must be a MacAddress array. The resulting list is selected as the
                     // allowed-MAC alternative even though this parameter type is named for
                     // rejected addresses. The conversion itself is done by

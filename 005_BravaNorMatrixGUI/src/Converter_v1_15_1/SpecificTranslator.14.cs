@@ -1,5 +1,4 @@
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.NAudioForm;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 
@@ -32,13 +31,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             BNCoder_v1_15_1.PermissionType.PermissionTypeEnumType.EnumType permissionTypeBN;
             switch (permissionTypeGUI)
             {
-                case DSPLibrary.PermissionType.everybody:
+                case DSPLibrary.PermissionType.Everybody:
                     permissionTypeBN = BNCoder_v1_15_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
                     break;
-                case DSPLibrary.PermissionType.nobody:
+                case DSPLibrary.PermissionType.Nobody:
                     permissionTypeBN = BNCoder_v1_15_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
                     break;
-                case DSPLibrary.PermissionType.guiOnly:
+                case DSPLibrary.PermissionType.GUIOnly:
                     permissionTypeBN = BNCoder_v1_15_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
                     break;
                 default:

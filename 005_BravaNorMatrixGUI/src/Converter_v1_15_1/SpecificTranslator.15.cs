@@ -8,10 +8,11 @@ using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_15_1.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// Converts a decoded binary project into the editor model. The order matters: stacks come
@@ -72,23 +73,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     try
                     {
                         DateTime parsed_date = DateTime.Parse(asn_date);
-                        entry = new DSPLibrary.LogEntry(parsed_date, DSPLibrary.LogEntry.LogEntryType.Unknown, enumerator.Current.Value.Description.Value, version);
+                        entry = new DSPLibrary.LogEntry(parsed_date, DSPLibrary.LogEntry.LogEntryType.Creation, enumerator.Current.Value.Description.Value, version);
                     }
                     catch
                     {
                         string date = enumerator.Current.Value.Date.Value;
-                        entry = new DSPLibrary.LogEntry(date, DSPLibrary.LogEntry.LogEntryType.Unknown, enumerator.Current.Value.Description.Value, version);
+                        entry = new DSPLibrary.LogEntry(date, DSPLibrary.LogEntry.LogEntryType.Creation, enumerator.Current.Value.Description.Value, version);
                     }
 
                     // Only "change" and "open" are mapped here. Any other log type keeps the
                     // Unknown type given by the constructor.
                     if (enumerator.Current.Value.Type.Value.Value == BNCoder_v1_15_1.LogType.LogTypeEnumType.EnumType.change)
                     {
-                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Changed;
+                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Change;
                     }
-                    else if (enumerator.Current.Value.Type.Value.Value == BNCoder_v1_15_1.LogType.LogTypeEnumType.EnumType.open)
+                    else if (enumerator.Current.Value.Type.Value.Value == BNCoder_v1_15_1.LogType.LogTypeEnumType.EnumType.creation)
                     {
-                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Unknown;
+                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Creation;
                     }
 
                     project_gui.Log.Add(entry);
@@ -634,7 +635,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     tempGuiLink.Description = enumeratorLink.Current.Value.Description;
                     // The link level is stored as a parameter at indices 0,0 rather than in a
                     // plain field.
-                    tempGuiLink.SetParameter(ParameterType.Param_S32_LinkLvl, 0, 0, (int)enumeratorLink.Current.Value.Level.Value);
+                    tempGuiLink.SetParameter(ParameterType.Level, 0, 0, (int)enumeratorLink.Current.Value.Level.Value);
                     tempGuiLink.DSPBlockIds = new System.Collections.Generic.List<DSPLibrary.DSPBlockId>();
 
                     // A link with no block id list keeps the empty list created above, never null.

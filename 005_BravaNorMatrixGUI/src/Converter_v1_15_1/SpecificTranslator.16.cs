@@ -1,8 +1,7 @@
-using BravaNor.MatrixGUI.BNCoder;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
-using BravaNor.MatrixGUI.BNParameterNameSpace;
 using BravaNor.MatrixGUI.DSPLibrary;
 using System;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {

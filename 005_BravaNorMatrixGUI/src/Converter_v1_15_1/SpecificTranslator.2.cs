@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPUtilityBlocks;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
@@ -33,7 +33,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
         // Only the first value slot (second index 0) of the sensing parameter is read for each
         // sink.
-        thresholdValueBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.ShowSensingPeakInput,  i, 0);
+        thresholdValueBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing,  i, 0);
 
         lstThresholdBN.Value.Add(thresholdValueBN);
       }
@@ -60,7 +60,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
         // The encoded index and value are narrowed to int here, and nothing in this method checks
         // their range.
-        blockGUI.SetParameter(ParameterType.ShowSensingPeakInput, (int)enumThresholdBN.Current.Value.Index1.Value, 0, (int)enumThresholdBN.Current.Value.Value.Value);
+        blockGUI.SetParameter(ParameterType.Threshold_Sensing, (int)enumThresholdBN.Current.Value.Index1.Value, 0, (int)enumThresholdBN.Current.Value.Value.Value);
       }
     }
 
@@ -79,15 +79,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
       BlockAVC avcBN = new BlockAVC();
       avcBN.Value = new BlockAVC.BlockAVCSequenceType();
 
-      avcBN.Value.Bypass = getBypass_bn(block, ParameterType.ShowBypass, 0, 0);
-      avcBN.Value.GainMax = getAvcGainMax_bn(block, ParameterType.ShowAvcGainMaximum, 0, 0);
-      avcBN.Value.GainMin = getAvcGainMin_bn(block, ParameterType.ShowAvcGainMinimum, 0, 0);
-      avcBN.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.ShowAvcRatio, 0, 0);
-      avcBN.Value.GapDuration = getAvcDuration_bn(block, ParameterType.ShowAvcDurationGap, 0, 0);
-      avcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.ShowAvcLevelGapReference, 0, 0);
-      avcBN.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.ShowAvcThresholdGap, 0, 0);
-      avcBN.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.ShowAvcFadetime, 0, 0);
-      avcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.ShowAvcLevelGapMeasured, 0, 0);
+      avcBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
+      avcBN.Value.GainMax = getAvcGainMax_bn(block, ParameterType.GainMax_Avc, 0, 0);
+      avcBN.Value.GainMin = getAvcGainMin_bn(block, ParameterType.GainMin_Avc, 0, 0);
+      avcBN.Value.Ratioavc = getAvcRatio_bn(block, ParameterType.Ratio_Avc, 0, 0);
+      avcBN.Value.GapDuration = getAvcDuration_bn(block, ParameterType.Duration_Avc, 0, 0);
+      avcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.GapLevelRef_Avc, 0, 0);
+      avcBN.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.GapThreshold_Avc, 0, 0);
+      avcBN.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime_Avc, 0, 0);
+      avcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.GapLevelMeasured_Avc, 0, 0);
       avcBN.Value.CommonProperties = getBlockProperties_bn(block);
 
       return avcBN;
@@ -114,14 +114,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         // any parameter value is set.
         SetCommonBlockProperties(avc, enumAVC_bn.Current.Value.CommonProperties);
 
-        setBypassParam(enumAVC_bn.Current.Value.Bypass, avc, ParameterType.ShowBypass);
-        setAvcDurationParam(enumAVC_bn.Current.Value.GapDuration, avc, ParameterType.ShowAvcDurationGap);
-        setAvcGainMinParam(enumAVC_bn.Current.Value.GainMin, avc, ParameterType.ShowAvcGainMinimum);
-        setAvcGainMaxParam(enumAVC_bn.Current.Value.GainMax, avc, ParameterType.ShowAvcGainMaximum);
-        setAvcGapLevelRefParam(enumAVC_bn.Current.Value.GapLevelRef, avc, ParameterType.ShowAvcLevelGapReference);  
-        setAvcThresholdParam(enumAVC_bn.Current.Value.GapThreshold, avc, ParameterType.ShowAvcThresholdGap);
-        setAvcRatioParam(enumAVC_bn.Current.Value.Ratioavc, avc, ParameterType.ShowAvcRatio);
-        setAvcFadetimeParam(enumAVC_bn.Current.Value.Fadetime, avc, ParameterType.ShowAvcFadetime);
+        setBypassParam(enumAVC_bn.Current.Value.Bypass, avc, ParameterType.Bypass);
+        setAvcDurationParam(enumAVC_bn.Current.Value.GapDuration, avc, ParameterType.Duration_Avc);
+        setAvcGainMinParam(enumAVC_bn.Current.Value.GainMin, avc, ParameterType.GainMin_Avc);
+        setAvcGainMaxParam(enumAVC_bn.Current.Value.GainMax, avc, ParameterType.GainMax_Avc);
+        setAvcGapLevelRefParam(enumAVC_bn.Current.Value.GapLevelRef, avc, ParameterType.GapLevelRef_Avc);  
+        setAvcThresholdParam(enumAVC_bn.Current.Value.GapThreshold, avc, ParameterType.GapThreshold_Avc);
+        setAvcRatioParam(enumAVC_bn.Current.Value.Ratioavc, avc, ParameterType.Ratio_Avc);
+        setAvcFadetimeParam(enumAVC_bn.Current.Value.Fadetime, avc, ParameterType.Fadetime_Avc);
 
 
         // The block joins the stack only after all its parameters are set, so the stack never
@@ -149,8 +149,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
       cobranetInputBN.Value.RxMinDelay = new CobraRxMinDelay();
       cobranetInputBN.Value.RxMinDelay.Value = 0; //not in GUI
 
-      cobranetInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.ShowCobranetBundleNumberRx);
-      cobranetInputBN.Value.RxSubMap = getSubMap_bn(block, ParameterType.ShowCobranetRxSubMap);
+      cobranetInputBN.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetRxBundleNumber);
+      cobranetInputBN.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetRxSubMap);
 
       cobranetInputBN.Value.RxStatus = new CobraRxStatus();
       cobranetInputBN.Value.RxStatus.Value = new CobraRxStatus.CobraRxStatusEnumType();
@@ -194,8 +194,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
       BlockCobraOutput cobranetOutputBN = new BlockCobraOutput();
       cobranetOutputBN.Value = new BlockCobraOutput.BlockCobraOutputSequenceType();
 
-      cobranetOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.ShowCobranetBundleNumberTx);
-      cobranetOutputBN.Value.TxSubMap =  getSubMap_bn(block, ParameterType.ShowCobranetTxSubMap);
+      cobranetOutputBN.Value.TxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetTxBundleNumber);
+      cobranetOutputBN.Value.TxSubMap =  getSubMap_bn(block, ParameterType.CobranetTxSubMap);
       
       cobranetOutputBN.Value.TxSubCount = new CobraTxSubCount();
       // Stays at 8 to match the 8 sub-format entries written below.
@@ -253,8 +253,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         cobranetInput = new DSPCobranetAudioInputBundleBlock(audioStack);
         SetCommonBlockProperties(cobranetInput, enumCobraInputs_bn.Current.Value.CommonProperties);
 
-        setBundleNumberParam(enumCobraInputs_bn.Current.Value.RxBundleNumber, cobranetInput, ParameterType.ShowCobranetBundleNumberRx);
-        setSubMapParams(enumCobraInputs_bn.Current.Value.RxSubMap, cobranetInput, ParameterType.ShowCobranetRxSubMap);
+        setBundleNumberParam(enumCobraInputs_bn.Current.Value.RxBundleNumber, cobranetInput, ParameterType.CobranetRxBundleNumber);
+        setSubMapParams(enumCobraInputs_bn.Current.Value.RxSubMap, cobranetInput, ParameterType.CobranetRxSubMap);
 
         audioStack.DSPBlocks.Add(cobranetInput);
       }
@@ -288,8 +288,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         cobranetOutput = new DSPCobranetAudioOutputBundleBlock(audioStack);
         SetCommonBlockProperties(cobranetOutput, enumCobraOutputs_bn.Current.Value.CommonProperties);
 
-        setBundleNumberParam(enumCobraOutputs_bn.Current.Value.TxBundleNumber, cobranetOutput, ParameterType.ShowCobranetBundleNumberTx);
-        setSubMapParams(enumCobraOutputs_bn.Current.Value.TxSubMap, cobranetOutput, ParameterType.ShowCobranetTxSubMap);
+        setBundleNumberParam(enumCobraOutputs_bn.Current.Value.TxBundleNumber, cobranetOutput, ParameterType.CobranetTxBundleNumber);
+        setSubMapParams(enumCobraOutputs_bn.Current.Value.TxSubMap, cobranetOutput, ParameterType.CobranetTxSubMap);
 
         audioStack.DSPBlocks.Add(cobranetOutput);
       }
@@ -395,9 +395,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
       crossoverBN.Value.FrequencyLP = getLstCrossoverFrequencyLP_bn(block);
       crossoverBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
 
-      crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.ShowLevel, 0, 0);
-      crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.ShowMute, 0, 0);
-      crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.ShowCrossoverMuteWays);
+      crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.LevelIn, 0, 0);
+      crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.MuteIn, 0, 0);
+      crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
       crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
       crossoverBN.Value.Sync = getSync_bn(block, 0, 0);
       crossoverBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -425,19 +425,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         // was read from.
         SetCommonBlockProperties(crossover, enumCrossovers_bn.Current.Value.CommonProperties);
 
-        setCrossoverFilterDesignParams(enumCrossovers_bn.Current.Value.FilterDesignHP, crossover, ParameterType.ShowCrossoverFilterDesignHP);
-        setCrossoverFilterDesignParams(enumCrossovers_bn.Current.Value.FilterDesignLP, crossover, ParameterType.ShowCrossoverFilterDesignLP);
-        setCrossoverFilterOrderParams(enumCrossovers_bn.Current.Value.FilterOrderHP, crossover, ParameterType.ShowCrossoverFilterOrderHP);
-        setCrossoverFilterOrderParams(enumCrossovers_bn.Current.Value.FilterOrderLP, crossover, ParameterType.ShowCrossoverFilterOrderLP);
-        setFrequencyParams(enumCrossovers_bn.Current.Value.FrequencyHP, crossover, ParameterType.ShowCrossoverFrequencyHP);
-        setFrequencyParams(enumCrossovers_bn.Current.Value.FrequencyLP, crossover, ParameterType.ShowCrossoverFrequencyLP);
-        setGainParams(enumCrossovers_bn.Current.Value.GainOut, crossover, ParameterType.ShowGain);
+        setCrossoverFilterDesignParams(enumCrossovers_bn.Current.Value.FilterDesignHP, crossover, ParameterType.FilterDesign_CrossOverHP);
+        setCrossoverFilterDesignParams(enumCrossovers_bn.Current.Value.FilterDesignLP, crossover, ParameterType.FilterDesign_CrossOverLP);
+        setCrossoverFilterOrderParams(enumCrossovers_bn.Current.Value.FilterOrderHP, crossover, ParameterType.FilterOrderHP);
+        setCrossoverFilterOrderParams(enumCrossovers_bn.Current.Value.FilterOrderLP, crossover, ParameterType.FilterOrderLP);
+        setFrequencyParams(enumCrossovers_bn.Current.Value.FrequencyHP, crossover, ParameterType.FrequencyHP);
+        setFrequencyParams(enumCrossovers_bn.Current.Value.FrequencyLP, crossover, ParameterType.FrequencyLP);
+        setGainParams(enumCrossovers_bn.Current.Value.GainOut, crossover, ParameterType.GainOut);
 
-        setLevelParam(enumCrossovers_bn.Current.Value.LevelIn, crossover, ParameterType.ShowLevel);
-        setMuteParam(enumCrossovers_bn.Current.Value.MuteIn, crossover, ParameterType.ShowMute);
+        setLevelParam(enumCrossovers_bn.Current.Value.LevelIn, crossover, ParameterType.LevelIn);
+        setMuteParam(enumCrossovers_bn.Current.Value.MuteIn, crossover, ParameterType.MuteIn);
         // The per-way mute list uses the crossover-specific mute parameter, not ShowMute, which
         // holds the single input mute.
-        setLstMuteParams(enumCrossovers_bn.Current.Value.MuteOut, crossover, ParameterType.ShowCrossoverMuteWays);
+        setLstMuteParams(enumCrossovers_bn.Current.Value.MuteOut, crossover, ParameterType.MuteOut);
         // The encoded bypass list is never read back here. Only the values written on export carry
         // bypass.
         setPhaseReverseParams(enumCrossovers_bn.Current.Value.PhaseReverse, crossover);
@@ -498,7 +498,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         filterDesignBN.Value.Index.Value = i;
         // The integer parameter is cast straight to the encoded enum. A value with no matching
         // enum member still converts without an error.
-        filterDesignBN.Value.Value.Value.Value =(FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.ShowCrossoverFilterDesignHP, i, 0);
+        filterDesignBN.Value.Value.Value.Value =(FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverHP, i, 0);
 
         lstFilterDesignCrossoverBN.Value.Add(filterDesignBN);
       }

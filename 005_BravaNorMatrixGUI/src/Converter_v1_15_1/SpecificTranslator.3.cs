@@ -4,16 +4,13 @@ using System.Collections;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.IO;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
-using BravaNor.MatrixGUI.GUICoder_v1_15_1.TBDCoder_v1_15_1;
-using BravaNor.MatrixGUI.GUICoder_v1_15_1;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{		
 		#region SpecialiasedMethods
 
@@ -31,7 +28,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				lstFIRTapsCountValueBN.Value.Index = new Index1();
 				lstFIRTapsCountValueBN.Value.Index.Value = index;
 				lstFIRTapsCountValueBN.Value.Value = new FIRTapsCount();
-				lstFIRTapsCountValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.MatrixFIRTapsCount, index, 0);
+				lstFIRTapsCountValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FIRTapsCount, index, 0);
 				lstFIRTapsCountBN.Value.Add(lstFIRTapsCountValueBN);
 			}
 			return lstFIRTapsCountBN;
@@ -73,7 +70,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				IIRSectCountBN.Value.Index = new Index1();
 				IIRSectCountBN.Value.Index.Value = index;
 				IIRSectCountBN.Value.Value = new IIRSectCount();
-				IIRSectCountBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.MatrixIIRSectionsCount, index, 0);
+				IIRSectCountBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.IIRSectCount, index, 0);
 				lstIIRSectCountBN.Value.Add(IIRSectCountBN);
 			}
 			return lstIIRSectCountBN;
@@ -95,7 +92,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 					index2 < mxFIRTapsEnumerator.Current.Value.Value.Value.Count; index2++)
 				{
 					FIRTapsEnumerator.MoveNext();
-					blockGUI.SetParameter(ParameterType.MatrixFIRTaps,
+					blockGUI.SetParameter(ParameterType.FIRTaps,
 						(int)mxFIRTapsEnumerator.Current.Value.Index.Value,
 						(int)FIRTapsEnumerator.Current.Value.Index.Value,
 						(int)FIRTapsEnumerator.Current.Value.Value.Value);
@@ -120,14 +117,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				// be current before writing; a count of 0 leaves an empty row that still carries
 				// its index.
 				for (int index2 = 0;
-					index2 < blockGUI.GetParameterValue(ParameterType.MatrixFIRTapsCount, index1, 0); index2++)
+					index2 < blockGUI.GetParameterValue(ParameterType.FIRTapsCount, index1, 0); index2++)
 				{
 					FIRTapsValue = new LstFIRTapsValue();
 					FIRTapsValue.Value = new LstFIRTapsValue.LstFIRTapsValueSequenceType();
 					FIRTapsValue.Value.Index = new Index1();
 					FIRTapsValue.Value.Index.Value = index2;
 					FIRTapsValue.Value.Value = new FIRTaps();
-					FIRTapsValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.MatrixFIRTaps, index1, index2);
+					FIRTapsValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FIRTaps, index1, index2);
 					mxFIRTapsValue.Value.Value.Value.Add(FIRTapsValue);
 				}
 				// The row index is set after its taps are gathered; the reader uses this stored
@@ -154,7 +151,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 					index2 < mxIIRSectEnumerator.Current.Value.Value.Value.Count; index2++)
 				{
 					lstIIRSectionsEnumerator.MoveNext();
-					blockGUI.SetParameter(ParameterType.MatrixIIRSections,
+					blockGUI.SetParameter(ParameterType.IIRSections,
 						(int)mxIIRSectEnumerator.Current.Value.Index.Value,
 						(int)lstIIRSectionsEnumerator.Current.Value.Index.Value,
 						(int)lstIIRSectionsEnumerator.Current.Value.Value.Value);
@@ -181,7 +178,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				// reader takes this length from the record, so the factor must match whatever
 				// consumes MatrixIIRSections.
 				for (int index2 = 0;
-					index2 < 4 * (blockGUI.GetParameterValue(ParameterType.MatrixIIRSectionsCount, index1, 0));
+					index2 < 4 * (blockGUI.GetParameterValue(ParameterType.IIRSectCount, index1, 0));
 					index2++)
 				{
 					IIRSectionsValue = new LstIIRSectionsValue();
@@ -189,7 +186,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 					IIRSectionsValue.Value.Index = new Index1();
 					IIRSectionsValue.Value.Index.Value = index2;
 					IIRSectionsValue.Value.Value = new IIRSections();
-					IIRSectionsValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.MatrixIIRSections, index1, index2);
+					IIRSectionsValue.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.IIRSections, index1, index2);
 					mxIIRSectionsValue.Value.Value.Value.Add(IIRSectionsValue);
 				}
 				mxIIRSectionsValue.Value.Index.Value = index1;
@@ -211,10 +208,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			duckerBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
 			// The ducker range and the threshold share the threshold encoding and differ only in
 			// their parameter type; the reader must pass the same two types back.
-			duckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.ThresholdDuckerRange, 0, 0);
+			duckerBN.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker, 0, 0);
 			duckerBN.Value.Release = getRelease_bn(block, 0, 0);
 			duckerBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-			duckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.ThresholdDucker, 0, 0);
+			duckerBN.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker, 0, 0);
 			duckerBN.Value.CommonProperties = getBlockProperties_bn(block);
 			return duckerBN;
 		}
@@ -236,10 +233,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				setBypassParam(duckerEnumerator.Current.Value.Bypass, block, ParameterType.Bypass);
 				setHoldTimeParam(duckerEnumerator.Current.Value.HoldTime, block);
 				setLookAheadParam(duckerEnumerator.Current.Value.LookAhead, block);
-				setThresholdParam(duckerEnumerator.Current.Value.RangeDucker, block, ParameterType.ThresholdDuckerRange);
+				setThresholdParam(duckerEnumerator.Current.Value.RangeDucker, block, ParameterType.Range_Ducker);
 				setReleaseParam(duckerEnumerator.Current.Value.Release, block);
 				setRMSWindowParam(duckerEnumerator.Current.Value.RmsWindow, block);
-				setThresholdParam(duckerEnumerator.Current.Value.ThresholdDucker, block, ParameterType.ThresholdDucker);
+				setThresholdParam(duckerEnumerator.Current.Value.ThresholdDucker, block, ParameterType.Threshold_Ducker);
 
 				// Each record becomes a new block in the order the collection enumerates them, so
 				// the stack order follows the record order.
@@ -258,14 +255,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			dynamicBN.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
 			dynamicBN.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
 			dynamicBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-			dynamicBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.ProcessorRatioCompressor, 0, 0);
-			dynamicBN.Value.RatioExpander = getRatio_bn(block, ParameterType.ProcessorRatioExpander, 0, 0);
+			dynamicBN.Value.RatioCompressor = getRatio_bn(block, ParameterType.RatioCompressor, 0, 0);
+			dynamicBN.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander, 0, 0);
 			dynamicBN.Value.Release = getRelease_bn(block, 0, 0);
 			dynamicBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-			dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.ProcessorThresholdCompressor, 0, 0);
-			dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.ProcessorThresholdExpander, 0, 0);
-			dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.ProcessorThresholdLimiter, 0, 0);
-			dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.ProcessorThresholdNoiseGate, 0, 0);
+			dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor, 0, 0);
+			dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander, 0, 0);
+			dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter, 0, 0);
+			dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate, 0, 0);
 			dynamicBN.Value.CommonProperties = getBlockProperties_bn(block);
 			return dynamicBN;
 		}
@@ -286,14 +283,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				setDynamicsGainParam(dynamicEnumerator.Current.Value.DynamicsGain, block);
 				setDynamicsLinkParam(dynamicEnumerator.Current.Value.DynamicsLink, block);
 				setLookAheadParam(dynamicEnumerator.Current.Value.LookAhead, block);
-				setRatioParam(dynamicEnumerator.Current.Value.RatioCompressor, block, ParameterType.ProcessorRatioCompressor);
-				setRatioParam(dynamicEnumerator.Current.Value.RatioExpander, block, ParameterType.ProcessorRatioExpander);
+				setRatioParam(dynamicEnumerator.Current.Value.RatioCompressor, block, ParameterType.RatioCompressor);
+				setRatioParam(dynamicEnumerator.Current.Value.RatioExpander, block, ParameterType.RatioExpander);
 				setReleaseParam(dynamicEnumerator.Current.Value.Release, block);
 				setRMSWindowParam(dynamicEnumerator.Current.Value.RmsWindow, block);
-				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdCompressor, block, ParameterType.ProcessorThresholdCompressor);
-				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdExpander, block, ParameterType.ProcessorThresholdExpander);
-				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdLimiter, block, ParameterType.ProcessorThresholdLimiter);
-				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdNoiseGate, block, ParameterType.ProcessorThresholdNoiseGate);
+				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdCompressor, block, ParameterType.Threshold_Compressor);
+				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdExpander, block, ParameterType.Threshold_Expander);
+				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdLimiter, block, ParameterType.Threshold_Limiter);
+				setThresholdParam(dynamicEnumerator.Current.Value.ThresholdNoiseGate, block, ParameterType.Threshold_NoiseGate);
 				// The parameter check runs once, after every threshold and ratio has been set, so
 				// a value is not judged against others that are still unset.
 				block.CheckParameters();
@@ -307,7 +304,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 		private static DynamicsGain getDynamicsGain_bn(DSPBlock blockGUI, int indexIn, int indexOut)
 		{
 			DynamicsGain gain = new DynamicsGain();
-			gain.Value = blockGUI.GetParameterValue(ParameterType.ProcessorGain, indexIn, indexOut);
+			gain.Value = blockGUI.GetParameterValue(ParameterType.DynamicsGain, indexIn, indexOut);
 			return gain;
 		}
 
@@ -316,7 +313,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			// Gain is always applied at index pair 0,0, whatever indexes were used when reading
 			// it.
 			blockGUI.SetParameter(
-				ParameterType.ProcessorGain, 0, 0, (int)gainBN.Value);
+				ParameterType.DynamicsGain, 0, 0, (int)gainBN.Value);
 		}
 
 		private static DynamicsLink getDynamicsLink_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -326,14 +323,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			link.Value.Value = new OnOffValue.OnOffValueEnumType();
 			// The link setting is stored as an on/off enumeration by casting the integer
 			// parameter; setDynamicsLinkParam casts it back.
-			link.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ProcessorLink, indexIn, indexOut);
+			link.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DynamicsLink, indexIn, indexOut);
 			return link;
 		}
 
 		private static void setDynamicsLinkParam(DynamicsLink dynamicsLinkBN, DSPBlock blockGUI)
 		{
 			blockGUI.SetParameter(
-				ParameterType.ProcessorLink, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
+				ParameterType.DynamicsLink, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
 		}
 
 
@@ -370,8 +367,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				setBypassParam(eqEnumerator.Current.Value.Bypass, block, ParameterType.Bypass);
 				setBypassBandEQParam(eqEnumerator.Current.Value.BypassBand, block);
 				setFilterTypeEqParam(eqEnumerator.Current.Value.FilterTypeEQ, block);
-				setFrequencyParams(eqEnumerator.Current.Value.Frequency, block, ParameterType.EQFrequency);
-				setGainParams(eqEnumerator.Current.Value.Gain, block, ParameterType.EQGain);
+				setFrequencyParams(eqEnumerator.Current.Value.Frequency, block, ParameterType.Frequency);
+				setGainParams(eqEnumerator.Current.Value.Gain, block, ParameterType.Gain);
 				setQFactorParam(eqEnumerator.Current.Value.QFactor, block);
 				setMuteForChangeParam(eqEnumerator.Current.Value.MuteForChange, block);
 				// The Q factor check runs only after filter types, frequencies, gains and Q values
@@ -389,13 +386,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			// The band lists are sized from the block's EQNumBand value, e.g. 8 bands give indexes
 			// 0 to 7. The reader restores that count through NumBand before it applies these
 			// lists.
-			for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.EQNumBand, 0, 0); index++)
+			for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); index++)
 			{
 				bypassBN = new LstBypassValue();
 				bypassBN.Value = new LstBypassValue.LstBypassValueSequenceType();
 				bypassBN.Value.Index = new Index1();
 				bypassBN.Value.Index.Value = index;
-				bypassBN.Value.Value = getBypass_bn(blockGUI, ParameterType.EQBandBypass, index, 0);
+				bypassBN.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, index, 0);
 				lstBypassBN.Value.Add(bypassBN);
 			}
 			return lstBypassBN;
@@ -407,7 +404,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			for (int index = 0; index < lstBypassBN.Value.Count; index++)
 			{
 				bypassEnumerator.MoveNext();
-				blockGUI.SetParameter(ParameterType.EQBandBypass,
+				blockGUI.SetParameter(ParameterType.BypassBand,
 					(int)bypassEnumerator.Current.Value.Index.Value, 0,
 					(int)bypassEnumerator.Current.Value.Value.Value.Value.Value);
 			}
@@ -418,7 +415,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			LstFilterTypeEQ lstFilterTypeEQBN = new LstFilterTypeEQ();
 			lstFilterTypeEQBN.Value = new List<LstFilterTypeEQValue>();
 			LstFilterTypeEQValue filterTypeEQBN;
-			for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.EQNumBand, 0, 0); index++)
+			for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); index++)
 			{
 				filterTypeEQBN = new LstFilterTypeEQValue();
 				filterTypeEQBN.Value = new LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -428,7 +425,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				filterTypeEQBN.Value.Value.Value = new FilterTypeEQ.FilterTypeEQEnumType();
 				// The filter type is stored as an integer and cast to the record's enumeration, so
 				// the two numberings must agree.
-				filterTypeEQBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.EQFilterType, index, 0);
+				filterTypeEQBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_EQ, index, 0);
 				lstFilterTypeEQBN.Value.Add(filterTypeEQBN);
 			}
 			return lstFilterTypeEQBN;
@@ -440,7 +437,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			for (int index = 0; index < lstFilterTypeEqBN.Value.Count; index++)
 			{
 				filterTypeEqEnumerator.MoveNext();
-				blockGUI.SetParameter(ParameterType.EQFilterType,
+				blockGUI.SetParameter(ParameterType.FilterType_EQ,
 					(int)filterTypeEqEnumerator.Current.Value.Index.Value, 0,
 					(int)filterTypeEqEnumerator.Current.Value.Value.Value.Value);
 			}

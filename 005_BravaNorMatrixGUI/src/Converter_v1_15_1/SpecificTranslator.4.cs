@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     levelValueBN.Value.Index.Value = j;
                     // getLevel_bn is called with (sink, source) order, j before i, matching the
                     // argument order used by SetParameter when loading.
-                    levelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.Level, j, i);
+                    levelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
 
                     lstLevelValueBN.Value.Value.Value.Add(levelValueBN);
                 }
@@ -81,7 +81,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     // The GUI block is addressed as (sink index, source index): the inner LstLevel
                     // index goes first and the outer MxLevel index second, mirroring the (j, i)
                     // order used when encoding. Swapping them would transpose the matrix on load.
-                    blockGUI.SetParameter(ParameterType.Level, (int)lstLevelEnumerator.Current.Value.Index.Value, (int)mxLevelEnumerator.Current.Value.Index.Value, (int)lstLevelEnumerator.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeLevel, (int)lstLevelEnumerator.Current.Value.Index.Value, (int)mxLevelEnumerator.Current.Value.Index.Value, (int)lstLevelEnumerator.Current.Value.Value.Value);
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     // The router parameter is cast directly into the OnOffValue enum, so the
                     // integer the block stores must equal the enum's numeric value; any other
                     // value produces an undefined enum member rather than an error here.
-                    switchValueBN.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Router, j, i);
+                    switchValueBN.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NodeSwitch, j, i);
 
                     lstSwitchValueBN.Value.Value.Value.Add(switchValueBN);
                 }
@@ -155,7 +155,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     // column and Index2 the source row. The enum value is cast straight to int, so
                     // the OnOffValue enum ordering must match the integer values GetParameterValue
                     // returns for Router.
-                    blockGUI.SetParameter(ParameterType.Router, (int)lstSwitchEnumerator.Current.Value.Index1.Value, (int)mxSwitchEnumerator.Current.Value.Index2.Value, (int)lstSwitchEnumerator.Current.Value.Value.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeSwitch, (int)lstSwitchEnumerator.Current.Value.Index1.Value, (int)mxSwitchEnumerator.Current.Value.Index2.Value, (int)lstSwitchEnumerator.Current.Value.Value.Value.Value.Value);
                 }
             }
         }
@@ -441,23 +441,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 switch (portTypeGUI)
                 {
-                    case DSPLibrary.PortType.AUDIO_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.AudioHardware:
                         return PortType.PortTypeEnumType.EnumType.audioHardwareInputSource;
-                    case DSPLibrary.PortType.AUDIO_SOURCE:
+                    case DSPLibrary.PortType.AudioLine:
                         return PortType.PortTypeEnumType.EnumType.audioSource;
-                    case DSPLibrary.PortType.ANALOG_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.ControlLevelHardware:
                         return PortType.PortTypeEnumType.EnumType.analogHardwareInputSource;
-                    case DSPLibrary.PortType.ANALOG_SOURCE:
+                    case DSPLibrary.PortType.ControlLevel:
                         return PortType.PortTypeEnumType.EnumType.analogSource;
-                    case DSPLibrary.PortType.LOGIC_SOURCE:
+                    case DSPLibrary.PortType.ControlLogic:
                         return PortType.PortTypeEnumType.EnumType.logicSource;
-                    case DSPLibrary.PortType.LOGIC_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.ControlLogicHardware:
                         return PortType.PortTypeEnumType.EnumType.logicHardwareInputSource;
-                    case DSPLibrary.PortType.SERIAL_SOURCE:
+                    case DSPLibrary.PortType.ControlSerial:
                         return PortType.PortTypeEnumType.EnumType.serialSource;
-                    case DSPLibrary.PortType.DMX_STREAMING_SOURCE:
+                    case DSPLibrary.PortType.ControlDmx:
                         return PortType.PortTypeEnumType.EnumType.dmxSource;
-                    case DSPLibrary.PortType.UNKNOWN:
+                    case DSPLibrary.PortType.Generic:
                         return PortType.PortTypeEnumType.EnumType.serialSource;
                     default:
                         Trace.WriteLine("PortType not found");
@@ -468,23 +468,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 switch (portTypeGUI)
                 {
-                    case DSPLibrary.PortType.AUDIO_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.AudioHardware:
                         return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                    case DSPLibrary.PortType.AUDIO_SOURCE:
+                    case DSPLibrary.PortType.AudioLine:
                         return PortType.PortTypeEnumType.EnumType.audioSink;
-                    case DSPLibrary.PortType.ANALOG_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.ControlLevelHardware:
                         return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                    case DSPLibrary.PortType.ANALOG_SOURCE:
+                    case DSPLibrary.PortType.ControlLevel:
                         return PortType.PortTypeEnumType.EnumType.analogSink;
-                    case DSPLibrary.PortType.LOGIC_SOURCE:
+                    case DSPLibrary.PortType.ControlLogic:
                         return PortType.PortTypeEnumType.EnumType.logicSink;
-                    case DSPLibrary.PortType.LOGIC_HARDWARE_INPUT_SOURCE:
+                    case DSPLibrary.PortType.ControlLogicHardware:
                         return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                    case DSPLibrary.PortType.SERIAL_SOURCE:
+                    case DSPLibrary.PortType.ControlSerial:
                         return PortType.PortTypeEnumType.EnumType.serialSink;
-                    case DSPLibrary.PortType.DMX_STREAMING_SOURCE:
+                    case DSPLibrary.PortType.ControlDmx:
                         return PortType.PortTypeEnumType.EnumType.dmxSink;
-                    case DSPLibrary.PortType.UNKNOWN:
+                    case DSPLibrary.PortType.Generic:
                         return PortType.PortTypeEnumType.EnumType.serialSink;
                     default:
                         Trace.WriteLine("PortType not found");

@@ -5,6 +5,8 @@ using BravaNor.MatrixGUI.DSPLibrary ;
 using BravaNor.MatrixGUI.DSPLibrary.DSPParameters ;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks ;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
+using IPAddress = BravaNor.MatrixGUI.BNCoder_v1_15_1.IPAddress;
+using FlipflopState = BravaNor.MatrixGUI.BNCoder_v1_15_1.FlipflopState;
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
@@ -23,47 +25,47 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			{
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.analogSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.analogSource:
-					return DSPLibrary.PortType.AUDIO_HEADERS;
+					return DSPLibrary.PortType.ControlLevel;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioSource:
-					return DSPLibrary.PortType.AUDIO_STREAMS;
+					return DSPLibrary.PortType.AudioLine;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicSource:
-					return DSPLibrary.PortType.LOGIC;
+					return DSPLibrary.PortType.ControlLogic;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.serialSink:
-					return DSPLibrary.PortType.SERIAL_SINK;
+					return DSPLibrary.PortType.ControlSerial;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.dmxSource:
-					return DSPLibrary.PortType.DMX;
+					return DSPLibrary.PortType.ControlDmx;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.dmxSink:
-					return DSPLibrary.PortType.DMX;
+					return DSPLibrary.PortType.ControlDmx;
 
 				// A serial source is mapped to SERIAL_SINK as well; the editor has no separate
 				// serial source type here.
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.serialSource:
-					return DSPLibrary.PortType.SERIAL_SINK;
+					return DSPLibrary.PortType.ControlSerial;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-					return DSPLibrary.PortType.AUDIO_HARDWARE;
+					return DSPLibrary.PortType.AudioHardware;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-					return DSPLibrary.PortType.AUDIO_HARDWARE;
+					return DSPLibrary.PortType.AudioHardware;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-					return DSPLibrary.PortType.LOGIC_HARDWARE;
+					return DSPLibrary.PortType.ControlLogicHardware;
 
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
 				case BNCoder_v1_15_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-					return DSPLibrary.PortType.ANALOG_HARDWARE;
+					return DSPLibrary.PortType.ControlLevelHardware;
 
 				// Any port type not listed stops the load with an exception instead of guessing a
 				// type.
@@ -85,8 +87,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			BlockControlInput blockBN = new BlockControlInput();
 			blockBN.Value = new BlockControlInput.BlockControlInputSequenceType();
 
-			blockBN.Value.LevelMax = getLevel_bn(block,ParameterType.VariableMax,0,0);
-			blockBN.Value.LevelMin = getLevel_bn(block,ParameterType.VariableMin,0,0);
+			blockBN.Value.LevelMax = getLevel_bn(block,ParameterType.LevelMax,0,0);
+			blockBN.Value.LevelMin = getLevel_bn(block,ParameterType.LevelMin,0,0);
 			blockBN.Value.VoltageMax = getVoltage_bn(block,ParameterType.VoltageMax,0,0);
 			blockBN.Value.VoltageMin = getVoltage_bn(block,ParameterType.VoltageMin,0,0);
 			blockBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -113,8 +115,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				// Common properties, including ports, are applied before the level and voltage
 				// parameters are set.
 				SetCommonBlockProperties(ctrlInput,ctrlInputIterator.Current.Value.CommonProperties);
-				setLevelParam(ctrlInputIterator.Current.Value.LevelMax,ctrlInput,ParameterType.VariableMax);
-				setLevelParam(ctrlInputIterator.Current.Value.LevelMin,ctrlInput,ParameterType.VariableMin);
+				setLevelParam(ctrlInputIterator.Current.Value.LevelMax,ctrlInput,ParameterType.LevelMax);
+				setLevelParam(ctrlInputIterator.Current.Value.LevelMin,ctrlInput,ParameterType.LevelMin);
 				setVoltageParam(ctrlInputIterator.Current.Value.VoltageMax,ctrlInput,ParameterType.VoltageMax);
 				setVoltageParam(ctrlInputIterator.Current.Value.VoltageMin,ctrlInput,ParameterType.VoltageMin);
 				controlStack.DSPBlocks.Add(ctrlInput);
@@ -168,7 +170,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			// index pair 0,0.
 			blockBN.Value.Enable = getEnable_bn(block,0,0);
 			blockBN.Value.DmxValue = getLstDmxValue_bn(block);
-			blockBN.Value.Fadetime = getDmxFadetime_bn(block,ParameterType.DMXFadetime,0,0);
+			blockBN.Value.Fadetime = getDmxFadetime_bn(block,ParameterType.Fadetime_Dmx,0,0);
 			blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 
 			return blockBN;
@@ -191,7 +193,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				SetCommonBlockProperties(dmxControl,dmxControlIterator.Current.Value.CommonProperties);
 				setEnableParam(dmxControlIterator.Current.Value.Enable,dmxControl);
 				setDmxValueParameters(dmxControlIterator.Current.Value.DmxValue,dmxControl);
-				setDmxFadetimeParam(dmxControlIterator.Current.Value.Fadetime,dmxControl,ParameterType.DMXFadetime);
+				setDmxFadetimeParam(dmxControlIterator.Current.Value.Fadetime,dmxControl,ParameterType.Fadetime_Dmx);
 				controlStack.DSPBlocks.Add(dmxControl);
 			}
 		}
@@ -219,7 +221,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				dmxValueBN.Value.Value = new DMXChannelValue();
 				// Each channel value is read with the channel number as the input index and 0 as
 				// the output index.
-				dmxValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxChanValue,iValue,0);
+				dmxValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxValue,iValue,0);
 				dmxLstValueBN.Value.Add(dmxValueBN);
 			}
 			return dmxLstValueBN;
@@ -235,7 +237,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			{
 				lstValueIterator.MoveNext();
 				// Both the index and the value are cast to int before being stored.
-				blockGUI.SetParameter(ParameterType.DmxChanValue,(int)lstValueIterator.Current.Value.Index.Value,0,(int)lstValueIterator.Current.Value.Value.Value);
+				blockGUI.SetParameter(ParameterType.DmxValue,(int)lstValueIterator.Current.Value.Index.Value,0,(int)lstValueIterator.Current.Value.Value.Value);
 			}
 		}
 
@@ -283,8 +285,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				// Protocol and port type are read from the encoded block before construction
 				// because the block constructor takes them; they are not set again as parameters
 				// afterwards.
-				TransportProtocolNet.EnumTransportProtocolNet protocol = ethernetInterfaceIterator.Current.Value.Protocol.Value.Value;
-				PortTypeNet.EnumPortTypeNet porttype = ethernetInterfaceIterator.Current.Value.PortType.Value.Value;
+				TransportProtocolNet.EnumTransportProtocolNet protocol = (TransportProtocolNet.EnumTransportProtocolNet)ethernetInterfaceIterator.Current.Value.Protocol.Value.Value;
+				PortTypeNet.EnumPortTypeNet porttype = (PortTypeNet.EnumPortTypeNet)ethernetInterfaceIterator.Current.Value.PortType.Value.Value;
 				ethernetInterface = new DSPEthernetInterfaceBlock(controlStack,protocol,porttype);
 				SetCommonBlockProperties(ethernetInterface,ethernetInterfaceIterator.Current.Value.CommonProperties);
 				setDstAddress(ethernetInterfaceIterator.Current.Value.DstAddress,ethernetInterface);
@@ -310,7 +312,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				SetCommonBlockProperties(ethernetInput,ethernetInputIterator.Current.Value.CommonProperties);
 				// Input blocks are forced to a serial control sink on load, whatever the
 				// constructor set, so they can connect to serial ports.
-				ethernetInput.ControlSinks[0].PortType = DSPLibrary.PortType.SERIAL_SINK;				
+				ethernetInput.ControlSinks[0].PortType = DSPLibrary.PortType.ControlSerial;				
 				controlStack.DSPBlocks.Add(ethernetInput);	
 			}
 		}
@@ -329,7 +331,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				ethernetOutput = new DSPEthernetOutputBlock(controlStack);
 				SetCommonBlockProperties(ethernetOutput,ethernetOutputIterator.Current.Value.CommonProperties);
 				// Output blocks likewise get a serial port type on their first control source.
-				ethernetOutput.ControlSources[0].PortType = DSPLibrary.PortType.SERIAL_SINK;
+				ethernetOutput.ControlSources[0].PortType = DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(ethernetOutput);	
 			}
 		}
@@ -340,7 +342,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 		private static IPAddress getIPAddress_bn(DSPEthernetInterfaceBlock blockGUI)
 		{
 			IPAddress ipAddressBN= new IPAddress();
-			ipAddressBN.Value = blockGUI.GetParameterString(ParameterType.DstAddress,
+			ipAddressBN.Value = blockGUI.GetParameterString(ParameterType.IPAddress,
 				0,0);
 			return ipAddressBN;
 		}
@@ -350,7 +352,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 		/// </summary>
 		private static void setDstAddress(IPAddress ipAddressBN,DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetStringParameter(ParameterType.DstAddress,0,0,ipAddressBN.Value);
+			blockGUI.SetStringParameter(ParameterType.IPAddress,0,0,ipAddressBN.Value);
 		}
 
 		/// <summary>
@@ -362,7 +364,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			portTypeBN.Value = new NetPortType.NetPortTypeEnumType();
 			// The stored integer is cast straight to the encoded enumeration, so the editor's
 			// numbering must match the enumeration's order.
-			portTypeBN.Value.Value =  (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortType,
+			portTypeBN.Value.Value =  (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet,
 				0,0);
 			return portTypeBN;
 		}
@@ -374,7 +376,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 		{
 			// Writes the enumeration's numeric value back as the parameter, the reverse of the
 			// cast in getPortType_bn.
-			blockGUI.SetParameter(ParameterType.PortType,0,0,(int)portTypeBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.PortTypeNet,0,0,(int)portTypeBN.Value.Value);
 		}
 
 		/// <summary>
@@ -387,7 +389,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			protocolBN.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
 			// As with port type, the stored integer is cast directly to the encoded protocol
 			// enumeration.
-			protocolBN.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_15_1.NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Protocol,
+			protocolBN.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_15_1.NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet,
 				0,0);
 			return protocolBN;
 		}
@@ -397,7 +399,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 		/// </summary>
 		private static void setTransportProtocolParam(NetTransportProtocol protocolBN,DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.Protocol,0,0,(int)protocolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.TransportProtocolNet,0,0,(int)protocolBN.Value.Value);
 		}
 
 		#endregion
@@ -431,12 +433,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				if (flipFlopIterator.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() && 
 					flipFlopIterator.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
 				{
-					flipFlop = new DSPFlipflopBlock(controlStack,FlipFlopType.SWITCH);
+					flipFlop = new DSPFlipflopBlock(controlStack,FlipFlopType.ToggleFlipFlop);
 				}
 				//else, use trigger type
 				else 
 				{
-					flipFlop = new DSPFlipflopBlock(controlStack,FlipFlopType.TRIGGER);
+					flipFlop = new DSPFlipflopBlock(controlStack,FlipFlopType.RsFlipFlop);
 				}
 
 				// Common properties are applied after the type is chosen, since the constructor
@@ -473,8 +475,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			BlockDMXToControl blockBN = new BlockDMXToControl();
 			blockBN.Value = new BlockDMXToControl.BlockDMXToControlSequenceType();
 
-			blockBN.Value.LevelMax = getLevel_bn(block,ParameterType.VariableMax,0,0);
-			blockBN.Value.LevelMin = getLevel_bn(block,ParameterType.VariableMin,0,0);
+			blockBN.Value.LevelMax = getLevel_bn(block,ParameterType.LevelMax,0,0);
+			blockBN.Value.LevelMin = getLevel_bn(block,ParameterType.LevelMin,0,0);
 			// The DMX channel number is read at index pair 0,0 and written unscaled.
 			blockBN.Value.DmxChan = getDMXChannelNum_bn(block,ParameterType.DmxChanNum,0,0);
 			blockBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -497,8 +499,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 				dmxToControlIterator.MoveNext();
 				dmxToControl = new DSPDmxToControlBlock(controlStack);
 				SetCommonBlockProperties(dmxToControl,dmxToControlIterator.Current.Value.CommonProperties);
-				setLevelParam(dmxToControlIterator.Current.Value.LevelMax,dmxToControl,ParameterType.VariableMax);
-				setLevelParam(dmxToControlIterator.Current.Value.LevelMin,dmxToControl,ParameterType.VariableMin);
+				setLevelParam(dmxToControlIterator.Current.Value.LevelMax,dmxToControl,ParameterType.LevelMax);
+				setLevelParam(dmxToControlIterator.Current.Value.LevelMin,dmxToControl,ParameterType.LevelMin);
 				// Levels are set before the channel number, matching the order they are written in
 				// GetDmxToControlBlock_bn.
 				setDMXChannelNumParam(dmxToControlIterator.Current.Value.DmxChan,dmxToControl,ParameterType.DmxChanNum);

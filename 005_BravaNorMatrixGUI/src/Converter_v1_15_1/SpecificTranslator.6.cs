@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using BravaNor.MatrixGUI.BNLib;
-using BravaNor.MatrixGUI.CrossCutting;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMxBusBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPParameters.WebFiles;
-using BravaNor.MatrixGUI.DSPLibrary.DSPParameters.LstMacAddressAllowed;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPParameters.WebFiles;
+using static BravaNor.MatrixGUI.DSPLibrary.DSPParameters.LstMacAddressAllowed;
 using WebFile = BravaNor.MatrixGUI.DSPLibrary.DSPParameters.WebFiles.WebFile;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
@@ -29,8 +26,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             dmxToLogicBN.Value = new BlockDMXToLogic.BlockDMXToLogicSequenceType();
             // The threshold and the channel number are read from index 0,0, the block's only slot
             // for each parameter.
-            dmxToLogicBN.Value.ThresForTrue = getDMXChannelValue_bn(block, ParameterType.Compare_Dmx_Chan_Value, 0, 0);
-            dmxToLogicBN.Value.DmxChan = getDMXChannelNum_bn(block, ParameterType.Dmx_Chan_Num, 0, 0);
+            dmxToLogicBN.Value.ThresForTrue = getDMXChannelValue_bn(block, ParameterType.DmxChanValue, 0, 0);
+            dmxToLogicBN.Value.DmxChan = getDMXChannelNum_bn(block, ParameterType.DmxChanNum, 0, 0);
             // The block is cast to DSPBlock so the shared common-properties encoder can be used
             // for every block type.
             dmxToLogicBN.Value.CommonProperties = getBlockProperties_bn((DSPBlock)block);
@@ -53,8 +50,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // Each block is built from the shared properties first, then its own parameters,
                 // and is added to the stack only once it is fully set up.
                 SetCommonBlockProperties(curGuiBlock, CtrlInBN.Current.Value.CommonProperties);
-                setDMXChannelValueParam(CtrlInBN.Current.Value.ThresForTrue, curGuiBlock, ParameterType.Compare_Dmx_Chan_Value);
-                setDMXChannelNumParam(CtrlInBN.Current.Value.DmxChan, curGuiBlock, ParameterType.Dmx_Chan_Num);
+                setDMXChannelValueParam(CtrlInBN.Current.Value.ThresForTrue, curGuiBlock, ParameterType.DmxChanValue);
+                setDMXChannelNumParam(CtrlInBN.Current.Value.DmxChan, curGuiBlock, ParameterType.DmxChanNum);
                 // Blocks are appended in the order the encoded collection yields them, so the
                 // stack order follows the encoded order.
                 controlStack.DSPBlocks.Add(curGuiBlock);
@@ -179,7 +176,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             // The "as" cast gives null when the raw Files value is not a WebFile array. That null
             // is passed straight on to the foreach in getWebFilesParam_bn.
-            return getWebFilesParam_bn( blockGUI.GetParameterRawValue( ParameterType.Files ) as WebFile[] );
+            return getWebFilesParam_bn( blockGUI.GetParameterRawValue( ParameterType.WebFiles ) as WebFile[] );
         }
         
         public static WebFile[] getWebFilesParam_GUI( WebFiles webFilesBN)
@@ -210,7 +207,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             WebFile [] guiFiles = getWebFilesParam_GUI( webFilesBN );
 
-            blockGUI.SetParameter( ParameterType.Files, guiFiles );
+            blockGUI.SetParameter( ParameterType.WebFiles, guiFiles );
         }
         #endregion
         #region Is Default
@@ -237,7 +234,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static WebTemplateName getWebTemplateName_bn(DSPBlock blockGUI)
         {
             WebTemplateName webTemplateNameBN = new WebTemplateName();
-            webTemplateNameBN.Value = blockGUI.GetParameterString(ParameterType.Template_Name, 0, 0);
+            webTemplateNameBN.Value = blockGUI.GetParameterString(ParameterType.WebTemplateName, 0, 0);
             // A null template name is encoded as an empty string. Decoding then stores "", so null
             // does not survive a round trip.
             if (webTemplateNameBN.Value == null)
@@ -251,7 +248,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static void setWebTemplateNameParam(WebTemplateName webTemplateNameBN, DSPBlock blockGUI)
         {
             // The decoded string is passed through as is, with no trimming or length check here.
-            blockGUI.SetStringParameter(ParameterType.Template_Name, 0, 0, webTemplateNameBN.Value);
+            blockGUI.SetStringParameter(ParameterType.WebTemplateName, 0, 0, webTemplateNameBN.Value);
         }
         #endregion
         #region Mac Addresses
@@ -277,7 +274,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static LstMacAddressAllowed getLstMacAddressAllowed_bn(DSPBlock blockGUI)
         {
         	// The "as" cast gives null when the raw MAC_Address value is not a MacAddress array.
-        	MacAddress [] guiMacs = blockGUI.GetParameterRawValue( ParameterType.MAC_Address ) as MacAddress[];
+        	MacAddress [] guiMacs = blockGUI.GetParameterRawValue( ParameterType.LstMacAddress ) as MacAddress[];
         	return getLstMacAddressAllowed_bn( guiMacs );
         }
 
@@ -317,7 +314,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 ++idx;
             }
 
-            blockGUI.SetParameter( ParameterType.MAC_Address, guiMacs );
+            blockGUI.SetParameter( ParameterType.LstMacAddress, guiMacs );
         }
         #endregion
         #region Logic Input
@@ -444,8 +441,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 			logicToSerialBN.Value = new BlockLogicToSerial.BlockLogicToSerialSequenceType();
 			// The false string and the true string are stored as separate parameter types, and
 			// each is read from index 0,0.
-			logicToSerialBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.String_to_send_for_false, 0, 0);
-			logicToSerialBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.String_to_send_for_TRUE, 0, 0);
+			logicToSerialBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
+			logicToSerialBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
             logicToSerialBN.Value.CommonProperties = getBlockProperties_bn((DSPBlock)block);
 
             return logicToSerialBN;
@@ -462,8 +459,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 SetCommonBlockProperties(curGuiBlock, logicToSerialBNlist.Current.Value.CommonProperties);
                 // The decoded strings are written directly with SetStringParameter, with no
                 // separate helper as in the encoder.
-                curGuiBlock.SetStringParameter(ParameterType.String_to_send_for_false, 0, 0, logicToSerialBNlist.Current.Value.StringForFalse.Value);
-                curGuiBlock.SetStringParameter(ParameterType.String_to_send_for_TRUE, 0, 0, logicToSerialBNlist.Current.Value.StringForTrue.Value);
+                curGuiBlock.SetStringParameter(ParameterType.StringForFalse, 0, 0, logicToSerialBNlist.Current.Value.StringForFalse.Value);
+                curGuiBlock.SetStringParameter(ParameterType.StringForTrue, 0, 0, logicToSerialBNlist.Current.Value.StringForTrue.Value);
                 controlStack.DSPBlocks.Add(curGuiBlock);
             }
         }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
@@ -27,7 +28,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 SetCommonBlockProperties(rs232InputGUI, enumerator.Current.Value.CommonProperties);
                 // The block's first control sink is marked as a serial port; this assumes the
                 // constructor creates at least one sink.
-                rs232InputGUI.ControlSinks[0].PortType = PortType.Serial;
+                rs232InputGUI.ControlSinks[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs232InputGUI);
             }
         }
@@ -44,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 DSPRS232OutputBlock rs232OutputGUI = new DSPRS232OutputBlock(controlStack);
                 SetCommonBlockProperties(rs232OutputGUI, enumerator.Current.Value.CommonProperties);
                 // Assumes the new block owns at least one control source.
-                rs232OutputGUI.ControlSources[0].PortType = PortType.Serial;
+                rs232OutputGUI.ControlSources[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs232OutputGUI);
             }
         }
@@ -58,7 +59,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             RS232FlowControl flowcontrolBN = new RS232FlowControl();
             flowcontrolBN.Value = new RS232FlowControl.RS232FlowControlEnumType();
-            flowcontrolBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.RS232FlowControlMode, indexIn, indexOut);
+            flowcontrolBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlowControlRS232, indexIn, indexOut);
             return flowcontrolBN;
         }
         #endregion
@@ -68,7 +69,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             // The flow control mode is always written at index (0, 0), whatever indices were used
             // when it was read.
-            blockGUI.SetParameter(ParameterType.RS232FlowControlMode, 0, 0, (int)flowcontrolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
         }
         #endregion
 
@@ -130,7 +131,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 DSPRS485InputBlock rs485InputGUI = new DSPRS485InputBlock(controlStack);
                 SetCommonBlockProperties(rs485InputGUI, enumerator.Current.Value.CommonProperties);
  
-                rs485InputGUI.ControlSinks[0].PortType = PortType.Serial;
+                rs485InputGUI.ControlSinks[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(rs485InputGUI);
             }
         }
@@ -145,7 +146,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 enumerator.MoveNext();
                 DSPRS485OutputBlock rs485OutputGUI = new DSPRS485OutputBlock(controlStack);
                 SetCommonBlockProperties(rs485OutputGUI, enumerator.Current.Value.CommonProperties);
-                rs485OutputGUI.ControlSources[0].PortType = PortType.Serial;
+                rs485OutputGUI.ControlSources[0].PortType = PortType.ControlSerial;
                 
                 controlStack.DSPBlocks.Add(rs485OutputGUI);
             }
@@ -199,7 +200,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // is ever added.
             SerialControlTextValue stringBN = new SerialControlTextValue();
             stringBN = new SerialControlTextValue();
-            stringBN.Value = blockGUI.GetParameterString(ParameterType.SerialControlText, 0, 0);
+            stringBN.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
             lstStringBN.Value.Add(stringBN);
 
             return lstStringBN;
@@ -218,7 +219,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
             // Only the first text entry reaches the block; any further entries in the list are
             // read but dropped.
-            blockGUI.SetStringParameter(ParameterType.SerialControlText, 0, 0, stringArray[0]);
+            blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, stringArray[0]);
         }
         #endregion
 
@@ -255,7 +256,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static UARTDatabits getUARTDatabits_bn(DSPBlock blockGUI)
         {
             UARTDatabits databitsBN = new UARTDatabits();
-            databitsBN.Value = blockGUI.GetParameterValue(ParameterType.Databits, 0, 0);
+            databitsBN.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
             return databitsBN;
         }
         private static Delay getDelayParam_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -276,7 +277,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             filterDesignSingleFilterBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
             // The cast depends on the GUI filter design values matching the encoder enum
             // numerically.
-            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign, indexIn, indexOut);
+            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
             return filterDesignSingleFilterBN;
         }
         private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -291,7 +292,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             filterTypeSingleFilterBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
             // The cast depends on the GUI filter type values matching the encoder enum
             // numerically.
-            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType, indexIn, indexOut);
+            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
             return filterTypeSingleFilterBN;
         }
         private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -317,7 +318,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             HoldTime holdTimeBN = new HoldTime();
-            holdTimeBN.Value = blockGUI.GetParameterValue(ParameterType.Hold, indexIn, indexOut);
+            holdTimeBN.Value = blockGUI.GetParameterValue(ParameterType.HoldTime, indexIn, indexOut);
             return holdTimeBN;
         }
         private static Invert getInvert_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -370,7 +371,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         }
         private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Databits, 0, 0, (int)databitsBN.Value);
+            blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
         }
         private static void setDelayParam(Delay delayBN, DSPBlock blockGUI, ParameterType typeGUI)
         {
@@ -384,7 +385,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         }
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FilterDesign, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
         }
         private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI)
         {
@@ -392,7 +393,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         }
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FilterType, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
         }
         private static void setFrequencyParam(Frequency frequencyBN, DSPBlock blockGUI)
         {
@@ -436,7 +437,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         }
         private static void setHoldTimeParam(HoldTime holdTimeBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Hold, 0, 0, (int)holdTimeBN.Value);
+            blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, (int)holdTimeBN.Value);
         }
         private static void setInvertParam(Invert invertBN, DSPBlock blockGUI)
         {

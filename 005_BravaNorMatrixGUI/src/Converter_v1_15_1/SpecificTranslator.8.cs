@@ -155,7 +155,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 {
                     Value = new BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType()
                     {
-                        Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteState, indexIn, indexOut)
+                        Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteForChange, indexIn, indexOut)
                     }
                 }
             };
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMuteForChangeParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.MuteForChange muteBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteState, 0, 0, (int)muteBN.Value.Value.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteForChange, 0, 0, (int)muteBN.Value.Value.Value);
         }
 
         #endregion
@@ -185,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 {
                     Value = new BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType()
                     {
-                        Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Phase, indexIn, indexOut)
+                        Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse, indexIn, indexOut)
                     }
                 }
             };
@@ -196,7 +196,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setPhaseReverseParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.PhaseReverse phaseReverseBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.Phase, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
 
 
@@ -245,7 +245,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 enumerator.MoveNext();
                 // The parameter type is fixed to Phase here rather than passed in.
-                blockGUI.SetParameter(ParameterType.Phase, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.PhaseReverse, (int)enumerator.Current.Value.Index.Value, 0, (int)enumerator.Current.Value.Value.Value.Value.Value);
             }
         }
 
@@ -260,7 +260,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new BravaNor.MatrixGUI.BNCoder_v1_15_1.PresetID()
             {
-                Value = blockgui.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID, indexIn, indexOut)
+                Value = blockgui.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId, indexIn, indexOut)
             };
         }
 
@@ -271,7 +271,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setPresetIdParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.PresetID presetIdBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
 
         #endregion
@@ -339,13 +339,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new BravaNor.MatrixGUI.BNCoder_v1_15_1.RMSWindow()
             {
-                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.RmsWindow, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window, indexIn, indexOut)
             };
         }
 
         private static void setRMSWindowParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.RMSWindow rmsWindowBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.RmsWindow, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
 
         #endregion
@@ -412,7 +412,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
             // This assumes the SerialOptions parameter holds an int[]. Any other type throws
             // InvalidCastException. A null Value makes the foreach throw NullReferenceException.
-            int[] indexes = (int[])blockGui.GetParameter(ParameterType.SerialOptions).Value;
+            int[] indexes = (int[])blockGui.GetParameter(ParameterType.SerialProtocolID).Value;
             BravaNor.MatrixGUI.BNCoder_v1_15_1.SerialProtocolID serialProtocolIdBN;
 
             foreach (int spIndex in indexes)
@@ -442,7 +442,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
             // The array is set on the parameter object itself rather than through
             // blockGui.SetParameter, because this value is an int array and not a single int.
-            blockGui.GetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialOptions).SetParameter(0, 0, indexes);
+            blockGui.GetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialProtocolID).SetParameter(0, 0, indexes);
         }
 
         #endregion
@@ -506,13 +506,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTBaudrate()
             {
-                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialBaud, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART, indexIn, indexOut)
             };
         }
 
         private static void setUARTBaudrateParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTBaudrate baudrateBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialBaud, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
 
         #endregion
@@ -529,7 +529,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 Value = new BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTParity.UARTParityEnumType()
                 {
-                    Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialParity, indexIn, indexOut)
+                    Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART, indexIn, indexOut)
                 }
             };
         }
@@ -539,7 +539,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setUARTParityParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTParity parityBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialParity, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
 
         #endregion
@@ -553,13 +553,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTStopbits()
             {
-                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialStopBits, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART, indexIn, indexOut)
             };
         }
 
         private static void setUARTStopbitsParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.UARTStopbits stopbitsBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialStopBits, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
 
         #endregion
@@ -794,7 +794,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             BravaNor.MatrixGUI.BNCoder_v1_15_1.Enable enableBN = new BravaNor.MatrixGUI.BNCoder_v1_15_1.Enable();
             enableBN.Value = new BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue();
             enableBN.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
-            enableBN.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.IntegrationMixerState, indexIn, indexOut);
+            enableBN.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Enable, indexIn, indexOut);
 
             return enableBN;
         }
@@ -804,7 +804,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setEnableParam(BravaNor.MatrixGUI.BNCoder_v1_15_1.Enable enableBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.IntegrationMixerState, 0, 0, (int)enableBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Enable, 0, 0, (int)enableBN.Value.Value.Value);
         }
 
         #endregion
@@ -818,7 +818,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static BravaNor.MatrixGUI.BNCoder_v1_15_1.NetPort getNetPort_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
             BravaNor.MatrixGUI.BNCoder_v1_15_1.NetPort netPortBN = new BravaNor.MatrixGUI.BNCoder_v1_15_1.NetPort();
-            netPortBN.Value = blockGUI.GetParameterValue(ParameterType.NetPort, 0, 0);
+            netPortBN.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
             return netPortBN;
         }

@@ -60,7 +60,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     BNCoder_v1_15_1.Project project = (BNCoder_v1_15_1.Project) Converter_v1_15_1.SpecificCodec.getProject(s);
                     if (project != null)
                     {
-                        return base.ProjectBNToGui(project);
+                        return ProjectBNToGui(project);
                     }
                 }
             }
@@ -74,7 +74,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static void setNetPortParam(BNCoder_v1_15_1.NetPort portBN, DSPLibrary.DSPBlock blockGUI)
         {
             // Only the port value is stored; both index arguments are always zero.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.NET_PORT, 0, 0, (int) portBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.PortNet, 0, 0, (int) portBN.Value);
         }
     }
 }

@@ -26,16 +26,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // The AGC bypass is stored under ptSilentMute rather than a separate bypass parameter
             // type, and CreateAgcStack reads it back under the same type, so the two must change
             // together.
-            blockAutoLevel.Value.Bypass = getBypass_bn(block, ParameterType.ptSilentMute, 0, 0);
+            blockAutoLevel.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockAutoLevel.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The ratio and both thresholds pass their parameter type explicitly because the
             // shared helpers serve several block kinds; the matching setters in CreateAgcStack use
             // the same types so a round trip preserves values.
-            blockAutoLevel.Value.Ratio = getRatio_bn(block, ParameterType.ptAGCRatio, 0, 0);
+            blockAutoLevel.Value.Ratio = getRatio_bn(block, ParameterType.Ratio, 0, 0);
             blockAutoLevel.Value.Release = getRelease_bn(block, 0, 0);
             blockAutoLevel.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockAutoLevel.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.ptThresholdAGC, 0, 0);
-            blockAutoLevel.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.ptThresholdAGCTarget, 0, 0);
+            blockAutoLevel.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
+            blockAutoLevel.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
             // Every block kind carries its common properties, which include the port list; the
             // automixer rebuild reads its input count from that port list.
             blockAutoLevel.Value.CommonProperties = getBlockProperties_bn((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)block);
@@ -56,13 +56,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // block is added to the stack only once every parameter has been set.
                 SpecificTranslator.SetCommonBlockProperties(element, enumerator.Current.Value.CommonProperties);
                 setAttackParam(enumerator.Current.Value.Attack, element);
-                setBypassParam(enumerator.Current.Value.Bypass, element, ParameterType.ptSilentMute);
+                setBypassParam(enumerator.Current.Value.Bypass, element, ParameterType.Bypass);
                 setLookAheadParam(enumerator.Current.Value.LookAhead, element);
-                setRatioParam(enumerator.Current.Value.Ratio, element, ParameterType.ptAGCRatio);
+                setRatioParam(enumerator.Current.Value.Ratio, element, ParameterType.Ratio);
                 setReleaseParam(enumerator.Current.Value.Release, element);
                 setRMSWindowParam(enumerator.Current.Value.RmsWindow, element);
-                setThresholdParam(enumerator.Current.Value.ThresholdAGC, element, ParameterType.ptThresholdAGC);
-                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, element, ParameterType.ptThresholdAGCTarget);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGC, element, ParameterType.Threshold_AGC);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, element, ParameterType.Threshold_AGC_Target);
                 audioStack.DSPBlocks.Add((DSPBlock)element);
             }
         }
@@ -119,7 +119,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new GainMic()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptGainMic, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setGainMicParam(GainMic gainMicBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptGainMic, 0, 0, (int)gainMicBN.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.GainMic, 0, 0, (int)gainMicBN.Value);
         }
         /// <summary>
         /// Generates a MicLine xml element from a DSPAudioInputBlock GUI.
@@ -139,7 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // The stored parameter integer is cast straight onto the encoded enum, so the GUI
             // values and the enum members must use the same numbering; setMicLineParam casts back
             // the same way.
-            micLine.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ptMicLine, indexIn, indexOut);
+            micLine.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MicLine, indexIn, indexOut);
             return micLine;
         }
         /// <summary>
@@ -147,7 +147,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMicLineParam(MicLine micLineBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptMicLine, 0, 0, (int)micLineBN.Value.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
         /// <summary>
         /// Generates a PhantomPower xml element from a DSPAudioInputBlock GUI.
@@ -159,7 +159,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             phantomPower.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The phantom power value is cast straight onto the on/off enum, so the GUI integer
             // must match the enum's numbering; setPhantomPowerParam reverses the cast.
-            phantomPower.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ptPhantomPower, indexIn, indexOut);
+            phantomPower.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhantomPower, indexIn, indexOut);
             return phantomPower;
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setPhantomPowerParam(PhantomPower phantomPowerBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptPhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.PhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
         }
         //Audio output stack converter
         /// <summary>
@@ -180,7 +180,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             blockAudioOutput.Value.GainLine = getGainLine_bn(block, 0, 0);
             // Output mute uses ptMute, while the AGC bypass uses ptSilentMute; setMuteParam in
             // CreateAudioOutputStack reads it back under ptMute.
-            blockAudioOutput.Value.Mute = getMute_bn(block, ParameterType.ptMute, 0, 0);
+            blockAudioOutput.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockAudioOutput.Value.CommonProperties = getBlockProperties_bn((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)block);
             return blockAudioOutput;
         }
@@ -194,7 +194,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 element = new BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioOutputBlock(audioStack);
                 SpecificTranslator.SetCommonBlockProperties(element, enumerator.Current.Value.CommonProperties);
                 setGainLineParam(enumerator.Current.Value.GainLine, element);
-                setMuteParam(enumerator.Current.Value.Mute, element, ParameterType.ptMute);
+                setMuteParam(enumerator.Current.Value.Mute, element, ParameterType.Mute);
                 audioStack.DSPBlocks.Add((DSPBlock)element);
             }
         }
@@ -277,7 +277,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new DecisionSecurity()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptDecisionSecurity, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -287,7 +287,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             // The encoded value is cast down to int for SetParameter, so a value outside the int
             // range would not survive the cast intact.
-            blockGUI.SetParameter(ParameterType.ptDecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
         /// <summary>
         /// Generates a LstInputEnabled xml element from a DSPAudioAutomixerBlock GUI.
@@ -306,7 +306,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 inputEnabledValue.Value.Index1 = new Index1();
                 inputEnabledValue.Value.Index1.Value = (long)i;
                 inputEnabledValue.Value.Value = new InputEnabled();
-                inputEnabledValue.Value.Value.Value = ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).GetParameterValue(ParameterType.ptInputEnabled, i, 0);
+                inputEnabledValue.Value.Value.Value = ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).GetParameterValue(ParameterType.InputEnabled, i, 0);
                 lstInputEnabled.Value.Add(inputEnabledValue);
             }
             return lstInputEnabled;
@@ -322,7 +322,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             for (int i = 0; i <= lstInputEnabledBN.Value.Count - 1; ++i)
             {
                 enumerator.MoveNext();
-                ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptInputEnabled, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.InputEnabled, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
         /// <summary>
@@ -332,7 +332,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new LastMic()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptLastMic, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.LastMic, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -340,7 +340,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setLastMicParam(LastMic lastMicBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptLastMic, 0, 0, (int)lastMicBN.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
         /// <summary>
         /// Generates a LevelDecay xml element from a DSPAudioAutomixerBlock GUI.
@@ -349,7 +349,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new LevelDecay()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptLevelDecay, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -357,7 +357,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setLevelDecayParam(LevelDecay levelDecayBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ptLevelDecay, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
         /// <summary>
         /// Generates a MaxCurv xml element from a DSPAudioAutomixerBlock GUI.
@@ -366,7 +366,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new MaxCurv()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptMaxCurv, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.MaxCurv, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -374,7 +374,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMaxCurvParam(MaxCurv maxCurvBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptMaxCurv, 0, 0, (int)maxCurvBN.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.MaxCurv, 0, 0, (int)maxCurvBN.Value);
         }
         /// <summary>
         /// Generates a MaxDeriv xml element from a DSPAudioAutomixerBlock GUI.
@@ -383,7 +383,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new MaxDeriv()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptMaxDeriv, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.MaxDeriv, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -391,7 +391,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMaxDerivParam(MaxDeriv maxDerivBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptMaxDeriv, 0, 0, (int)maxDerivBN.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.MaxDeriv, 0, 0, (int)maxDerivBN.Value);
         }
         /// <summary>
         /// Generates a MaxOffset xml element from a DSPAudioAutomixerBlock GUI.
@@ -400,7 +400,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new MaxOffset()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptMaxOffset, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -408,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMaxOffsetParam(MaxOffset maxOffsetBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.ptMaxOffset, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
         /// <summary>
         /// Generates a MaxNoM xml element from a DSPAudioAutomixerBlock GUI.
@@ -417,7 +417,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new MaxNoM()
             {
-                Value = blockGUI.GetParameterValue(ParameterType.ptMaxNoM, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.MaxNoM, indexIn, indexOut)
             };
         }
         /// <summary>
@@ -425,7 +425,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setMaxNoMParam(MaxNoM maxNoBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptMaxNoM, 0, 0, (int)maxNoBN.Value);
+            ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
         /// <summary>
         /// Generates a LstPriority xml element from a DSPAudioAutomixerBlock GUI.
@@ -443,7 +443,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 lstPriorityValue.Value.Index1 = new Index1();
                 lstPriorityValue.Value.Index1.Value = (long)i;
                 lstPriorityValue.Value.Value = new Priority();
-                lstPriorityValue.Value.Value.Value = ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).GetParameterValue(ParameterType.ptPriority, i, 0);
+                lstPriorityValue.Value.Value.Value = ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).GetParameterValue(ParameterType.Priority, i, 0);
                 lstPriority.Value.Add(lstPriorityValue);
             }
             return lstPriority;
@@ -458,7 +458,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             for (int i = 0; i <= lstPriorityBN.Value.Count - 1; ++i)
             {
                 enumerator.MoveNext();
-                ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.ptPriority, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                ((BravaNor.MatrixGUI.DSPLibrary.DSPBlock)blockGUI).SetParameter(ParameterType.Priority, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
     }

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.ConversionTable;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {
@@ -25,7 +24,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // The band count is read from band 0 of EQ_NumBand and re-read on each pass. The lists
             // for frequency, gain and Q factor therefore all have the same length, and a count of
             // zero gives an empty list.
-            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.EQ_NumBand, 0, 0); index++)
+            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); index++)
             {
                 LstFrequencyValue lstFrequencyValueBN = new LstFrequencyValue();
                 lstFrequencyValueBN.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -45,7 +44,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             LstGain lstGainBN = new LstGain();
             lstGainBN.Value = new List<LstGainValue>();
-            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.EQ_NumBand, 0, 0); index++)
+            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); index++)
             {
                 LstGainValue lstGainValueBN = new LstGainValue();
                 lstGainValueBN.Value = new LstGainValue.LstGainValueSequenceType();
@@ -61,7 +60,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             return new NumBand
             {
-                Value = blockGUI.GetParameterValue(ParameterType.EQ_NumBand, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut)
             };
         }
 
@@ -73,7 +72,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             LstQFactor lstQFactorBN = new LstQFactor();
             lstQFactorBN.Value = new List<LstQFactorValue>();
-            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.EQ_NumBand, 0, 0); index++)
+            for (int index = 0; index < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); index++)
             {
                 LstQFactorValue lstFrequencyValueBN = new LstQFactorValue();
                 lstFrequencyValueBN.Value = new LstQFactorValue.LstQFactorValueSequenceType();
@@ -97,7 +96,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 lstQFactorValueBNEnumerator.MoveNext();
                 // The encoded index and value are narrowed to int before being passed to
                 // SetParameter.
-                blockGUI.SetParameter(ParameterType.EQ_QFactor, (int)lstQFactorValueBNEnumerator.Current.Value.Index.Value, 0, (int)lstQFactorValueBNEnumerator.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.QFactor, (int)lstQFactorValueBNEnumerator.Current.Value.Index.Value, 0, (int)lstQFactorValueBNEnumerator.Current.Value.Value.Value);
             }
         }
 
@@ -272,8 +271,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             mixerBN.Value = new BlockMixer.BlockMixerSequenceType();
             mixerBN.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
             mixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
-            mixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.LstMuteIn);
-            mixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.LstMuteOut);
+            mixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
+            mixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             mixerBN.Value.MxDelay = getMatrixNodeDelay_bn(block);
             mixerBN.Value.MxLevel = getMatrixNodeLevel_bn(block);
             mixerBN.Value.MxSwitch = getMatrixNodeSwitch_bn(block);
@@ -300,8 +299,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 SetCommonBlockProperties(mixer, mixerBNEnumerator.Current.Value.CommonProperties);
                 setLevelMixerParams(mixerBNEnumerator.Current.Value.LevelIn, mixer, ParameterType.LevelIn);
                 setLevelMixerParams(mixerBNEnumerator.Current.Value.LevelOut, mixer, ParameterType.LevelOut);
-                setLstMuteParams(mixerBNEnumerator.Current.Value.MuteIn, mixer, ParameterType.LstMuteIn);
-                setLstMuteParams(mixerBNEnumerator.Current.Value.MuteOut, mixer, ParameterType.LstMuteOut);
+                setLstMuteParams(mixerBNEnumerator.Current.Value.MuteIn, mixer, ParameterType.MuteIn);
+                setLstMuteParams(mixerBNEnumerator.Current.Value.MuteOut, mixer, ParameterType.MuteOut);
                 setMatrixNodeDelayParams(mixerBNEnumerator.Current.Value.MxDelay, mixer);
                 setMatrixNodeLevelParams(mixerBNEnumerator.Current.Value.MxLevel, mixer);
                 setMatrixNodeSwitchParams(mixerBNEnumerator.Current.Value.MxSwitch, mixer);
@@ -400,7 +399,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     lstDelayValueBN.Value = new LstDelayValue.LstDelayValueSequenceType();
                     lstDelayValueBN.Value.Index = new Index1();
                     lstDelayValueBN.Value.Index.Value = indexIn;
-                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.InputDelay, indexIn, indexOut);
+                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, indexIn, indexOut);
                     mxDDelayValueBN.Value.Value.Value.Add(lstDelayValueBN);
                 }
                 // The row index is set after the inner list is filled. Only the value matters, not
@@ -413,7 +412,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
         /// <summary>
         /// Reverses getMatrixNodeDelay_bn: the row's index is passed as the output channel and each
-        /// entry's index as the input channel of ParameterType.InputDelay.
+        /// entry's index as the input channel of ParameterType.NodeDelay.
         /// </summary>
         private static void setMatrixNodeDelayParams(MxDelay mxDelayBN, DSPAudioMixerBlock blockGUI)
         {
@@ -428,7 +427,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     // Channel positions come from the stored Index values, not from the position
                     // in the list, so rows and entries may arrive in any order. The loop counts
                     // only bound how many entries are read.
-                    blockGUI.SetParameter(ParameterType.InputDelay, (int)lstDelayValueBNEnumerator.Current.Value.Index.Value, (int)mxDelayValueBNEnumerator.Current.Value.Index.Value, (int)lstDelayValueBNEnumerator.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeDelay, (int)lstDelayValueBNEnumerator.Current.Value.Index.Value, (int)mxDelayValueBNEnumerator.Current.Value.Index.Value, (int)lstDelayValueBNEnumerator.Current.Value.Value.Value);
                 }
             }
         }

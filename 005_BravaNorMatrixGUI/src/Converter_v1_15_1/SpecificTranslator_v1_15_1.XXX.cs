@@ -27,7 +27,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // The editor value is cast directly to the encoded enum, so the editor's numbering
                 // for filter designs must match the enum's numbering.
                 valueLstFilterDesignCrossover.Value.Value.Value.Value = (BN.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.
-                    GetParameterValue(DSPLib.ParameterType.XO_FilterDesignLP, i, 0);
+                    GetParameterValue(DSPLib.ParameterType.FilterDesign_CrossOverLP, i, 0);
                 lstFilterDesignCrossoverBN.Value.Add(valueLstFilterDesignCrossover);
             }
             return lstFilterDesignCrossoverBN;
@@ -67,7 +67,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstFilterOrderValue.Value.Index = new BN.Index1();
                 LstFilterOrderValue.Value.Index.Value = i;
                 LstFilterOrderValue.Value.Value = new BN.FilterOrder();
-                LstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.XO_FilterOrderHP, i, 0);
+                LstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.FilterOrderHP, i, 0);
                 lstFilterOrder.Value.Add(LstFilterOrderValue);
             }
             return lstFilterOrder;
@@ -83,7 +83,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstFilterOrderValue.Value.Index = new BN.Index1();
                 LstFilterOrderValue.Value.Index.Value = i;
                 LstFilterOrderValue.Value.Value = new BN.FilterOrder();
-                LstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.XO_FilterOrderLP, i, 0);
+                LstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.FilterOrderLP, i, 0);
                 lstFilterOrder.Value.Add(LstFilterOrderValue);
             }
             return lstFilterOrder;
@@ -119,7 +119,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstFrequencyValue.Value.Index = new BN.Index1();
                 LstFrequencyValue.Value.Index.Value = i;
                 LstFrequencyValue.Value.Value = new BN.Frequency();
-                LstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.XO_FrequencyHP, i, 0);
+                LstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.FrequencyHP, i, 0);
                 lstFrequency.Value.Add(LstFrequencyValue);
             }
             return lstFrequency;
@@ -135,7 +135,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstFrequencyValue.Value.Index = new BN.Index1();
                 LstFrequencyValue.Value.Index.Value = i;
                 LstFrequencyValue.Value.Value = new BN.Frequency();
-                LstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.XO_FrequencyLP, i, 0);
+                LstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.FrequencyLP, i, 0);
                 lstFrequency.Value.Add(LstFrequencyValue);
             }
             return lstFrequency;
@@ -154,7 +154,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstGainValue.Value = new BN.LstGainValue.LstGainValueSequenceType();
                 LstGainValue.Value.Index = new BN.Index1();
                 LstGainValue.Value.Index.Value = i;
-                LstGainValue.Value.Value = getGain_bn(blockGUI, DSPLib.ParameterType.XO_GainOut, i, 0);
+                LstGainValue.Value.Value = getGain_bn(blockGUI, DSPLib.ParameterType.GainOut, i, 0);
                 lstGain.Value.Add(LstGainValue);
             }
             return lstGain;
@@ -265,8 +265,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             delay.Value = new BN.BlockAudioDelay.BlockAudioDelaySequenceType();
 
             //BlockAudioDelay
-            delay.Value.Bypass = getBypass_bn(block, DSPLib.ParameterType.AudioDelay_Bypass, 0, 0);
-            delay.Value.Delay = getDelayParam_bn(block, DSPLib.ParameterType.AudioDelay_Delay, 0, 0);
+            delay.Value.Bypass = getBypass_bn(block, DSPLib.ParameterType.Delay, 0, 0);
+            delay.Value.Delay = getDelayParam_bn(block, DSPLib.ParameterType.Delay, 0, 0);
             // These two helpers use their default indices of 0.
             delay.Value.FilterLength = getFilterLength_bn(block);
             delay.Value.UpsamplingFactor = getUpsamplingFactor_bn(block);
@@ -292,8 +292,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // Common Properties  ( labels, name, width, height)
                 SetCommonBlockProperties(newDelay, delayEnumBN.Current.Value.CommonProperties);
 
-                setBypassParam(delayEnumBN.Current.Value.Bypass, newDelay, DSPLib.ParameterType.AudioDelay_Bypass);
-                setDelayParam(delayEnumBN.Current.Value.Delay, newDelay, DSPLib.ParameterType.AudioDelay_Delay);
+                setBypassParam(delayEnumBN.Current.Value.Bypass, newDelay, DSPLib.ParameterType.Bypass);
+                setDelayParam(delayEnumBN.Current.Value.Delay, newDelay, DSPLib.ParameterType.Delay);
                 setFilterLengthParam(delayEnumBN.Current.Value.FilterLength, newDelay);
                 setUpsamplingFactorParam(delayEnumBN.Current.Value.UpsamplingFactor, newDelay);
 
@@ -304,25 +304,25 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static BN.FilterLength getFilterLength_bn(DSPLib.DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             BN.FilterLength filterLengthBN = new BN.FilterLength();
-            filterLengthBN.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.AudioDelay_FilterLength, indexIn, indexOut);
+            filterLengthBN.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.FilterLength, indexIn, indexOut);
             return filterLengthBN;
         }
         private static void setFilterLengthParam(BN.FilterLength filterLengthBN, DSPLib.DSPBlock blockGUI)
         {
             // The encoded value is cast to int; a value beyond int range wraps silently instead of
             // raising an error.
-            blockGUI.SetParameter(DSPLib.ParameterType.AudioDelay_FilterLength, 0, 0, (int)filterLengthBN.Value);
+            blockGUI.SetParameter(DSPLib.ParameterType.FilterLength, 0, 0, (int)filterLengthBN.Value);
         }
         private static BN.UpsamplingFactor getUpsamplingFactor_bn(DSPLib.DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             BN.UpsamplingFactor upsamplingFactorBN = new BN.UpsamplingFactor();
-            upsamplingFactorBN.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.AudioDelay_UpsamplingFactor, indexIn, indexOut);
+            upsamplingFactorBN.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.UpsamplingFactor, indexIn, indexOut);
             return upsamplingFactorBN;
         }
         private static void setUpsamplingFactorParam(BN.UpsamplingFactor upsamplingFactorBN, DSPLib.DSPBlock blockGUI)
         {
             // Same int cast and range caveat as the filter length.
-            blockGUI.SetParameter(DSPLib.ParameterType.AudioDelay_UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
+            blockGUI.SetParameter(DSPLib.ParameterType.UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
         }
 
         /// <summary>
@@ -368,8 +368,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 setLstMinPhaseParam(diracLiveBNEnum.Current.Value.MinPhase, newDiracLive);
                 // Counts are set before the coefficient matrices, so the matrix setters run with
                 // the counts already in place.
-                setLstFIRTapsCountParams(diracLiveBNEnum.Current.Value.FirTapsCount, newDiracLive, DSPLib.ParameterType.DiracLive_FIRTapsCount);
-                setLstIIRSectCountParams(diracLiveBNEnum.Current.Value.IirSectCount, newDiracLive, DSPLib.ParameterType.DiracLive_IIRSectCount);
+                setLstFIRTapsCountParams(diracLiveBNEnum.Current.Value.FirTapsCount, newDiracLive, DSPLib.ParameterType.FIRTapsCount);
+                setLstIIRSectCountParams(diracLiveBNEnum.Current.Value.IirSectCount, newDiracLive, DSPLib.ParameterType.IIRSectCount);
                 setMatrixFIRTapsParams(diracLiveBNEnum.Current.Value.FirTaps, newDiracLive);
                 setMatrixIIRSectionsParams(diracLiveBNEnum.Current.Value.IirSections, newDiracLive);
 
@@ -386,7 +386,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 BNObejctEnumLstFilterOrder.MoveNext();
                 // The output index is always 0; only the input index varies per entry.
-                blockGUI.SetParameter(DSPLib.ParameterType.AudioDelay_Bypass, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
+                blockGUI.SetParameter(DSPLib.ParameterType.Bypass, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
                     (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value.Value.Value);
             }
         }
@@ -408,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // The Dirac Live bypass is stored under the AudioDelay_Bypass parameter type, both
                 // here and in setLstBypassParam, so reading and writing stay consistent only while
                 // both sides use that same type.
-                LstBypassValue.Value.Value.Value.Value.Value = (BN.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLib.ParameterType.AudioDelay_Bypass, i, 0);
+                LstBypassValue.Value.Value.Value.Value.Value = (BN.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLib.ParameterType.Bypass, i, 0);
                 lstBypass.Value.Add(LstBypassValue);
             }
             return lstBypass;
@@ -423,7 +423,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             for (int i = 0; i < lstMinPhaseBN.Value.Count; i++)
             {
                 BNObejctEnumLstFilterOrder.MoveNext();
-                blockGUI.SetParameter(DSPLib.ParameterType.DiracLive_MinPhase, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
+                blockGUI.SetParameter(DSPLib.ParameterType.MinPhase, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
                     (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value.Value.Value);
             }
         }

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
-using BravaNor.MatrixGUI.Constants_v1_15_1;
-using GUI_Matrix_master;
-using BravaNor.MatrixGUI.Containers_v1_15_1;
-using BN_test1.backup_restore;
 
 namespace BravaNor.MatrixGUI.Converter_v1_15_1
 {

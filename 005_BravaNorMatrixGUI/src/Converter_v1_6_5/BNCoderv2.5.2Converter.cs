@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using BravaNor.MatrixGUI.Constants;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPDataBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPInterface;
-using BravaNor.MatrixGUI.DSPLibrary.DSPDataBlocks.DSPTwoPositionRelayBlock;
 using BravaNor.MatrixGUI.BNCoder_v1_6_5;
-using BravaNor.MatrixGUI.DSPLibrary.UI.DesignCenter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5
 {
@@ -37,7 +33,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             blockBNCoder.Value.GainOut = getLstCrossoverGainOut_bn(block);
             blockBNCoder.Value.LevelIn = getLevel_bn(block, ParameterType.LevelIn, 0, 0);
             blockBNCoder.Value.MuteIn = getMute_bn(block, ParameterType.MuteIn, 0, 0);
-            blockBNCoder.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOutLst);
+            blockBNCoder.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             blockBNCoder.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             blockBNCoder.Value.Sync = getSync_bn(block, 0, 0);
             
@@ -72,16 +68,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // Common properties are applied before any parameter, so every setter below works
                 // on a block whose identity and ports are already set.
                 SetCommonBlockProperties(crossoverDSP, e.Current.Value.CommonProperties);
-                setCrossoverFilterDesignParams(e.Current.Value.FilterDesignHP, crossoverDSP, ParameterType.FilterDesignHighPass);
-                setCrossoverFilterDesignParams(e.Current.Value.FilterDesignLP, crossoverDSP, ParameterType.FilterDesignLowPass);
-                setCrossoverFilterOrderParams(e.Current.Value.FilterOrderHP, crossoverDSP, ParameterType.FilterOrderHighPass);
-                setCrossoverFilterOrderParams(e.Current.Value.FilterOrderLP, crossoverDSP, ParameterType.FilterOrderLowPass);
-                setFrequencyParams(e.Current.Value.FrequencyHP, crossoverDSP, ParameterType.FrequencyHighPass);
-                setFrequencyParams(e.Current.Value.FrequencyLP, crossoverDSP, ParameterType.FrequencyLowPass);
+                setCrossoverFilterDesignParams(e.Current.Value.FilterDesignHP, crossoverDSP, ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(e.Current.Value.FilterDesignLP, crossoverDSP, ParameterType.FilterDesign_CrossOverLP);
+                setCrossoverFilterOrderParams(e.Current.Value.FilterOrderHP, crossoverDSP, ParameterType.FilterOrderHP);
+                setCrossoverFilterOrderParams(e.Current.Value.FilterOrderLP, crossoverDSP, ParameterType.FilterOrderLP);
+                setFrequencyParams(e.Current.Value.FrequencyHP, crossoverDSP, ParameterType.FrequencyHP);
+                setFrequencyParams(e.Current.Value.FrequencyLP, crossoverDSP, ParameterType.FrequencyLP);
                 setGainParams(e.Current.Value.GainOut, crossoverDSP, ParameterType.Gain);
                 setLevelParam(e.Current.Value.LevelIn, crossoverDSP, ParameterType.LevelIn);
                 setMuteParam(e.Current.Value.MuteIn, crossoverDSP, ParameterType.MuteIn);
-                setLstMuteParams(e.Current.Value.MuteOut, crossoverDSP, ParameterType.MuteOutLst);
+                setLstMuteParams(e.Current.Value.MuteOut, crossoverDSP, ParameterType.MuteOut);
                 setPhaseReverseParams(e.Current.Value.PhaseReverse, crossoverDSP);
                 setSyncParam(e.Current.Value.Sync, crossoverDSP);
 
@@ -132,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterDesignCrossoverValueBN.Value.Value = new FilterDesignCrossover();
                 filterDesignCrossoverValueBN.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
                 filterDesignCrossoverValueBN.Value.Index.Value = i;
-                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesignHighPass, i, 0);
+                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
                 filterDesignCrossoverLstBN.Value.Add(filterDesignCrossoverValueBN);
             }
             return filterDesignCrossoverLstBN;
@@ -154,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterDesignCrossoverValueBN.Value.Value = new FilterDesignCrossover();
                 filterDesignCrossoverValueBN.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
                 filterDesignCrossoverValueBN.Value.Index.Value = i;
-                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesignLowPass, i, 0);
+                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
                 filterDesignCrossoverLstBN.Value.Add(filterDesignCrossoverValueBN);
             }
             return filterDesignCrossoverLstBN;
@@ -189,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterOrderValueBN.Value.Index = new Index1();
                 filterOrderValueBN.Value.Index.Value = i;
                 filterOrderValueBN.Value.Value = new FilterOrder();
-                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderHighPass, i, 0);
+                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
                 filterOrderLstBN.Value.Add(filterOrderValueBN);
             }
             return filterOrderLstBN;
@@ -206,7 +202,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterOrderValueBN.Value.Index = new Index1();
                 filterOrderValueBN.Value.Index.Value = i;
                 filterOrderValueBN.Value.Value = new FilterOrder();
-                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLowPass, i, 0);
+                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
                 filterOrderLstBN.Value.Add(filterOrderValueBN);
             }
             return filterOrderLstBN;
@@ -240,7 +236,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 frequencyValueBN.Value.Index = new Index1();
                 frequencyValueBN.Value.Index.Value = i;
                 frequencyValueBN.Value.Value = new Frequency();
-                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHighPass, i, 0);
+                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 frequencyLstBN.Value.Add(frequencyValueBN);
             }
             return frequencyLstBN;
@@ -261,7 +257,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 frequencyValueBN.Value.Index = new Index1();
                 frequencyValueBN.Value.Index.Value = i;
                 frequencyValueBN.Value.Value = new Frequency();
-                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLowPass, i, 0);
+                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
                 frequencyLstBN.Value.Add(frequencyValueBN);
             }
             return frequencyLstBN;
@@ -344,10 +340,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             blockBNCoder.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockBNCoder.Value.HoldTime = getHoldTime_bn(block, 0, 0);
             blockBNCoder.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            blockBNCoder.Value.RangeDucker = getThreshold_bn(block, ParameterType.RangeDucker, 0, 0);
+            blockBNCoder.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker, 0, 0);
             blockBNCoder.Value.Release = getRelease_bn(block, 0, 0);
             blockBNCoder.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockBNCoder.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.ThresholdDucker, 0, 0);
+            blockBNCoder.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker, 0, 0);
             
             blockBNCoder.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -372,10 +368,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 setBypassParam(e.Current.Value.Bypass, duckerDSP, ParameterType.Bypass);
                 setHoldTimeParam(e.Current.Value.HoldTime, duckerDSP);
                 setLookAheadParam(e.Current.Value.LookAhead, duckerDSP);
-                setThresholdParam(e.Current.Value.RangeDucker, duckerDSP, ParameterType.RangeDucker);
+                setThresholdParam(e.Current.Value.RangeDucker, duckerDSP, ParameterType.Range_Ducker);
                 setReleaseParam(e.Current.Value.Release, duckerDSP);
                 setRMSWindowParam(e.Current.Value.RmsWindow, duckerDSP);
-                setThresholdParam(e.Current.Value.ThresholdDucker, duckerDSP, ParameterType.ThresholdDucker);
+                setThresholdParam(e.Current.Value.ThresholdDucker, duckerDSP, ParameterType.Threshold_Ducker);
 
                 audioStack.DSPBlocks.Add(duckerDSP);
             }
@@ -401,10 +397,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             blockBNCoder.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander, 0, 0);
             blockBNCoder.Value.Release = getRelease_bn(block, 0, 0);
             blockBNCoder.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockBNCoder.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.ThresholdCompressor, 0, 0);
-            blockBNCoder.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.ThresholdExpander, 0, 0);
-            blockBNCoder.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.ThresholdLimiter, 0, 0);
-            blockBNCoder.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.ThresholdNoiseGate, 0, 0);
+            blockBNCoder.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor, 0, 0);
+            blockBNCoder.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander, 0, 0);
+            blockBNCoder.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter, 0, 0);
+            blockBNCoder.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate, 0, 0);
 
             blockBNCoder.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -435,10 +431,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 setRatioParam(e.Current.Value.RatioExpander, dynamicDSP, ParameterType.RatioExpander);
                 setReleaseParam(e.Current.Value.Release, dynamicDSP);
                 setRMSWindowParam(e.Current.Value.RmsWindow, dynamicDSP);
-                setThresholdParam(e.Current.Value.ThresholdCompressor, dynamicDSP, ParameterType.ThresholdCompressor);
-                setThresholdParam(e.Current.Value.ThresholdExpander, dynamicDSP, ParameterType.ThresholdExpander);
-                setThresholdParam(e.Current.Value.ThresholdLimiter, dynamicDSP, ParameterType.ThresholdLimiter);
-                setThresholdParam(e.Current.Value.ThresholdNoiseGate, dynamicDSP, ParameterType.ThresholdNoiseGate);
+                setThresholdParam(e.Current.Value.ThresholdCompressor, dynamicDSP, ParameterType.Threshold_Compressor);
+                setThresholdParam(e.Current.Value.ThresholdExpander, dynamicDSP, ParameterType.Threshold_Expander);
+                setThresholdParam(e.Current.Value.ThresholdLimiter, dynamicDSP, ParameterType.Threshold_Limiter);
+                setThresholdParam(e.Current.Value.ThresholdNoiseGate, dynamicDSP, ParameterType.Threshold_NoiseGate);
 
                 // Validation runs only once all thirteen parameters are present, because checking
                 // the block part-way through would see related values that have not been set yet.

@@ -1,6 +1,4 @@
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.NodesV5;
-using BravaNor.MatrixGUI.BaseNodesV5;
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 	public partial class SpecificTranslator : CodecTranslator {
@@ -17,15 +15,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 		private static BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI) {
 			BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType retval;
 			switch (permissionTypeGUI) {
-				case DSPLibrary.PermissionType.everybody:
+				case DSPLibrary.PermissionType.Everybody:
 					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.everybody;
 					break;
 
-				case DSPLibrary.PermissionType.guiOnly:
+				case DSPLibrary.PermissionType.GUIOnly:
 					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
 					break;
 
-				case DSPLibrary.PermissionType.nobody:
+				case DSPLibrary.PermissionType.Nobody:
 					retval = BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType.nobody;
 					break;
 

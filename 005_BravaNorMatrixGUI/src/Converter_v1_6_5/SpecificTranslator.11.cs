@@ -61,358 +61,355 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             switch (typeBN)
 	        {
                 case ParameterName.ParameterNameEnumType.EnumType.attack:
-                    parameterTypeGUI = ParameterType.ATTACK;
+                    parameterTypeGUI = ParameterType.Attack;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.baudrate:
-                    parameterTypeGUI = ParameterType.BAUD_RATE;
+                    parameterTypeGUI = ParameterType.BaudrateUART;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.bypass:
-                    parameterTypeGUI = ParameterType.BYPASS;
+                    parameterTypeGUI = ParameterType.Bypass;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.bypassBand:
-                    parameterTypeGUI = ParameterType.BYPASS_BAND;
+                    parameterTypeGUI = ParameterType.BypassBand;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.databits:
-                    parameterTypeGUI = ParameterType.DATA_BITS;
+                    parameterTypeGUI = ParameterType.DatabitsUART;
                     break;
                 // The GUI constant is spelled this way in ParameterType. The spelling has to match
                 // that enum exactly, so it must not be corrected here alone.
                 case ParameterName.ParameterNameEnumType.EnumType.decisionSecurity:
-                    parameterTypeGUI = ParameterType.DECISION_SECURTITY;
+                    parameterTypeGUI = ParameterType.Decision_Security;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.delay:
-                    parameterTypeGUI = ParameterType.DELAY;
+                    parameterTypeGUI = ParameterType.Delay;
                     break;
                 // The protocol and GUI names differ in form, for example "DR" becomes "D_R". The
                 // matching is kept case by case and does not follow a naming rule, so each case
                 // has to be checked by hand.
                 case ParameterName.ParameterNameEnumType.EnumType.invDenDR:
-                    parameterTypeGUI = ParameterType.INV_DEN_D_R;
+                    parameterTypeGUI = ParameterType.InvDenDR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distDR1:
-                    parameterTypeGUI = ParameterType.DISTANCE_D_R1;
+                    parameterTypeGUI = ParameterType.DistDR1;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distER01:
-                    parameterTypeGUI = ParameterType.DISTANCE_E_R01;
+                    parameterTypeGUI = ParameterType.DistER01;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distERXY:
-                    parameterTypeGUI = ParameterType.DISTANCE_E_RXY;
+                    parameterTypeGUI = ParameterType.DistERXY;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distMR01:
-                    parameterTypeGUI = ParameterType.DISTANCE_M_R01;
+                    parameterTypeGUI = ParameterType.DistMR01;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distMR12:
-                    parameterTypeGUI = ParameterType.DISTANCE_M_R12;
+                    parameterTypeGUI = ParameterType.DistMR12;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.distMRXY:
-                    parameterTypeGUI = ParameterType.DISTANCE_M_RXY;
+                    parameterTypeGUI = ParameterType.DistMRXY;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.dstAddress:
-                    parameterTypeGUI = ParameterType.DST_ADDRESS;
+                    parameterTypeGUI = ParameterType.IPAddress;
                     break;
                 // DYANMICS_LINK and DYANMICS_GAIN are the names as declared in ParameterType and
                 // are used as they stand.
                 case ParameterName.ParameterNameEnumType.EnumType.dynamicsLink:
-                    parameterTypeGUI = ParameterType.DYANMICS_LINK;
+                    parameterTypeGUI = ParameterType.DynamicsLink;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.energyDR:
-                    parameterTypeGUI = ParameterType.ENERGY_D_R;
+                    parameterTypeGUI = ParameterType.EnergyDR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.fade:
-                    parameterTypeGUI = ParameterType.FADE;
+                    parameterTypeGUI = ParameterType.Fade;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.fadeWidthDR:
-                    parameterTypeGUI = ParameterType.FADE_WIDTH_D_R;
+                    parameterTypeGUI = ParameterType.FadeWidthDR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterDesignSingleFilter:
-                    parameterTypeGUI = ParameterType.FILTER_DESIGN_SINGLE_FILTER;
+                    parameterTypeGUI = ParameterType.FilterDesign_SingleFilter;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterDesignHP:
-                    parameterTypeGUI = ParameterType.FILTER_DESIGN_HP;
+                    parameterTypeGUI = ParameterType.FilterDesign_CrossOverHP;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterDesignLP:
-                    parameterTypeGUI = ParameterType.FILTER_DESIGN_LP;
+                    parameterTypeGUI = ParameterType.FilterDesign_CrossOverLP;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterOrder:
-                    parameterTypeGUI = ParameterType.FILTER_ORDER;
+                    parameterTypeGUI = ParameterType.FilterOrder;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterOrderHP:
-                    parameterTypeGUI = ParameterType.FILTER_ORDER_HP;
+                    parameterTypeGUI = ParameterType.FilterOrderHP;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterOrderLP:
-                    parameterTypeGUI = ParameterType.FILTER_ORDER_LP;
+                    parameterTypeGUI = ParameterType.FilterOrderLP;
                     break;
                 // filterTypeEQ maps to the plain FILTER_TYPE, while filterTypeSingleFilter maps to
                 // FILTER_TYPE_LABELED. The two protocol filter types stay different in the GUI.
                 case ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ:
-                    parameterTypeGUI = ParameterType.FILTER_TYPE;
+                    parameterTypeGUI = ParameterType.FilterType_EQ;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.filterTypeSingleFilter:
-                    parameterTypeGUI = ParameterType.FILTER_TYPE_LABELED;
+                    parameterTypeGUI = ParameterType.FilterType_SingleFilter;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.flipflopState:
-                    parameterTypeGUI = ParameterType.FLIPFLOP_STATE;
+                    parameterTypeGUI = ParameterType.FlipflopState;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.flowctrl:
-                    parameterTypeGUI = ParameterType.FLOW_CTRL;
+                    parameterTypeGUI = ParameterType.FlowControlRS232;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.frequency:
-                    parameterTypeGUI = ParameterType.FREQUENCY;
+                    parameterTypeGUI = ParameterType.Frequency;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.frequencyHP:
-                    parameterTypeGUI = ParameterType.FREQUENCY_HP;
+                    parameterTypeGUI = ParameterType.FrequencyHP;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.frequencyLP:
-                    parameterTypeGUI = ParameterType.FREQUENCY_LP;
+                    parameterTypeGUI = ParameterType.FrequencyLP;
                     break;
                  case ParameterName.ParameterNameEnumType.EnumType.gain:
-                    parameterTypeGUI = ParameterType.GAIN;
+                    parameterTypeGUI = ParameterType.Gain;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.dynamicsGain:
-                    parameterTypeGUI = ParameterType.DYANMICS_GAIN;
+                    parameterTypeGUI = ParameterType.DynamicsGain;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.gainOut:
-                    parameterTypeGUI = ParameterType.GAIN_OUT;
+                    parameterTypeGUI = ParameterType.GainOut;
                     break;
                 // Several GUI names are shorter than the protocol names, such as GTYPE, HOLD, PHTM
                 // and RMS. A search by protocol name will not find them.
                 case ParameterName.ParameterNameEnumType.EnumType.generatorType:
-                    parameterTypeGUI = ParameterType.GTYPE;
+                    parameterTypeGUI = ParameterType.GeneratorType;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.holdTime:
-                    parameterTypeGUI = ParameterType.HOLD;
+                    parameterTypeGUI = ParameterType.HoldTime;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.inputEnabled:
-                    parameterTypeGUI = ParameterType.INPUT_ENABLED;
+                    parameterTypeGUI = ParameterType.InputEnabled;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.invert:
-                    parameterTypeGUI = ParameterType.INVERT;
+                    parameterTypeGUI = ParameterType.Invert;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.lastMic:
-                    parameterTypeGUI = ParameterType.LAST_MIC;
+                    parameterTypeGUI = ParameterType.LastMic;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelAbsolute:
-                    parameterTypeGUI = ParameterType.LEVEL_ABSOLUTE;
+                    parameterTypeGUI = ParameterType.LevelAbsolute;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelDecay:
-                    parameterTypeGUI = ParameterType.LEVEL_DECAY;
+                    parameterTypeGUI = ParameterType.Level_Decay;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.level:
-                    parameterTypeGUI = ParameterType.LEVEL;
+                    parameterTypeGUI = ParameterType.Level;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelIn:
-                    parameterTypeGUI = ParameterType.LEVEL_IN;
+                    parameterTypeGUI = ParameterType.LevelIn;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelOut:
-                    parameterTypeGUI = ParameterType.LEVEL_OUT;
+                    parameterTypeGUI = ParameterType.LevelOut;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelMax:
-                    parameterTypeGUI = ParameterType.LEVEL_MAX;
+                    parameterTypeGUI = ParameterType.LevelMax;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelMin:
-                    parameterTypeGUI = ParameterType.LEVEL_MIN;
+                    parameterTypeGUI = ParameterType.LevelMin;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelDR:
-                    parameterTypeGUI = ParameterType.LEVEL_D_R;
+                    parameterTypeGUI = ParameterType.LevelDR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelER1:
-                    parameterTypeGUI = ParameterType.LEVEL_E_R1;
+                    parameterTypeGUI = ParameterType.LevelER1;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelERM:
-                    parameterTypeGUI = ParameterType.LEVEL_E_RM;
+                    parameterTypeGUI = ParameterType.LevelERM;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelMR1:
-                    parameterTypeGUI = ParameterType.LEVEL_M_R1;
+                    parameterTypeGUI = ParameterType.LevelMR1;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelMR2:
-                    parameterTypeGUI = ParameterType.LEVEL_M_R2;
+                    parameterTypeGUI = ParameterType.LevelMR2;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.levelMRN:
-                    parameterTypeGUI = ParameterType.LEVEL_M_RN;
+                    parameterTypeGUI = ParameterType.LevelMRN;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.lstSerialProtocolID:
-                    parameterTypeGUI = ParameterType.LST_SERIAL_PROTOCOL_ID;
+                    parameterTypeGUI = ParameterType.SerialProtocolID;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.logicDelay:
-                    parameterTypeGUI = ParameterType.LOGIC_DELAY;
+                    parameterTypeGUI = ParameterType.DelayTime;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.gainIO:
-                    parameterTypeGUI = ParameterType.GAIN_IO;
+                    parameterTypeGUI = ParameterType.Gain_IO;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.gainLine:
-                    parameterTypeGUI = ParameterType.GAIN_LINE;
+                    parameterTypeGUI = ParameterType.GainLine;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.gainMic:
-                    parameterTypeGUI = ParameterType.GAIN_MIC;
+                    parameterTypeGUI = ParameterType.GainMic;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.logicFunctionType:
-                    parameterTypeGUI = ParameterType.LOGIC_GATE_FUNCTION_TYPE;
+                    parameterTypeGUI = ParameterType.LogicFunctionType;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.lookAhead:
-                    parameterTypeGUI = ParameterType.LOOKAHEAD;
-                    break;
-                case ParameterName.ParameterNameEnumType.EnumType.loopback:
-                    parameterTypeGUI = ParameterType.LOOPBACK;
+                    parameterTypeGUI = ParameterType.LookAhead;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.matrixType:
-                    parameterTypeGUI = ParameterType.MATRIX_TYPE;
+                    parameterTypeGUI = ParameterType.MatrixType;
                     break;
                 // maxOffset maps to a GUI type prefixed SCMR_AEC. The protocol name carries no
                 // such prefix, so this pairing comes from this table alone.
                 case ParameterName.ParameterNameEnumType.EnumType.maxOffset:
-                    parameterTypeGUI = ParameterType.SCMR_AEC_MAXOFFSET;
+                    parameterTypeGUI = ParameterType.Max_Offset;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.maxNoM:
-                    parameterTypeGUI = ParameterType.MAXIMUM_NUMBER_OF_MICS;
+                    parameterTypeGUI = ParameterType.MaxNoM;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.micLine:
-                    parameterTypeGUI = ParameterType.MIC_LINE;
+                    parameterTypeGUI = ParameterType.MicLine;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.mute:
-                    parameterTypeGUI = ParameterType.MUTE;
+                    parameterTypeGUI = ParameterType.Mute;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.muteIn:
-                    parameterTypeGUI = ParameterType.MUTE_IN;
+                    parameterTypeGUI = ParameterType.MuteIn;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.muteOut:
-                    parameterTypeGUI = ParameterType.MUTE_OUT;
+                    parameterTypeGUI = ParameterType.MuteOut;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.muteForChange:
-                    parameterTypeGUI = ParameterType.MUTE_FOR_CHANGE;
+                    parameterTypeGUI = ParameterType.MuteForChange;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.mxDelay:
-                    parameterTypeGUI = ParameterType.MX_DELAY;
+                    parameterTypeGUI = ParameterType.NodeDelay;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.mxLevel:
-                    parameterTypeGUI = ParameterType.MX_LEVEL;
+                    parameterTypeGUI = ParameterType.NodeLevel;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.numBand:
-                    parameterTypeGUI = ParameterType.NUM_BAND;
+                    parameterTypeGUI = ParameterType.NumBand;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.numER:
-                    parameterTypeGUI = ParameterType.NUM_E_R;
+                    parameterTypeGUI = ParameterType.NumER;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.numMR:
-                    parameterTypeGUI = ParameterType.NUM_M_R;
+                    parameterTypeGUI = ParameterType.NumMR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.mxSwitch:
-                    parameterTypeGUI = ParameterType.MX_SWITCH;
+                    parameterTypeGUI = ParameterType.NodeSwitch;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.parity:
-                    parameterTypeGUI = ParameterType.PARITY;
+                    parameterTypeGUI = ParameterType.ParityUART;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.phantomPower:
-                    parameterTypeGUI = ParameterType.PHTM;
+                    parameterTypeGUI = ParameterType.PhantomPower;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.phaseReverse:
-                    parameterTypeGUI = ParameterType.PHASE_REVERSE;
+                    parameterTypeGUI = ParameterType.PhaseReverse;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.port:
-                    parameterTypeGUI = ParameterType.PORT;
+                    parameterTypeGUI = ParameterType.PortNet;
                     break;
                 // presetId becomes PRESET_NUMBER, so the value is handed on as a raw integer under
                 // the GUI's number type.
                 case ParameterName.ParameterNameEnumType.EnumType.presetId:
-                    parameterTypeGUI = ParameterType.PRESET_NUMBER;
+                    parameterTypeGUI = ParameterType.PresetId;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.priority:
-                    parameterTypeGUI = ParameterType.PRIORITY;
+                    parameterTypeGUI = ParameterType.Priority;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.qFactor:
-                    parameterTypeGUI = ParameterType.Q_FACTOR;
+                    parameterTypeGUI = ParameterType.QFactor;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.rampWidthDR:
-                    parameterTypeGUI = ParameterType.RAMP_WIDTH_D_R;
+                    parameterTypeGUI = ParameterType.RampWidthDR;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.rangeDucker:
-                    parameterTypeGUI = ParameterType.RANGE_DUCKER;
+                    parameterTypeGUI = ParameterType.Range_Ducker;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.ratio:
-                    parameterTypeGUI = ParameterType.RATIO;
+                    parameterTypeGUI = ParameterType.Ratio;
                     break;
                 // Compressor and expander ratios and thresholds map to COMP_ and EXP_ types, while
                 // the plain ratio maps to RATIO. They stay separate GUI types, even though the
                 // protocol names share a stem.
                 case ParameterName.ParameterNameEnumType.EnumType.ratioCompressor:
-                    parameterTypeGUI = ParameterType.COMP_RATIO;
+                    parameterTypeGUI = ParameterType.RatioCompressor;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.ratioExpander:
-                    parameterTypeGUI = ParameterType.EXP_RATIO;
+                    parameterTypeGUI = ParameterType.RatioExpander;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.release:
-                    parameterTypeGUI = ParameterType.RELEASE;
+                    parameterTypeGUI = ParameterType.Release;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.rmsWindow:
-                    parameterTypeGUI = ParameterType.RMS;
+                    parameterTypeGUI = ParameterType.RMS_Window;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.seed:
-                    parameterTypeGUI = ParameterType.SEED;
+                    parameterTypeGUI = ParameterType.Seed;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.skewER:
-                    parameterTypeGUI = ParameterType.SKEW_E_R;
+                    parameterTypeGUI = ParameterType.SkewER;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.stopbits:
-                    parameterTypeGUI = ParameterType.STOP_BITS;
+                    parameterTypeGUI = ParameterType.StopbitsUART;
                     break;
                 // The string-valued protocol names still pass through this mapping. The code that
                 // calls it with integer parameters gives their types a raw integer value, and
                 // nothing here checks that the kind of value suits the type.
                 case ParameterName.ParameterNameEnumType.EnumType.stringForFalse:
-                    parameterTypeGUI = ParameterType.STRING_FOR_FALSE;
+                    parameterTypeGUI = ParameterType.StringForFalse;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.stringForTrue:
-                    parameterTypeGUI = ParameterType.STRING_FOR_TRUE;
+                    parameterTypeGUI = ParameterType.StringForTrue;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.lstSerialControlTextValue:
-                    parameterTypeGUI = ParameterType.SERIAL_CONTROL_TEXT_VALUE;
+                    parameterTypeGUI = ParameterType.StringLst;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.sync:
-                    parameterTypeGUI = ParameterType.SYNC;
+                    parameterTypeGUI = ParameterType.Sync;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.timeStretch:
-                    parameterTypeGUI = ParameterType.TIME_STRETCH;
+                    parameterTypeGUI = ParameterType.Stretch;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdAGC:
-                    parameterTypeGUI = ParameterType.THRESHOLD_AGC;
+                    parameterTypeGUI = ParameterType.Threshold_AGC;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdAGCTarget:
-                    parameterTypeGUI = ParameterType.THRESHOLD_AGC_TARGET;
+                    parameterTypeGUI = ParameterType.Threshold_AGC_Target;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdCompressor:
-                    parameterTypeGUI = ParameterType.COMP_THRESHOLD;
+                    parameterTypeGUI = ParameterType.Threshold_Compressor;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdDucker:
-                    parameterTypeGUI = ParameterType.THRESHOLD_DUCKER;
+                    parameterTypeGUI = ParameterType.Threshold_Ducker;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdExpander:
-                    parameterTypeGUI = ParameterType.EXP_THRESHOLD;
+                    parameterTypeGUI = ParameterType.Threshold_Expander;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdLimiter:
-                    parameterTypeGUI = ParameterType.LIM_THRESHOLD;
+                    parameterTypeGUI = ParameterType.Threshold_Limiter;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdNoiseGate:
-                    parameterTypeGUI = ParameterType.NG_THRESHOLD;
+                    parameterTypeGUI = ParameterType.Threshold_NoiseGate;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdSensing:
-                    parameterTypeGUI = ParameterType.THRESHOLD_SENSING;
+                    parameterTypeGUI = ParameterType.Threshold_Sensing;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdUpper:
-                    parameterTypeGUI = ParameterType.THRESHOLD_UPPER;
+                    parameterTypeGUI = ParameterType.ThresholdUpper;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.thresholdLower:
-                    parameterTypeGUI = ParameterType.THRESHOLD_LOWER;
+                    parameterTypeGUI = ParameterType.ThresholdLower;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.varMRXY:
-                    parameterTypeGUI = ParameterType.VAR_M_RXY;
+                    parameterTypeGUI = ParameterType.VarMRXY;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.voltageMax:
-                    parameterTypeGUI = ParameterType.VOLTAGE_MAX;
+                    parameterTypeGUI = ParameterType.VoltageMax;
                     break;
                 case ParameterName.ParameterNameEnumType.EnumType.voltageMin:
-                    parameterTypeGUI = ParameterType.VOLTAGE_MIN;
+                    parameterTypeGUI = ParameterType.VoltageMin;
                     break; 
                 case ParameterName.ParameterNameEnumType.EnumType.wait:
-                    parameterTypeGUI = ParameterType.WAIT;
+                    parameterTypeGUI = ParameterType.Wait;
                     break;
                 // The message includes the enum value's name so the protocol name that failed can
                 // be seen. The exception reaches callers of the preset conversion, which gets no

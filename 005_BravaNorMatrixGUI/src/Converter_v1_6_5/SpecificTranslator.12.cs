@@ -8,7 +8,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
     /// Maps values decoded with the BNCoder_v1_6_5 types onto the plain values the settings screens
     /// use; the decoding itself happens elsewhere.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         #region definitions
         #endregion definitions

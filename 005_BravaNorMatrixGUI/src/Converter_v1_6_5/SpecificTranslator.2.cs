@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 
 using BravaNor.MatrixGUI.BNCoder_v1_6_5;
-using BravaNor.MatrixGUI.Binary_v1_6_5;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.ObjectCollections;
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5
@@ -22,7 +20,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static void setDynamicsGainParam(BravaNor.MatrixGUI.BNCoder_v1_6_5.DynamicsGain gainBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
             // The stored gain is cast to int before it is written.
-            blockGUI.SetParameter(ParameterType.PARAM_DYNAMICSGAIN, 0, 0, (int)gainBN.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsGain, 0, 0, (int)gainBN.Value);
         }
         #endregion
         #endregion
@@ -40,7 +38,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             dynamicsLinkBN.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_6_5.OnOffValue.OnOffValueEnumType();
             // The link value read from the block is cast straight to the on/off enum; the GUI
             // integers must match the enum's codes.
-            dynamicsLinkBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PARAM_LINK, indexIn, indexOut);
+            dynamicsLinkBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.DynamicsLink, indexIn, indexOut);
 
 
             return dynamicsLinkBN;
@@ -52,7 +50,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static void setDynamicsLinkParam(BravaNor.MatrixGUI.BNCoder_v1_6_5.DynamicsLink dynamicsLinkBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
             // Only slot (0, 0) is written, whatever pair the value was read from.
-            blockGUI.SetParameter(ParameterType.PARAM_LINK, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.DynamicsLink, 0, 0, (int)dynamicsLinkBN.Value.Value.Value);
         }
         #endregion
         #endregion
@@ -67,7 +65,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
             blockEqBN.Value = new BlockEqualizer.BlockEqualizerSequenceType();
             // Bypass of the whole equalizer, separate from the per-band bypass list below.
-            blockEqBN.Value.Bypass = getBypass_bn(block,ParameterType.PARAM_BYPASS_T,0,0); //equalizer masterbands bypasst;
+            blockEqBN.Value.Bypass = getBypass_bn(block,ParameterType.Bypass,0,0); //equalizer masterbands bypasst;
             blockEqBN.Value.BypassBand = getLstBypassEQ_bn(block);
             blockEqBN.Value.FilterTypeEQ = getLstFilterTypeEQ_bn(block);
             blockEqBN.Value.Frequency = getLstFrequencyEQ_bn(block);
@@ -101,11 +99,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // band parameters written below have slots to land in.
                 eqGUI.SetNumberOfEQBands((int)(e.Current.Value.NumBand.Value));
                 SetCommonBlockProperties(eqGUI, e.Current.Value.CommonProperties);
-                setBypassParam(e.Current.Value.Bypass, eqGUI, ParameterType.PARAM_BYPASS_T);
+                setBypassParam(e.Current.Value.Bypass, eqGUI, ParameterType.Bypass);
                 setBypassBandEQParam(e.Current.Value.BypassBand, eqGUI);
                 setFilterTypeEqParam(e.Current.Value.FilterTypeEQ, eqGUI);
-                setFrequencyParams(e.Current.Value.Frequency, eqGUI, ParameterType.PARAM_FREQUENCY);
-                setGainParams(e.Current.Value.Gain, eqGUI, ParameterType.PARAM_GAIN);
+                setFrequencyParams(e.Current.Value.Frequency, eqGUI, ParameterType.Frequency);
+                setGainParams(e.Current.Value.Gain, eqGUI, ParameterType.Gain);
                 setQFactorParam(e.Current.Value.QFactor, eqGUI);
                 setMuteForChangeParam(e.Current.Value.MuteForChange, eqGUI);
                              
@@ -132,7 +130,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 BravaNor.MatrixGUI.BNCoder_v1_6_5.LstBypassValue bypassEQ;
                 // The band count is read again on each pass; it is not cached. Index i runs from 0
                 // to NUMBAND - 1, so a block with 0 bands writes an empty list.
-                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, 0, 0); i++)
+                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
                 {
                     bypassEQ = new LstBypassValue();
                     bypassEQ.Value = new LstBypassValue.LstBypassValueSequenceType();
@@ -141,7 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     // index rather than by list order.
                     bypassEQ.Value.Index.Value = i;
                     bypassEQ.Value.Value = 
-                        getBypass_bn(blockGUI,ParameterType.PARAM_BANDBYPASS,i,0);
+                        getBypass_bn(blockGUI,ParameterType.BypassBand,i,0);
                     lstBypassEQ.Value.Add(bypassEQ);
                 }
             }
@@ -162,7 +160,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // The band slot comes from the stored index, not from the loop counter, so entries
                 // may arrive in any order. An index at or past the band count set earlier is
                 // passed on unchecked.
-                blockGUI.SetParameter(ParameterType.PARAM_BANDBYPASS, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.BypassBand, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value.Value.Value);
             }
         }
         #endregion
@@ -174,7 +172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             lstFilterTypeEqBN.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_6_5.LstFilterTypeEQValue>();
             {
                 BravaNor.MatrixGUI.BNCoder_v1_6_5.LstFilterTypeEQValue blockEqBN;
-                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, 0, 0); i++)
+                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
                 {
                     blockEqBN = new LstFilterTypeEQValue();
                     blockEqBN.Value = new LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -185,7 +183,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     // The GUI value is cast straight to the format enum, so the integer codes on
                     // both sides must match.
                     blockEqBN.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)
-                        blockGUI.GetParameterValue(ParameterType.PARAM_BANDFILTERTYPE, i, 0);
+                        blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
                     lstFilterTypeEqBN.Value.Add(blockEqBN);
                 }
             }
@@ -205,7 +203,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 e.MoveNext();
                 // As with band bypass, the stored index picks the band and the enum is passed on
                 // as its integer value.
-                blockGUI.SetParameter(ParameterType.PARAM_BANDFILTERTYPE, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value.Value);
             }
         }
         #endregion
@@ -221,7 +219,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             lstFrequencyBN.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_6_5.LstFrequencyValue>();
             {
                 BravaNor.MatrixGUI.BNCoder_v1_6_5.LstFrequencyValue frequencyBN;
-                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, 0, 0); i++)
+                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
                 {
                     frequencyBN = new LstFrequencyValue();
                     frequencyBN.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -246,13 +244,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             lstGainEQ.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_6_5.LstGainValue>();
             {
                 BravaNor.MatrixGUI.BNCoder_v1_6_5.LstGainValue gainEQ;
-                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, 0, 0); i++)
+                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
                 {
                     gainEQ = new LstGainValue();
                     gainEQ.Value = new LstGainValue.LstGainValueSequenceType();
                     gainEQ.Value.Index = new Index1();
                     gainEQ.Value.Index.Value = i;
-                    gainEQ.Value.Value = getGain_bn(blockGUI,ParameterType.PARAM_BANDGAIN,i,0);
+                    gainEQ.Value.Value = getGain_bn(blockGUI,ParameterType.Gain,i,0);
 
                     lstGainEQ.Value.Add(gainEQ);
                 }
@@ -270,7 +268,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static BravaNor.MatrixGUI.BNCoder_v1_6_5.NumBand getNumBand_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             // Holds the raw band count as read from the block at the given indices.
-            return new NumBand { Value = blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, indexIn, indexOut) };
+            return new NumBand { Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut) };
         }
         #endregion
 
@@ -284,7 +282,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             lstQFactorBN.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_6_5.LstQFactorValue>();
             {
                 BravaNor.MatrixGUI.BNCoder_v1_6_5.LstQFactorValue qFactor;
-                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.PARAM_NUMBAND, 0, 0); i++)
+                for (int i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
                 {
                     qFactor = new LstQFactorValue();
                     qFactor.Value = new LstQFactorValue.LstQFactorValueSequenceType();
@@ -309,7 +307,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 e.MoveNext();
                 // Used for both equalizer bands and the single filter; the filter's Q list is
                 // addressed by its stored index, typically 0.
-                blockGUI.SetParameter(ParameterType.PARAM_BANDQ, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.QFactor, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value);
             }
         }
         #endregion
@@ -326,12 +324,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             BravaNor.MatrixGUI.BNCoder_v1_6_5.BlockFilter blockFilterBN = new BlockFilter();
 
             blockFilterBN.Value = new BlockFilter.BlockFilterSequenceType();
-            blockFilterBN.Value.Bypass = getBypass_bn(block,ParameterType.PARAM_BYPASS_T,0,0);
+            blockFilterBN.Value.Bypass = getBypass_bn(block,ParameterType.Bypass,0,0);
             blockFilterBN.Value.FilterDesignSingleFilter = getFilterDesignSingleFilter_bn(block, 0, 0);
             blockFilterBN.Value.FilterOrder = getFilterOrder_bn(block, 0, 0);
             blockFilterBN.Value.FilterTypeSingleFilter = getFilterTypeSingleFilter_bn(block, 0, 0);
             blockFilterBN.Value.Frequency = getFrequency_bn(block,0,0);
-            blockFilterBN.Value.Gain = getGain_bn(block,ParameterType.PARAM_GAIN,0,0);
+            blockFilterBN.Value.Gain = getGain_bn(block,ParameterType.Gain,0,0);
             blockFilterBN.Value.QFactor = getQFactor_bn(block,0,0);
             blockFilterBN.Value.CommonProperties = getBlockProperties_bn(block);
             return blockFilterBN;
@@ -349,12 +347,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 e.MoveNext();
                 filterGUI = new DSPAudioFilterBlock(audioStack);
                 SetCommonBlockProperties(filterGUI, e.Current.Value.CommonProperties);
-                setBypassParam(e.Current.Value.Bypass, filterGUI, ParameterType.PARAM_BYPASS_T);
+                setBypassParam(e.Current.Value.Bypass, filterGUI, ParameterType.Bypass);
                 setFilterDesignSingleFilterParam(e.Current.Value.FilterDesignSingleFilter, filterGUI);
                 setFilterOrderParam(e.Current.Value.FilterOrder, filterGUI);
                 setFilterTypeSingleFilterParam(e.Current.Value.FilterTypeSingleFilter, filterGUI);
                 setFrequencyParam(e.Current.Value.Frequency, filterGUI);
-                setGainParam(e.Current.Value.Gain, filterGUI,ParameterType.PARAM_GAIN);
+                setGainParam(e.Current.Value.Gain, filterGUI,ParameterType.Gain);
                 setQFactorParam(e.Current.Value.QFactor, filterGUI);
                 
                 //set gui parameters               
@@ -376,8 +374,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             BravaNor.MatrixGUI.BNCoder_v1_6_5.BlockGenerator blockGenBN = new BlockGenerator();
             blockGenBN.Value = new BlockGenerator.BlockGeneratorSequenceType();
             blockGenBN.Value.GeneratorType = getGeneratorType_bn(block);
-            blockGenBN.Value.Level = getLevel_bn(block, ParameterType.PARAM_LEVEL, 0, 0);
-            blockGenBN.Value.Mute = getMute_bn(block, ParameterType.PARAM_MUTE, 0, 0);
+            blockGenBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            blockGenBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockGenBN.Value.Frequency = getFrequency_bn(block, 0, 0);
             blockGenBN.Value.CommonProperties = getBlockProperties_bn(block);
             return blockGenBN;
@@ -396,8 +394,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 generatorGUI = new DSPAudioGeneratorBlock(audioStack);
                 SetCommonBlockProperties(generatorGUI, e.Current.Value.CommonProperties);
                 setGeneratorTypeParam(e.Current.Value.GeneratorType, generatorGUI);
-                setLevelParam(e.Current.Value.Level, generatorGUI,ParameterType.PARAM_LEVEL);
-                setMuteParam(e.Current.Value.Mute, generatorGUI, ParameterType.PARAM_MUTE);
+                setLevelParam(e.Current.Value.Level, generatorGUI,ParameterType.Level);
+                setMuteParam(e.Current.Value.Mute, generatorGUI, ParameterType.Mute);
                 setFrequencyParam(e.Current.Value.Frequency, generatorGUI);
 
                 audioStack.DSPBlocks.Add(generatorGUI);
@@ -413,7 +411,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             BravaNor.MatrixGUI.BNCoder_v1_6_5.GeneratorType generatorTypeBN = new GeneratorType();
             generatorTypeBN.Value = new GeneratorType.GeneratorTypeEnumType();
             // The waveform parameter is cast to the format's generator enum; the codes must match.
-            generatorTypeBN.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PARAM_WAVERGAS, 0, 0);
+            generatorTypeBN.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GeneratorType, 0, 0);
 
             return generatorTypeBN;
             
@@ -424,7 +422,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static void setGeneratorTypeParam(BravaNor.MatrixGUI.BNCoder_v1_6_5.GeneratorType generatorTypeBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioGeneratorBlock blockGUI)
         {
             // The reverse of the cast on save: the enum goes back as its integer code.
-            blockGUI.SetParameter(ParameterType.PARAM_WAVERGAS, 0, 0, (int)generatorTypeBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.GeneratorType, 0, 0, (int)generatorTypeBN.Value.Value);
         }
         #endregion
 
@@ -444,8 +442,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             
             blockLevelBN.Value = new BlockLevel.BlockLevelSequenceType();
             blockLevelBN.Value.Fade = getFade_bn(block, 0,0);
-            blockLevelBN.Value.Level = getLevel_bn(block, ParameterType.PARAM_LEVEL, 0, 0);
-            blockLevelBN.Value.Mute = getMute_bn(block, ParameterType.PARAM_MUTE, 0, 0);
+            blockLevelBN.Value.Level = getLevel_bn(block, ParameterType.Level, 0, 0);
+            blockLevelBN.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             blockLevelBN.Value.PhaseReverse = getPhaseReverse_bn(block, 0, 0);
             blockLevelBN.Value.Wait = getWait_bn(block, 0, 0);
             blockLevelBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -467,8 +465,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 SetCommonBlockProperties(levelGUI, e.Current.Value.CommonProperties);
                 // Level blocks have no final check step, so the values are kept exactly as stored.
                 setFadeParam(e.Current.Value.Fade, levelGUI);
-                setLevelParam(e.Current.Value.Level, levelGUI, ParameterType.PARAM_LEVEL);
-                setMuteParam(e.Current.Value.Mute, levelGUI,ParameterType.PARAM_MUTE);
+                setLevelParam(e.Current.Value.Level, levelGUI, ParameterType.Level);
+                setMuteParam(e.Current.Value.Mute, levelGUI,ParameterType.Mute);
                 setPhaseReverseParam(e.Current.Value.PhaseReverse, levelGUI);
                 setWaitParam(e.Current.Value.Wait, levelGUI);
  
@@ -488,8 +486,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             blockLevelToLogicBN.Value = new BlockLevelToLogic.BlockLevelToLogicSequenceType();
 
             blockLevelToLogicBN.Value.HoldTime = getHoldTime_bn(block, 0, 0);
-            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, ParameterType.PARAM_THRSLOWERLIMIT, 0,0);
-            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.PARAM_THRSUPPERLIMIT, 0,0);
+            blockLevelToLogicBN.Value.ThresholdLower = getThreshold_bn(block, ParameterType.ThresholdLower, 0,0);
+            blockLevelToLogicBN.Value.ThresholdUpper = getThreshold_bn(block, ParameterType.ThresholdUpper, 0,0);
             blockLevelToLogicBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockLevelToLogicBN;
@@ -510,8 +508,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 setHoldTimeParam(e.Current.Value.HoldTime, LevelToLogicGUI);
                 // The lower and upper limits share one reader and are told apart only by the
                 // parameter type passed.
-                setThresholdParam(e.Current.Value.ThresholdLower, LevelToLogicGUI,ParameterType.PARAM_THRSLOWERLIMIT);
-                setThresholdParam(e.Current.Value.ThresholdUpper, LevelToLogicGUI,ParameterType.PARAM_THRSUPPERLIMIT);
+                setThresholdParam(e.Current.Value.ThresholdLower, LevelToLogicGUI,ParameterType.ThresholdLower);
+                setThresholdParam(e.Current.Value.ThresholdUpper, LevelToLogicGUI,ParameterType.ThresholdUpper);
                 // Checked only after both thresholds are set, so a lower limit is never tested
                 // against a default upper limit while loading.
                 LevelToLogicGUI.CheckParameters();
@@ -532,10 +530,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
             blockMixerBN.Value = new BravaNor.MatrixGUI.BNCoder_v1_6_5.BlockMixer.BlockMixerSequenceType();
             // Input and output levels share one reader and are told apart by the parameter type.
-            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block,ParameterType.PARAM_LEVELI);
-            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.PARAM_LEVELO);
-            blockMixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.PARAM_MUTEI);
-            blockMixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.PARAM_MUTEO);
+            blockMixerBN.Value.LevelIn = getLstLevelMixer_bn(block,ParameterType.LevelIn);
+            blockMixerBN.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
+            blockMixerBN.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
+            blockMixerBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             blockMixerBN.Value.MxDelay = getMatrixNodeDelay_bn(block);
             blockMixerBN.Value.MxLevel = getMatrixNodeLevel_bn(block);
             blockMixerBN.Value.MxSwitch = getMatrixNodeSwitch_bn(block);
@@ -567,10 +565,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // Common properties, including ports, are applied before the per-channel settings,
                 // which address channels by index.
                 SetCommonBlockProperties(mixerGUI, e.Current.Value.CommonProperties);
-                setLevelMixerParams(e.Current.Value.LevelIn, mixerGUI,ParameterType.PARAM_LEVELI);
-                setLevelMixerParams(e.Current.Value.LevelOut, mixerGUI,ParameterType.PARAM_LEVELO);
-                setLstMuteParams(e.Current.Value.MuteIn, mixerGUI,ParameterType.PARAM_MUTEI);
-                setLstMuteParams(e.Current.Value.MuteOut, mixerGUI,ParameterType.PARAM_MUTEO);
+                setLevelMixerParams(e.Current.Value.LevelIn, mixerGUI,ParameterType.LevelIn);
+                setLevelMixerParams(e.Current.Value.LevelOut, mixerGUI,ParameterType.LevelOut);
+                setLstMuteParams(e.Current.Value.MuteIn, mixerGUI,ParameterType.MuteIn);
+                setLstMuteParams(e.Current.Value.MuteOut, mixerGUI,ParameterType.MuteOut);
                 setMatrixNodeDelayParams(e.Current.Value.MxDelay, mixerGUI);
                 setMatrixNodeLevelParams(e.Current.Value.MxLevel, mixerGUI);
                 setMatrixNodeSwitchParams(e.Current.Value.MxSwitch, mixerGUI);

@@ -29,7 +29,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             // Pregain has one level per sink, and every other level type here has one per source.
             // For example, a block with 4 sinks and 2 sources yields 4 entries for mixer_pregain
             // and 2 for any other type.
-            if (typeGUI == ParameterType.mixer_pregain)
+            if (typeGUI == ParameterType.LevelIn)
             {
                 sinksCount = blockGUI.AudioSinks.Count;
             }
@@ -96,7 +96,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             matrixTypeBN = new BNTypes.MatrixType();
             matrixTypeBN.Value = new EnumMatrixType();
             matrixTypeBN.Value.Value = new EnumMatrixType.EnumMatrixTypeEnumType();
-            matrixTypeBN.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mixer_matrixtype, indexIn, indexOut);
+            matrixTypeBN.Value.Value.Value = (EnumMatrixType.EnumMatrixTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MatrixType, indexIn, indexOut);
             return matrixTypeBN;
         }
 
@@ -106,7 +106,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
         private static void setMatrixTypeParam(BNTypes.MatrixType matrixTypeBN, DSPAudioMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.mixer_matrixtype, 0, 0, (int)matrixTypeBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MatrixType, 0, 0, (int)matrixTypeBN.Value.Value.Value);
         }
 
         #endregion
@@ -145,7 +145,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     lstDelayValueBN.Value.Index.Value = i;
                     // The parameter is addressed as (sink, source), so i comes before j, matching
                     // the order setMatrixNodeDelayParams writes it back.
-                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.mixer_delay, i, j);
+                    lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, i, j);
                     mxDelayValueBN.Value.Value.Value.Add(lstDelayValueBN);
                 }
                 // The outer index is set after the inner loop. That is fine because the Index2
@@ -178,7 +178,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 {
                     lstDelayValueEnumBN.MoveNext();
 
-                    blockGUI.SetParameter(ParameterType.mixer_delay,
+                    blockGUI.SetParameter(ParameterType.NodeDelay,
                         (int)lstDelayValueEnumBN.Current.Value.Index.Value, (int)mxDelayValueEnumBN.Current.Value.Index.Value, (int)lstDelayValueEnumBN.Current.Value.Value.Value);
                 }
             }
@@ -216,7 +216,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     lstLevelValueBN.Value = new LstLevelValue.LstLevelValueSequenceType();
                     lstLevelValueBN.Value.Index = new BNTypes.Index1();
                     lstLevelValueBN.Value.Index.Value = i;
-                    lstLevelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.mixer_inputgain, i, j);
+                    lstLevelValueBN.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, i, j);
                     mxLevelValueBN.Value.Value.Value.Add(lstLevelValueBN);
                 }
                 mxLevelValueBN.Value.Index.Value = j;
@@ -244,7 +244,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 {
                     lstLevelValueEnumBN.MoveNext();
 
-                    blockGUI.SetParameter(ParameterType.mixer_inputgain,
+                    blockGUI.SetParameter(ParameterType.NodeLevel,
                         (int)lstLevelValueEnumBN.Current.Value.Index.Value, (int)mxLevelValueEnumBN.Current.Value.Index.Value, (int)lstLevelValueEnumBN.Current.Value.Value.Value);
                 }
             }
@@ -289,7 +289,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     lstSwitchValueBN.Value.Value.Value.Value = new OnOffValue.OnOffValueEnumType();
                     // Relies on the stored mixer_activesource integers lining up with the OnOff
                     // enum values, since the cast does no range check.
-                    lstSwitchValueBN.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.mixer_activesource, i, j);
+                    lstSwitchValueBN.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NodeSwitch, i, j);
                     mxSwitchValueBN.Value.Value.Value.Add(lstSwitchValueBN);
                 }
                 mxSwitchBN.Value.Add(mxSwitchValueBN);
@@ -319,7 +319,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 {
                     lstSwitchValueEnumBN.MoveNext();
 
-                    blockGUI.SetParameter(ParameterType.mixer_activesource,
+                    blockGUI.SetParameter(ParameterType.NodeSwitch,
                         (int)lstSwitchValueEnumBN.Current.Value.Index1.Value, (int)mxSwitchValueEnumBN.Current.Value.Index2.Value, (int)lstSwitchValueEnumBN.Current.Value.Value.Value.Value.Value);
                 }
             }

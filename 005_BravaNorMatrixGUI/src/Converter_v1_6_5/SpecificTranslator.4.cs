@@ -205,14 +205,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 		{
 			switch (portTypeGUI)
 			{
-				case DSPLibrary.PortType.audioHardwareInput: return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-				case DSPLibrary.PortType.audio: return PortType.PortTypeEnumType.EnumType.audioSink;
-				case DSPLibrary.PortType.analogHardwareInput: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-				case DSPLibrary.PortType.analog: return PortType.PortTypeEnumType.EnumType.analogSink;
-				case DSPLibrary.PortType.logic: return PortType.PortTypeEnumType.EnumType.logicSink;
-				case DSPLibrary.PortType.logicHardwareInput: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-				case DSPLibrary.PortType.serial: return PortType.PortTypeEnumType.EnumType.serialSink;
-				case DSPLibrary.PortType.none: return PortType.PortTypeEnumType.EnumType.serialSource;
+				case DSPLibrary.PortType.AudioHardware: return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
+				case DSPLibrary.PortType.AudioLine: return PortType.PortTypeEnumType.EnumType.audioSink;
+				case DSPLibrary.PortType.ControlLevelHardware: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
+				case DSPLibrary.PortType.ControlLevel: return PortType.PortTypeEnumType.EnumType.analogSink;
+				case DSPLibrary.PortType.ControlLogic: return PortType.PortTypeEnumType.EnumType.logicSink;
+				case DSPLibrary.PortType.ControlLogicHardware: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
+				case DSPLibrary.PortType.ControlSerial: return PortType.PortTypeEnumType.EnumType.serialSink;
+				case DSPLibrary.PortType.Generic: return PortType.PortTypeEnumType.EnumType.serialSource;
 				// Unmapped GUI types are logged and encoded as audioSink instead of failing, so
 				// encoding never stops on an unknown type.
 				default:
@@ -229,24 +229,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 		{
 			switch (portTypeBN.Value.Value)
 			{
-				case PortType.PortTypeEnumType.EnumType.analogSink: return DSPLibrary.PortType.analog;
-				case PortType.PortTypeEnumType.EnumType.analogSource: return DSPLibrary.PortType.analog;
-				case PortType.PortTypeEnumType.EnumType.audioSink: return DSPLibrary.PortType.audio;
-				case PortType.PortTypeEnumType.EnumType.audioSource: return DSPLibrary.PortType.audio;
-				case PortType.PortTypeEnumType.EnumType.logicSink: return DSPLibrary.PortType.logic;
-				case PortType.PortTypeEnumType.EnumType.logicSource: return DSPLibrary.PortType.logic;
-                case PortType.PortTypeEnumType.EnumType.serialSink: return DSPLibrary.PortType.serial;
-                case PortType.PortTypeEnumType.EnumType.serialSource: return DSPLibrary.PortType.serial;
-				case PortType.PortTypeEnumType.EnumType.audioHardwareInputSink: return DSPLibrary.PortType.audioHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.audioHardwareInputSource: return DSPLibrary.PortType.audioHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink: return DSPLibrary.PortType.audioHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource: return DSPLibrary.PortType.audioHardwareInput;
-                case PortType.PortTypeEnumType.EnumType.logicHardwareInputSink: return DSPLibrary.PortType.logicHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.logicHardwareInputSource: return DSPLibrary.PortType.logicHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink: return DSPLibrary.PortType.logicHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource: return DSPLibrary.PortType.logicHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.analogHardwareInputSink: return DSPLibrary.PortType.analogHardwareInput;
-				case PortType.PortTypeEnumType.EnumType.analogHardwareInputSource: return DSPLibrary.PortType.analogHardwareInput;
+				case PortType.PortTypeEnumType.EnumType.analogSink: return DSPLibrary.PortType.ControlLevel;
+				case PortType.PortTypeEnumType.EnumType.analogSource: return DSPLibrary.PortType.ControlLevel;
+				case PortType.PortTypeEnumType.EnumType.audioSink: return DSPLibrary.PortType.AudioLine;
+				case PortType.PortTypeEnumType.EnumType.audioSource: return DSPLibrary.PortType.AudioLine;
+				case PortType.PortTypeEnumType.EnumType.logicSink: return DSPLibrary.PortType.ControlLogic;
+				case PortType.PortTypeEnumType.EnumType.logicSource: return DSPLibrary.PortType.ControlLogic;
+                case PortType.PortTypeEnumType.EnumType.serialSink: return DSPLibrary.PortType.ControlSerial;
+                case PortType.PortTypeEnumType.EnumType.serialSource: return DSPLibrary.PortType.ControlSerial;
+				case PortType.PortTypeEnumType.EnumType.audioHardwareInputSink: return DSPLibrary.PortType.AudioHardware;
+				case PortType.PortTypeEnumType.EnumType.audioHardwareInputSource: return DSPLibrary.PortType.AudioHardware;
+				case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink: return DSPLibrary.PortType.AudioHardware;
+				case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource: return DSPLibrary.PortType.AudioHardware;
+                case PortType.PortTypeEnumType.EnumType.logicHardwareInputSink: return DSPLibrary.PortType.ControlLogicHardware;
+				case PortType.PortTypeEnumType.EnumType.logicHardwareInputSource: return DSPLibrary.PortType.ControlLogicHardware;
+				case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink: return DSPLibrary.PortType.ControlLogicHardware;
+				case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource: return DSPLibrary.PortType.ControlLogicHardware;
+				case PortType.PortTypeEnumType.EnumType.analogHardwareInputSink: return DSPLibrary.PortType.ControlLevelHardware;
+				case PortType.PortTypeEnumType.EnumType.analogHardwareInputSource: return DSPLibrary.PortType.ControlLevelHardware;
 				// Any encoded value not listed makes decoding fail with an exception, unlike
 				// encoding, which falls back to a default.
 				default:
@@ -376,7 +376,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 				e.MoveNext();
 				networkInputBlock = new DSPEthernetInputBlock(controlStack);
 				SetCommonBlockProperties(networkInputBlock, e.Current.Value.CommonProperties);
-				networkInputBlock.ControlSinks[0].PortType = DSPLibrary.PortType.serial;
+				networkInputBlock.ControlSinks[0].PortType = DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(networkInputBlock);
 			}
 	    }
@@ -394,7 +394,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 				e.MoveNext();
 				networkOutputBlock = new DSPEthernetOutputBlock(controlStack);
 				SetCommonBlockProperties(networkOutputBlock, e.Current.Value.CommonProperties);
-				networkOutputBlock.ControlSources[0].PortType = DSPLibrary.PortType.serial;
+				networkOutputBlock.ControlSources[0].PortType = DSPLibrary.PortType.ControlSerial;
 				controlStack.DSPBlocks.Add(networkOutputBlock);
 			}
 	    }
@@ -413,14 +413,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 		private static NetPort getPort_bn(DSPEthernetInterfaceBlock blockGUI)
 		{
 			NetPort portBN = new NetPort();
-			portBN.Value = blockGUI.GetParameterValue(ParameterType.EthernetPort, 0, 0);
+			portBN.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 			return portBN;
 		}
 
 		private static void setPortParam(NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
 		{
 			// The encoded port value is cast to int before it is stored as a block parameter.
-			blockGUI.SetParameter(ParameterType.EthernetPort, 0, 0, (int)portBN.Value);
+			blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
 		}
 		#endregion Method Definitions
 	}

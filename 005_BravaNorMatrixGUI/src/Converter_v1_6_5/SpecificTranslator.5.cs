@@ -50,13 +50,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             BNCoder.RMSWindow window = new BNCoder.RMSWindow
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.RMSWindow, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.RMS_Window, indexIn, indexOut)
             };
             return window;
         }
         private static void setRMSWindowParam(BNCoder.RMSWindow rmsWindowBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.RMSWindow, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
         #endregion
         #region QFACTOR
@@ -94,7 +94,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             // The protocol ID list is read whole from the block parameter, ignoring indexIn and
             // indexOut, and its Value must be an int[]; any other type makes the cast throw. An
             // empty array gives an empty list.
-            int[] temp = (int[])blockGui.GetParameter(DSPLibrary.ParameterType.LstSerialProtocolID).Value;
+            int[] temp = (int[])blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocolID).Value;
             foreach (int i in temp)
             {
                 BNCoder.SerialProtocolID protocol = new BNCoder.SerialProtocolID();
@@ -118,7 +118,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             }
             // The whole array is stored at index 0,0 of the protocol ID parameter, replacing the
             // previous list.
-            blockGui.GetParameter(DSPLibrary.ParameterType.LstSerialProtocolID).SetParameter(0, 0, temp);
+            blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocolID).SetParameter(0, 0, temp);
         }
         #endregion
         #region SYNC
@@ -129,13 +129,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             synchro.Value.Value = new BNCoder.OnOffValue.OnOffValueEnumType();
             // The block's integer value is cast directly to the codec enum, so the editor's OnSync
             // values must match the enum's underlying numbers; the setter casts back the same way.
-            synchro.Value.Value.Value = (BNCoder.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.OnSync, indexIn, indexOut);
+            synchro.Value.Value.Value = (BNCoder.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.Sync, indexIn, indexOut);
 
             return synchro;
         }
         private static void setSyncParam(BNCoder.Sync syncBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.OnSync, 0, 0, (int)syncBN.Value.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
         }
         #endregion
         #region THRESHOLD
@@ -157,13 +157,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             BNCoder.UARTBaudrate baudrate = new BNCoder.UARTBaudrate
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.UARTBaud, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.BaudrateUART, indexIn, indexOut)
             };
             return baudrate;
         }
         private static void setUARTBaudrateParam(BNCoder.UARTBaudrate baudrateBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UARTBaud, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
         #endregion
         #region UARTPARITY
@@ -173,12 +173,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             parityBN.Value = new BNCoder.UARTParity.UARTParityEnumType();
             // As with sync, the parity integer is cast straight to the codec enum, so both sides
             // must use the same numbering for each parity.
-            parityBN.Value.Value = (BNCoder.UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.UARTParity, indexIn, indexOut);
+            parityBN.Value.Value = (BNCoder.UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.ParityUART, indexIn, indexOut);
             return parityBN;
         }
         private static void setUARTParityParam(BNCoder.UARTParity parityBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UARTParity, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
         #endregion
         #region UARTSTOPBITS
@@ -186,13 +186,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             BNCoder.UARTStopbits stopbits = new BNCoder.UARTStopbits
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.UARTStopbits, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.StopbitsUART, indexIn, indexOut)
             };
             return stopbits;
         }
         private static void setUARTStopbitsParam(BNCoder.UARTStopbits stopbitsBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UARTStopbits, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
         #endregion
         #region WAIT
@@ -200,13 +200,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             BNCoder.Wait wait = new BNCoder.Wait
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.WaitTime, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Wait, indexIn, indexOut)
             };
             return wait;
         }
         private static void setWaitParam(BNCoder.Wait waitBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.WaitTime, 0, 0, (int)waitBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Wait, 0, 0, (int)waitBN.Value);
         }
         #endregion
         /// <summary>

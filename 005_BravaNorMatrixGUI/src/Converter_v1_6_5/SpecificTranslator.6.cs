@@ -12,10 +12,13 @@ using Guid = BravaNor.MatrixGUI.BNCoder_v1_6_5.Guid;
 using LogEntry = BravaNor.MatrixGUI.BNCoder_v1_6_5.LogEntry;
 using WireBundle = BravaNor.MatrixGUI.BNCoder_v1_6_5.WireBundle;
 using Wire = BravaNor.MatrixGUI.BNCoder_v1_6_5.Wire;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_6_5.LinkID;
+using Preset = BravaNor.MatrixGUI.BNCoder_v1_6_5.Preset;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_6_5.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         public static Project ProjectGuiToBN(DSPProject project_GUI_origin)
         {
@@ -147,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     log.Value.Type.Value = new LogType.LogTypeEnumType();
                     log.Value.Date.Value = project_GUI.Log[logEntryIndex].Date;
                     log.Value.Description.Value = project_GUI.Log[logEntryIndex].Description.ToString();
-                    log.Value.Type.Value.Value = project_GUI.Log[logEntryIndex].Type;
+                    log.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_6_5.LogType.LogTypeEnumType.EnumType)project_GUI.Log[logEntryIndex].Type;
                     log.Value.Version = project_GUI.Log[logEntryIndex].GuiVersion;
                     mess.Value.LstLogEntry.Value.Add(log);
                 }
@@ -328,11 +331,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                         // re-selected with that list on every add.
                         switch (dspBlock_GUI.Type)
                         {
-                            case DSPBlockType.AUDIO_AGC:
+                            case DSPBlockType.AutoLevel:
                                 LstAGCBlocks.Value.Add(GetAGCBlock_bn((DSPAudioAGCBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockAutoLevel(LstAGCBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_HW_AUDIO_IN:
+                            case DSPBlockType.AudioHardwareInput:
                                 BlockHardwareAudioInput handown_AudioInputBlock = new BlockHardwareAudioInput();
                                 handown_AudioInputBlock.Value = new BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
                                 handown_AudioInputBlock.Value.GainIO = new LstGainIO();
@@ -347,7 +350,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                                 LstHWAudioInputBlocks.Value.Add(handown_AudioInputBlock);
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockHardwareAudioInput(LstHWAudioInputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_HW_AUDIO_OUT:
+                            case DSPBlockType.AudioHardwareOutput:
                                 BlockHardwareAudioOutput handown_AudioOutputBlock = new BlockHardwareAudioOutput();
                                 handown_AudioOutputBlock.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
                                 handown_AudioOutputBlock.Value.GainIO = new LstGainIO();
@@ -358,72 +361,72 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                                 LstHWAudioOutputBlocks.Value.Add(handown_AudioOutputBlock);
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockHardwareAudioOutput(LstHWAudioOutputBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_IN:
+                            case DSPBlockType.AudioInput:
                                 LstAudioInputBlocks.Value.Add(GetAudioInputBlock_bn((DSPAudioInputBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockAudioInput(LstAudioInputBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_OUT:
+                            case DSPBlockType.AudioOutput:
                                 LstAudioOutputBlocks.Value.Add(GetAudioOutputBlock_bn((DSPAudioOutputBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockAudioOutput(LstAudioOutputBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_AUTOMIXER:
+                            case DSPBlockType.AutoMixer:
                                 LstAutoMixerBlocks.Value.Add(GetAutomixerBlock_bn((DSPAudioAutoMixerBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockAutoMixer(LstAutoMixerBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_CROSSOVER:
+                            case DSPBlockType.Crossover:
                                 LstCrossoverBlocks.Value.Add(GetCrossoverBlock_bn((DSPAudioCrossoverBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockCrossover(LstCrossoverBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_DELAY:
+                            case DSPBlockType.Delay:
                                 LstDelayBlocks.Value.Add(GetDelayBlock_bn((DSPAudioDelayBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockAudioDelay(LstDelayBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_DUCKER:
+                            case DSPBlockType.Ducker:
                                 LstDuckerBlocks.Value.Add(GetDuckerBlock_bn((DSPAudioDuckerBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockDucker(LstDuckerBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_DYNAMICS:
+                            case DSPBlockType.Dynamics:
                                 LstDynamicsBlocks.Value.Add(GetDynamicBlock_bn((DSPAudioDynamicsBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockDynamics(LstDynamicsBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_EQUALIZER:
+                            case DSPBlockType.EQ:
                                 LstEqualizerBlocks.Value.Add(GetEQBlock_bn((DSPAudioEQBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockEqualizer(LstEqualizerBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_FILTER:
+                            case DSPBlockType.Filter:
                                 LstFilterBlocks.Value.Add(GetFilterBlock_bn((DSPAudioFilterBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockFilter(LstFilterBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_GENERATOR:
+                            case DSPBlockType.Generator:
                                 LstGeneratorBlocks.Value.Add(GetGeneratorBlock_bn((DSPAudioGeneratorBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockGenerator(LstGeneratorBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_LEVEL:
+                            case DSPBlockType.Level:
                                 LstLevelBlocks.Value.Add(GetLevelBlock_bn((DSPAudioLevelBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockLevel(LstLevelBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_LEVEL_TO_LOGIC:
+                            case DSPBlockType.LevelToLogic:
                                 LstLevelToLogicBlocks.Value.Add(GetLevelToLogicBlock_bn((DSPLogicLevelToLogicBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockLevelToLogic(LstLevelToLogicBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_MIXER:
+                            case DSPBlockType.Mixer:
                                 LstMixerBlocks.Value.Add(GetMixerBlock_bn((DSPAudioMixerBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockMixer(LstMixerBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_STEREOSUBTRACTOR:
+                            case DSPBlockType.StereoSubtractor:
                                 BlockStereoSubtractor mess_StereoSubtractorBlock = new BlockStereoSubtractor();
                                 mess_StereoSubtractorBlock.Value = new BlockStereoSubtractor.BlockStereoSubtractorSequenceType();
                                 mess_StereoSubtractorBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstStereoSubtractorBlocks.Value.Add(mess_StereoSubtractorBlock);
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockStereoSubtractor(LstStereoSubtractorBlocks);
                                 break;
-                            case DSPBlockType.AUDIO_VUMETER:
+                            case DSPBlockType.VUMeter:
                                 LstVuMeterBlocks.Value.Add(GetVUMeterBlock_bn((DSPAudioVUMeterBlock)dspBlock_GUI));
                                 mess_Stack_Audio.Value.LstBlock.Value.selectLstBlockVUMeter(LstVuMeterBlocks);
                                 break;
                             // Reverb blocks stop the whole translation with an exception rather
                             // than being dropped.
-                            case DSPBlockType.AUDIO_REVERB:
+                            case DSPBlockType.Reverb:
                                 throw new Exception("Reverb block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             default:
                                 // An unknown audio block type nulls the stack. The check below
@@ -579,129 +582,125 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
                         switch (dspBlock_GUI.Type)
                         {
-                            case DSPBlockType.CONTROL_HW_CONTROLINPUT3:
+                            case DSPBlockType.AnalogControlHardwareInput:
                                 BlockHardwareControlInput mess_CIHwBlock = new BlockHardwareControlInput();
                                 mess_CIHwBlock.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 mess_CIHwBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstCIHwBlocks.Value.Add(mess_CIHwBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockHardwareControlInput(LstCIHwBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_IN:
+                            case DSPBlockType.AnalogControlInput:
                                 LstControlInputBlocks.Value.Add(GetAnalogControlInputBlock_bn((DSPControlInputBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockControlInput(LstControlInputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_TCP_IN:
+                            case DSPBlockType.EthernetInput:
                                 BlockTCPInput mess_TcpInputBlock = new BlockTCPInput();
                                 mess_TcpInputBlock.Value = new BlockTCPInput.BlockTCPInputSequenceType();
                                 mess_TcpInputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstTcpInputBlocks.Value.Add(mess_TcpInputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockTCPInput(LstTcpInputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_ETHERNETINTERFACE2:
+                            case DSPBlockType.EthernetInterface:
 
                                 LstEthernetInterfaceBlocks.Value.Add(GetEthernetInterfaceBlock_bn((DSPEthernetInterfaceBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockNetworkInterface(LstEthernetInterfaceBlocks);
                                break;
-                            case DSPBlockType.CONTROL_TCP_OUT:
+                            case DSPBlockType.EthernetOutput:
                                 BlockTCPOutput mess_TcpOutputBlock = new BlockTCPOutput();
                                 mess_TcpOutputBlock.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
                                 mess_TcpOutputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstTcpOutputBlocks.Value.Add(mess_TcpOutputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockTCPOutput(LstTcpOutputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_FLIPFLOP:
+                            case DSPBlockType.Flipflop:
                                 LstFlipFlopBlocks.Value.Add(GetFlipFlopBlock_bn((DSPFlipflopBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockFlipflop(LstFlipFlopBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_HW_LOGICINPUT:
+                            case DSPBlockType.LogicHardwareInput:
                                 BlockHardwareLogicInput mess_LciHwBlock = new BlockHardwareLogicInput();
                                 mess_LciHwBlock.Value = new BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
                                 mess_LciHwBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI); ;
                                 LstLciHwBlocks.Value.Add(mess_LciHwBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockHardwareLogicInput(LstLciHwBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_HW_LOGICOUTPUT:
+                            case DSPBlockType.LogicHardwareOutput:
                                 BlockHardwareLogicOutput mess_LcoHwBlock = new BlockHardwareLogicOutput();
                                 mess_LcoHwBlock.Value = new BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
                                 mess_LcoHwBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI); ;
                                 LstLcoHwBlocks.Value.Add(mess_LcoHwBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockHardwareLogicOutput(LstLcoHwBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_LOGICINPUT:
+                            case DSPBlockType.LogicInput:
                                 LstLogicInputBlocks.Value.Add(GetLogicInputBlock_bn((DSPLogicInputBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockLogicInput(LstLogicInputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_LOGICOUTPUT:
+                            case DSPBlockType.LogicOutput:
                                 LstLogicOutputBlocks.Value.Add(GetLogicOutputBlock_bn((DSPLogicOutputBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockLogicOutput(LstLogicOutputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_LOGICPRESET:
+                            case DSPBlockType.LogicPreset:
                                 LstLogicPresetBlocks.Value.Add(GetLogicPresetBlock_bn((DSPLogicPresetBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockLogicPreset(LstLogicPresetBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_LOGICTOSERIAL:
+                            case DSPBlockType.LogicToSerial:
                                 LstLogicToSerialBlocks.Value.Add(GetLogicToSerialBlock_bn((DSPLogicToSerialBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockLogicToSerial(LstLogicToSerialBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_NEGATOR:
+                            case DSPBlockType.Negator:
                                 BlockLogicNegator mess_LogicNegatorBlock = new BlockLogicNegator();
                                 mess_LogicNegatorBlock.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 mess_LogicNegatorBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstNegatorBlocks.Value.Add(mess_LogicNegatorBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockLogicNegator(LstNegatorBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS232_IN:
+                            case DSPBlockType.RS232Input:
                                 BlockRS232Input mess_Rs232InputBlock = new BlockRS232Input();
                                 mess_Rs232InputBlock.Value = new BlockRS232Input.BlockRS232InputSequenceType();
                                 mess_Rs232InputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstRs232InputBlocks.Value.Add(mess_Rs232InputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS232Input(LstRs232InputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS232_INTERFACE2:
+                            case DSPBlockType.RS232Interface:
                                 LstRs232InterfaceBlocks.Value.Add(GetRS232InterfaceBlock_bn((DSPRS232InterfaceBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS232Interface(LstRs232InterfaceBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS232_OUT:
+                            case DSPBlockType.RS232Output:
                                 BlockRS232Output mess_Rs232OutputBlock = new BlockRS232Output();
                                 mess_Rs232OutputBlock.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
                                 mess_Rs232OutputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstRs232OutputBlocks.Value.Add(mess_Rs232OutputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS232Output(LstRs232OutputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS485_IN:
+                            case DSPBlockType.RS485Input:
                                 BlockRS485Input mess_Rs485InputBlock = new BlockRS485Input();
                                 mess_Rs485InputBlock.Value = new BlockRS485Input.BlockRS485InputSequenceType();
                                 mess_Rs485InputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstRs485InputBlocks.Value.Add(mess_Rs485InputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS485Input(LstRs485InputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS485_INTERFACE2:
+                            case DSPBlockType.RS485Interface:
                                 LstRs485InterfaceBlocks.Value.Add(GetRS485InterfaceBlock_bn((DSPRS485InterfaceBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS485Interface(LstRs485InterfaceBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_RS485_OUT:
+                            case DSPBlockType.RS485Output:
                                 BlockRS485Output mess_Rs485OutputBlock = new BlockRS485Output();
                                 mess_Rs485OutputBlock.Value = new BlockRS485Output.BlockRS485OutputSequenceType();
                                 mess_Rs485OutputBlock.Value.CommonProperties = getBlockProperties_bn(dspBlock_GUI);
                                 LstRs485OutputBlocks.Value.Add(mess_Rs485OutputBlock);
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockRS485Output(LstRs485OutputBlocks);
                                 break;
-                            case DSPBlockType.CONTROL_SERIALTOLOGIC:
+                            case DSPBlockType.SerialToLogic:
                                 LstSerialToLogicBlocks.Value.Add(GetSerialToLogicBlock_bn((DSPSerialToLogicBlock)dspBlock_GUI));
                                 mess_Stack_Control.Value.LstBlock.Value.selectLstBlockSerialToLogic(LstSerialToLogicBlocks);
                                 break;
                             // These control block types stop the whole translation with an
                             // exception.
-                            case DSPBlockType.CONTROL_DELAY:
+                            case DSPBlockType.Delay:
                                 throw new Exception("Logic Delay Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
-                            case DSPBlockType.CONTROL_FUNCTION:
+                            case DSPBlockType.LogicFunction:
                                 throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
-                            case DSPBlockType.CONTROL_SCHEDULER:
+                            case DSPBlockType.LogicScheduler:
                                 throw new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
-                            case DSPBlockType.CONTROL_ANALOGINPUT:
-                            case DSPBlockType.CONTROL_GANGEDCONTROLINPUT2:
-                            case DSPBlockType.CONTROL_UDP_IN:
-                            case DSPBlockType.CONTROL_UDP_OUT:
                             // Unknown or unsupported control blocks null the stack and leave the
                             // loop. The stack is then left out of the message without an
                             // exception, and only a trace line marks it.
@@ -778,7 +777,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     // The mono value is overwritten at once by the bundle's own type, so the
                     // stored type always comes from the GUI bundle.
                     mess_WireBundle.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    mess_WireBundle.Value.Type.Value.Value = p_GUI_WireBundle.Type;
+                    mess_WireBundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_6_5.WireBundleType.WireBundleTypeEnumType.EnumType)p_GUI_WireBundle.Type;
 
                     Wire tempWireBundleWire = new Wire();
                     tempWireBundleWire.Value = new Wire.WireSequenceType();
@@ -853,7 +852,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     mess_WireBundle.Value.Type = new WireBundleType();
                     mess_WireBundle.Value.Type.Value = new WireBundleType.WireBundleTypeEnumType();
                     mess_WireBundle.Value.Type.Value.Value = WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    mess_WireBundle.Value.Type.Value.Value = p_GUI_WireBundle.Type;
+                    mess_WireBundle.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_6_5.WireBundleType.WireBundleTypeEnumType.EnumType)p_GUI_WireBundle.Type;
 
                     Wire tempWireBundleWire = new Wire();
                     tempWireBundleWire.Value = new Wire.WireSequenceType();
@@ -896,7 +895,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     tempLink.Value.Description = project_GUI.Configuration.Links[linkIndex].Description;
                     tempLink.Value.Level = new Level();
                     // The link level is read as the LINK parameter at indices 0,0.
-                    tempLink.Value.Level.Value = project_GUI.Configuration.Links[linkIndex].GetParameterValue(ParameterType.LINK, 0, 0);
+                    tempLink.Value.Level.Value = project_GUI.Configuration.Links[linkIndex].GetParameterValue(ParameterType.Level, 0, 0);
 
                     LinkBlockID tempLinkBlockID = new LinkBlockID();
                     // Each linked block is addressed by its stack ID together with its block ID,
@@ -1154,7 +1153,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             {
                 // The labels flag is stored as a header-only ETC record with length 0, and its
                 // presence alone carries the setting.
-                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.ETC, 0);
+                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                 try
                 {
                     Marshal.StructureToPtr(tempPropertiesHeader, pnt_tempProperties, true);
@@ -1173,7 +1172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             if (createPropertiesArray && block_descriptions.Count > 0)
             {
                 IntPtr pnt_block_base = Marshal.AllocHGlobal(len_block_base);
-                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTIONS);
+                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
                 IntPtr pnt_block_description;
                 int strLen;
                 foreach (block_description curr_block_description in block_descriptions)
@@ -1218,7 +1217,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 IntPtr pnt_stack_info = Marshal.AllocHGlobal(len_stack_info);
                 // Stack runtime records are fixed size, so one header with length len_stack_info
                 // is reused for every stack.
-                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.STACK_RUNTIME, len_stack_info);
+                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
 
                 foreach (stack_run_time_info curr_stack_info in stackruntimeInfo)
                 {
@@ -1246,7 +1245,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 IntPtr pnt_wirebundle_info = Marshal.AllocHGlobal(len_wirebundle_info);
                 // Wire bundle runtime records are fixed size as well, so their shared header
                 // carries len_wirebundle_info.
-                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.WIREBUNDLE_INFOS, len_wirebundle_info);
+                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
 
                 foreach (wirebundle_run_time_info current_wirebundle_run_time_info in wirebundle_run_time_infos)
                 {
@@ -1272,7 +1271,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             if (createPropertiesArray && (portDescriptions.Count > 0))
             {
                 IntPtr pnt_port_base = Marshal.AllocHGlobal(len_port_base);
-                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.PORT_DESCRIPTIONS);
+                gui_property_header tempPropertiesHeader = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
                 foreach (port_description current_port_description in portDescriptions)
                 {
                     try

@@ -6,7 +6,7 @@ using System.Reflection;
 
 using BravaNor.MatrixGUI.BNCoder_v1_6_5;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.DSPProcessor;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5
 {

@@ -22,7 +22,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             switch (parameterTypeGui)
             {
                 //Attack
-                case ParameterType.ATTACK:
+                case ParameterType.Attack:
                     BNCoder_v1_6_5.Attack attack = new Attack();
                     // Every "(int)value" in this switch is an unboxing cast, not a conversion. The
                     // caller must pass a boxed Int32. A boxed long, short, double or decimal
@@ -32,13 +32,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     paramBN.Value.selectAttack(attack);
                     break;
                 //BAUDRATE
-                case ParameterType.BAUDRATE:
+                case ParameterType.BaudrateUART:
                     UARTBaudrate baud = new UARTBaudrate();
                     baud.Value = (int)value;
                     paramBN.Value.selectUartBaudrate(baud);
                     break;
                 //Bypass - EQ LF
-                case ParameterType.BYPASS:
+                case ParameterType.Bypass:
                     Bypass bypass = new Bypass();
                     bypass.Value = new OnOffValue();
                     bypass.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -50,7 +50,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     paramBN.Value.selectBypass(bypass);
                     break;
                 //Bypass Priority
-                case ParameterType.BYPASS_PRIORITY:
+                case ParameterType.BypassBand:
                     // BYPASS_PRIORITY produces exactly the same Bypass choice as BYPASS. Nothing
                     // in the parameter value itself distinguishes the two.
                     Bypass bypassPrio = new Bypass();
@@ -60,44 +60,35 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     paramBN.Value.selectBypass(bypassPrio);
                     break;
                 //DATABITS
-                case ParameterType.DATABITS:
+                case ParameterType.DatabitsUART:
                     UARTDatabits databits = new UARTDatabits();
                     databits.Value = (int)value;
                     paramBN.Value.selectUartDatabits(databits);
                     break;
                 //DecisionSecurity (% 100)
-                case ParameterType.DECSECURITY:
+                case ParameterType.Decision_Security:
                     DecisionSecurity sec = new DecisionSecurity();
                     sec.Value = (int)value;
                     paramBN.Value.selectDecisionSecurity(sec);
                     break;
                 //Delay SW
-                case ParameterType.DELAY_DOMAIN:
+                case ParameterType.Delay:
                 // These eleven GUI types share the Delay field, so the encoded message alone does
                 // not show which setting it carries. The receiver must tell them apart by context.
                 // Moving one of them to another case changes the field the device receives.
-                case ParameterType.DYN_DELAY_ATTACK_TIME:
-                case ParameterType.DYN_DELAY_RELEASE_TIME:
-                case ParameterType.DYN_DELAY_RESIDUAL_ATTENUATION:
-                case ParameterType.DYN_DELAY_PREDELAY_TIME:
-                case ParameterType.DYN_DELAY_POSTDELAY_TIME:
-                case ParameterType.DYN_SOFT_KNEE:
-                case ParameterType.DYN_HARD_KNEE:
-                case ParameterType.GATE_HOLD_TIME:
-                case ParameterType.GATE_THRESHOLD:
-                case ParameterType.PFLOAT_VALUE:
+                case ParameterType.NodeDelay:
                     Delay delay = new Delay();
                     delay.Value = (int)value;
                     paramBN.Value.selectDelay(delay);
                     break;
                 //Delay MAX10
-                case ParameterType.LOGIC_DELAY:
+                case ParameterType.DelayTime:
                     LogicDelay logicdelay = new LogicDelay();
                     logicdelay.Value = (int)value;
                     paramBN.Value.selectLogicDelay(logicdelay);
                     break;
                 //Link  + Dynamics Link
-                case ParameterType.LINK_ENABLE:
+                case ParameterType.DynamicsLink:
                     // LINK_ENABLE is sent as DynamicsLink with the same three-level OnOffValue
                     // wrapping as the other switch-like fields. Every intermediate object must be
                     // created before the innermost Value is assigned, or the assignment throws
@@ -109,24 +100,23 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                    paramBN.Value.selectDynamicsLink(dynLink);
 				    break;
                 //Dynamics Gain
-                case ParameterType.GAIN_DYN:
+                case ParameterType.DynamicsGain:
                     DynamicsGain gainDyn = new DynamicsGain();
                     gainDyn.Value = (int)value;
                     paramBN.Value.selectDynamicsGain(gainDyn);
                     break;
                 //Fade SW
-                case ParameterType.FADE:
+                case ParameterType.Fade:
                 // GATED_FREQ is encoded through the Fade field, not Frequency. The integer is
                 // passed through unchanged.
-                case ParameterType.GATED_FREQ:
                     Fade fade = new Fade();
                     fade.Value = (int)value;
                     paramBN.Value.selectFade(fade);
                     break;
                 //FilterType Crossovers
-                case ParameterType.FILTER_DESIGN_CROSSOVER:
-                case ParameterType.FILTER_DESIGN_CROSSOVER_DYN:
-                case ParameterType.FILTER_DESIGN_CROSSOVER_MIC:
+                case ParameterType.FilterDesign_CrossOver:
+                case ParameterType.FilterDesign_CrossOverHP:
+                case ParameterType.FilterDesign_CrossOverLP:
                     // The three crossover variants share one FilterDesignCrossover encoding. The
                     // value must be convertible by unboxing to that enum.
                     FilterDesignCrossover filterdesigncrossover = new FilterDesignCrossover();
@@ -135,38 +125,38 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     paramBN.Value.selectFilterDesignCrossover(filterdesigncrossover);
                     break;
                 //FilterType Single Filter
-                case ParameterType.FILTER_DESIGN_CHOICE:
+                case ParameterType.FilterDesign_SingleFilter:
                     FilterDesignSingleFilter filterdesignsinglefilter = new FilterDesignSingleFilter();
                     filterdesignsinglefilter.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
                     filterdesignsinglefilter.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)value;
                     paramBN.Value.selectFilterDesignSingleFilter(filterdesignsinglefilter);
                     break;
                 //FilterOrder Crossovers
-                case ParameterType.FILTER_ORDER:
+                case ParameterType.FilterOrder:
                 // The standard, dynamics and microphone filter orders all become the same
                 // FilterOrder field.
-                case ParameterType.FILTER_ORDER_DYN:
-                case ParameterType.FILTER_ORDER_MIC:
+                case ParameterType.FilterOrderHP:
+                case ParameterType.FilterOrderLP:
                     FilterOrder filterOrder = new FilterOrder();
                     filterOrder.Value = (int)value;
                     paramBN.Value.selectFilterOrder(filterOrder);
                     break;
                 //FilterType EQ
-                case ParameterType.FILTER_TYPE:
+                case ParameterType.FilterType_EQ:
                     FilterTypeEQ filterTypeEQ = new FilterTypeEQ();
                     filterTypeEQ.Value = new FilterTypeEQ.FilterTypeEQEnumType();
                     filterTypeEQ.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)value;
                     paramBN.Value.selectFilterTypeEQ(filterTypeEQ);
                     break;
                 //FilterType Single Filter
-                case ParameterType.FILTERTYPE_SINGLEFILTER:
+                case ParameterType.FilterType_SingleFilter:
                     FilterTypeSingleFilter filterType = new FilterTypeSingleFilter();
                     filterType.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
                     filterType.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)value;
                     paramBN.Value.selectFilterTypeSingleFilter(filterType);
                     break;
                 //Flipflop
-                case ParameterType.FLIPFLOP_STATE:
+                case ParameterType.FlipflopState:
                     FlipflopState flipflop = new FlipflopState();
                     flipflop.Value = new OnOffValue();
                     flipflop.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -174,16 +164,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     paramBN.Value.selectFlipflopState(flipflop);
                     break;
                 //FLOWCTRL
-                case ParameterType.FLOWCTRL:
+                case ParameterType.FlowControlRS232:
                     RS232FlowControl uartflowctrl = new RS232FlowControl();
                     uartflowctrl.Value = new RS232FlowControl.RS232FlowControlEnumType();
                     uartflowctrl.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)value;
                     paramBN.Value.selectRs232Flowctrl(uartflowctrl);
                     break;
                 //Frequency
-                case ParameterType.FREQ_HPF:
-                case ParameterType.FREQ_LPF:
-                case ParameterType.FREQ_EQ:    
+                case ParameterType.FrequencyHP:
+                case ParameterType.FrequencyLP:
+                case ParameterType.Frequency:    
                 // All three filter frequencies share the Frequency field. The integer goes through
                 // as given, without any scaling here.
                 Frequency freq = new Frequency();
@@ -191,35 +181,35 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectFrequency(freq);
                 break;
             //Gain DECI db
-            case ParameterType.GAIN:
+            case ParameterType.Gain:
             // GAIN_DELAY uses the same Gain field as GAIN.
-            case ParameterType.GAIN_DELAY:
+            case ParameterType.GainOut:
                 Gain gain = new Gain();
                 gain.Value = (int)value;
                 paramBN.Value.selectGain(gain);
                 break;
             //GainLine
-            case ParameterType.GAIN_LINE:
+            case ParameterType.GainLine:
                 GainLine gainLine = new GainLine();
                 gainLine.Value = new GainLine.GainLineEnumType();
                 gainLine.Value.Value = (GainLine.GainLineEnumType.EnumType)value;
                 paramBN.Value.selectGainLine(gainLine);
                 break;
             //Gain Mic
-            case ParameterType.GAIN_MIC:
+            case ParameterType.GainMic:
                 GainMic gainMic = new GainMic();
                 gainMic.Value = (int)value;
                 paramBN.Value.selectGainMic(gainMic);
                 break;
             //GeneratorType
-            case ParameterType.GENERATOR_WAVE_TYPE:
+            case ParameterType.GeneratorType:
                 GeneratorType generator = new GeneratorType();
                 generator.Value = new GeneratorType.GeneratorTypeEnumType();
                 generator.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)value;
                 paramBN.Value.selectGeneratorType(generator);
                 break;
             //Holdtime
-            case ParameterType.GATE_RELEASE_TIME:
+            case ParameterType.HoldTime:
                 // GATE_RELEASE_TIME is encoded through the HoldTime field, while GATE_HOLD_TIME
                 // goes through Delay above.
                 HoldTime holdTime = new HoldTime();
@@ -227,12 +217,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectHoldTime(holdTime);
                 break;
             //InputEnabled
-            case ParameterType.PANEL_INPUT_ENABLED:
+            case ParameterType.InputEnabled:
                 InputEnabled inputEnabled = new InputEnabled();
                 inputEnabled.Value = (int)value;
                 paramBN.Value.selectInputEnabled(inputEnabled);
                 break;
-            case ParameterType.INVERT:
+            case ParameterType.Invert:
                 Invert invert = new Invert();
                 invert.Value = new OnOffValue();
                 invert.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -240,7 +230,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectInvert(invert);
                 break;
                 //IP ADDRESS
-            case ParameterType.IP_ADDRESS:
+            case ParameterType.IPAddress:
                 IPAddress address = new IPAddress();
                 // The byte array is assigned by reference, and its length is not checked here.
                 // Changing the array after this call also changes the parameter. A null value
@@ -249,55 +239,49 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 address.Value = (byte[])value;
                 paramBN.Value.selectIpAddress(address);
                 break;
-            case ParameterType.LAST_MIC:
+            case ParameterType.LastMic:
                 LastMic lastMic = new LastMic();
                 lastMic.Value = (int)value;
                 paramBN.Value.selectLastMic(lastMic);
                 break;
             //Level Decibel(10)
-            case ParameterType.LEVEL_AFTER:
-            case ParameterType.LEVEL_BEFORE:
+            case ParameterType.Level:
+            case ParameterType.LevelIn:
             // The gate attenuation and hold level settings, the dynamics threshold, the min and
             // max gain, and the crossover gain entries share the Level field with the two metering
             // levels.
-            case ParameterType.GATE_ATTENUATION:
-            case ParameterType.GATE_LEVEL_HOLD:
-            case ParameterType.DYNAMICS_THRESHOLD:
+            case ParameterType.LevelOut:
+            case ParameterType.NodeLevel:
+            case ParameterType.LevelMin:
             // DYNAMICS_RATIO and the crossover gain entries go through Level. RATIO and two
             // crossover ratio entries go through Ratio further down. Which field a ratio uses
             // depends on the case it is listed under.
-            case ParameterType.DYNAMICS_RATIO:
-            case ParameterType.GAIN_MIN:
-            case ParameterType.GAIN_MAX:
-            case ParameterType.CROSSOVER_0_LPF_B_GAIN:
-            case ParameterType.CROSSOVER_1_HPF_B_GAIN:
-            case ParameterType.CROSSOVER_1_LPF_B_GAIN:
-            case ParameterType.CROSSOVER_2_HPF_B_GAIN:
+            case ParameterType.LevelMax:
                 Level level = new Level();
                 level.Value = (int)value;
                 paramBN.Value.selectLevel(level);
                 break;
-            case ParameterType.LEVEL_DECAY:
+            case ParameterType.Level_Decay:
                 LevelDecay levelDecay = new LevelDecay();
                 levelDecay.Value = (int)value;
                 paramBN.Value.selectLevelDecay(levelDecay);
                 break;
             //Logic Function
-            case ParameterType.LOGIC_FUNCTION:
+            case ParameterType.LogicFunctionType:
                 LogicFunctionType logFunc = new LogicFunctionType();
                 logFunc.Value = new LogicFunctionType.LogicFunctionTypeEnumType();
                 logFunc.Value.Value = (LogicFunctionType.LogicFunctionTypeEnumType.EnumType)value;
                 paramBN.Value.selectLogicFunctionType(logFunc);
                 break;
             //Look ahead
-            case ParameterType.LOOK_AHEAD:
+            case ParameterType.LookAhead:
                 LookAhead look = new LookAhead();
                 look.Value = (int)value;
                 // The select method name is used exactly as the generated coder spells it.
                 paramBN.Value.selectLookAhaed(look);
                 break;
             //Matrix Type
-            case ParameterType.MATRIX_TYPE:
+            case ParameterType.MatrixType:
                 MatrixType matrix = new MatrixType();
                 // MatrixType has one more wrapper level than the other enum fields: MatrixType,
                 // then EnumMatrixType, then its enum holder. All three must be created in this
@@ -308,30 +292,30 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectMatrixType(matrix);
                 break;
             //Max no More MANY
-            case ParameterType.MAXNOM:
+            case ParameterType.MaxNoM:
                 MaxNoM maxNom = new MaxNoM();
                 maxNom.Value = (int)value;
                 paramBN.Value.selectMaxNoM(maxNom);
                 break;
             //MAX OFFSET
-            case ParameterType.MAX_OFFSET:
+            case ParameterType.Max_Offset:
                 MaxOffset maxOffset = new MaxOffset();
                 maxOffset.Value = (int)value;
                 paramBN.Value.selectMaxOffset(maxOffset);
                 break;
             //MicLine
-            case ParameterType.MIC_LINE:
+            case ParameterType.MicLine:
                 MicLine micLine = new MicLine();
                 micLine.Value = new MicLine.MicLineEnumType();
                 micLine.Value.Value = (MicLine.MicLineEnumType.EnumType)value;
                 paramBN.Value.selectMicLine(micLine);
                 break;
             //Mute
-            case ParameterType.GATE_MUTE_OP:
+            case ParameterType.MuteIn:
             // The gate mute operation, the channel mute and the generator mute all become the same
             // Mute choice.
-            case ParameterType.MUTE:
-            case ParameterType.GENERATOR_MUTE:
+            case ParameterType.Mute:
+            case ParameterType.MuteOut:
                 Mute mute = new Mute();
                 mute.Value = new OnOffValue();
                 mute.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -339,7 +323,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectMute(mute);
                 break;
             //ModeChange
-            case ParameterType.MUTE_FOR_CHANGE:
+            case ParameterType.MuteForChange:
                 MuteForChange muteChange = new MuteForChange();
                 muteChange.Value = new OnOffValue();
                 muteChange.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -347,7 +331,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectMuteForChange(muteChange);
                 break;
             //On/Off Switch
-            case ParameterType.SWITCH:
+            case ParameterType.NodeSwitch:
                 Switch sw = new Switch();
                 sw.Value = new OnOffValue();
                 sw.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -355,32 +339,32 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectSwitch(sw);
                 break;
             //Num of Bands
-            case ParameterType.NUM_BAND:
+            case ParameterType.NumBand:
                 NumBand numBand = new NumBand();
                 numBand.Value = (int)value;
                 paramBN.Value.selectNumBand(numBand);
                 break;
             //NumER
-            case ParameterType.NUM_ER:
+            case ParameterType.NumER:
                 NumER numER = new NumER();
                 numER.Value = (int)value;
                 paramBN.Value.selectNumER(numER);
                 break;
             //NumMR
-            case ParameterType.NUM_MR:
+            case ParameterType.NumMR:
                 NumMR numMR = new NumMR();
                 numMR.Value = (int)value;
                 paramBN.Value.selectNumMR(numMR);
                 break;
             //Parity
-            case ParameterType.PARITY:
+            case ParameterType.ParityUART:
                 UARTParity parity = new UARTParity();
                 parity.Value = new UARTParity.UARTParityEnumType();
                 parity.Value.Value = (UARTParity.UARTParityEnumType.EnumType)value;
                 paramBN.Value.selectUartParity(parity);
                 break;
             //PhantomPower
-            case ParameterType.PHANTOM:
+            case ParameterType.PhantomPower:
                 PhantomPower phantomPower = new PhantomPower();
                 phantomPower.Value = new OnOffValue();
                 phantomPower.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -388,7 +372,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectPhantomPower(phantomPower);
                 break;
             //Phasereversal
-            case ParameterType.PHASE_REVERSE:
+            case ParameterType.PhaseReverse:
                 PhaseReverse phaseReverse = new PhaseReverse();
                 phaseReverse.Value = new OnOffValue();
                 phaseReverse.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -396,33 +380,33 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectPhaseReverse(phaseReverse);
                 break;
             //PORT
-            case ParameterType.PORT:
+            case ParameterType.PortNet:
                 NetPort port = new NetPort();
                 port.Value = (int)value;
                 paramBN.Value.selectNetPort(port);
                 break;
             //Preset
-            case ParameterType.PRESET_ID:
+            case ParameterType.PresetId:
                 PresetID presetId = new PresetID();
                 presetId.Value = (int)value;
                 paramBN.Value.selectPresetId(presetId);
                 break;
             //Priority
-            case ParameterType.PRIORITY:
+            case ParameterType.Priority:
                 Priority priority = new Priority();
                 priority.Value = (int)value;
                 paramBN.Value.selectPriority(priority);
                 break;
             //Q Factor
-            case ParameterType.Q_FACTOR:
+            case ParameterType.QFactor:
                 QFactor qFactor = new QFactor();
                 qFactor.Value = (int)value;
                 paramBN.Value.selectQFactor(qFactor);
                 break;
             //Ratio Decibel(100)
-            case ParameterType.CROSSOVER_0_LPF_B_RATIO:
-            case ParameterType.CROSSOVER_1_HPF_B_RATIO:
-            case ParameterType.RATIO:
+            case ParameterType.RatioCompressor:
+            case ParameterType.RatioExpander:
+            case ParameterType.Ratio:
                 Ratio ratio = new Ratio();
                 // The value is stored as a 32-bit integer. Any fractional ratio must already be
                 // scaled to an integer by the caller.
@@ -430,52 +414,49 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectRatio(ratio);
                 break;
             //Threshold Decibel(10) Dynamics
-            case ParameterType.THRESHOLD:
+            case ParameterType.Threshold:
                 Threshold threshold = new Threshold();
                 threshold.Value = (int)value;
                 paramBN.Value.selectThreshold(threshold);
                 break;
             //Release
-            case ParameterType.RELEASE:
+            case ParameterType.Release:
                 Release release = new Release();
                 release.Value = (int)value;
                 paramBN.Value.selectRelease(release);
                 break;
             //RMSWindow
-            case ParameterType.RMS_WINDOW:
+            case ParameterType.RMS_Window:
                 RMSWindow rmsWindow = new RMSWindow();
                 rmsWindow.Value = (int)value;
                 paramBN.Value.selectRmsWindow(rmsWindow);
                 break;
             //Seed
-            case ParameterType.SEED:
+            case ParameterType.Seed:
                 Seed seed = new Seed();
                 seed.Value = (int)value;
                 paramBN.Value.selectSeed(seed);
                 break;
             //PERCENT ROB
-            case ParameterType.PERCENT_ROB_1SEC:
-            case ParameterType.PERCENT_ROB:
             // URI is encoded through the Percent field along with the two percent settings.
-            case ParameterType.URI:
                 Percent percent = new Percent();
                 percent.Value = (int)value;
                 paramBN.Value.selectPercent(percent);
                 break;
             //STOPBITS
-            case ParameterType.STOPBITS:
+            case ParameterType.StopbitsUART:
                 UARTStopbits stopbits = new UARTStopbits();
                 stopbits.Value = (int)value;
                 paramBN.Value.selectUartStopbits(stopbits);
                 break;
-            case ParameterType.SERIAL_SINGLE_ELEMENT:
-            case ParameterType.SERIAL_SINGLE_ELEMENT_DANTE:
+            case ParameterType.StringForTrue:
+            case ParameterType.StringForFalse:
                 SerialControlTextValue text = new SerialControlTextValue();
                 // A null string is not rejected here. It is stored as a null Value.
                 text.Value = (string)value;
                 paramBN.Value.selectSerialControlTextValue(text);
                 break;
-            case ParameterType.SERIAL_ELEMENT_MULTIPLE_POSITIONS:
+            case ParameterType.StringLst:
                 LstSerialControlTextValue serialControlTextValueArray = new LstSerialControlTextValue();
                 serialControlTextValueArray.Value = new List<SerialControlTextValue>();
                 SerialControlTextValue elementText = new SerialControlTextValue();
@@ -501,7 +482,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 }
                 paramBN.Value.selectLstSerialControlTextValue(serialControlTextValueArray);
                 break;
-            case ParameterType.PROTOCOL_LIST:
+            case ParameterType.SerialProtocolID:
                 LstSerialProtocolID serialProtocolIDArray = new LstSerialProtocolID();
                 serialProtocolIDArray.Value = new List<SerialProtocolID>();
                 SerialProtocolID protocolText = new SerialProtocolID();
@@ -519,7 +500,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectLstSerialProtocolID(serialProtocolIDArray);
                 break;
             //Sync
-            case ParameterType.SYNC:
+            case ParameterType.Sync:
                 Sync sync = new Sync();
                 sync.Value = new OnOffValue();
                 sync.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -527,20 +508,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectSync(sync);
                 break;
             //Threshold Decibel Gate
-            case ParameterType.GATE_THRESHOLD_FADE:
-            case ParameterType.GATE_ATTENUATION_FADE:
-            case ParameterType.GATE_HOLD_TIME_FADE:
-            case ParameterType.GATE_RELEASE_TIME_FADE:
-            case ParameterType.DYNAMICS_THRESHOLD_FADE:
-            case ParameterType.DYNAMICS_RATIO_FADE:
-            case ParameterType.CROSSOVER_0_LPF_B_GAIN_FADE:
-            case ParameterType.CROSSOVER_0_LPF_B_RATIO_FADE:
-            case ParameterType.CROSSOVER_1_LPF_B_GAIN_FADE:
-            case ParameterType.CROSSOVER_1_LPF_B_RATIO_FADE:
-            case ParameterType.CROSSOVER_1_HPF_B_GAIN_FADE:
-            case ParameterType.CROSSOVER_1_HPF_B_RATIO_FADE:
-            case ParameterType.CROSSOVER_2_HPF_B_GAIN_FADE:
-            case ParameterType.CROSSOVER_2_HPF_B_RATIO_FADE:
+            case ParameterType.Threshold_NoiseGate:
+            case ParameterType.Threshold_Compressor:
+            case ParameterType.Threshold_Expander:
+            case ParameterType.Threshold_Limiter:
+            case ParameterType.Threshold_Ducker:
+            case ParameterType.Threshold_AGC:
+            case ParameterType.ThresholdLower:
+            case ParameterType.ThresholdUpper:
+            case ParameterType.Range_Ducker:
+            case ParameterType.Threshold_AGC_Target:
                 // All the *_FADE variants are sent through the Threshold field, like THRESHOLD
                 // itself. Only the GUI type separates them, not the encoded choice.
                 Threshold thresholdgate = new Threshold();
@@ -548,22 +525,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 paramBN.Value.selectThreshold(thresholdgate);
                 break;
             //Voltage
-            case ParameterType.MINVOLTAGE_OUT:
+            case ParameterType.VoltageMin:
             // The minimum and maximum output voltage both use the Voltage field. They can only be
             // told apart by context, not by the value.
-            case ParameterType.MAXVOLTAGE_OUT:
+            case ParameterType.VoltageMax:
                 Voltage voltage = new Voltage();
                 voltage.Value = (int)value;
                 paramBN.Value.selectVoltage(voltage);
                 break;
             //Wait (AT_TIME)
-            case ParameterType.WAIT_TIME:
+            case ParameterType.Wait:
                 Wait waittime = new Wait();
                 waittime.Value = (int)value; 
                 paramBN.Value.selectWait(waittime);
                 break;
             //Level Absolute
-            case ParameterType.LEVEL_ABSOLUTE:
+            case ParameterType.LevelAbsolute:
                 LevelAbsolute levelAbs = new LevelAbsolute();
                 levelAbs.Value = (int)value;
                 paramBN.Value.selectLevelAbsolute(levelAbs);

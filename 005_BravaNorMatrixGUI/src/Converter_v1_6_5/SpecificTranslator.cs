@@ -24,15 +24,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             AGC_bn.Value = new BlockAutoLevel.BlockAutoLevelSequenceType();
 
             AGC_bn.Value.Attack = getAttack_bn(block, 0, 0);
-            AGC_bn.Value.Bypass = getBypass_bn(block, ParameterType.AutoLevelBypass, 0, 0);
+            AGC_bn.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             AGC_bn.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             AGC_bn.Value.Ratio = getRatio_bn(block, ParameterType.Ratio, 0, 0);
             AGC_bn.Value.Release = getRelease_bn(block, 0, 0);
             AGC_bn.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            AGC_bn.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.ThresholdAutoLevel, 0, 0);
+            AGC_bn.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
             // The target threshold uses the static parameter type, distinct from the threshold
             // read on the line above; swapping the types swaps the values on load.
-            AGC_bn.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.ThresholdAutoLevelStatic, 0, 0);
+            AGC_bn.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
             AGC_bn.Value.CommonProperties = getBlockProperties_bn(block);
             
             return AGC_bn;
@@ -54,13 +54,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // block's identity and ports are in place when parameters are written.
                 SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
                 setAttackParam(enumerator.Current.Value.Attack, blockGUI);
-                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.AutoLevelBypass);
+                setBypassParam(enumerator.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setLookAheadParam(enumerator.Current.Value.LookAhead, blockGUI);
                 setRatioParam(enumerator.Current.Value.Ratio, blockGUI, ParameterType.Ratio);
                 setReleaseParam(enumerator.Current.Value.Release, blockGUI);
                 setRMSWindowParam(enumerator.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(enumerator.Current.Value.ThresholdAGC, blockGUI, ParameterType.ThresholdAutoLevel);
-                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.ThresholdAutoLevelStatic);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGC, blockGUI, ParameterType.Threshold_AGC);
+                setThresholdParam(enumerator.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.Threshold_AGC_Target);
                 audioStack.DSPBlocks.Add(blockGUI);
             }
         }
@@ -122,7 +122,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             double gain;
             gain = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn, indexOut);
 
-            gainMicBN.Value = gain;
+            gainMicBN.Value = (long)gain;
             
             return gainMicBN;
         }
@@ -140,7 +140,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
 
             int microphoneOrLine;
-            microphoneOrLine = blockGUI.GetParameterValue(ParameterType.MicLevel, indexIn, indexOut);
+            microphoneOrLine = blockGUI.GetParameterValue(ParameterType.MicLine, indexIn, indexOut);
             
             // The model's integer is cast straight to the file enum, so the model's mic/line
             // numbering must match the enum's numbering.
@@ -152,7 +152,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             // The reverse cast writes the enum's integer back, so a file value round-trips only
             // while both numberings agree.
-            blockGUI.SetParameter(ParameterType.MicLevel, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
 
         private static PhantomPower getPhantomPower_bn(DSPAudioInputBlock blockGUI , int indexIn, int indexOut)
@@ -162,7 +162,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             phantomPowerBN.Value.Value = new OnOffValue.OnOffValueEnumType();
 
             int onOff;
-            onOff = blockGUI.GetParameterValue(ParameterType.Phantom48V, indexIn, indexOut);
+            onOff = blockGUI.GetParameterValue(ParameterType.PhantomPower, indexIn, indexOut);
 
             // Phantom power is stored as the model's integer cast to the on/off enum; the
             // numbering of on and off must match in both.
@@ -172,7 +172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         }
         private static void setPhantomPowerParam(PhantomPower phantomPowerBN, DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Phantom48V, 0, 0, (int)phantomPowerBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
         }
 
 
@@ -185,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             AudioOutput_bn.Value.GainLine = getGainLine_bn(block, 0, 0);
             // Mute is read through the output-mute parameter type; the reader uses the same type
             // so the value returns to the same parameter.
-            AudioOutput_bn.Value.Mute = getMute_bn(block, ParameterType.OutputMute, 0, 0);
+            AudioOutput_bn.Value.Mute = getMute_bn(block, ParameterType.Mute, 0, 0);
             AudioOutput_bn.Value.CommonProperties = getBlockProperties_bn(block);
             
             return AudioOutput_bn;
@@ -201,7 +201,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 blockGUI = new DSPAudioOutputBlock(audioStack);
                 SetCommonBlockProperties(blockGUI, enumerator.Current.Value.CommonProperties);
                 setGainLineParam(enumerator.Current.Value.GainLine, blockGUI);
-                setMuteParam(enumerator.Current.Value.Mute, blockGUI, ParameterType.OutputMute);
+                setMuteParam(enumerator.Current.Value.Mute, blockGUI, ParameterType.Mute);
                 audioStack.DSPBlocks.Add(blockGUI);
             }
         }
@@ -288,16 +288,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             MaxOffset maxOffsetBN = new MaxOffset();
             
             double microphonesOffset;
-            microphonesOffset = blockGUI.GetParameterValue(ParameterType.OffsetLevel, indexIn, indexOut);
+            microphonesOffset = blockGUI.GetParameterValue(ParameterType.Level, indexIn, indexOut);
             
-            maxOffsetBN.Value = microphonesOffset;
+            maxOffsetBN.Value = (long)microphonesOffset;
             
             return maxOffsetBN;
         }
         private static void setMaxOffsetParam(MaxOffset maxOffsetBN, DSPBlock blockGUI)
         {
             // The offset is stored as a double and truncated to int on load, so 3.9 returns as 3.
-            blockGUI.SetParameter(ParameterType.OffsetLevel, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)maxOffsetBN.Value);
         }
 
         private static MaxNoM getMaxNoM_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)
@@ -305,7 +305,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             MaxNoM maxNoBN = new MaxNoM();
             
             int numMics;
-            numMics = blockGUI.GetParameterValue(ParameterType.MaximuMics, indexIn, indexOut);
+            numMics = blockGUI.GetParameterValue(ParameterType.MaxNoM, indexIn, indexOut);
             
             maxNoBN.Value = numMics;
             return maxNoBN;
@@ -314,7 +314,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             // The maximum number of mics is stored as an int from the model and cast back to int
             // on load.
-            blockGUI.SetParameter(ParameterType.MaximuMics, 0, 0, (int)maxNoBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
 
         private static DecisionSecurity getDecisionSecurity_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -322,16 +322,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             DecisionSecurity decisionSecurityBN = new DecisionSecurity();
 
             double decisionSecurity;
-            decisionSecurity = blockGUI.GetParameterValue(ParameterType.DecisionSecurity, indexIn, indexOut);
+            decisionSecurity = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut);
             
-            decisionSecurityBN.Value = decisionSecurity;
+            decisionSecurityBN.Value = (long)decisionSecurity;
             
             return decisionSecurityBN;
         }
         private static void setDecisionSecurityParam(DecisionSecurity decisionSecurityBN, DSPBlock blockGUI)
         {
             // Decision security is also truncated to int when restored.
-            blockGUI.SetParameter(ParameterType.DecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
 
         private static LstInputEnabled getLstInputEnabled_bn(DSPAudioAutoMixerBlock blockGUI)
@@ -351,7 +351,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 inputEnabledBN.Value.Value = new InputEnabled();
 
                 int inputEnabled;
-                inputEnabled = blockGUI.GetParameterValue(ParameterType.InputEnable, i, 0);
+                inputEnabled = blockGUI.GetParameterValue(ParameterType.InputEnabled, i, 0);
                 
                 inputEnabledBN.Value.Value.Value = inputEnabled;
                 
@@ -368,7 +368,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 // Each entry carries its own input index, so entries are applied by Index1 rather
                 // than by list position; a list in any order or with gaps still lands on the right
                 // inputs, and a duplicate index leaves the last entry's value in place.
-                blockGUI.SetParameter(ParameterType.InputEnable, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.InputEnabled, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
 
@@ -424,7 +424,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 
                 // Sensing thresholds reuse the shared threshold encoder, one entry per audio sink,
                 // keyed by sink index i on the input axis with output index 0.
-                ThresholdSensingBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.SensitivityLevel, i, 0);
+                ThresholdSensingBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing, i, 0);
                 LstThresholdSensingBN.Value.Add(ThresholdSensingBN);
             }
             return LstThresholdSensingBN;
@@ -437,7 +437,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 enumerator.MoveNext();
                 // The stored threshold is read back through the Value of the threshold object and
                 // cast to int, so any fractional part is dropped on load.
-                blockGUI.SetParameter(ParameterType.SensitivityLevel, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.Threshold_Sensing, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
 
@@ -446,7 +446,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             LastMic lastMicBN = new LastMic();
 
             int lastMic;
-            lastMic = blockGUI.GetParameterValue(ParameterType.LastInput, indexIn, indexOut);
+            lastMic = blockGUI.GetParameterValue(ParameterType.LastMic, indexIn, indexOut);
             
             lastMicBN.Value = lastMic;
             return lastMicBN;
@@ -455,7 +455,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             // The last-input setting is written to input 0, output 0, the same slot it is read
             // from.
-            blockGUI.SetParameter(ParameterType.LastInput, 0, 0, (int)lastMicBN.Value);
+            blockGUI.SetParameter(ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
 
         private static LevelDecay getLevelDecay_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -463,9 +463,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             LevelDecay levelDecayBN = new LevelDecay();
             
             double levelDecay;
-            levelDecay = blockGUI.GetParameterValue(ParameterType.LevelDecay, indexIn, indexOut);
+            levelDecay = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut);
 
-            levelDecayBN.Value = levelDecay;
+            levelDecayBN.Value = (long)levelDecay;
 
             return levelDecayBN;
         }
@@ -474,7 +474,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             // Level decay is truncated to int when restored, like the other double-valued mixer
             // settings.
-            blockGUI.SetParameter(ParameterType.LevelDecay, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
         #endregion        
 

@@ -41,7 +41,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 				serialControlTextValueBN = new SerialControlTextValue();
 				// Slot (0, 0) is the only serial text slot written on decode, so it is the only
 				// one encoded.
-				serialControlTextValueBN.Value = blockGUI.GetParameterString(ParameterType.SERIAL_CONTROL_TEXT_VALUE, 0, 0);
+				serialControlTextValueBN.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
 				LstSerialControlTextValueBN.Value.Add(serialControlTextValueBN);
 			return LstSerialControlTextValueBN;
 		}
@@ -61,18 +61,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 				// Only the first string reaches the block. Extra encoded entries are read but
 				// dropped. For an empty list, strings[0] is null, so null is passed to
 				// SetStringParameter.
-				blockGUI.SetStringParameter(ParameterType.SERIAL_CONTROL_TEXT_VALUE, 0, 0, strings[0]);
+				blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, strings[0]);
 		}
 
 		private static Attack getAttack_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new Attack() {
-				Value = blockGUI.GetParameterValue(ParameterType.ATTACK, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.Attack, indexIn, indexOut),
 			};
 		}
 		private static void setAttackParam(Attack attackBN, DSPBlock blockGUI) {
 			// Single-value setters always write slot (0, 0), whatever indexes the matching getter
 			// was called with. A value read from another slot is restored to (0, 0).
-			blockGUI.SetParameter(ParameterType.ATTACK, 0, 0, (int)attackBN.Value);
+			blockGUI.SetParameter(ParameterType.Attack, 0, 0, (int)attackBN.Value);
 		}
 
 		private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
@@ -93,11 +93,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 
 		private static UARTDatabits getUARTDatabits_bn(DSPBlock blockGUI) {
 			return new UARTDatabits() {
-				Value = blockGUI.GetParameterValue(ParameterType.UART_DATABITS1, 0, 0),
+				Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0),
 			};
 		}
 		private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.UART_DATABITS1, 0, 0, (int)databitsBN.Value);
+			blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
 		}
 
 		private static Delay getDelayParam_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
@@ -113,11 +113,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 
 		private static Fade getFade_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new Fade() {
-				Value = blockGUI.GetParameterValue(ParameterType.FADE, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.Fade, indexIn, indexOut),
 			};
 		}
 		private static void setFadeParam(Fade fadeBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.FADE, 0, 0, (int)fadeBN.Value);
+			blockGUI.SetParameter(ParameterType.Fade, 0, 0, (int)fadeBN.Value);
 		}
 
 		private static FilterDesignSingleFilter getFilterDesignSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
@@ -125,20 +125,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 			filterDesignSingleFilterBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
 			// This is a direct numeric cast, so the block's filter design codes must line up with
 			// the encoded enum values.
-			filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FILTER_DESIGN_SINGLE, indexIn, indexOut);
+			filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 			return filterDesignSingleFilterBN;
 		}
 		private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.FILTER_DESIGN_SINGLE, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
 		}
 
 		private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new FilterOrder() {
-				Value = blockGUI.GetParameterValue(ParameterType.FILTER_ORDER, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut),
 			};
 		}
 		private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.FILTER_ORDER, 0, 0, (int)filterOrderBN.Value);
+			blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, (int)filterOrderBN.Value);
 		}
 
 		private static FilterTypeSingleFilter getFilterTypeSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
@@ -146,20 +146,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 			filterTypeSingleFilterBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
 			// This is a direct numeric cast, so the block's filter type codes must line up with
 			// the encoded enum values.
-			filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FILTER_TYPE_SINGLE, indexIn, indexOut);
+			filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 			return filterTypeSingleFilterBN;
 		}
 		private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.FILTER_TYPE_SINGLE, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
 		}
 
 		private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new Frequency() {
-				Value = blockGUI.GetParameterValue(ParameterType.FREQUENCY, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut),
 			};
 		}
 		private static void setFrequencyParam(Frequency frequencyBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.FREQUENCY, 0, 0, (int)frequencyBN.Value);
+			blockGUI.SetParameter(ParameterType.Frequency, 0, 0, (int)frequencyBN.Value);
 		}
 
 		/// <summary>
@@ -192,11 +192,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 			gainLineBN.Value = new GainLine.GainLineEnumType();
 			// This is a direct numeric cast, so the block's gain line codes must line up with the
 			// encoded enum values.
-			gainLineBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GAIN_LINE, indexIn, indexOut);
+			gainLineBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GainLine, indexIn, indexOut);
 			return gainLineBN;
 		}
 		private static void setGainLineParam(GainLine gainLineBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.GAIN_LINE, 0, 0, (int)gainLineBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.GainLine, 0, 0, (int)gainLineBN.Value.Value);
 		}
 
 		/// <summary>
@@ -213,31 +213,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 
 		private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new HoldTime() {
-				Value = blockGUI.GetParameterValue(ParameterType.HOLD_TIME, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.HoldTime, indexIn, indexOut),
 			};
 		}
 		private static void setHoldTimeParam(HoldTime holdTimeBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.HOLD_TIME, 0, 0, (int)holdTimeBN.Value);
+			blockGUI.SetParameter(ParameterType.HoldTime, 0, 0, (int)holdTimeBN.Value);
 		}
 
 		private static Invert getInvert_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			Invert invertBN = new Invert();
 			invertBN.Value = new OnOffValue();
 			invertBN.Value.Value = new OnOffValue.OnOffValueEnumType();
-			invertBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.INVERT, indexIn, indexOut);
+			invertBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Invert, indexIn, indexOut);
 			return invertBN;
 		}
 		private static void setInvertParam(Invert invertBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.INVERT, 0, 0, (int)invertBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.Invert, 0, 0, (int)invertBN.Value.Value.Value);
 		}
 
 		private static LevelAbsolute getLevelAbsolute_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new LevelAbsolute() {
-				Value = blockGUI.GetParameterValue(ParameterType.LEVEL_ABS, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.Level, indexIn, indexOut),
 			};
 		}
 		private static void setLevelAbsoluteParam(LevelAbsolute levelBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.LEVEL_ABS, 0, 0, (int)levelBN.Value);
+			blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)levelBN.Value);
 		}
 
 		private static Level getLevel_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
@@ -252,11 +252,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 
 		private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new LookAhead() {
-				Value = blockGUI.GetParameterValue(ParameterType.LOOK_AHEAD, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.LookAhead, indexIn, indexOut),
 			};
 		}
 		private static void setLookAheadParam(LookAhead lookAheadBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.LOOK_AHEAD, 0, 0, (int)lookAheadBN.Value);
+			blockGUI.SetParameter(ParameterType.LookAhead, 0, 0, (int)lookAheadBN.Value);
 		}
 
 		private static Mute getMute_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {
@@ -331,22 +331,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 			MuteForChange muteBN = new MuteForChange();
 			muteBN.Value = new OnOffValue();
 			muteBN.Value.Value = new OnOffValue.OnOffValueEnumType();
-			muteBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MUTE_FOR_CHANGE, indexIn, indexOut);
+			muteBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MuteForChange, indexIn, indexOut);
 			return muteBN;
 		}
 		private static void setMuteForChangeParam(MuteForChange muteBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.MUTE_FOR_CHANGE, 0, 0, (int)muteBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.MuteForChange, 0, 0, (int)muteBN.Value.Value.Value);
 		}
 
 		private static PhaseReverse getPhaseReverse_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			PhaseReverse phaseReverseBN = new PhaseReverse();
 			phaseReverseBN.Value = new OnOffValue();
 			phaseReverseBN.Value.Value = new OnOffValue.OnOffValueEnumType();
-			phaseReverseBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PHASE_REVERSE, indexIn, indexOut);
+			phaseReverseBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut);
 			return phaseReverseBN;
 		}
 		private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.PHASE_REVERSE, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
 		}
 
 		/// <summary>
@@ -378,18 +378,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 			IEnumerator<LstPhaseReverseValue> Enumerator = lstPhaseReverseBN.Value.GetEnumerator();
 			for (int i = 0; i < lstPhaseReverseBN.Value.Count; i++) {
 				Enumerator.MoveNext();
-				blockGUI.SetParameter(ParameterType.PHASE_REVERSE, (int)Enumerator.Current.Value.Index.Value, 0, (int)Enumerator.Current.Value.Value.Value.Value.Value);
+				blockGUI.SetParameter(ParameterType.PhaseReverse, (int)Enumerator.Current.Value.Index.Value, 0, (int)Enumerator.Current.Value.Value.Value.Value.Value);
 			}
 		}
 
 		private static PresetID getPresetID_bn(DSPBlock blockgui, int indexIn, int indexOut) {
 			return new PresetID() {
-				Value = blockgui.GetParameterValue(ParameterType.PRESET_ID, indexIn, indexOut),
+				Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut),
 			};
 		}
 		private static void setPresetIdParam(PresetID presetIdBN, DSPBlock blockGUI) {
 			// The preset ID is narrowed to int and written to slot (0, 0).
-			blockGUI.SetParameter(ParameterType.PRESET_ID, 0, 0, (int)presetIdBN.Value);
+			blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
 		}
 		#endregion
 	}

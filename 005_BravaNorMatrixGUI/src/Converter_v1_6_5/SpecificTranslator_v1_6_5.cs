@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using BravaNor.MatrixGUI.BNCoder_v1_6_5;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.Translator;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_6_5
@@ -23,7 +23,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             P.Value = new NetPortType.NetPortTypeEnumType();
             // The stored integer is cast straight to the encoded enum with no range check, so the
             // block's parameter values must use the same numbering as the enum.
-            P.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.UPD_PORTTYPE, 0, 0);
+            P.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
             return P;
         }
@@ -34,7 +34,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         /// </summary>
         private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UPD_PORTTYPE, 0, 0, ((int)portTypeBN.Value.Value));
+            blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, ((int)portTypeBN.Value.Value));
         }
 
         #endregion NetPortType
@@ -50,7 +50,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             P.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
             // As with the port type, the parameter value is cast directly to the enum, so both
             // sides must share one numbering.
-            P.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.UPD_TRANSPORTPROTOCOL, 0, 0);
+            P.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
             return P;
         }
@@ -58,7 +58,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
             // Inverse of getTransportProtocol_bn; stores the enum's integer value in slot (0, 0).
-            blockGUI.SetParameter(ParameterType.UPD_TRANSPORTPROTOCOL, 0, 0, ((int)protocolBN.Value.Value));
+            blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, ((int)protocolBN.Value.Value));
         }
 
         #endregion NetTransportProtocol
@@ -101,11 +101,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 if (itor.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() &&
                     itor.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
                 {
-                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.Push);
+                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
                 }
                 else
                 {
-                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.Toggle);
+                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
                 }
                 // Common properties are applied before the state parameter, matching the order
                 // used by every other Create method here.
@@ -127,14 +127,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             F.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The state is kept as an integer parameter and cast to the on/off enum, so the
             // block's values must follow the enum's numbering.
-            F.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FLIPFLOP_STATE, indexIn, indexOut);
+            F.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
             return F;
         }
 
         private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FLIPFLOP_STATE, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
         }
 
         #endregion FlipflopBlock
@@ -287,8 +287,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             // The false string and the true string are stored in separate fields; the loader
             // writes them back to the same OFF and ON parameters, so swapping either side swaps
             // the strings.
-            B.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.LOGIC_TO_SERIAL_OFF_STRING, 0, 0);
-            B.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.LOGIC_TO_SERIAL_ON_STRING, 0, 0);
+            B.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
+            B.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
             B.Value.CommonProperties = getBlockProperties_bn(block);
 
             return B;
@@ -304,8 +304,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 SetCommonBlockProperties(block, itor.Current.Value.CommonProperties);
                 // The strings are set directly with SetStringParameter because they are text and
                 // do not go through the integer parameter path.
-                block.SetStringParameter(ParameterType.LOGIC_TO_SERIAL_OFF_STRING, 0, 0, itor.Current.Value.StringForFalse.Value);
-                block.SetStringParameter(ParameterType.LOGIC_TO_SERIAL_ON_STRING, 0, 0, itor.Current.Value.StringForTrue.Value);
+                block.SetStringParameter(ParameterType.StringForFalse, 0, 0, itor.Current.Value.StringForFalse.Value);
+                block.SetStringParameter(ParameterType.StringForTrue, 0, 0, itor.Current.Value.StringForTrue.Value);
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -364,14 +364,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         {
             RS232FlowControl FC = new RS232FlowControl();
             FC.Value = new RS232FlowControl.RS232FlowControlEnumType();
-            FC.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.SERIAL_RS232_FLOWCONTROL, indexIn, indexOut);
+            FC.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlowControlRS232, indexIn, indexOut);
 
             return FC;
         }
 
         private static void setRS232FlowControlParam(RS232FlowControl flowcontrolBN, DSPRS232InterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.SERIAL_RS232_FLOWCONTROL, 0, 0, (int)flowcontrolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
         }
 
         #endregion RS232InterfaceBlock
@@ -391,7 +391,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 SetCommonBlockProperties(block, itor.Current.Value.CommonProperties);
                 // The first control sink is marked as a UART serial port after the common
                 // properties are applied, so the port type set here is the final one.
-                block.ControlSinks[0].PortType = PortType.uart_Serial;
+                block.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -414,7 +414,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 SetCommonBlockProperties(block, itor.Current.Value.CommonProperties);
                 // The first control source is marked as UART serial, mirroring the sink on the
                 // input block.
-                block.ControlSources[0].PortType = PortType.uart_Serial;
+                block.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -476,7 +476,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 DSPRS485InputBlock block = new DSPRS485InputBlock(controlStack);
                 SetCommonBlockProperties(block, itor.Current.Value.CommonProperties);
                 // As for RS232 inputs, the first sink is forced to the UART serial port type.
-                block.ControlSinks[0].PortType = PortType.uart_Serial;
+                block.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -498,7 +498,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 DSPRS485OutputBlock block = new DSPRS485OutputBlock(controlStack);
                 SetCommonBlockProperties(block, itor.Current.Value.CommonProperties);
                 // As for RS232 outputs, the first source is forced to the UART serial port type.
-                block.ControlSources[0].PortType = PortType.uart_Serial;
+                block.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }

@@ -70,7 +70,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                         System.DateTime dtime = DateTime.Parse(log_item.Current.Value.Date.Value);
                         entry = new DSPLibrary.LogEntry(
                             dtime,
-                            DSPLibrary.LogEntry.LogEntryType.info,
+                            DSPLibrary.LogEntry.LogEntryType.Creation,
                             log_item.Current.Value.Description.Value,
                             version
                         );
@@ -80,7 +80,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                         string dateTimeString = log_item.Current.Value.Date.Value;
                         entry = new DSPLibrary.LogEntry(
                             dateTimeString,
-                            DSPLibrary.LogEntry.LogEntryType.info,
+                            DSPLibrary.LogEntry.LogEntryType.Creation,
                             log_item.Current.Value.Description.Value,
                             version
                         );
@@ -89,11 +89,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                     // construction.
                     if (log_item.Current.Value.Type.Value.Value == BNCoder_v1_6_5.LogType.LogTypeEnumType.EnumType.change)
                     {
-                        entry.Type = DSPLibrary.LogEntry.LogEntryType.change;
+                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Change;
                     }
-                    else if (log_item.Current.Value.Type.Value.Value == BNCoder_v1_6_5.LogType.LogTypeEnumType.EnumType.info)
+                    else if (log_item.Current.Value.Type.Value.Value == BNCoder_v1_6_5.LogType.LogTypeEnumType.EnumType.creation)
                     {
-                        entry.Type = DSPLibrary.LogEntry.LogEntryType.info;
+                        entry.Type = DSPLibrary.LogEntry.LogEntryType.Creation;
                     }
                     project_gui.Log.Add(entry);
                 }

@@ -5,8 +5,6 @@ using System.Diagnostics;
 using org.bn;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using Localization;
-using BravaNor.MatrixGUI.ConstantValues_V1_7_5;
 
 namespace BravaNor.MatrixGUI.Converter_v1_7_5
 {

@@ -3,9 +3,7 @@ using System.IO;
 using org.bn;
 // own parts
 using BravaNor.MatrixGUI.BNCoder_v1_7_5;
-using BravaNor.MatrixGUI.ConstantValues_V1_7_5;
 using BravaNor.MatrixGUI.Converter_v1_7_5;
-using Localization;
 
 namespace BravaNor.MatrixGUI.Converter_v1_7_5
 {

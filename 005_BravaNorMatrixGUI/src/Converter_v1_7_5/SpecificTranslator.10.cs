@@ -10,6 +10,7 @@ using org.bn.attributes;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_7_5;
 using ParameterNameEnumType = BravaNor.MatrixGUI.BNCoder_v1_7_5.ParameterName.ParameterNameEnumType;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_7_5
 {

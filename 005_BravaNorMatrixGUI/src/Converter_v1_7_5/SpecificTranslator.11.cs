@@ -1,27 +1,8 @@
 using System;
 using BravaNor.MatrixGUI.BNCoder_v1_7_5;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.ActiveBlocks;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Cells;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.ClassExtensions;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.EnumClasses;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.EnumExtensions;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.MatrixDevice;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Module;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.ModuleId;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Parameter;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.ParameterName;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.ParameterValue;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.PortID;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.PortValue;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.PresetId;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Protocol;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.RingBuffer;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Sources;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.TextEntry;
-using BravaNor.MatrixGUI.BNCoder_v1_7_5.Utility;
+using static BravaNor.MatrixGUI.BNCoder_v1_7_5.Parameter;
+using static BravaNor.MatrixGUI.BNCoder_v1_7_5.ParameterName;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.MatrixGlobal;
-using Globals = BravaNor.MatrixGUI.MatrixGlobal.Globals;          // to distinguish between Globals.cs and NodeGUI
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_7_5
@@ -49,52 +30,52 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             {
                 // Each case body is wrapped in braces and ends in break; C# forbids fall-through
                 // between non-empty cases, so a new case must keep its own break or throw.
-                case ParameterType.ParamAttack:
+                case ParameterType.Attack:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.attack;
 
                         break;
                     }
-                case ParameterType.ParamFilterTypeEQ:
+                case ParameterType.FilterType_EQ:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterTypeEQ;
 
                         break;
                     }
-                case ParameterType.ParamBaudrate:
+                case ParameterType.BaudrateUART:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.baudrate;
 
                         break;
                     }
-                case ParameterType.ParamBypass:
+                case ParameterType.Bypass:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.bypass;
                         break;
                     }
-                case ParameterType.ParamBypassBand:
+                case ParameterType.BypassBand:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.bypassBand;
                         break;
                     }
-                case ParameterType.ParamDatabits:
+                case ParameterType.DatabitsUART:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.databits;
 
                         break;
                     }
-                case ParameterType.ParamDecisionSecurity:
+                case ParameterType.Decision_Security:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.decisionSecurity;
 
                         break;
                     }
-                case ParameterType.ParamDelay:
+                case ParameterType.Delay:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.delay;
                         break;
                     }
-                case ParameterType.ParamLogicDelay:
+                case ParameterType.DelayTime:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.logicDelay;
 
@@ -133,12 +114,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                         parameterNameBN = ParameterNameEnumType.EnumType.distMRXY;
                         break;
                     }
-                case ParameterType.ParamEnergyDR:
+                case ParameterType.EnergyDR:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.energyDR;
                         break;
                     }
-                case ParameterType.ParamFlipflopState:
+                case ParameterType.FlipflopState:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.flipflopState;
 
@@ -147,59 +128,59 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // The editor name and the protocol name differ here (ParamDynLink becomes
                 // dynamicsLink, and DynGain below becomes dynamicsGain). Match on the protocol
                 // enum member, not on a spelling pattern.
-                case ParameterType.ParamDynLink:
+                case ParameterType.DynamicsLink:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.dynamicsLink;
 
                         break;
                     }
-                case (DSPLibrary.ParameterType.DynGain):
+                case (DSPLibrary.ParameterType.DynamicsGain):
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.dynamicsGain;
 
                         break;
                     }
-                case ParameterType.ParamFade:
+                case ParameterType.Fade:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.fade;
 
                         break;
                     }
-                case ParameterType.ParamFadeWidthDR:
+                case ParameterType.FadeWidthDR:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.fadeWidthDR;
                         break;
                     }
-                case ParameterType.ParamFilterDesignHP:
+                case ParameterType.FilterDesign_CrossOverHP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterDesignHP;
 
                         break;
                     }
-                case ParameterType.ParamFilterDesignLP:
+                case ParameterType.FilterDesign_CrossOverLP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterDesignLP;
 
                         break;
                     }
-                case ParameterType.ParamFilterDesignSingleFilter:
+                case ParameterType.FilterDesign_SingleFilter:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterDesignSingleFilter;
 
                         break;
                     }
-                case ParameterType.ParamFilterOrder:
+                case ParameterType.FilterOrder:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterOrder;
                         break;
                     }
-                case ParameterType.ParamFilterOrderHP:
+                case ParameterType.FilterOrderHP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterOrderHP;
 
                         break;
                     }
-                case ParameterType.ParamFilterOrderLP:
+                case ParameterType.FilterOrderLP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterOrderLP;
 
@@ -208,49 +189,48 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // The EQ chain filter type is sent under the same protocol name as the plain EQ
                 // filter type. A device message carrying filterTypeEQ therefore does not tell
                 // which of the two editor parameters it came from.
-                case ParameterType.ParamFilterTypeEQChain:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterTypeEQ;
 
                         break;
                     }
-                case ParameterType.ParamFilterTypeSingleFilter:
+                case ParameterType.FilterType_SingleFilter:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.filterTypeSingleFilter;
 
                         break;
                     }
-                case ParameterType.ParamFlowctrl:
+                case ParameterType.FlowControlRS232:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.flowctrl;
 
                         break;
                     }
-                case ParameterType.ParamFrequency:
+                case ParameterType.Frequency:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.frequency;
 
                         break;
                     }
-                case ParameterType.ParamFrequencyHP:
+                case ParameterType.FrequencyHP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.frequencyHP;
 
                         break;
                     }
-                case ParameterType.ParamFrequencyLP:
+                case ParameterType.FrequencyLP:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.frequencyLP;
 
                         break;
                     }
-                case ParameterType.ParamGain:
+                case ParameterType.Gain:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.gain;
 
                         break;
                     }
-                case ParameterType.ParamGainLine:
+                case ParameterType.GainLine:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.gainLine;
 
@@ -258,70 +238,70 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // This is one of the cases written with the DSPLibrary prefix; it matches
                 // ParameterType.ParamGainMic just like an unqualified case would.
-                case (DSPLibrary.ParameterType.ParamGainMic):
+                case (DSPLibrary.ParameterType.GainMic):
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.gainMic;
 
                         break;
                     }
-                case ParameterType.ParamGainIO:
+                case ParameterType.Gain_IO:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.gainIO;
 
                         break;
                     }
-                case ParameterType.ParamGainOut:
+                case ParameterType.GainOut:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.gainOut;
 
                         break;
                     }
-                case ParameterType.ParamGeneratorType:
+                case ParameterType.GeneratorType:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.generatorType;
 
                         break;
                     }
-                case ParameterType.ParamNumBand:
+                case ParameterType.NumBand:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.numBand;
 
                         break;
                     }
-                case ParameterType.ParamHoldTime:
+                case ParameterType.HoldTime:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.holdTime;
 
                         break;
                     }
-                case ParameterType.ParamInvert:
+                case ParameterType.Invert:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.invert;
                         break;
                     }
-                case ParameterType.ParamLastMic:
+                case ParameterType.LastMic:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.lastMic;
 
                         break;
                     }
-                case ParameterType.ParamLevel:
+                case ParameterType.Level:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.level;
                         break;
                     }
-                case ParameterType.ParamLevelDecay:
+                case ParameterType.Level_Decay:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelDecay;
                         break;
                     }
-                case ParameterType.ParamLevelIn:
+                case ParameterType.LevelIn:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelIn;
 
                         break;
                     }
-                case ParameterType.ParamLevelOut:
+                case ParameterType.LevelOut:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelOut;
 
@@ -329,13 +309,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // Max and Min swap word order between the two enums: ParamMaxLevel maps to
                 // levelMax and ParamMinLevel maps to levelMin.
-                case ParameterType.ParamMaxLevel:
+                case ParameterType.LevelMax:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelMax;
 
                         break;
                     }
-                case ParameterType.ParamMinLevel:
+                case ParameterType.LevelMin:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelMin;
 
@@ -354,66 +334,66 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                         parameterNameBN = ParameterNameEnumType.EnumType.levelDR;
                         break;
                     }
-                case ParameterType.ParamLevelER1:
+                case ParameterType.LevelER1:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelER1;
 
                         break;
                     }
-                case ParameterType.ParamLevelERM:
+                case ParameterType.LevelERM:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelERM;
 
                         break;
                     }
-                case ParameterType.ParamLevelMR1:
+                case ParameterType.LevelMR1:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelMR1;
 
                         break;
                     }
-                case ParameterType.ParamLevelMR2:
+                case ParameterType.LevelMR2:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelMR2;
 
                         break;
                     }
-                case ParameterType.ParamLevelMRN:
+                case ParameterType.LevelMRN:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelMRN;
 
                         break;
                     }
-                case ParameterType.ParamLogicFunctionType:
+                case ParameterType.LogicFunctionType:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.logicFunctionType;
 
                         break;
                     }
-                case ParameterType.ParamLookAhead:
+                case ParameterType.LookAhead:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.lookAhead;
 
                         break;
                     }
-                case ParameterType.ParamMatrixType:
+                case ParameterType.MatrixType:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.matrixType;
 
                         break;
                     }
-                case ParameterType.ParamMaxNoM:
+                case ParameterType.MaxNoM:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.maxNoM;
 
                         break;
                     }
-                case ParameterType.MaxOffset:
+                case ParameterType.Max_Offset:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.maxOffset;
                         break;
                     }
-                case ParameterType.ParamMicLine:
+                case ParameterType.MicLine:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.micLine;
 
@@ -421,43 +401,43 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // The on/off mute parameter is sent under the bare name mute, while the
                 // directional mutes keep their suffixes as muteIn and muteOut.
-                case ParameterType.ParamMuteOnOff:
+                case ParameterType.Mute:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.mute;
 
                         break;
                     }
-                case ParameterType.ParamMuteIn:
+                case ParameterType.MuteIn:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.muteIn;
 
                         break;
                     }
-                case ParameterType.ParamMuteOut:
+                case ParameterType.MuteOut:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.muteOut;
 
                         break;
                     }
-                case ParameterType.ParamMuteForChange:
+                case ParameterType.MuteForChange:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.muteForChange;
 
                         break;
                     }
-                case ParameterType.ParamMxDelay:
+                case ParameterType.NodeDelay:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.mxDelay;
 
                         break;
                     }
-                case ParameterType.ParamMxLevel:
+                case ParameterType.NodeLevel:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.mxLevel;
 
                         break;
                     }
-                case ParameterType.ParamMxSwitch:
+                case ParameterType.NodeSwitch:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.mxSwitch;
 
@@ -465,19 +445,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // The crossover band count shares numBand with ParamNumBand above, so both editor
                 // parameters arrive on the device under one name.
-                case ParameterType.ParamNumCrossoverBand:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.numBand;
 
                         break;
                     }
-                case ParameterType.ParamNumER:
+                case ParameterType.NumER:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.numER;
 
                         break;
                     }
-                case ParameterType.ParamNumMR:
+                case ParameterType.NumMR:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.numMR;
 
@@ -485,43 +464,43 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // ParamNumWay is sent as numCrossoverWay. The protocol name carries the crossover
                 // qualifier that the editor name lacks.
-                case ParameterType.ParamNumWay:
+                case ParameterType.NumCrossoverWay:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.numCrossoverWay;
 
                         break;
                     }
-                case ParameterType.ParamParity:
+                case ParameterType.ParityUART:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.parity;
 
                         break;
                     }
-                case ParameterType.ParamPhantomPower:
+                case ParameterType.PhantomPower:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.phantomPower;
 
                         break;
                     }
-                case ParameterType.ParamPhaseReverse:
+                case ParameterType.PhaseReverse:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.phaseReverse;
 
                         break;
                     }
-                case ParameterType.ParamPresetId:
+                case ParameterType.PresetId:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.presetId;
 
                         break;
                     }
-                case ParameterType.ParamPriority:
+                case ParameterType.Priority:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.priority;
 
                         break;
                     }
-                case ParameterType.ParamPort:
+                case ParameterType.PortNet:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.port;
 
@@ -530,20 +509,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // The UDP port parameter is sent as dstAddress rather than under a port name.
                 // ParamPort keeps the plain port name just above, so the two are not
                 // interchangeable.
-                case ParameterType.ParamPortUDP:
+                case ParameterType.IPAddress:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.dstAddress;
 
                         break;
                     }
-                case ParameterType.ParamQFactor:
+                case ParameterType.QFactor:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.qFactor;
 
                         break;
                     }
                 // The generic range parameter is sent under the ducker-specific name rangeDucker.
-                case ParameterType.ParamRange:
+                case ParameterType.Range_Ducker:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.rangeDucker;
 
@@ -557,141 +536,141 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // ParamRatio maps to the plain ratio name, separate from the compressor and
                 // expander ratios that follow. Each of the three editor types keeps its own
                 // protocol name.
-                case ParameterType.ParamRatio:
+                case ParameterType.Ratio:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.ratio;
 
                         break;
                     }
-                case ParameterType.ParamRatioCompressor:
+                case ParameterType.RatioCompressor:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.ratioCompressor;
 
                         break;
                     }
-                case ParameterType.ParamRatioExpander:
+                case ParameterType.RatioExpander:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.ratioExpander;
 
                         break;
                     }
-                case ParameterType.ParamRelease:
+                case ParameterType.Release:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.release;
 
                         break;
                     }
-                case ParameterType.ParamRMSWindow:
+                case ParameterType.RMS_Window:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.rmsWindow;
                         break;
                     }
-                case ParameterType.ParamSeed:
+                case ParameterType.Seed:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.seed;
                         break;
 				    }
-                case ParameterType.ParamLstSerialProtocolID:
+                case ParameterType.SerialProtocolID:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.lstSerialProtocolID;
                         break;
                     }
-                case ParameterType.ParamSkewER:
+                case ParameterType.SkewER:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.skewER;
                         break;
                     }
-                case ParameterType.ParamStopbits:
+                case ParameterType.StopbitsUART:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.stopbits;
                         break;
                     }
                 // The text values for the false and true states map one to one onto stringForFalse
                 // and stringForTrue. Do not swap these two.
-                case (DSPLibrary.ParameterType.ParamStringForFalse):
+                case (DSPLibrary.ParameterType.StringForFalse):
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.stringForFalse;
 
                         break;
                     }
-                case (DSPLibrary.ParameterType.ParamStringForTrue):
+                case (DSPLibrary.ParameterType.StringForTrue):
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.stringForTrue;
 
                         break;
                     }
-                case (DSPLibrary.ParameterType.ParamLstSerialControlTextValue):
+                case (DSPLibrary.ParameterType.StringLst):
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.lstSerialControlTextValue;
 
                         break;
                     }
-                case ParameterType.ParamSync:
+                case ParameterType.Sync:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.sync;
 
                         break;
                     }
-                case ParameterType.TimeStretch:
+                case ParameterType.Stretch:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.timeStretch;
                         break;
                     }
-                case ParameterType.ParamThresholdAGC:
+                case ParameterType.Threshold_AGC:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdAGC;
 
                         break;
                     }
-                case ParameterType.ParamThresholdAGCTarget:
+                case ParameterType.Threshold_AGC_Target:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdAGCTarget;
 
                         break;
                     }
-                case ParameterType.ParamThresholdDucker:
+                case ParameterType.Threshold_Ducker:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdDucker;
 
                         break;
                     }
-                case ParameterType.ParamThresholdCompressor:
+                case ParameterType.Threshold_Compressor:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdCompressor;
 
                         break;
                     }
-                case ParameterType.ParamThresholdExpander:
+                case ParameterType.Threshold_Expander:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdExpander;
 
                         break;
                     }
-                case ParameterType.ParamThresholdLimiter:
+                case ParameterType.Threshold_Limiter:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdLimiter;
 
                         break;
                     }
-                case ParameterType.ParamThresholdLower:
+                case ParameterType.ThresholdLower:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdLower;
 
                         break;
                     }
-                case ParameterType.ParamThresholdNoiseGate:
+                case ParameterType.Threshold_NoiseGate:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdNoiseGate;
 
                         break;
                     }
-                case ParameterType.ParamThresholdSensing:
+                case ParameterType.Threshold_Sensing:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdSensing;
 
                         break;
                     }
-                case ParameterType.ParamThresholdUpper:
+                case ParameterType.ThresholdUpper:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.thresholdUpper;
 
@@ -702,19 +681,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                         parameterNameBN = ParameterNameEnumType.EnumType.varMRXY;
                         break;
                     }
-                case ParameterType.ParamVoltageMax:
+                case ParameterType.VoltageMax:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.voltageMax;
 
                         break;
                     }
-                case ParameterType.ParamVoltageMin:
+                case ParameterType.VoltageMin:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.voltageMin;
 
                         break;
                     }
-                case ParameterType.ParamWait:
+                case ParameterType.Wait:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.wait;
 
@@ -722,7 +701,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     }
                 // The minimum active level of a zone is sent as levelAbsolute, which differs in
                 // both wording and meaning from the levelMin name used for ParamMinLevel.
-                case ParameterType.ParamZoneActiveMin:
+                case ParameterType.LevelAbsolute:
                     {
                         parameterNameBN = ParameterNameEnumType.EnumType.levelAbsolute;
 

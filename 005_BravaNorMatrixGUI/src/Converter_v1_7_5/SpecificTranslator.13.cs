@@ -15,13 +15,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
 				toPermissionTypeBN(
 					DSP.PermissionType permissionTypeGUI) {
 			switch (permissionTypeGUI) {
-			case DSP.PermissionType.everybody:
+			case DSP.PermissionType.Everybody:
 				return BN.PermissionType.
 						PermissionTypeEnumType.EnumType.everybody;
-			case DSP.PermissionType.nobody:
+			case DSP.PermissionType.Nobody:
 				return BN.PermissionType.
 						PermissionTypeEnumType.EnumType.nobody;
-			case DSP.PermissionType.guiOnly:
+			case DSP.PermissionType.GUIOnly:
 				return BN.PermissionType.
 						PermissionTypeEnumType.EnumType.guiOnly;
 			// Any unlisted right maps to nobody, denying access.

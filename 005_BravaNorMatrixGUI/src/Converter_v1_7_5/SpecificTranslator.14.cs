@@ -74,13 +74,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                {
                   // This is the up-to-date log file, which contains the really date.
                   DateTime log = DateTime.Parse(((BN.LogEntry)iEnumerator.Current).Value.Date.Value);
-                  logEntry = new GUI.LogEntry(log, GUI.LogEntry.LogEntryType.Log, ((BN.LogEntry)iEnumerator.Current).Value.Description.Value, version);
+                  logEntry = new GUI.LogEntry(log, GUI.LogEntry.LogEntryType.Creation, ((BN.LogEntry)iEnumerator.Current).Value.Description.Value, version);
                }
                catch
                {
                   // This is the deprecated log entry! But we still need to handle it.
                   string log = ((BN.LogEntry)iEnumerator.Current).Value.Date.Value;
-                  logEntry = new GUI.LogEntry(log, GUI.LogEntry.LogEntryType.Log, ((BN.LogEntry)iEnumerator.Current).Value.Description.Value, version);
+                  logEntry = new GUI.LogEntry(log, GUI.LogEntry.LogEntryType.Creation, ((BN.LogEntry)iEnumerator.Current).Value.Description.Value, version);
                }
                
                
@@ -89,9 +89,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                {
                   logEntry.Type = GUI.LogEntry.LogEntryType.Change;
                }
-               else if (((BN.LogEntry)iEnumerator.Current).Value.Type.Value.Value == BN.LogType.LogTypeEnumType.EnumType.log)
+               else if (((BN.LogEntry)iEnumerator.Current).Value.Type.Value.Value == BN.LogType.LogTypeEnumType.EnumType.creation)
                {
-                  logEntry.Type = GUI.LogEntry.LogEntryType.Log;
+                  logEntry.Type = GUI.LogEntry.LogEntryType.Creation;
                }
             
                project_gui.Log.Add(logEntry);
@@ -553,7 +553,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                link_new.Description = ((BN.Link)IEnumLink.Current).Value.Description;
 
                // The link level is stored as a LinkLevel parameter at index (0, 0).
-               link_new.SetParameter(ParameterType.LinkLevel, 0, 0, (int)(((BN.Link)IEnumLink.Current).Value.Level.Value));
+               link_new.SetParameter(ParameterType.Level, 0, 0, (int)(((BN.Link)IEnumLink.Current).Value.Level.Value));
                link_new.DSPBlockIds = new List<DSPBlockId>();
 
                if (((BN.Link)IEnumLink.Current).Value.LstLinkBlockID != null)

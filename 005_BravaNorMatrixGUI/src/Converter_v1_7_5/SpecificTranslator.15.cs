@@ -53,345 +53,342 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             switch (typeBN)
             {
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.attack:
-                    typeGUI = ParameterType.attack;
+                    typeGUI = ParameterType.Attack;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.baudrate:
-                    typeGUI = ParameterType.baudrate;
+                    typeGUI = ParameterType.BaudrateUART;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.bypass:
-                    typeGUI = ParameterType.bypass;
+                    typeGUI = ParameterType.Bypass;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.bypassBand:
-                    typeGUI = ParameterType.bypassBand;
+                    typeGUI = ParameterType.BypassBand;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.databits:
-                    typeGUI = ParameterType.databits;
+                    typeGUI = ParameterType.DatabitsUART;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.decisionSecurity:
-                    typeGUI = ParameterType.decisionSecurity;
+                    typeGUI = ParameterType.Decision_Security;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.delay:
-                    typeGUI = ParameterType.delay;
+                    typeGUI = ParameterType.Delay;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.invDenDR:
-                    typeGUI = ParameterType.invDenDR;
+                    typeGUI = ParameterType.InvDenDR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distDR1:
-                    typeGUI = ParameterType.distDR1;
+                    typeGUI = ParameterType.DistDR1;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distER01:
-                    typeGUI = ParameterType.distER01;
+                    typeGUI = ParameterType.DistER01;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distERXY:
-                    typeGUI = ParameterType.distERXY;
+                    typeGUI = ParameterType.DistERXY;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distMR01:
-                    typeGUI = ParameterType.distMR01;
+                    typeGUI = ParameterType.DistMR01;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distMR12:
-                    typeGUI = ParameterType.distMR12;
+                    typeGUI = ParameterType.DistMR12;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.distMRXY:
-                    typeGUI = ParameterType.distMRXY;
+                    typeGUI = ParameterType.DistMRXY;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.dstAddress:
-                    typeGUI = ParameterType.dstAddress;
+                    typeGUI = ParameterType.IPAddress;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.dynamicsLink:
-                    typeGUI = ParameterType.dynamicsLink;
+                    typeGUI = ParameterType.DynamicsLink;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.energyDR:
-                    typeGUI = ParameterType.energyDR;
+                    typeGUI = ParameterType.EnergyDR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.fade:
-                    typeGUI = ParameterType.fade;
+                    typeGUI = ParameterType.Fade;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.fadeWidthDR:
-                    typeGUI = ParameterType.fadeWidthDR;
+                    typeGUI = ParameterType.FadeWidthDR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterDesignSingleFilter:
-                    typeGUI = ParameterType.filterDesignSingleFilter;
+                    typeGUI = ParameterType.FilterDesign_SingleFilter;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterDesignHP:
-                    typeGUI = ParameterType.filterDesignHP;
+                    typeGUI = ParameterType.FilterDesign_CrossOverHP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterDesignLP:
-                    typeGUI = ParameterType.filterDesignLP;
+                    typeGUI = ParameterType.FilterDesign_CrossOverLP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterOrder:
-                    typeGUI = ParameterType.filterOrder;
+                    typeGUI = ParameterType.FilterOrder;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterOrderHP:
-                    typeGUI = ParameterType.filterOrderHP;
+                    typeGUI = ParameterType.FilterOrderHP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterOrderLP:
-                    typeGUI = ParameterType.filterOrderLP;
+                    typeGUI = ParameterType.FilterOrderLP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ:
-                    typeGUI = ParameterType.filterTypeEQ;
+                    typeGUI = ParameterType.FilterType_EQ;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.filterTypeSingleFilter:
-                    typeGUI = ParameterType.filterTypeSingleFilter;
+                    typeGUI = ParameterType.FilterType_SingleFilter;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.flipflopState:
-                    typeGUI = ParameterType.flipflopState;
+                    typeGUI = ParameterType.FlipflopState;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.flowctrl:
-                    typeGUI = ParameterType.flowctrl;
+                    typeGUI = ParameterType.FlowControlRS232;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.frequency:
-                    typeGUI = ParameterType.frequency;
+                    typeGUI = ParameterType.Frequency;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.frequencyHP:
-                    typeGUI = ParameterType.frequencyHP;
+                    typeGUI = ParameterType.FrequencyHP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.frequencyLP:
-                    typeGUI = ParameterType.frequencyLP;
+                    typeGUI = ParameterType.FrequencyLP;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.gain:
-                    typeGUI = ParameterType.gain;
+                    typeGUI = ParameterType.Gain;
                     break;
                 // Case order has no effect on the result, so dynamicsGain may sit between the gain
                 // entries like this. New cases can go anywhere as long as each encoded name
                 // appears once.
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.dynamicsGain:
-                    typeGUI = ParameterType.dynamicsGain;
+                    typeGUI = ParameterType.DynamicsGain;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.gainOut:
-                    typeGUI = ParameterType.gainOut;
+                    typeGUI = ParameterType.GainOut;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.generatorType:
-                    typeGUI = ParameterType.generatorType;
+                    typeGUI = ParameterType.GeneratorType;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.holdTime:
-                    typeGUI = ParameterType.holdTime;
+                    typeGUI = ParameterType.HoldTime;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.inputEnabled:
-                    typeGUI = ParameterType.inputEnabled;
+                    typeGUI = ParameterType.InputEnabled;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.invert:
-                    typeGUI = ParameterType.invert;
+                    typeGUI = ParameterType.Invert;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.lastMic:
-                    typeGUI = ParameterType.lastMic;
+                    typeGUI = ParameterType.LastMic;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelAbsolute:
-                    typeGUI = ParameterType.levelAbsolute;
+                    typeGUI = ParameterType.LevelAbsolute;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelDecay:
-                    typeGUI = ParameterType.levelDecay;
+                    typeGUI = ParameterType.Level_Decay;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.level:
-                    typeGUI = ParameterType.level;
+                    typeGUI = ParameterType.Level;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelIn:
-                    typeGUI = ParameterType.levelIn;
+                    typeGUI = ParameterType.LevelIn;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelOut:
-                    typeGUI = ParameterType.levelOut;
+                    typeGUI = ParameterType.LevelOut;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelMax:
-                    typeGUI = ParameterType.levelMax;
+                    typeGUI = ParameterType.LevelMax;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelMin:
-                    typeGUI = ParameterType.levelMin;
+                    typeGUI = ParameterType.LevelMin;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelDR:
-                    typeGUI = ParameterType.levelDR;
+                    typeGUI = ParameterType.LevelDR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelER1:
-                    typeGUI = ParameterType.levelER1;
+                    typeGUI = ParameterType.LevelER1;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelERM:
-                    typeGUI = ParameterType.levelERM;
+                    typeGUI = ParameterType.LevelERM;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelMR1:
-                    typeGUI = ParameterType.levelMR1;
+                    typeGUI = ParameterType.LevelMR1;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelMR2:
-                    typeGUI = ParameterType.levelMR2;
+                    typeGUI = ParameterType.LevelMR2;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.levelMRN:
-                    typeGUI = ParameterType.levelMRN;
+                    typeGUI = ParameterType.LevelMRN;
                     break;
                 // The serial-control names keep their lst prefix on both sides. A rename in one
                 // enum only breaks compilation here, not at run time.
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.lstSerialProtocolID:
-                    typeGUI = ParameterType.lstSerialProtocolID;
+                    typeGUI = ParameterType.SerialProtocolID;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.logicDelay:
-                    typeGUI = ParameterType.logicDelay;
+                    typeGUI = ParameterType.DelayTime;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.gainIO:
-                    typeGUI = ParameterType.gainIO;
+                    typeGUI = ParameterType.Gain_IO;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.gainLine:
-                    typeGUI = ParameterType.gainLine;
+                    typeGUI = ParameterType.GainLine;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.gainMic:
-                    typeGUI = ParameterType.gainMic;
+                    typeGUI = ParameterType.GainMic;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.logicFunctionType:
-                    typeGUI = ParameterType.logicFunctionType;
+                    typeGUI = ParameterType.LogicFunctionType;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.lookAhead:
-                    typeGUI = ParameterType.lookAhead;
-                    break;
-                case BNCoder.ParameterName.ParameterNameEnumType.EnumType.loopback:
-                    typeGUI = ParameterType.loopback;
+                    typeGUI = ParameterType.LookAhead;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.matrixType:
-                    typeGUI = ParameterType.matrixType;
+                    typeGUI = ParameterType.MatrixType;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.maxOffset:
-                    typeGUI = ParameterType.maxOffset;
+                    typeGUI = ParameterType.Max_Offset;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.maxNoM:
-                    typeGUI = ParameterType.maxNoM;
+                    typeGUI = ParameterType.MaxNoM;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.micLine:
-                    typeGUI = ParameterType.micLine;
+                    typeGUI = ParameterType.MicLine;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.mute:
-                    typeGUI = ParameterType.mute;
+                    typeGUI = ParameterType.Mute;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.muteIn:
-                    typeGUI = ParameterType.muteIn;
+                    typeGUI = ParameterType.MuteIn;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.muteOut:
-                    typeGUI = ParameterType.muteOut;
+                    typeGUI = ParameterType.MuteOut;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.muteForChange:
-                    typeGUI = ParameterType.muteForChange;
+                    typeGUI = ParameterType.MuteForChange;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.mxDelay:
-                    typeGUI = ParameterType.mxDelay;
+                    typeGUI = ParameterType.NodeDelay;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.mxLevel:
-                    typeGUI = ParameterType.mxLevel;
+                    typeGUI = ParameterType.NodeLevel;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.numBand:
-                    typeGUI = ParameterType.numBand;
+                    typeGUI = ParameterType.NumBand;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.numER:
-                    typeGUI = ParameterType.numER;
+                    typeGUI = ParameterType.NumER;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.numMR:
-                    typeGUI = ParameterType.numMR;
+                    typeGUI = ParameterType.NumMR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.mxSwitch:
-                    typeGUI = ParameterType.mxSwitch;
+                    typeGUI = ParameterType.NodeSwitch;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.parity:
-                    typeGUI = ParameterType.parity;
+                    typeGUI = ParameterType.ParityUART;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.phantomPower:
-                    typeGUI = ParameterType.phantomPower;
+                    typeGUI = ParameterType.PhantomPower;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.phaseReverse:
-                    typeGUI = ParameterType.phaseReverse;
+                    typeGUI = ParameterType.PhaseReverse;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.port:
-                    typeGUI = ParameterType.port;
+                    typeGUI = ParameterType.PortNet;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.presetId:
-                    typeGUI = ParameterType.presetId;
+                    typeGUI = ParameterType.PresetId;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.priority:
-                    typeGUI = ParameterType.priority;
+                    typeGUI = ParameterType.Priority;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.qFactor:
-                    typeGUI = ParameterType.qFactor;
+                    typeGUI = ParameterType.QFactor;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.rampWidthDR:
-                    typeGUI = ParameterType.rampWidthDR;
+                    typeGUI = ParameterType.RampWidthDR;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.rangeDucker:
-                    typeGUI = ParameterType.rangeDucker;
+                    typeGUI = ParameterType.Range_Ducker;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.ratio:
-                    typeGUI = ParameterType.ratio;
+                    typeGUI = ParameterType.Ratio;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.ratioCompressor:
-                    typeGUI = ParameterType.ratioCompressor;
+                    typeGUI = ParameterType.RatioCompressor;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.ratioExpander:
-                    typeGUI = ParameterType.ratioExpander;
+                    typeGUI = ParameterType.RatioExpander;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.release:
-                    typeGUI = ParameterType.release;
+                    typeGUI = ParameterType.Release;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.rmsWindow:
-                    typeGUI = ParameterType.rmsWindow;
+                    typeGUI = ParameterType.RMS_Window;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.seed:
-                    typeGUI = ParameterType.seed;
+                    typeGUI = ParameterType.Seed;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.skewER:
-                    typeGUI = ParameterType.skewER;
+                    typeGUI = ParameterType.SkewER;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.stopbits:
-                    typeGUI = ParameterType.stopbits;
+                    typeGUI = ParameterType.StopbitsUART;
                     break;
                 // stringForFalse and stringForTrue are mapped like any other name. The switch
                 // decides only the type and does not look at or convert the value stored under
                 // that type.
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.stringForFalse:
-                    typeGUI = ParameterType.stringForFalse;
+                    typeGUI = ParameterType.StringForFalse;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.stringForTrue:
-                    typeGUI = ParameterType.stringForTrue;
+                    typeGUI = ParameterType.StringForTrue;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.lstSerialControlTextValue:
-                    typeGUI = ParameterType.lstSerialControlTextValue;
+                    typeGUI = ParameterType.StringLst;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.sync:
-                    typeGUI = ParameterType.sync;
+                    typeGUI = ParameterType.Sync;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.timeStretch:
-                    typeGUI = ParameterType.timeStretch;
+                    typeGUI = ParameterType.Stretch;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdAGC:
-                    typeGUI = ParameterType.thresholdAGC;
+                    typeGUI = ParameterType.Threshold_AGC;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdAGCTarget:
-                    typeGUI = ParameterType.thresholdAGCTarget;
+                    typeGUI = ParameterType.Threshold_AGC_Target;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdCompressor:
-                    typeGUI = ParameterType.thresholdCompressor;
+                    typeGUI = ParameterType.Threshold_Compressor;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdDucker:
-                    typeGUI = ParameterType.thresholdDucker;
+                    typeGUI = ParameterType.Threshold_Ducker;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdExpander:
-                    typeGUI = ParameterType.thresholdExpander;
+                    typeGUI = ParameterType.Threshold_Expander;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdLimiter:
-                    typeGUI = ParameterType.thresholdLimiter;
+                    typeGUI = ParameterType.Threshold_Limiter;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdNoiseGate:
-                    typeGUI = ParameterType.thresholdNoiseGate;
+                    typeGUI = ParameterType.Threshold_NoiseGate;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdSensing:
-                    typeGUI = ParameterType.thresholdSensing;
+                    typeGUI = ParameterType.Threshold_Sensing;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdUpper:
-                    typeGUI = ParameterType.thresholdUpper;
+                    typeGUI = ParameterType.ThresholdUpper;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.thresholdLower:
-                    typeGUI = ParameterType.thresholdLower;
+                    typeGUI = ParameterType.ThresholdLower;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.varMRXY:
-                    typeGUI = ParameterType.varMRXY;
+                    typeGUI = ParameterType.VarMRXY;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.voltageMax:
-                    typeGUI = ParameterType.voltageMax;
+                    typeGUI = ParameterType.VoltageMax;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.voltageMin:
-                    typeGUI = ParameterType.voltageMin;
+                    typeGUI = ParameterType.VoltageMin;
                     break;
                 case BNCoder.ParameterName.ParameterNameEnumType.EnumType.wait:
-                    typeGUI = ParameterType.wait;
+                    typeGUI = ParameterType.Wait;
                     break;
                 default:
                     // The message names the unmatched value; a value with no named member of the

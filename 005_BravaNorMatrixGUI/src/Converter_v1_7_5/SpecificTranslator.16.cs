@@ -8,7 +8,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
     /// Translates the chosen element of a protocol Parameter into a plain value for the user
     /// interface and network code; the static methods keep no state.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         #region Conversion GUI to Noti
         /// <summary>

@@ -30,7 +30,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 threshold.Value.Index1 = new BNCoder_v1_7_5.Index1();
                 threshold.Value.Index1.Value = i;
 
-                threshold.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.AUTOMIX_SENSITIVITY, i, 0);
+                threshold.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.Threshold, i, 0);
                 lstThresholdSensingBN.Value.Add(threshold);
             }
             return lstThresholdSensingBN;
@@ -53,7 +53,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // The channel comes from each entry's own Index1, not from the loop counter, so
                 // entries may arrive in any order. Index1 and the value are narrowed to int before
                 // they reach the GUI block.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.AUTOMIX_SENSITIVITY, (int)thresholdSensings.Current.Value.Index1.Value, 0, (int)thresholdSensings.Current.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.Threshold_Sensing, (int)thresholdSensings.Current.Value.Index1.Value, 0, (int)thresholdSensings.Current.Value.Value.Value);
             }
         }
 
@@ -77,9 +77,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             crossoverBN.Value.FrequencyHP = getLstCrossoverFrequencyHP_bn(block);
             crossoverBN.Value.FrequencyLP = getLstCrossoverFrequencyLP_bn(block);
             crossoverBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
-            crossoverBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.LEVEL_IN, 0, 0);
-            crossoverBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.MUTE_IN, 0, 0);
-            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MUTE_OUT);
+            crossoverBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.LevelIn, 0, 0);
+            crossoverBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.MuteIn, 0, 0);
+            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MuteOut);
             crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             crossoverBN.Value.Sync = getSync_bn(block, 0, 0);
             // Common properties carry the port list whose audio source count the decoder uses to
@@ -114,20 +114,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
                 // HP and LP share one setter. Only the ParameterType tells them apart, so swapping
                 // the arguments would silently exchange the two filter sides.
-                setCrossoverFilterDesignParams(crossovers.Current.Value.FilterDesignHP, crossover, DSPLibrary.ParameterType.FILTER_DESIGN_HP);
-                setCrossoverFilterDesignParams(crossovers.Current.Value.FilterDesignLP, crossover, DSPLibrary.ParameterType.FILTER_DESIGN_LP);
-                setCrossoverFilterOrderParams(crossovers.Current.Value.FilterOrderHP, crossover, DSPLibrary.ParameterType.FILTER_ORDER_HP);
-                setCrossoverFilterOrderParams(crossovers.Current.Value.FilterOrderLP, crossover, DSPLibrary.ParameterType.FILTER_ORDER_LP);
-                setFrequencyParams(crossovers.Current.Value.FrequencyHP, crossover, DSPLibrary.ParameterType.FREQUENCY_HP);
-                setFrequencyParams(crossovers.Current.Value.FrequencyLP, crossover, DSPLibrary.ParameterType.FREQUENCY_LP);
+                setCrossoverFilterDesignParams(crossovers.Current.Value.FilterDesignHP, crossover, DSPLibrary.ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(crossovers.Current.Value.FilterDesignLP, crossover, DSPLibrary.ParameterType.FilterDesign_CrossOverLP);
+                setCrossoverFilterOrderParams(crossovers.Current.Value.FilterOrderHP, crossover, DSPLibrary.ParameterType.FilterOrderHP);
+                setCrossoverFilterOrderParams(crossovers.Current.Value.FilterOrderLP, crossover, DSPLibrary.ParameterType.FilterOrderLP);
+                setFrequencyParams(crossovers.Current.Value.FrequencyHP, crossover, DSPLibrary.ParameterType.FrequencyHP);
+                setFrequencyParams(crossovers.Current.Value.FrequencyLP, crossover, DSPLibrary.ParameterType.FrequencyLP);
                 // The received GainOut list is stored under ParameterType.GAIN. This matches the
                 // encoder, which reads GAIN when it builds GainOut.
-                setGainParams(crossovers.Current.Value.GainOut, crossover, DSPLibrary.ParameterType.GAIN);
+                setGainParams(crossovers.Current.Value.GainOut, crossover, DSPLibrary.ParameterType.Gain);
                 // Level and mute in are single values on channel 0. Mute out is a list with one
                 // entry per way.
-                setLevelParam(crossovers.Current.Value.LevelIn, crossover, DSPLibrary.ParameterType.LEVEL_IN);
-                setMuteParam(crossovers.Current.Value.MuteIn, crossover, DSPLibrary.ParameterType.MUTE_IN);
-                setLstMuteParams(crossovers.Current.Value.MuteOut, crossover, DSPLibrary.ParameterType.MUTE_OUT);
+                setLevelParam(crossovers.Current.Value.LevelIn, crossover, DSPLibrary.ParameterType.LevelIn);
+                setMuteParam(crossovers.Current.Value.MuteIn, crossover, DSPLibrary.ParameterType.MuteIn);
+                setLstMuteParams(crossovers.Current.Value.MuteOut, crossover, DSPLibrary.ParameterType.MuteOut);
                 setPhaseReverseParams(crossovers.Current.Value.PhaseReverse, crossover);
                 setSyncParam(crossovers.Current.Value.Sync, crossover);
 
@@ -186,7 +186,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // Set Index
                 new_item.Value.Index.Value = i;
                 // Get GUI value of channel #i
-                new_item.Value.Value.Value.Value = (BNCoder_v1_7_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FILTER_DESIGN_HP, i, 0);
+                new_item.Value.Value.Value.Value = (BNCoder_v1_7_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverHP, i, 0);
                 lstCrossoverFilterDesign.Value.Add(new_item);
             }
             return lstCrossoverFilterDesign;
@@ -212,7 +212,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // Set Index
                 new_item.Value.Index.Value = i;
                 // Get GUI value of channel #i
-                new_item.Value.Value.Value.Value = (BNCoder_v1_7_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FILTER_DESIGN_LP, i, 0);
+                new_item.Value.Value.Value.Value = (BNCoder_v1_7_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverLP, i, 0);
                 lstCrossoverFilterDesign.Value.Add(new_item);
             }
             return lstCrossoverFilterDesign;
@@ -256,7 +256,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
                 filterOrder.Value.Value = new BNCoder_v1_7_5.FilterOrder();
                 // The filter order is copied as the raw GUI number, with no range check here.
-                filterOrder.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FILTER_ORDER_HP, i, 0);
+                filterOrder.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderHP, i, 0);
                 lstFilterOrderBN.Value.Add(filterOrder);
             }
             return lstFilterOrderBN;
@@ -282,7 +282,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 filterOrder.Value.Index.Value = i;
 
                 filterOrder.Value.Value = new BNCoder_v1_7_5.FilterOrder();
-                filterOrder.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FILTER_ORDER_LP, i, 0);
+                filterOrder.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderLP, i, 0);
                 lstFilterOrderBN.Value.Add(filterOrder);
             }
             return lstFilterOrderBN;
@@ -327,7 +327,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 new_item.Value.Value = new BNCoder_v1_7_5.Frequency();
                 // The frequency goes through as the raw GUI integer, in whatever unit the GUI
                 // stores.
-                new_item.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FREQUENCY_HP, i, 0);
+                new_item.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyHP, i, 0);
                 lstCrossoverFrequencyHP.Value.Add(new_item);
             }
             return lstCrossoverFrequencyHP;
@@ -351,7 +351,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 new_item.Value.Index.Value = i;
 
                 new_item.Value.Value = new BNCoder_v1_7_5.Frequency();
-                new_item.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FREQUENCY_LP, i, 0);
+                new_item.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyLP, i, 0);
                 lstCrossoverFrequencyLP.Value.Add(new_item);
             }
             return lstCrossoverFrequencyLP;
@@ -375,7 +375,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 new_item.Value.Index.Value = i;
 
                 // Gain uses the shared gain encoder per way, reading GAIN on sub-index 0.
-                new_item.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.GAIN, i, 0);
+                new_item.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.Gain, i, 0);
                 lstCrossoverGainOut.Value.Add(new_item);
             }
             return lstCrossoverGainOut;
@@ -393,8 +393,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
             // A delay block carries one bypass and one delay value, both read from channel 0,
             // sub-index 0.
-            delayBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.BYPASS, 0, 0);
-            delayBN.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.DELAY, 0, 0);
+            delayBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
+            delayBN.Value.Delay = getDelayParam_bn(block, DSPLibrary.ParameterType.Delay, 0, 0);
             delayBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return delayBN;
@@ -420,8 +420,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 delay = new DSPLibrary.DSPAudioBlocks.DSPAudioDelayBlock(audioStack);
                 SetCommonBlockProperties(delay, delays.Current.Value.CommonProperties);
 
-                setBypassParam(delays.Current.Value.Bypass, delay, DSPLibrary.ParameterType.BYPASS);
-                setDelayParam(delays.Current.Value.Delay, delay, DSPLibrary.ParameterType.DELAY);
+                setBypassParam(delays.Current.Value.Bypass, delay, DSPLibrary.ParameterType.Bypass);
+                setDelayParam(delays.Current.Value.Delay, delay, DSPLibrary.ParameterType.Delay);
 
                 audioStack.DSPBlocks.Add(delay);
             }
@@ -443,15 +443,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             // Attack, hold, look-ahead, release and RMS window are each read once from channel 0,
             // sub-index 0.
             duckerBN.Value.Attack = getAttack_bn(block, 0, 0);
-            duckerBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.BYPASS, 0, 0);
+            duckerBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
             duckerBN.Value.HoldTime = getHoldTime_bn(block, 0, 0);
             duckerBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The ducker range is encoded with the threshold encoder, so it shares the threshold
             // value format.
-            duckerBN.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.RANGE_DUCKER, 0, 0);
+            duckerBN.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Range_Ducker, 0, 0);
             duckerBN.Value.Release = getRelease_bn(block, 0, 0);
             duckerBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_DUCKER, 0, 0);
+            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Ducker, 0, 0);
             duckerBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return duckerBN;
@@ -479,15 +479,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 SetCommonBlockProperties(ducker, duckers.Current.Value.CommonProperties);
 
                 setAttackParam(duckers.Current.Value.Attack, ducker);
-                setBypassParam(duckers.Current.Value.Bypass, ducker, DSPLibrary.ParameterType.BYPASS);
+                setBypassParam(duckers.Current.Value.Bypass, ducker, DSPLibrary.ParameterType.Bypass);
                 setHoldTimeParam(duckers.Current.Value.HoldTime, ducker);
                 setLookAheadParam(duckers.Current.Value.LookAhead, ducker);
                 // The range is decoded with the threshold setter to mirror the encoder, which
                 // stores RANGE_DUCKER through getThreshold_bn.
-                setThresholdParam(duckers.Current.Value.RangeDucker, ducker, DSPLibrary.ParameterType.RANGE_DUCKER);
+                setThresholdParam(duckers.Current.Value.RangeDucker, ducker, DSPLibrary.ParameterType.Range_Ducker);
                 setReleaseParam(duckers.Current.Value.Release, ducker);
                 setRMSWindowParam(duckers.Current.Value.RmsWindow, ducker);
-                setThresholdParam(duckers.Current.Value.ThresholdDucker, ducker, DSPLibrary.ParameterType.THRESHOLD_DUCKER);
+                setThresholdParam(duckers.Current.Value.ThresholdDucker, ducker, DSPLibrary.ParameterType.Threshold_Ducker);
 
                 // Ducker blocks get no CheckParameters call before they join the stack, unlike
                 // crossovers.
@@ -508,22 +508,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             // All dynamics values are single values on channel 0, sub-index 0, including the link
             // setting.
             dynamicBN.Value.Attack = getAttack_bn(block, 0, 0);
-            dynamicBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.BYPASS, 0, 0);
+            dynamicBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
             dynamicBN.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
             dynamicBN.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
             dynamicBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The compressor and expander ratios share one encoder and differ only in
             // ParameterType.
-            dynamicBN.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.RATIO_COMPRESSOR, 0, 0);
-            dynamicBN.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.RATIO_EXPANDER, 0, 0);
+            dynamicBN.Value.RatioCompressor = getRatio_bn(block, DSPLibrary.ParameterType.RatioCompressor, 0, 0);
+            dynamicBN.Value.RatioExpander = getRatio_bn(block, DSPLibrary.ParameterType.RatioExpander, 0, 0);
             dynamicBN.Value.Release = getRelease_bn(block, 0, 0);
             dynamicBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
             // The four thresholds share one encoder. Each one is selected only by its
             // ParameterType, so a wrong type silently stores another stage's threshold.
-            dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_COMPRESSOR, 0, 0);
-            dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_EXPANDER, 0, 0);
-            dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_LIMITER, 0, 0);
-            dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_NOISEGATE, 0, 0);
+            dynamicBN.Value.ThresholdCompressor = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Compressor, 0, 0);
+            dynamicBN.Value.ThresholdExpander = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Expander, 0, 0);
+            dynamicBN.Value.ThresholdLimiter = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Limiter, 0, 0);
+            dynamicBN.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_NoiseGate, 0, 0);
             // Common properties are encoded last here. The decoders apply them first, so field
             // order in this object has no effect on the order used when decoding.
             dynamicBN.Value.CommonProperties = getBlockProperties_bn(block);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using BinaryNotes;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
@@ -60,13 +59,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
                 // Four separate thresholds share a single setter, and ParameterType picks the
                 // target: compressor, expander, limiter or noise gate.
-                setThresholdParam(enumeratorBlock.Current.Value.ThresholdCompressor, dynBlockGUI, ParameterType.ThresholdCompressor);
+                setThresholdParam(enumeratorBlock.Current.Value.ThresholdCompressor, dynBlockGUI, ParameterType.Threshold_Compressor);
 
-                setThresholdParam(enumeratorBlock.Current.Value.ThresholdExpander, dynBlockGUI, ParameterType.ThresholdExpander);
+                setThresholdParam(enumeratorBlock.Current.Value.ThresholdExpander, dynBlockGUI, ParameterType.Threshold_Expander);
 
-                setThresholdParam(enumeratorBlock.Current.Value.ThresholdLimiter, dynBlockGUI, ParameterType.ThresholdLimiter);
+                setThresholdParam(enumeratorBlock.Current.Value.ThresholdLimiter, dynBlockGUI, ParameterType.Threshold_Limiter);
 
-                setThresholdParam(enumeratorBlock.Current.Value.ThresholdNoiseGate, dynBlockGUI, ParameterType.ThresholdNoiseGate);
+                setThresholdParam(enumeratorBlock.Current.Value.ThresholdNoiseGate, dynBlockGUI, ParameterType.Threshold_NoiseGate);
 
                 // Parameters are checked once, after every setter has run, so the check judges the
                 // full combination read from the file and not the half-set state between two
@@ -220,7 +219,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
                     lstBypassValue_bn.Value.Index = new Index1();
                     lstBypassValue_bn.Value.Index.Value = i;
-                    lstBypassValue_bn.Value.Value = getBypass_bn(blockGUI, ParameterType.FilterBypass, i, 0);
+                    lstBypassValue_bn.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, i, 0);
 
                     lstBypass_bn.Value.Add(lstBypassValue_bn);
                 }
@@ -240,7 +239,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // Each saved entry carries its own index, and that index chooses the band. The
                 // entries are applied in list order, so a duplicated index means the last entry
                 // wins, and a band with no entry keeps its existing value.
-                blockGUI.SetParameter(ParameterType.FilterBypass, (int)enumeratorBypassBand.Current.Value.Index.Value,
+                blockGUI.SetParameter(ParameterType.BypassBand, (int)enumeratorBypassBand.Current.Value.Index.Value,
                                                                   0, (int)enumeratorBypassBand.Current.Value.Value.Value.Value.Value);
             }
         }
@@ -270,7 +269,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
                     lstFilterTypeEQValue_bn.Value.Value = new FilterTypeEQ();
                     lstFilterTypeEQValue_bn.Value.Value.Value = new FilterTypeEQ.FilterTypeEQEnumType();
-                    lstFilterTypeEQValue_bn.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterTypeBand, i, 0);
+                    lstFilterTypeEQValue_bn.Value.Value.Value.Value = (FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
 
                     lstFilterTypeEQ_bn.Value.Add(lstFilterTypeEQValue_bn);
                 }
@@ -285,7 +284,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             for (int i = 0; i < lstFilterTypeEqBN.Value.Count; i++)
             {
                 enumeratorFilterType.MoveNext();
-                blockGUI.SetParameter(ParameterType.FilterTypeBand, (int)enumeratorFilterType.Current.Value.Index.Value,
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (int)enumeratorFilterType.Current.Value.Index.Value,
                                                                     0, (int)enumeratorFilterType.Current.Value.Value.Value.Value);
             }
         }
@@ -530,7 +529,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
             generatorType_bn.Value = new GeneratorType.GeneratorTypeEnumType();
 
-            generatorType_bn.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Type, 0, 0);
+            generatorType_bn.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GeneratorType, 0, 0);
 
             return generatorType_bn;
         }
@@ -538,7 +537,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         private static void setGeneratorTypeParam(GeneratorType generatorTypeBN, DSPAudioGeneratorBlock blockGUI)
         {
             // Stores the enum's numeric value as the block's Type parameter.
-            blockGUI.SetParameter(ParameterType.Type, 0, 0, (int)(generatorTypeBN.Value.Value));
+            blockGUI.SetParameter(ParameterType.GeneratorType, 0, 0, (int)(generatorTypeBN.Value.Value));
         }
         #endregion
 

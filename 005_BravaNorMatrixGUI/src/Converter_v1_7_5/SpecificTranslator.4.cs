@@ -141,7 +141,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     // Nodes are read as (sink j, source i): the outer list is per source and each
                     // inner list is per sink. For 2 sinks and 3 sources this yields 3 outer
                     // entries of 2 nodes each.
-                    tmpItem2.Value.Value = getDelayParam_bn(blockGUI,DSPLibrary.ParameterType.MatrixDelay,j,i);
+                    tmpItem2.Value.Value = getDelayParam_bn(blockGUI,DSPLibrary.ParameterType.NodeDelay,j,i);
                     tmpItem.Value.Value.Value.Add(tmpItem2);
                 }
                 tmpItem.Value.Index.Value = i;
@@ -165,7 +165,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     // The sink index (Index1) is passed first and the source index (Index2)
                     // second, mirroring getMatrixNodeDelay_bn, which reads with (j = sink, i =
                     // source). Swapping them would transpose the matrix.
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixDelay,(int)enumLstDelay.Current.Value.Index.Value,(int) enumDelay.Current.Value.Index.Value, (int)enumLstDelay.Current.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeDelay,(int)enumLstDelay.Current.Value.Index.Value,(int) enumDelay.Current.Value.Index.Value, (int)enumLstDelay.Current.Value.Value.Value);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     tmpItem2.Value = new LstLevelValue.LstLevelValueSequenceType();
                     tmpItem2.Value.Index = new Index1();
                     tmpItem2.Value.Index.Value = j;
-                    tmpItem2.Value.Value = getLevel_bn(blockGUI,DSPLibrary.ParameterType.MatrixLevel,j,i);
+                    tmpItem2.Value.Value = getLevel_bn(blockGUI,DSPLibrary.ParameterType.NodeLevel,j,i);
                     tmpItem.Value.Value.Value.Add(tmpItem2);
                 }
                 tmpItem.Value.Index.Value = i;
@@ -212,7 +212,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     enumLstLevel.MoveNext();
                     // Same (sink, source) argument order as the delay nodes; the encoded indices
                     // are used as given, not the list positions.
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixLevel,(int)enumLstLevel.Current.Value.Index.Value,(int) enumLevel.Current.Value.Index.Value, (int)enumLstLevel.Current.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeLevel,(int)enumLstLevel.Current.Value.Index.Value,(int) enumLevel.Current.Value.Index.Value, (int)enumLstLevel.Current.Value.Value.Value);
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     tmpItem2.Value.Value.Value.Value = new OnOffValue.OnOffValueEnumType();
                     // The switch state is cast straight to the encoded on/off enum, so the block's
                     // integer values must match that enum's values.
-                    tmpItem2.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.MatrixSwitch,j,i);
+                    tmpItem2.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.NodeSwitch,j,i);
                     tmpItem.Value.Value.Value.Add(tmpItem2);
                 }
                 outVal.Value.Add(tmpItem);                
@@ -264,7 +264,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
                     enumLstSwitch.MoveNext();
                     // The encoded switch is stored under Index1 and Index2, unlike the delay and
                     // level nodes, which use Index. Pass sink first, then source.
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixSwitch,(int)enumLstSwitch.Current.Value.Index1.Value,(int) enumSwitch.Current.Value.Index2.Value, (int)enumLstSwitch.Current.Value.Value.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeSwitch,(int)enumLstSwitch.Current.Value.Index1.Value,(int) enumSwitch.Current.Value.Index2.Value, (int)enumLstSwitch.Current.Value.Value.Value.Value.Value);
                 }
             }
         }

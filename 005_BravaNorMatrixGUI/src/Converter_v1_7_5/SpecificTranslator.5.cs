@@ -250,21 +250,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
             switch (portTypeGUI)
             {
-                case PortType.audioHardwareInputSink:
+                case PortType.AudioHardware:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case PortType.audioSink:
+                case PortType.AudioLine:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioSink;
-                case PortType.logicHardwareInputSink:
+                case PortType.ControlLogicHardware:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                case PortType.analogSink:
+                case PortType.ControlLevel:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogSink;
-                case PortType.logicSink:
+                case PortType.ControlLogic:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicSink;
-                case PortType.analogHardwareInputSink:
+                case PortType.ControlLevelHardware:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case PortType.serialSink:
+                case PortType.ControlSerial:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.serialSink;
-                case PortType.serialSource:
                     return BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.serialSource;
                 // An unmatched type is written as audioSink after a trace line, so encoding never
                 // fails on an unknown type but can store the wrong kind.
@@ -285,22 +284,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             {
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogSource:
-                    return PortType.analogSink;
+                    return PortType.ControlLevel;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioSource:
-                    return PortType.audioSink;
+                    return PortType.AudioLine;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicSource:
-                    return PortType.logicSink;
+                    return PortType.ControlLogic;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.serialSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.serialSource:
-                    return PortType.serialSink;
+                    return PortType.ControlSerial;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return PortType.audioHardwareInputSink;
+                    return PortType.AudioHardware;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return PortType.audioHardwareInputSink;
+                    return PortType.AudioHardware;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
@@ -308,12 +307,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                     // Logic hardware kinds come back as analogHardwareInputSink here;
                     // round-tripping a logicHardwareInputSink through toPortTypeBN and back yields
                     // analogHardwareInputSink.
-                    return PortType.analogHardwareInputSink;
+                    return PortType.ControlLevelHardware;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
                     // Analog hardware kinds come back as logicHardwareInputSink, so the two
                     // hardware mappings cross each other on decode.
-                    return PortType.logicHardwareInputSink;
+                    return PortType.ControlLogicHardware;
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
             }
@@ -333,10 +332,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             BlockControlInput analogControlInputBlock = new BlockControlInput();
             analogControlInputBlock.Value = new BlockControlInput.BlockControlInputSequenceType();
-            analogControlInputBlock.Value.LevelMax = getLevel_bn(block, ParameterType.ControlInputLevelMax, 0, 0);
-            analogControlInputBlock.Value.LevelMin = getLevel_bn(block, ParameterType.ControlInputLevelMin, 0, 0);
-            analogControlInputBlock.Value.VoltageMax = getVoltage_bn(block, ParameterType.ControlInputVoltageMax, 0, 0);
-            analogControlInputBlock.Value.VoltageMin = getVoltage_bn(block, ParameterType.ControlInputVoltageMin, 0, 0);
+            analogControlInputBlock.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+            analogControlInputBlock.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+            analogControlInputBlock.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+            analogControlInputBlock.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
             analogControlInputBlock.Value.CommonProperties = getBlockProperties_bn(block);
             return analogControlInputBlock;
         }
@@ -359,10 +358,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 ctrlInputIter.MoveNext();
                 ctrlInput = new DSPControlInputBlock(controlStack);
                 SetCommonBlockProperties(ctrlInput, ctrlInputIter.Current.Value.CommonProperties);
-                setLevelParam(ctrlInputIter.Current.Value.LevelMax, ctrlInput, ParameterType.ControlInputLevelMax);
-                setLevelParam(ctrlInputIter.Current.Value.LevelMin, ctrlInput, ParameterType.ControlInputLevelMin);
-                setVoltageParam(ctrlInputIter.Current.Value.VoltageMax, ctrlInput, ParameterType.ControlInputVoltageMax);
-                setVoltageParam(ctrlInputIter.Current.Value.VoltageMin, ctrlInput, ParameterType.ControlInputVoltageMin);
+                setLevelParam(ctrlInputIter.Current.Value.LevelMax, ctrlInput, ParameterType.LevelMax);
+                setLevelParam(ctrlInputIter.Current.Value.LevelMin, ctrlInput, ParameterType.LevelMin);
+                setVoltageParam(ctrlInputIter.Current.Value.VoltageMax, ctrlInput, ParameterType.VoltageMax);
+                setVoltageParam(ctrlInputIter.Current.Value.VoltageMin, ctrlInput, ParameterType.VoltageMin);
                 controlStack.DSPBlocks.Add(ctrlInput);
             }
         }
@@ -478,7 +477,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 SetCommonBlockProperties(ethernetInput, ethernetInputIter.Current.Value.CommonProperties);
                 // The first control sink is forced to serialSink after creation, so the block must
                 // already expose at least one control sink or this throws.
-                ethernetInput.ControlSinks[0].PortType = PortType.serialSink;
+                ethernetInput.ControlSinks[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(ethernetInput);
             }
         }
@@ -498,7 +497,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 SetCommonBlockProperties(ethernetOutput, ethernetOutputIter.Current.Value.CommonProperties);
                 // The first control source is set to serialSink, the same value used for the input
                 // block; the block must expose at least one control source.
-                ethernetOutput.ControlSources[0].PortType = PortType.serialSink;
+                ethernetOutput.ControlSources[0].PortType = PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(ethernetOutput);
             }
         }
@@ -527,7 +526,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             NetPort np = new NetPort();
             // Port number comes from the EthernetPort parameter at indices 0, 0.
-            np.Value = blockGUI.GetParameterValue(ParameterType.EthernetPort, 0, 0);
+            np.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
             return np;
         }
 
@@ -535,7 +534,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             // Cast to int before storing, so the decoded port number is narrowed without a range
             // check.
-            blockGUI.SetParameter(ParameterType.EthernetPort, 0, 0, (int)portBN.Value);
+            blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
         }
 
         #endregion NetPort overload

@@ -5,6 +5,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 	using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 	using BravaNor.MatrixGUI.BNCoder_v1_7_5;
 	using System.Collections.Generic;
+	using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 	/// <summary>
 	/// In this part of the SpecificTranslator
@@ -25,7 +26,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		{
 			NetPortType _portTypeBN = new NetPortType();
 			_portTypeBN.Value = new NetPortType.NetPortTypeEnumType();
-			_portTypeBN.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NET_PORT_TYPE, 0, 0);
+			_portTypeBN.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 			return _portTypeBN;
 		}
 
@@ -35,7 +36,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		/// </summary>
 		private static void setPortTypeParam(NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(ParameterType.NET_PORT_TYPE, 0, 0,(int) portTypeBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0,(int) portTypeBN.Value.Value);
 		}
 
 		
@@ -47,7 +48,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		{
 			NetTransportProtocol _protocolBN = new NetTransportProtocol();
 			_protocolBN.Value = new NetTransportProtocol.NetTransportProtocolEnumType();
-			_protocolBN.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.NET_TRANSPORT_PROTOCOL, 0, 0);
+			_protocolBN.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 			return _protocolBN;
 		}
 
@@ -57,7 +58,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
 		{
 
-			blockGUI.SetParameter(ParameterType.NET_TRANSPORT_PROTOCOL, 0, 0,(int) protocolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0,(int) protocolBN.Value.Value);
 		}
 
 		
@@ -94,11 +95,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 				if(flipFlopBNEnumerator.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent()
 					&& flipFlopBNEnumerator.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
 				{
-					blockGUI = new DSPFlipflopBlock(controlStack, FlipFlopType.SINGLEINPUT);
+					blockGUI = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
 				}
 				else
 				{
-					blockGUI = new DSPFlipflopBlock(controlStack, FlipFlopType.BISTABLE);
+					blockGUI = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
 				}
 
 				// Common properties are applied before the type-specific parameters and before the
@@ -125,7 +126,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 			FlipflopState _ffStateBN = new FlipflopState();
 			_ffStateBN.Value = new OnOffValue();
 			_ffStateBN.Value.Value = new OnOffValue.OnOffValueEnumType();
-			_ffStateBN.Value.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_7_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FLIPFLOP_STATE, indexIn, indexOut);
+			_ffStateBN.Value.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_7_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut);
 
 			return _ffStateBN;
 		}
@@ -133,7 +134,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
 		{		
 			// Only index (0, 0) is restored, mirroring GetFlipFlopBlock_bn.
-			blockGUI.SetParameter(ParameterType.FLIPFLOP_STATE, 0, 0, (int)flipflopStateBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int)flipflopStateBN.Value.Value.Value);
 		}
 
 		
@@ -284,9 +285,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 			_blockBN.Value = new BlockLogicToSerial.BlockLogicToSerialSequenceType();
 			
 
-			_blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.SERIALCONTROL_FALSE_STRING, 0, 0);
+			_blockBN.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
 
-			_blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.SERIALCONTROL_TRUE_STRING, 0, 0);
+			_blockBN.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
 
 			_blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 			
@@ -305,9 +306,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 				
 				// The strings are set from the encoded values as they are, so an absent string
 				// object in the encoded block fails here.
-				blockGUI.SetStringParameter(ParameterType.SERIALCONTROL_FALSE_STRING, 0, 0, logicToSerialBNEnumerator.Current.Value.StringForFalse.Value);
+				blockGUI.SetStringParameter(ParameterType.StringForFalse, 0, 0, logicToSerialBNEnumerator.Current.Value.StringForFalse.Value);
 
-				blockGUI.SetStringParameter(ParameterType.SERIALCONTROL_TRUE_STRING, 0, 0, logicToSerialBNEnumerator.Current.Value.StringForTrue.Value);
+				blockGUI.SetStringParameter(ParameterType.StringForTrue, 0, 0, logicToSerialBNEnumerator.Current.Value.StringForTrue.Value);
 
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -384,7 +385,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 				// The encoded input block carries no port type, so the first control sink is
 				// forced to SERIAL here; this assumes the constructor has created at least one
 				// sink, otherwise indexing fails.
-				blockGUI.ControlSinks[0].PortType = PortType.SERIAL;
+				blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -405,7 +406,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 				// As with the inputs, the first control source is marked SERIAL because the
 				// encoded output block does not record it; the constructor must provide at least
 				// one source.
-				blockGUI.ControlSources[0].PortType = PortType.SERIAL;
+				blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -423,14 +424,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 		{
 			RS232FlowControl _flowcontrolBN = new RS232FlowControl();
 			_flowcontrolBN.Value = new RS232FlowControl.RS232FlowControlEnumType();
-			_flowcontrolBN.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_7_5.RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.SERIALRS232_FLOWCONTROL, indexIn, indexOut);
+			_flowcontrolBN.Value.Value = (global::BravaNor.MatrixGUI.BNCoder_v1_7_5.RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FlowControlRS232, indexIn, indexOut);
 
 			return _flowcontrolBN;
 		}
 
 		private static void setRS232FlowControlParam(RS232FlowControl flowcontrolBN, DSPRS232InterfaceBlock blockGUI)
 		{		
-			blockGUI.SetParameter(ParameterType.SERIALRS232_FLOWCONTROL, 0, 0, (int)flowcontrolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
 		}
 
 
@@ -499,7 +500,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
 				// The first control sink of an RS485 input is set to SERIAL for the same reason as
 				// the RS232 input.
-				blockGUI.ControlSinks[0].PortType = PortType.SERIAL;
+				blockGUI.ControlSinks[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(blockGUI);
 			}
@@ -517,7 +518,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
 				// The first control source of an RS485 output is set to SERIAL for the same reason
 				// as the RS232 output.
-				blockGUI.ControlSources[0].PortType = PortType.SERIAL;
+				blockGUI.ControlSources[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(blockGUI);
 			}

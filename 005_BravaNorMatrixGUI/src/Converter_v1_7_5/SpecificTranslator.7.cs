@@ -44,7 +44,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             SerialControlTextValue serialControlTextValue_bn = new SerialControlTextValue();
             // The object is constructed twice, and only the second instance is used.
             serialControlTextValue_bn = new SerialControlTextValue();
-            serialControlTextValue_bn.Value = blockGUI.GetParameterString(ParameterType.SerialControlText, 0, 0);
+            serialControlTextValue_bn.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
             lstString_bn.Value.Add(serialControlTextValue_bn);
             return lstString_bn;
         }
@@ -69,7 +69,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
           
             // Only the first entry reaches the block, at slot (0,0). Any further entries in the
             // encoded list are read above but never applied.
-            blockGUI.SetStringParameter((ParameterType)ParameterType.SerialControlText, 0, 0, (string)textValue[0]);
+            blockGUI.SetStringParameter((ParameterType)ParameterType.StringLst, 0, 0, (string)textValue[0]);
         }
         /*******************************/
 
@@ -122,13 +122,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         private static UARTDatabits getUARTDatabits_bn(DSPBlock blockGUI)
         {
             UARTDatabits databits_bn = new UARTDatabits();
-            databits_bn.Value = blockGUI.GetParameterValue(ParameterType.UARTDatabits, 0, 0);
+            databits_bn.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
             return databits_bn;
         }
 
         private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UARTDatabits, 0, 0, (int)databitsBN.Value);
+            blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
         }
         /******************************/
 
@@ -167,13 +167,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             filterDesignSingleFilter_bn.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
             // The same cast-through applies to filter design types. The enum's numeric values must
             // line up with the block's integers for a round trip to hold.
-            filterDesignSingleFilter_bn.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesignType, indexIn, indexOut);
+            filterDesignSingleFilter_bn.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
             return filterDesignSingleFilter_bn;
         }
 
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FilterDesignType, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
         }
         /*******************************/
 
@@ -197,13 +197,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             FilterTypeSingleFilter filterTypeSingleFilter_bn = new FilterTypeSingleFilter();
             filterTypeSingleFilter_bn.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
             // The filter type enum is mapped by its numeric value, with no translation table.
-            filterTypeSingleFilter_bn.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType, indexIn, indexOut);
+            filterTypeSingleFilter_bn.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
             return filterTypeSingleFilter_bn;
         }
 
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FilterType, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
         }
         /*******************************/
 
@@ -455,13 +455,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             phaseReverse_bn.Value.Value = new OnOffValue.OnOffValueEnumType();
             // The encoded PhaseReverse maps to the block's Polarity parameter. The names differ,
             // but they describe the same slot.
-            phaseReverse_bn.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Polarity, indexIn, indexOut);
+            phaseReverse_bn.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut);
             return phaseReverse_bn;
         }
 
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Polarity, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 enm.MoveNext();
                 // The inverse of getLstPhaseReverse_bn. Each entry's Index selects the input slot
                 // of Polarity, with output 0.
-                blockGUI.SetParameter(ParameterType.Polarity, (int)enm.Current.Value.Index.Value, 0, (int)enm.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.PhaseReverse, (int)enm.Current.Value.Index.Value, 0, (int)enm.Current.Value.Value.Value.Value.Value);
             }
         }
         /*******************************/
@@ -504,7 +504,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             PresetID presetId_bn = new PresetID();
             // The encoded PresetID is stored in the block as PresetIndex.
-            presetId_bn.Value = blockgui.GetParameterValue(ParameterType.PresetIndex, indexIn, indexOut);
+            presetId_bn.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return presetId_bn;
         }
 
@@ -512,7 +512,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             // The value is cast to int, so an encoded value beyond the int range does not survive
             // the conversion.
-            blockGUI.SetParameter(ParameterType.PresetIndex, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
         /*******************************/
         #endregion

@@ -51,26 +51,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             return new BNCoder_v1_7_5.RMSWindow
                 {
-                    Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Rms_Window, indexIn, indexOut)
+                    Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.RMS_Window, indexIn, indexOut)
                 };
         }
 
         private static void setRMSWindowParam(BNCoder_v1_7_5.RMSWindow rmsWindowBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.Rms_Window, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
 
         private static BNCoder_v1_7_5.QFactor getQFactor_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             return new BNCoder_v1_7_5.QFactor
                 {
-                    Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.NotchQ, indexIn, indexOut)
+                    Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.QFactor, indexIn, indexOut)
                 };
         }
 
         private static void setQFactorParam(BNCoder_v1_7_5.QFactor qFactorBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.NotchQ, 0, 0, (int)qFactorBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.QFactor, 0, 0, (int)qFactorBN.Value);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             BNCoder_v1_7_5.LstSerialProtocolID value = new BNCoder_v1_7_5.LstSerialProtocolID();
             value.Value = new List<BNCoder_v1_7_5.SerialProtocolID>();
-            int[] array = (int[])(object)blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocol_ID).Value;
+            int[] array = (int[])(object)blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocolID).Value;
             BNCoder_v1_7_5.SerialProtocolID protocolID;
             foreach (int id in array)
             {
@@ -126,7 +126,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 // int range wraps instead of failing.
                 array[i] = (int)enumerator.Current.Value;
             }
-            blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocol_ID).SetParameter(0, 0, array);
+            blockGui.GetParameter(DSPLibrary.ParameterType.SerialProtocolID).SetParameter(0, 0, array);
         }
 
         /// <summary>
@@ -141,13 +141,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             value.Value.Value = new BNCoder_v1_7_5.OnOffValue.OnOffValueEnumType();
             value.Value.Value.Value =
                 (BNCoder_v1_7_5.OnOffValue.OnOffValueEnumType.EnumType)
-                blockGUI.GetParameterValue(DSPLibrary.ParameterType.Lim_Sync, indexIn, indexOut);
+                blockGUI.GetParameterValue(DSPLibrary.ParameterType.Sync, indexIn, indexOut);
             return value;
         }
 
         private static void setSyncParam(BNCoder_v1_7_5.Sync syncBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.Lim_Sync, 0, 0, (int)syncBN.Value.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
         }
 
         private static BNCoder_v1_7_5.Threshold getThreshold_bn(
@@ -172,7 +172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 {
                     Value =
                         blockGUI.GetParameterValue(
-                            DSPLibrary.ParameterType.UART_Baud_Rate,
+                            DSPLibrary.ParameterType.BaudrateUART,
                             indexIn,
                             indexOut)
                 };
@@ -180,7 +180,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
         private static void setUARTBaudrateParam(BNCoder_v1_7_5.UARTBaudrate baudrateBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UART_Baud_Rate, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
 
         /// <summary>
@@ -193,13 +193,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             value.Value = new BNCoder_v1_7_5.UARTParity.UARTParityEnumType();
             value.Value.Value =
                 (BNCoder_v1_7_5.UARTParity.UARTParityEnumType.EnumType)
-                blockGUI.GetParameterValue(DSPLibrary.ParameterType.UART_ParityBit, indexIn, indexOut);
+                blockGUI.GetParameterValue(DSPLibrary.ParameterType.ParityUART, indexIn, indexOut);
             return value;
         }
 
         private static void setUARTParityParam(BNCoder_v1_7_5.UARTParity parityBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UART_ParityBit, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
 
         private static BNCoder_v1_7_5.UARTStopbits getUARTStopbits_bn(
@@ -209,7 +209,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 {
                     Value =
                         blockGUI.GetParameterValue(
-                            DSPLibrary.ParameterType.UART_Stopbits,
+                            DSPLibrary.ParameterType.StopbitsUART,
                             indexIn,
                             indexOut)
                 };
@@ -217,7 +217,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 
         private static void setUARTStopbitsParam(BNCoder_v1_7_5.UARTStopbits stopbitsBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UART_Stopbits, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
 
         private static BNCoder_v1_7_5.Wait getWait_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)

@@ -10,10 +10,13 @@ using BravaNor.MatrixGUI.BNCoder_v1_7_5;
 using LogEntry = BravaNor.MatrixGUI.BNCoder_v1_7_5.LogEntry;
 using WireBundle = BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundle;
 using Wire = BravaNor.MatrixGUI.BNCoder_v1_7_5.Wire;
+using LinkID = BravaNor.MatrixGUI.BNCoder_v1_7_5.LinkID;
+using Preset = BravaNor.MatrixGUI.BNCoder_v1_7_5.Preset;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_7_5.SetParameter;
 
 namespace BravaNor.MatrixGUI.Converter_v1_7_5
 {
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 
 
@@ -115,7 +118,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 					p.Value.Type.Value = new BravaNor.MatrixGUI.BNCoder_v1_7_5.LogType.LogTypeEnumType();
 					p.Value.Date.Value = project_GUI.Log[i].Date;
 					p.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-					p.Value.Type.Value.Value = project_GUI.Log[i].Type;
+					p.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_7_5.LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
 					p.Value.Version = project_GUI.Log[i].GuiVersion;
 
 					project_bn.Value.LstLogEntry.Value.Add(p);
@@ -280,7 +283,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 								// type just handled.
 								stack_bn.Value.LstBlock.Value.selectLstBlockAutoLevel(bn_lst_auto_levels);
 								break;
-							case DSPBlockType.AudioInputHardware:
+							case DSPBlockType.AudioHardwareInput:
 								// Hardware and network I/O blocks carry only common properties
 								// plus empty value lists, so they are built inline instead of by a
 								// helper.
@@ -298,7 +301,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 								bn_lst_hw_ai.Value.Add(bn_hw_ai);
 								stack_bn.Value.LstBlock.Value.selectLstBlockHardwareAudioInput(bn_lst_hw_ai);
 								break;
-							case DSPBlockType.AudioOutputHardware:
+							case DSPBlockType.AudioHardwareOutput:
 								BlockHardwareAudioOutput bn_hw_ao = new BlockHardwareAudioOutput();
 								bn_hw_ao.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
 								bn_hw_ao.Value.GainIO = new LstGainIO();
@@ -324,28 +327,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 								bn_lst_auto_mixer.Value.Add(GetAutomixerBlock_bn(GUI_AudioAutoMixer));
 								stack_bn.Value.LstBlock.Value.selectLstBlockAutoMixer(bn_lst_auto_mixer);
 								break;
-							case DSPBlockType.NetworkInput:
+							case DSPBlockType.CobranetAudioInput:
 								BlockNetworkAudioInput bn_network_ai = new BlockNetworkAudioInput();
 								bn_network_ai.Value = new BlockNetworkAudioInput.BlockNetworkAudioInputSequenceType();
 								bn_network_ai.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								bn_lst_net_ai.Value.Add(bn_network_ai);
 								stack_bn.Value.LstBlock.Value.selectLstBlockNetworkAudioInput(bn_lst_net_ai);
 								break;
-							case DSPBlockType.NetworkOutput:
+							case DSPBlockType.CobranetAudioOutput:
 								BlockNetworkAudioOutput bn_network_ao = new BlockNetworkAudioOutput();
 								bn_network_ao.Value = new BlockNetworkAudioOutput.BlockNetworkAudioOutputSequenceType();
 								bn_network_ao.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								bn_lst_net_ao.Value.Add(bn_network_ao);
 								stack_bn.Value.LstBlock.Value.selectLstBlockNetworkAudioOutput(bn_lst_net_ao);
 								break;
-							case DSPBlockType.NetworkInputHardware:
+							case DSPBlockType.CobranetHardwareInput:
 								BlockHardwareNetworkAudioInput bn_hw_network_ai = new BlockHardwareNetworkAudioInput();
 								bn_hw_network_ai.Value = new BlockHardwareNetworkAudioInput.BlockHardwareNetworkAudioInputSequenceType();
 								bn_hw_network_ai.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								bn_lst_hwnet_ai.Value.Add(bn_hw_network_ai);
 								stack_bn.Value.LstBlock.Value.selectLstBlockHardwareNetworkAudioInput(bn_lst_hwnet_ai);
 								break;
-							case DSPBlockType.NetworkOutputHardware:
+							case DSPBlockType.CobranetHardwareOutput:
 								BlockHardwareNetworkAudioOutput bn_hw_network_ao = new BlockHardwareNetworkAudioOutput();
 								bn_hw_network_ao.Value = new BlockHardwareNetworkAudioOutput.BlockHardwareNetworkAudioOutputSequenceType();
 								bn_hw_network_ao.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -367,7 +370,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 								bn_lst_ducker.Value.Add(GetDuckerBlock_bn(GUI_AudioDucker));
 								stack_bn.Value.LstBlock.Value.selectLstBlockDucker(bn_lst_ducker);
 								break;
-							case DSPBlockType.Dynamic:
+							case DSPBlockType.Dynamics:
 								DSPAudioDynamicsBlock GUI_AudioDynamics = (DSPAudioDynamicsBlock)block_GUI; ;
 								bn_lst_dynamics.Value.Add(GetDynamicBlock_bn(GUI_AudioDynamics));
 								stack_bn.Value.LstBlock.Value.selectLstBlockDynamics(bn_lst_dynamics);
@@ -530,31 +533,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 						}
 						switch (block_GUI.Type)
 						{
-							case DSPBlockType.ControlAnalogInput:
+							case DSPBlockType.AnalogControlHardwareInput:
 								BlockHardwareControlInput bn_hci = new BlockHardwareControlInput();
 								bn_hci.Value = new BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
 								bn_hci.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								hwControlInput.Value.Add(bn_hci);
 								stack_bn.Value.LstBlock.Value.selectLstBlockHardwareControlInput(hwControlInput);
 								break;
-							case DSPBlockType.ControlInput:
+							case DSPBlockType.AnalogControlInput:
 								DSPControlInputBlock GUI_Input = (DSPControlInputBlock)block_GUI; ;
 								cInput.Value.Add(GetAnalogControlInputBlock_bn(GUI_Input));
 								stack_bn.Value.LstBlock.Value.selectLstBlockControlInput(cInput);
 								break;
-							case DSPBlockType.ControlTCPInput:
+							case DSPBlockType.EthernetInput:
 								BlockTCPInput bn_tcpi = new BlockTCPInput();
 								bn_tcpi.Value = new BlockTCPInput.BlockTCPInputSequenceType();
 								bn_tcpi.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								tcpInput.Value.Add(bn_tcpi);
 								stack_bn.Value.LstBlock.Value.selectLstBlockTCPInput(tcpInput);
 								break;
-							case DSPBlockType.ControlEthernetInterface:
+							case DSPBlockType.EthernetInterface:
 								DSPEthernetInterfaceBlock GUI_NetInterface = (DSPEthernetInterfaceBlock)block_GUI;
 								netInterface.Value.Add(GetEthernetInterfaceBlock_bn(GUI_NetInterface));
 								stack_bn.Value.LstBlock.Value.selectLstBlockNetworkInterface(netInterface);
 								break;
-							case DSPBlockType.ControlTCPOutput:
+							case DSPBlockType.EthernetOutput:
 								BlockTCPOutput bn_tcpo = new BlockTCPOutput();
 								bn_tcpo.Value = new BlockTCPOutput.BlockTCPOutputSequenceType();
 								bn_tcpo.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -600,26 +603,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 								l2s.Value.Add(GetLogicToSerialBlock_bn(GUI_LogicToSerial));
 								stack_bn.Value.LstBlock.Value.selectLstBlockLogicToSerial(l2s);
 								break;
-							case DSPBlockType.LogicNegator:
+							case DSPBlockType.Negator:
 								BlockLogicNegator bn_ln = new BlockLogicNegator();
 								bn_ln.Value = new BlockLogicNegator.BlockLogicNegatorSequenceType();
 								bn_ln.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								ln.Value.Add(bn_ln);
 								stack_bn.Value.LstBlock.Value.selectLstBlockLogicNegator(ln);
 								break;
-							case DSPBlockType.SerialInput:
+							case DSPBlockType.RS232Input:
 								BlockRS232Input bn_rs232i = new BlockRS232Input();
 								bn_rs232i.Value = new BlockRS232Input.BlockRS232InputSequenceType();
 								bn_rs232i.Value.CommonProperties = getBlockProperties_bn(block_GUI);
 								rs232Input.Value.Add(bn_rs232i);
 								stack_bn.Value.LstBlock.Value.selectLstBlockRS232Input(rs232Input);
 								break;
-							case DSPBlockType.SerialInterface:
+							case DSPBlockType.RS232Interface:
 								DSPRS232InterfaceBlock GUI_RS232Interface = (DSPRS232InterfaceBlock)block_GUI;
 								rs232Interface.Value.Add(GetRS232InterfaceBlock_bn(GUI_RS232Interface));
 								stack_bn.Value.LstBlock.Value.selectLstBlockRS232Interface(rs232Interface);
 								break;
-							case DSPBlockType.SerialOutput:
+							case DSPBlockType.RS232Output:
 								BlockRS232Output bn_rs232o = new BlockRS232Output();
 								bn_rs232o.Value = new BlockRS232Output.BlockRS232OutputSequenceType();
 								bn_rs232o.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -727,7 +730,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 					wb_bn.Value.Type.Value = new BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType();
 					// The mono default is overwritten on the next line by the bundle's own type.
 					wb_bn.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-					wb_bn.Value.Type.Value.Value = wirebundle_GUI.Type;
+					wb_bn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType.EnumType)wirebundle_GUI.Type;
 					Wire wire_bn = new Wire();
 					wire_bn.Value = new Wire.WireSequenceType();
 					wb_bn.Value.LstWire = new LstWire();
@@ -793,7 +796,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 					wb_bn.Value.Type = new BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType();
 					wb_bn.Value.Type.Value = new BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType();
 					wb_bn.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-					wb_bn.Value.Type.Value.Value = wirebundle_GUI.Type;
+					wb_bn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_7_5.WireBundleType.WireBundleTypeEnumType.EnumType)wirebundle_GUI.Type;
 					Wire wire_bn = new Wire();
 					wire_bn.Value = new Wire.WireSequenceType();
 					wb_bn.Value.LstWire = new LstWire();
@@ -1061,7 +1064,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 			if (project_GUI.DisplayShowLabels)
 			{
 				// 1 = show lable flag
-				gui_property_header header = new gui_property_header(gui_project_properties.SHOW_LABEL_FLAG, 0);
+				gui_property_header header = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
 
 				try
 				{
@@ -1122,7 +1125,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 				IntPtr pStackInfo = Marshal.AllocHGlobal(len_stack_info);
 				// Stack records have a fixed payload size, so a single header value serves every
 				// stack.
-				gui_property_header header = new gui_property_header(gui_project_properties.LAST_STACK_X_AND_Y, (int)len_stack_info);
+				gui_property_header header = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, (int)len_stack_info);
 
 				foreach (stack_run_time_info strti1 in stackRunTimeInfo)
 				{
@@ -1149,7 +1152,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 			{
 				IntPtr pWirebundleInfo = Marshal.AllocHGlobal(len_wirebundle_info);
 				// Wire bundle records also have a fixed payload size.
-				gui_property_header header = new gui_property_header(gui_project_properties.WIREBUNDLE_RUN_TIME_INFO, (int)len_wirebundle_info);
+				gui_property_header header = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, (int)len_wirebundle_info);
 
 				foreach (wirebundle_run_time_info wbrti1 in wirebundleRunTimeInfo)
 				{

@@ -8,7 +8,6 @@ using System.IO.Compression;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPDevice;
 using BravaNor.MatrixGUI.Constants;
 
 using BravaNor.MatrixGUI.BNCoder_v1_7_5;
@@ -26,23 +25,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         #endregion
 
         #region TypeTags
-
-        #region TypeTag Class
-        /// <summary>
-        /// Pairs a type tag string with the parameter type it stands for.
-        /// </summary>
-        protected class TypeTag
-        {
-            public TypeTag(String _typeTag, ParameterType _parameter)
-            {
-                typeTag = _typeTag;
-                parameter = _parameter;
-            }
-
-            public String typeTag;
-            public ParameterType parameter;
-        }
-        #endregion
 
         /// <summary>
         /// This list is static in the same way as the port descriptions, so it is shared by every
@@ -86,7 +68,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             DecisionSecurity p = new DecisionSecurity();
 
-            p.Value = blockGUI.GetParameterValue(ParameterType.DecisionSecurity, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut);
 
             return p;
         }
@@ -123,7 +105,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             LastMic p = new LastMic();
 
-            p.Value = blockGUI.GetParameterValue(ParameterType.LastMicPriority, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.LastMic, indexIn, indexOut);
 
             return p;
         }
@@ -135,7 +117,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             LevelDecay p = new LevelDecay();
 
-            p.Value = blockGUI.GetParameterValue(ParameterType.LevelDecay, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut);
 
             return p;
         }
@@ -146,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             MaxOffset p = new MaxOffset();
 
-            p.Value = blockGUI.GetParameterValue(ParameterType.MaxOffset, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut);
 
             return p;
         }
@@ -157,7 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             MaxNoM p = new MaxNoM();
 
-            p.Value = blockGUI.GetParameterValue(ParameterType.MaxNom, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.MaxNoM, indexIn, indexOut);
 
             return p;
         }
@@ -194,7 +176,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             // The encoded value is cast to int before it is stored. Any fractional part is
             // dropped.
-            blockGUI.SetParameter(ParameterType.DecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
         #endregion
 
@@ -225,28 +207,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         #region LastMic
         private static void setLastMicParam(LastMic lastMicBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LastMicPriority, 0, 0, (int)lastMicBN.Value);
+            blockGUI.SetParameter(ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
         #endregion
 
         #region LevelDecay
         private static void setLevelDecayParam(LevelDecay levelDecayBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LevelDecay, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
         #endregion
 
         #region MaxOffset
         private static void setMaxOffsetParam(MaxOffset maxOffsetBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.MaxOffset, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
         #endregion
 
         #region MaxNoM
         private static void setMaxNoMParam(MaxNoM maxNoBN, DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.MaxNom, 0, 0, (int)maxNoBN.Value);
+            blockGUI.SetParameter(ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
         #endregion
 
@@ -331,13 +313,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             blockBN.Value = new BlockAutoLevel.BlockAutoLevelSequenceType();
 
             blockBN.Value.Attack = getAttack_bn(block, 0, 0);
-            blockBN.Value.Bypass = getBypass_bn(block, ParameterType.AGCBypass, 0, 0);
+            blockBN.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
             blockBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             blockBN.Value.Ratio = getRatio_bn(block, ParameterType.Ratio, 0, 0);
             blockBN.Value.Release = getRelease_bn(block, 0, 0);
             blockBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            blockBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.AGCThreshold, 0, 0);
-            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.AGCTarget, 0, 0);
+            blockBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
+            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold, 0, 0);
             blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockBN;
@@ -361,15 +343,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 SetCommonBlockProperties(blockGUI, eAgcBN.Current.Value.CommonProperties);
 
                 setAttackParam(eAgcBN.Current.Value.Attack, blockGUI);
-                setBypassParam(eAgcBN.Current.Value.Bypass, blockGUI, ParameterType.AGCBypass);
+                setBypassParam(eAgcBN.Current.Value.Bypass, blockGUI, ParameterType.Bypass);
                 setLookAheadParam(eAgcBN.Current.Value.LookAhead, blockGUI);
                 setRatioParam(eAgcBN.Current.Value.Ratio, blockGUI, ParameterType.Ratio);
                 setReleaseParam(eAgcBN.Current.Value.Release, blockGUI);
                 setRMSWindowParam(eAgcBN.Current.Value.RmsWindow, blockGUI);
-                setThresholdParam(eAgcBN.Current.Value.ThresholdAGC, blockGUI, ParameterType.AGCThreshold);
+                setThresholdParam(eAgcBN.Current.Value.ThresholdAGC, blockGUI, ParameterType.Threshold_AGC);
                 // This line stores the target value. It uses the same encoded threshold type as
                 // the line above but a different parameter type.
-                setThresholdParam(eAgcBN.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.AGCTarget);
+                setThresholdParam(eAgcBN.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.Threshold);
 
                 audioStack.DSPBlocks.Add(blockGUI);
             }
@@ -400,13 +382,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         private static GainMic getGainMic_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut)
         {
             GainMic p = new GainMic();
-            p.Value = blockGUI.GetParameterValue(ParameterType.InputGainMic, indexIn, indexOut);
+            p.Value = blockGUI.GetParameterValue(ParameterType.GainMic, indexIn, indexOut);
             return p;
         }
 
         private static void setGainMicParam(GainMic gainMicBN, DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.InputGainMic, 0, 0, (int)gainMicBN.Value);
+            blockGUI.SetParameter(ParameterType.GainMic, 0, 0, (int)gainMicBN.Value);
         }
         #endregion
 
@@ -418,7 +400,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             // The stored integer is cast straight to the encoded enum, so the numbering of the
             // block's mic/line values must match the enum's member values. A value with no
             // matching member still casts without an error.
-            p.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.InputMicLine, indexIn, indexOut);
+            p.Value.Value = (MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MicLine, indexIn, indexOut);
             return p;
         }
 
@@ -426,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
         {
             // This is the reverse of the getter's cast. The enum's underlying value is stored as
             // the parameter.
-            blockGUI.SetParameter(ParameterType.InputMicLine, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
         #endregion
 

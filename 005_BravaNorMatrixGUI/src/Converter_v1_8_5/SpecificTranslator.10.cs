@@ -1,17 +1,13 @@
 using System;
 
-using Localization;
 using Constants;
 
-using BravaNor.MatrixGUI.DataBlockNames;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_8_5;
-using BravaNor.MatrixGUI.BNCoder.DataTypes;
-using BravaNor.MatrixGUI.BNCoder.Generic;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5
 {
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 		/// <summary>
 		/// Translates one GUI parameter type into the protocol parameter name used when a setting
@@ -30,368 +26,362 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 			// duplicate case label would be a compile error rather than a silent override.
 			switch (parameterTypeGUI)
 			{
-				case ParameterType.attack:
+				case ParameterType.Attack:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.attack;
 					break;
-				case ParameterType.convolutionCrossover:
+				case ParameterType.TransportProtocolNet:
 					// This is the same protocol name that convolutionMode maps to below. Both GUI
 					// types are encoded under one name, so a change to either case changes what
 					// the device receives for that parameter.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ;
 					break;
-				case ParameterType.baudRate:
+				case ParameterType.BaudrateUART:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.baudrate;
 					break;
-				case ParameterType.bypass:
+				case ParameterType.Bypass:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.bypass;
 					break;
-				case ParameterType.bypassBand:
+				case ParameterType.BypassBand:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.bypassBand;
 					break;
-				case ParameterType.dataBits:
+				case ParameterType.DatabitsUART:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.databits;
 					break;
-				case ParameterType.decisionSecurity:
+				case ParameterType.Decision_Security:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.decisionSecurity;
 					break;
-				case ParameterType.delay:
+				case ParameterType.Delay:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.delay;
 					break;
-				case ParameterType.logicDelay:
+				case ParameterType.DelayTime:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.logicDelay;
 					break;
 				// The destination-ID cases from here on pick different protocol names depending on
 				// the route kind the GUI type refers to. Choosing the wrong one sends the value to
 				// a different route field.
-				case ParameterType.dstID:
+				case ParameterType.DistDR1:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distDR1;
 					break;
-				case ParameterType.dstIDSite:
+				case ParameterType.DistER01:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distER01;
 					break;
-				case ParameterType.dstIDExSite:
+				case ParameterType.DistERXY:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distERXY;
 					break;
-				case ParameterType.dstIDSpot:
+				case ParameterType.DistMR01:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distMR01;
 					break;
-				case ParameterType.dstIDMacro:
+				case ParameterType.DistMR12:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distMR12;
 					break;
-				case ParameterType.dstIDExMacro:
+				case ParameterType.DistMRXY:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.distMRXY;
 					break;
-				case ParameterType.energyDelayTime:
+				case ParameterType.EnergyDR:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.energyDR;
 					break;
-				case ParameterType.flipFlopState:
+				case ParameterType.FlipflopState:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.flipflopState;
 					break;
-				case ParameterType.flow:
 					// Here the GUI name and the protocol name differ, so a lookup by name alone
 					// would not find this pair.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.dynamicsLink;
 					break;
-				case ParameterType.gainAGC:
 					// The GUI and protocol names differ here as well.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.dynamicsGain;
 					break;
-				case ParameterType.fade:
+				case ParameterType.Fade:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.fade;
 					break;
-				case ParameterType.fadeSizeDestinationRoute:
+				case ParameterType.FadeWidthDR:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.fadeWidthDR;
 					break;
-				case ParameterType.crossoverMode:
+				case ParameterType.FilterDesign_CrossOverHP:
 					// The crossover cases map mode, type and order to separate filter-design and
 					// filter-order names. Swapping any two of them would encode a value under the
 					// wrong field.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterDesignHP;
 					break;
-				case ParameterType.crossoverTy:
+				case ParameterType.FilterDesign_CrossOverLP:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterDesignLP;
 					break;
-				case ParameterType.crossoverMode3way:
+				case ParameterType.FilterDesign_SingleFilter:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterDesignSingleFilter;
 					break;
-				case ParameterType.crossoverOrder:
+				case ParameterType.FilterOrder:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterOrder;
 					break;
-				case ParameterType.highRolloffOrder:
+				case ParameterType.FilterOrderHP:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterOrderHP;
 					break;
-				case ParameterType.lowRolloffOrder:
+				case ParameterType.FilterOrderLP:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterOrderLP;
 					break;
-				case ParameterType.convolutionMode:
+				case ParameterType.FilterType_EQ:
 					// This shares filterTypeEQ with convolutionCrossover above. Keep the two cases
 					// in step if the protocol name is ever changed.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ;
 					break;
-				case ParameterType.filterType:
+				case ParameterType.FilterType_SingleFilter:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterTypeSingleFilter;
 					break;
-				case ParameterType.flowCtrl:
+				case ParameterType.FlowControlRS232:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.flowctrl;
 					break;
-				case ParameterType.frequency:
+				case ParameterType.Frequency:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.frequency;
 					break;
-				case ParameterType.highFreqCutoff:
+				case ParameterType.FrequencyHP:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.frequencyHP;
 					break;
-				case ParameterType.lowFreqCutoff:
+				case ParameterType.FrequencyLP:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.frequencyLP;
 					break;
-				case ParameterType.gain:
+				case ParameterType.Gain:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.gain;
 					break;
-				case ParameterType.gainLine:
+				case ParameterType.GainLine:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.gainLine;
 					break;
-				case ParameterType.gainMic:
+				case ParameterType.GainMic:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.gainMic;
 					break;
-				case ParameterType.gainIO:
+				case ParameterType.Gain_IO:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.gainIO;
 					break;
-				case ParameterType.gainOut:
+				case ParameterType.GainOut:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.gainOut;
 					break;
-				case ParameterType.generatorType:
+				case ParameterType.GeneratorType:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.generatorType;
 					break;
-				case ParameterType.graphicBands:
+				case ParameterType.NumBand:
 					// This shares numBand with crossoverModeParametric further down. Both GUI
 					// settings reach the device under the same protocol name.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numBand;
 					break;
-				case ParameterType.hold:
+				case ParameterType.HoldTime:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.holdTime;
 					break;
-				case ParameterType.invert:
+				case ParameterType.Invert:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.invert;
 					break;
-				case ParameterType.lastMicOnTop:
+				case ParameterType.LastMic:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.lastMic;
 					break;
-				case ParameterType.level:
+				case ParameterType.Level:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.level;
 					break;
-				case ParameterType.levelDecay:
+				case ParameterType.Level_Decay:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelDecay;
 					break;
-				case ParameterType.levelIn:
+				case ParameterType.LevelIn:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelIn;
 					break;
-				case ParameterType.levelOut:
+				case ParameterType.LevelOut:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelOut;
 					break;
-				case ParameterType.levelMaxDirBias:
+				case ParameterType.LevelMax:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelMax;
 					break;
-				case ParameterType.levelMinDirBias:
+				case ParameterType.LevelMin:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelMin;
 					break;
-				case ParameterType.inverterDenomDirectRoute:
+				case ParameterType.InvDenDR:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.invDenDR;
 					break;
 				// The route-level cases follow the same pattern as the destination-ID cases above.
 				// Each GUI route kind has its own protocol level name.
-				case ParameterType.levelDirectRoute:
+				case ParameterType.LevelDR:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelDR;
 					break;
-				case ParameterType.levelExSiteToExSiteRoute:
+				case ParameterType.LevelER1:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelER1;
 					break;
-				case ParameterType.levelExSiteToMacroRoute:
+				case ParameterType.LevelERM:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelERM;
 					break;
-				case ParameterType.levelMacroToSpotRoute:
+				case ParameterType.LevelMR1:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelMR1;
 					break;
-				case ParameterType.levelMacroToMacroRoute:
+				case ParameterType.LevelMR2:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelMR2;
 					break;
-				case ParameterType.levelMacroToExMacroRoute:
+				case ParameterType.LevelMRN:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.levelMRN;
 					break;
-				case ParameterType.logFunctionType:
+				case ParameterType.LogicFunctionType:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.logicFunctionType;
 					break;
-				case ParameterType.lookAhead:
+				case ParameterType.LookAhead:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.lookAhead;
 					break;
-				case ParameterType.matrixType:
+				case ParameterType.MatrixType:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.matrixType;
 					break;
-				case ParameterType.maxNumOfMem:
+				case ParameterType.MaxNoM:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.maxNoM;
 					break;
-				case ParameterType.maxOffset:
+				case ParameterType.Max_Offset:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.maxOffset;
 					break;
-				case ParameterType.lineInsteadOfMic:
+				case ParameterType.MicLine:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.micLine;
 					break;
-				case ParameterType.mute:
+				case ParameterType.Mute:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.mute;
 					break;
-				case ParameterType.muteInput:
+				case ParameterType.MuteIn:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.muteIn;
 					break;
-				case ParameterType.muteOutput:
+				case ParameterType.MuteOut:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.muteOut;
 					break;
-				case ParameterType.muteOnlyForChange:
+				case ParameterType.MuteForChange:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.muteForChange;
 					break;
-				case ParameterType.delayMemory:
+				case ParameterType.NodeDelay:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.mxDelay;
 					break;
-				case ParameterType.levelMemory:
+				case ParameterType.NodeLevel:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.mxLevel;
 					break;
-				case ParameterType.switchMemory:
+				case ParameterType.NodeSwitch:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.mxSwitch;
 					break;
-				case ParameterType.crossoverModeParametric:
 					// This is the second GUI type that maps to numBand. The other one is
 					// graphicBands.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numBand;
 					break;
-				case ParameterType.numExSiteG:
+				case ParameterType.NumER:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numER;
 					break;
-				case ParameterType.numHeadroom:
 					// The GUI and protocol names do not match here, so keep this pairing exactly
 					// as written.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numMR;
 					break;
-				case ParameterType.numCrossoverWay:
+				case ParameterType.NumCrossoverWay:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numCrossoverWay;
 					break;
-				case ParameterType.parity:
+				case ParameterType.ParityUART:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.parity;
 					break;
-				case ParameterType.phantomPower:
+				case ParameterType.PhantomPower:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.phantomPower;
 					break;
-				case ParameterType.phase:
+				case ParameterType.PhaseReverse:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.phaseReverse;
 					break;
-				case ParameterType.presetID:
+				case ParameterType.PresetId:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.presetId;
 					break;
-				case ParameterType.priorityMode:
+				case ParameterType.Priority:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.priority;
 					break;
-				case ParameterType.remotePort:
+				case ParameterType.PortNet:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.port;
 					break;
 				// The spelling of the GUI member name is used as it stands in the GUI enum.
-				case ParameterType.remoteAdress:
+				case ParameterType.IPAddress:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.dstAddress;
 					break;
-				case ParameterType.qFactor:
+				case ParameterType.QFactor:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.qFactor;
 					break;
-				case ParameterType.rangeDucker:
+				case ParameterType.Range_Ducker:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.rangeDucker;
 					break;
-				case ParameterType.rampWidthDestinationRoute:
+				case ParameterType.RampWidthDR:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.rampWidthDR;
 					break;
-				case ParameterType.ratio:
+				case ParameterType.Ratio:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.ratio;
 					break;
-				case ParameterType.ratioCompressor:
+				case ParameterType.RatioCompressor:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.ratioCompressor;
 					break;
-				case ParameterType.ratioExpander:
+				case ParameterType.RatioExpander:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.ratioExpander;
 					break;
-				case ParameterType.release:
+				case ParameterType.Release:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.release;
 					break;
-				case ParameterType.rmsWindow:
+				case ParameterType.RMS_Window:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.rmsWindow;
 					break;
-				case ParameterType.seed:
+				case ParameterType.Seed:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.seed;
 					break;
-				case ParameterType.serialProtocolID:
+				case ParameterType.SerialProtocolID:
 					// The serial protocol ID and the text value map to list-prefixed protocol
 					// names rather than same-named ones.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.lstSerialProtocolID;
 					break;
-				case ParameterType.skewGpiPair:
 					// The GUI and protocol names differ here.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.skewER;
 					break;
-				case ParameterType.stopBits:
+				case ParameterType.StopbitsUART:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.stopbits;
 					break;
-				case ParameterType.stringForFalse:
+				case ParameterType.StringForFalse:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.stringForFalse;
 					break;
-				case ParameterType.stringForTrue:
+				case ParameterType.StringForTrue:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.stringForTrue;
 					break;
-				case ParameterType.textValue:
+				case ParameterType.StringLst:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.lstSerialControlTextValue;
 					break;
-				case ParameterType.sync:
+				case ParameterType.Sync:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.sync;
 					break;
-				case ParameterType.timeStretch:
+				case ParameterType.Stretch:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.timeStretch;
 					break;
-				case ParameterType.agcThreshGate:
+				case ParameterType.Threshold:
 					// Each threshold type from here on has its own protocol name. None of them
 					// fall back to a shared threshold name.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdAGC;
 					break;
-				case ParameterType.agcTarget:
+				case ParameterType.Threshold_AGC_Target:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdAGCTarget;
 					break;
-				case ParameterType.threshDucker:
+				case ParameterType.Threshold_Ducker:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdDucker;
 					break;
-				case ParameterType.thresholdCompressor:
+				case ParameterType.Threshold_Compressor:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdCompressor;
 					break;
-				case ParameterType.thresholdExpander:
+				case ParameterType.Threshold_Expander:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdExpander;
 					break;
-				case ParameterType.thresholdLimiter:
+				case ParameterType.Threshold_Limiter:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdLimiter;
 					break;
-				case ParameterType.lowerThreshold:
+				case ParameterType.ThresholdLower:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdLower;
 					break;
-				case ParameterType.thresholdNoiseGate:
+				case ParameterType.Threshold_NoiseGate:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdNoiseGate;
 					break;
-				case ParameterType.thresholdSensing:
+				case ParameterType.Threshold_Sensing:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdSensing;
 					break;
-				case ParameterType.upperThreshold:
+				case ParameterType.ThresholdUpper:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.thresholdUpper;
 					break;
-				case ParameterType.varMatrixMacroToExMacro:
+				case ParameterType.VarMRXY:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.varMRXY;
 					break;
-				case ParameterType.voltageMaxDirBias:
+				case ParameterType.VoltageMax:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.voltageMax;
 					break;
-				case ParameterType.voltageMinDirBias:
+				case ParameterType.VoltageMin:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.voltageMin;
 					break;
-				case ParameterType.wait:
+				case ParameterType.Wait:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.wait;
 					break;
-                case ParameterType.levelNotUseAbsoluteVal:
                     // This pairs a GUI name phrased as "not use absolute" with the protocol name
                     // levelAbsolute. Any inversion of the value's meaning happens outside this
                     // method, if at all.

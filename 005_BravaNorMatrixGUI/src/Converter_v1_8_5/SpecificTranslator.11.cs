@@ -40,7 +40,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectAttack(attack);
                     break;      
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudRate:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTBaudrate baudrate = new BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTBaudrate();
                     baudrate.Value = (int) value;
                     param.Value.selectUartBaudrate(baudrate);
@@ -61,7 +61,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     
                 // This encodes exactly like Bypass through selectBypass. The two kinds cannot be
                 // told apart from the value alone.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ByPassEQ:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.BypassBand:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Bypass bypassEQ = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Bypass();
                     bypassEQ.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue();
                     bypassEQ.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
@@ -70,13 +70,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectBypass(bypassEQ);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DataBit:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DatabitsUART:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTDatabits dataBit = new BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTDatabits();
                     dataBit.Value = (int) value;
                     param.Value.selectUartDatabits(dataBit);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DecisionSecurity:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Decision_Security:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.DecisionSecurity dec = new BravaNor.MatrixGUI.BNCoder_v1_8_5.DecisionSecurity();
                     dec.Value = (int) value;
                     param.Value.selectDecisionSecurity(dec);
@@ -85,22 +85,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 // All these delay kinds share one protocol Delay choice. The value is passed
                 // through unchanged, with no unit scaling or range check here.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Delay:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChANoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChANoM2NoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChBNoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChBNoM2NoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChNoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChNoM2NoM:    
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChNoMNoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayChNoMSub:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelaySub2NoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelaySubNoM:   
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeDelay:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Delay delay = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Delay();
                     delay.Value = (int) value;
                     param.Value.selectDelay(delay);
                     break;
 
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicDelay:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayTime:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicDelay logicDelay = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicDelay();
                     logicDelay.Value = (int) value;
                     param.Value.selectLogicDelay(logicDelay);
@@ -123,8 +114,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
                 // DelayToNoM is encoded as a Fade, not a Delay. Moving it to the delay group would
                 // change the protocol alternative sent.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FadeTime:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.DelayToNoM:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Fade:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Fade fade = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Fade();
                     fade.Value = (int) value;
                     param.Value.selectFade(fade);
@@ -132,45 +122,45 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     
                 // Crossover and both filter-design kinds share the crossover design enum. The GUI
                 // values for all three must use that enum's numbering.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CrossoverType:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignType1:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignType2:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOver:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOverHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_CrossOverLP:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignCrossover filterDesignCrossover = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignCrossover();
                     filterDesignCrossover.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType();
                     filterDesignCrossover.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType) value;
                     param.Value.selectFilterDesignCrossover(filterDesignCrossover);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesignTypeSingleFilter:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterDesign_SingleFilter:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignSingleFilter filterDesignSingleFilter = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignSingleFilter();
                     filterDesignSingleFilter.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
                     filterDesignSingleFilter.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType) value;
                     param.Value.selectFilterDesignSingleFilter(filterDesignSingleFilter);
                     break;  
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OrderHighPass:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OrderLowPass:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.OrderSingleFilter:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrder:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterOrderLP:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterOrder filterOrder = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterOrder();
                     filterOrder.Value = (int) value;
                     param.Value.selectFilterOrder(filterOrder);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.TypeEQ1:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterType_EQ:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ filterTypeEQ = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ();
                     filterTypeEQ.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ.FilterTypeEQEnumType();
                     filterTypeEQ.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ.FilterTypeEQEnumType.EnumType) value;
                     param.Value.selectFilterTypeEQ(filterTypeEQ);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterType:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FilterType_SingleFilter:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeSingleFilter filterTypeSingleFilter = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeSingleFilter();
                     filterTypeSingleFilter.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
                     filterTypeSingleFilter.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType) value;
                     param.Value.selectFilterTypeSingleFilter(filterTypeSingleFilter);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlipFlopState:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlipflopState:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.FlipflopState flipflopState = new BravaNor.MatrixGUI.BNCoder_v1_8_5.FlipflopState();
                     flipflopState.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue();
                     flipflopState.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
@@ -179,7 +169,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectFlipflopState(flipflopState);
                     break;   
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowCtrl:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FlowControlRS232:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.RS232FlowControl flowCtrl = new BravaNor.MatrixGUI.BNCoder_v1_8_5.RS232FlowControl();
                     flowCtrl.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.RS232FlowControl.RS232FlowControlEnumType();
                     flowCtrl.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.RS232FlowControl.RS232FlowControlEnumType.EnumType) value;
@@ -189,22 +179,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     
                 // Hz and both band-edge frequencies go out as one Frequency value without
                 // conversion. The caller supplies the device's integer unit.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Hz:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyHigh:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyLow:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Frequency:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyHP:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.FrequencyLP:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Frequency frequency = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Frequency();
                     frequency.Value = (int) value;
                     param.Value.selectFrequency(frequency);
                     break;
                     
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Gain:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.SubGain:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainOut:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Gain gain = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Gain();
                     gain.Value = (int) value;
                     param.Value.selectGain(gain);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainModeIn:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.GainLine:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.GainLine gainLine = new BravaNor.MatrixGUI.BNCoder_v1_8_5.GainLine();
                     gainLine.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.GainLine.GainLineEnumType();
                     gainLine.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.GainLine.GainLineEnumType.EnumType) value;
@@ -262,30 +252,24 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                         
                 // Twelve level kinds collapse into one Level choice. LevelAbs and LevelDecay have
                 // separate protocol types further down and must not be added here.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelAttenMatrixInput:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelBP:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChA:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChAOut:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChB:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChBOut:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoM:    
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoM2NoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoMNoM:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoMPrimary:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoMSecondary:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelChNoMSub:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelIn:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelOut:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeLevel:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelMin:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelMax:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Level level = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Level();
                     level.Value = (int) value;
                     param.Value.selectLevel(level);
                     break;
                     
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelDecay:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Level_Decay:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LevelDecay levelDecay = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LevelDecay();
                     levelDecay.Value = (int) value;
                     param.Value.selectLevelDecay(levelDecay);
                     break;
 
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicType:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LogicFunctionType:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicFunctionType logicFunctionType = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicFunctionType();
                     logicFunctionType.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicFunctionType.LogicFunctionTypeEnumType();
                     logicFunctionType.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.LogicFunctionType.LogicFunctionTypeEnumType.EnumType) value;
@@ -315,7 +299,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectMaxNoM(maxNoM);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MaxOffset:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Max_Offset:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.MaxOffset maxOffset = new BravaNor.MatrixGUI.BNCoder_v1_8_5.MaxOffset();
                     maxOffset.Value = (int) value;
                     param.Value.selectMaxOffset(maxOffset);
@@ -330,9 +314,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                         
                 // MixMode is sent as a Mute on/off value. Its GUI value therefore has to be an
                 // on/off enum value, not a mode number.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MixMode:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteIn:
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Mute:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteAll:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.MuteOut:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Mute mute = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Mute();
                     mute.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue();
                     mute.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
@@ -351,7 +335,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     break;
                     
                 // NoMGain is sent as a generic on/off Switch rather than a gain number.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NoMGain:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NodeSwitch:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Switch @switch = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Switch();
                     @switch.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue();
                     @switch.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
@@ -360,7 +344,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectSwitch(@switch);
                     break;
                 
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumBands:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.NumBand:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.NumBand numband = new BravaNor.MatrixGUI.BNCoder_v1_8_5.NumBand();
                     numband.Value = (int) value;
                     param.Value.selectNumBand(numband);
@@ -378,7 +362,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectNumMR(numMR);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Parity:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTParity parity = new BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTParity();
                     parity.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTParity.UARTParityEnumType();
                     parity.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTParity.UARTParityEnumType.EnumType) value;
@@ -403,13 +387,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectPhaseReverse(phaseReverse);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PortNo:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PortNet:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.NetPort netport = new BravaNor.MatrixGUI.BNCoder_v1_8_5.NetPort();
                     netport.Value = (int) value;
                     param.Value.selectNetPort(netport);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.PresetID presetID = new BravaNor.MatrixGUI.BNCoder_v1_8_5.PresetID();
                     presetID.Value = (int) value;
                     param.Value.selectPresetId(presetID);
@@ -428,8 +412,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     break;
                     
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Ratio:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioHigh:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioLow:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioCompressor:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RatioExpander:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Ratio ratio = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Ratio();
                     ratio.Value = (int) value;
                     param.Value.selectRatio(ratio);
@@ -437,7 +421,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
                 // ThresholdNoM produces the same Threshold choice as the threshold group below. It
                 // is kept as a separate case, but the encoded result is identical.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdNoM:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Compressor:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Threshold thresholdNoM = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Threshold();
                     thresholdNoM.Value = (int) value;
                     param.Value.selectThreshold(thresholdNoM);
@@ -449,7 +433,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                     param.Value.selectRelease(release);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMSWindow:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.RMSWindow rmsWindow = new BravaNor.MatrixGUI.BNCoder_v1_8_5.RMSWindow();
                     rmsWindow.Value = (int) value;
                     param.Value.selectRmsWindow(rmsWindow);
@@ -463,22 +447,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                         
                 // Size and both step kinds are all sent as a Percent. The value is assumed to
                 // already be in percent.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Size:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StepDown:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StepUp:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Percent percent = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Percent();
                     percent.Value = (int) value;
                     param.Value.selectPercent(percent);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopBit:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTStopbits stopBit = new BravaNor.MatrixGUI.BNCoder_v1_8_5.UARTStopbits();
                     stopBit.Value = (int) value;
                     param.Value.selectUartStopbits(stopBit);
                     break;
                         
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopString:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.String:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForTrue:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringForFalse:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.SerialControlTextValue serialControlTextValue = new BravaNor.MatrixGUI.BNCoder_v1_8_5.SerialControlTextValue();
                     // A null string passes this cast and is stored as null. Any other non-string
                     // value throws InvalidCastException.
@@ -489,7 +470,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 // Accepts either one string or an array of strings, and builds a list in both
                 // cases. Any other value, including null, skips both branches and sends an empty
                 // list instead of throwing.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Strings:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.StringLst:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LstSerialControlTextValue lstSCTV = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LstSerialControlTextValue();
                     lstSCTV.Value = new System.Collections.Generic.List<BravaNor.MatrixGUI.BNCoder_v1_8_5.SerialControlTextValue>();
 
@@ -522,7 +503,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 // The value must be exactly an int array. A long or object array throws
                 // InvalidCastException, and null throws NullReferenceException at the foreach. An
                 // empty array yields an empty list.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.CLUSTERUIDLIST:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialProtocolID:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LstSerialProtocolID lstSPID = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LstSerialProtocolID();
                     lstSPID.Value = new System.Collections.Generic.List<BravaNor.MatrixGUI.BNCoder_v1_8_5.SerialProtocolID>();
 
@@ -554,33 +535,29 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 // All threshold variants share one Threshold choice. Which threshold is meant must
                 // come from the caller's context, not from this value.
                 case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdAverage:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdCurrent:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdDB:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdDB2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdEC:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdEC2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdGate: 
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdGC:   
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdHigh:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdLow:  
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdPeak: 
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdPeak2:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdRC:   
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Expander:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Limiter:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_NoiseGate:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_Ducker:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdLower:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.ThresholdUpper: 
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Threshold_AGC_Target:   
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Range_Ducker:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Threshold threshold = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Threshold();
                     threshold.Value = (int) value;
                     param.Value.selectThreshold(threshold);
                     break;
 
                 // Volt and VoltLevel are both sent as Voltage with the integer passed unchanged.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Volt:
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltLevel:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageMin:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.VoltageMax:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Voltage voltage = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Voltage();
                     voltage.Value = (int) value;
                     param.Value.selectVoltage(voltage);
                     break;
                    
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.WaitTime:
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.Wait:
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.Wait wait = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Wait();
                     wait.Value = (int) value;
                     param.Value.selectWait(wait);
@@ -588,7 +565,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                         
                 // The absolute level uses its own protocol type, separate from the relative Level
                 // group.
-                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelAbs:                
+                case BravaNor.MatrixGUI.DSPLibrary.ParameterType.LevelAbsolute:                
                     BravaNor.MatrixGUI.BNCoder_v1_8_5.LevelAbsolute absLevel = new BravaNor.MatrixGUI.BNCoder_v1_8_5.LevelAbsolute();
                     absLevel.Value = (int)value;
                     param.Value.selectLevelAbsolute(absLevel);

@@ -27,13 +27,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BNCoder_v1_8_5.PermissionType.PermissionTypeEnumType.EnumType output;
             switch (permissionTypeGUI)
             {
-                case DSPLibrary.PermissionType.everybody:
+                case DSPLibrary.PermissionType.Everybody:
                     output = BNCoder_v1_8_5.PermissionType.PermissionTypeEnumType.EnumType.everybody;
                     break;
-                case DSPLibrary.PermissionType.nobody:
+                case DSPLibrary.PermissionType.Nobody:
                     output = BNCoder_v1_8_5.PermissionType.PermissionTypeEnumType.EnumType.nobody;
                     break;
-                case DSPLibrary.PermissionType.guiOnly:
+                case DSPLibrary.PermissionType.GUIOnly:
                     output = BNCoder_v1_8_5.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
                     break;
                 // Any value not listed above is sent as nobody.

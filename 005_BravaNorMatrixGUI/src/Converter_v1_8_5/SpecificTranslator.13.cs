@@ -5,14 +5,13 @@ using System.Runtime.InteropServices;
 using BravaNor.MatrixGUI.BNCoder_v1_8_5;
 using BravaNor.MatrixGUI.DSPLibrary;
 
-using BravaNor.MatrixGUI.Harvey_Blocks;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5
 {
 	/// <summary>
 	/// Converts decoded project data of this format version into the editor's project model.
 	/// </summary>
-	public class SpecificTranslator : CodecTranslator
+	public partial class SpecificTranslator : CodecTranslator
 	{
 		/// <summary>
 		/// Builds the editor's project model from a decoded project. Returns null if the model
@@ -483,7 +482,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 						{
 							lstfillSetParameters.MoveNext();
 
-							BravaNor.MatrixGUI.BNCoder_v1_8_5.SetParameters setparams = lstfillSetParameters.Current.Value;
+							BravaNor.MatrixGUI.BNCoder_v1_8_5.SetParameters.SetParametersSequenceType setparams = lstfillSetParameters.Current.Value;
 							if (setparams.LstParams != null)
 							{
 								IEnumerator<BravaNor.MatrixGUI.BNCoder_v1_8_5.SetParameter> lstfillSetParameter = setparams.LstParams.Value.GetEnumerator();

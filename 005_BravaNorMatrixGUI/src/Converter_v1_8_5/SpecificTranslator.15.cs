@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_8_5;
 using System.Diagnostics;
-using DSPLib;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5
 {
@@ -10,7 +9,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
     /// Maps parameter values from the 1.8.5 encoded protocol onto the plain values the editor works
     /// with.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// Pairs a value with a tag number; nothing in this class reads or writes it.

@@ -24,14 +24,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             bn.Value.LookAhead = getLookAhead_bn(block, 0, 0);
             // The compressor and expander ratios share one encoder and differ only in the
             // parameter type passed in. The same holds for the four thresholds below.
-            bn.Value.RatioCompressor = getRatio_bn(block, DSPLib.ParameterType.CompressorRatio, 0, 0);
-            bn.Value.RatioExpander = getRatio_bn(block, DSPLib.ParameterType.ExpanderRatio, 0, 0);
+            bn.Value.RatioCompressor = getRatio_bn(block, DSPLib.ParameterType.RatioCompressor, 0, 0);
+            bn.Value.RatioExpander = getRatio_bn(block, DSPLib.ParameterType.RatioExpander, 0, 0);
             bn.Value.Release = getRelease_bn(block, 0, 0);
             bn.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            bn.Value.ThresholdCompressor = getThreshold_bn(block, DSPLib.ParameterType.CompressorThreshold, 0, 0);
-            bn.Value.ThresholdExpander = getThreshold_bn(block, DSPLib.ParameterType.ExpanderThreshold, 0, 0);
-            bn.Value.ThresholdLimiter = getThreshold_bn(block, DSPLib.ParameterType.LimiterThreshold, 0, 0);
-            bn.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLib.ParameterType.NoiseGateThreshold, 0, 0);
+            bn.Value.ThresholdCompressor = getThreshold_bn(block, DSPLib.ParameterType.Threshold_Compressor, 0, 0);
+            bn.Value.ThresholdExpander = getThreshold_bn(block, DSPLib.ParameterType.Threshold_Expander, 0, 0);
+            bn.Value.ThresholdLimiter = getThreshold_bn(block, DSPLib.ParameterType.Threshold_Limiter, 0, 0);
+            bn.Value.ThresholdNoiseGate = getThreshold_bn(block, DSPLib.ParameterType.Threshold_NoiseGate, 0, 0);
             bn.Value.CommonProperties = getBlockProperties_bn(block);
             return bn;
         }
@@ -59,14 +59,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 setDynamicsGainParam(en.Current.Value.DynamicsGain, dynamicGUI);
                 setDynamicsLinkParam(en.Current.Value.DynamicsLink, dynamicGUI);
                 setLookAheadParam(en.Current.Value.LookAhead, dynamicGUI);
-                setRatioParam(en.Current.Value.RatioCompressor, dynamicGUI, DSPLib.ParameterType.CompressorRatio);
-                setRatioParam(en.Current.Value.RatioExpander, dynamicGUI, DSPLib.ParameterType.ExpanderRatio);
+                setRatioParam(en.Current.Value.RatioCompressor, dynamicGUI, DSPLib.ParameterType.RatioCompressor);
+                setRatioParam(en.Current.Value.RatioExpander, dynamicGUI, DSPLib.ParameterType.RatioExpander);
                 setReleaseParam(en.Current.Value.Release, dynamicGUI);
                 setRMSWindowParam(en.Current.Value.RmsWindow, dynamicGUI);
-                setThresholdParam(en.Current.Value.ThresholdCompressor, dynamicGUI, DSPLib.ParameterType.CompressorThreshold);
-                setThresholdParam(en.Current.Value.ThresholdExpander, dynamicGUI, DSPLib.ParameterType.ExpanderThreshold);
-                setThresholdParam(en.Current.Value.ThresholdLimiter, dynamicGUI, DSPLib.ParameterType.LimiterThreshold);
-                setThresholdParam(en.Current.Value.ThresholdNoiseGate, dynamicGUI, DSPLib.ParameterType.NoiseGateThreshold);
+                setThresholdParam(en.Current.Value.ThresholdCompressor, dynamicGUI, DSPLib.ParameterType.Threshold_Compressor);
+                setThresholdParam(en.Current.Value.ThresholdExpander, dynamicGUI, DSPLib.ParameterType.Threshold_Expander);
+                setThresholdParam(en.Current.Value.ThresholdLimiter, dynamicGUI, DSPLib.ParameterType.Threshold_Limiter);
+                setThresholdParam(en.Current.Value.ThresholdNoiseGate, dynamicGUI, DSPLib.ParameterType.Threshold_NoiseGate);
                 // Parameters are checked only after all thirteen values are loaded, so the check
                 // sees the complete set rather than a half-applied one.
                 dynamicGUI.CheckParameters();
@@ -168,13 +168,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.LstBypassValue lv;
             // The band count is read again on every pass. The loop reads values and never changes
             // them, so the count stays the same throughout.
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, 0, 0); ++i)
             {
                 lv = new MatrixGUI.BNCoder_v1_8_5.LstBypassValue();
                 lv.Value = new MatrixGUI.BNCoder_v1_8_5.LstBypassValue.LstBypassValueSequenceType();
                 lv.Value.Index = new MatrixGUI.BNCoder_v1_8_5.Index1();
                 lv.Value.Index.Value = i;
-                lv.Value.Value = getBypass_bn(blockGUI, DSPLib.ParameterType.BandBypass, i, 0);
+                lv.Value.Value = getBypass_bn(blockGUI, DSPLib.ParameterType.BypassBand, i, 0);
                 l.Value.Add(lv);
             }
             return l;
@@ -191,7 +191,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 en.MoveNext();
                 // The nested Value chain walks from the list entry down to the encoded bypass
                 // state, and that state is cast to the integer parameter value.
-                blockGUI.SetParameter(DSPLib.ParameterType.BandBypass, (int)en.Current.Value.Index.Value, 0, (int)en.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(DSPLib.ParameterType.BypassBand, (int)en.Current.Value.Index.Value, 0, (int)en.Current.Value.Value.Value.Value.Value);
             }
         }
 
@@ -204,7 +204,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.LstFilterTypeEQ l = new BinaryNotation.LstFilterTypeEQ();
             l.Value = new List<BinaryNotation.LstFilterTypeEQValue>();
             BinaryNotation.LstFilterTypeEQValue lv;
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, 0, 0); ++i)
             {
                 lv = new MatrixGUI.BNCoder_v1_8_5.LstFilterTypeEQValue();
                 lv.Value = new MatrixGUI.BNCoder_v1_8_5.LstFilterTypeEQValue.LstFilterTypeEQValueSequenceType();
@@ -212,7 +212,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 lv.Value.Index.Value = i;
                 lv.Value.Value = new MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ();
                 lv.Value.Value.Value = new MatrixGUI.BNCoder_v1_8_5.FilterTypeEQ.FilterTypeEQEnumType();
-                lv.Value.Value.Value.Value = (BinaryNotation.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(DSPLib.ParameterType.FilterType, i, 0);
+                lv.Value.Value.Value.Value = (BinaryNotation.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(DSPLib.ParameterType.FilterType_EQ, i, 0);
                 l.Value.Add(lv);
             }
             return l;
@@ -225,7 +225,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 en.MoveNext();
                 // Each band is addressed by its stored index, in the same way as the band bypass
                 // list.
-                blockGUI.SetParameter(DSPLib.ParameterType.FilterType, (int)en.Current.Value.Index.Value, 0, (int)en.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(DSPLib.ParameterType.FilterType_EQ, (int)en.Current.Value.Index.Value, 0, (int)en.Current.Value.Value.Value.Value);
             }
         }
 
@@ -238,7 +238,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.LstFrequency l = new BinaryNotation.LstFrequency();
             l.Value = new List<BinaryNotation.LstFrequencyValue>();
             BinaryNotation.LstFrequencyValue lv;
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, 0, 0); ++i)
             {
                 lv = new MatrixGUI.BNCoder_v1_8_5.LstFrequencyValue();
                 lv.Value = new MatrixGUI.BNCoder_v1_8_5.LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -258,7 +258,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.LstGain l = new BinaryNotation.LstGain();
             l.Value = new List<BinaryNotation.LstGainValue>();
             BinaryNotation.LstGainValue gain;
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, 0, 0); ++i)
             {
                 gain = new MatrixGUI.BNCoder_v1_8_5.LstGainValue();
                 gain.Value = new MatrixGUI.BNCoder_v1_8_5.LstGainValue.LstGainValueSequenceType();
@@ -273,7 +273,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         private static BinaryNotation.NumBand getNumBand_bn(DSPLib.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             BinaryNotation.NumBand numBand = new BinaryNotation.NumBand();
-            numBand.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, indexIn, indexOut);
+            numBand.Value = blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, indexIn, indexOut);
             return numBand;
         }
 
@@ -286,7 +286,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.LstQFactor l = new BinaryNotation.LstQFactor();
             l.Value = new List<BinaryNotation.LstQFactorValue>();
             BinaryNotation.LstQFactorValue lv;
-            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBands, 0, 0); ++i)
+            for (int i = 0; i < blockGUI.GetParameterValue(DSPLib.ParameterType.NumBand, 0, 0); ++i)
             {
                 lv = new MatrixGUI.BNCoder_v1_8_5.LstQFactorValue();
                 lv.Value = new MatrixGUI.BNCoder_v1_8_5.LstQFactorValue.LstQFactorValueSequenceType();
@@ -371,7 +371,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             bn.Value = new BinaryNotation.BlockGenerator.BlockGeneratorSequenceType();
             bn.Value.GeneratorType = getGeneratorType_bn(block);
             bn.Value.Level = getLevel_bn(block, DSPLib.ParameterType.Level, 0, 0);
-            bn.Value.Mute = getMute_bn(block, DSPLib.ParameterType.MuteChar, 0, 0);
+            bn.Value.Mute = getMute_bn(block, DSPLib.ParameterType.Mute, 0, 0);
             bn.Value.Frequency = getFrequency_bn(block, 0, 0);
             bn.Value.CommonProperties = getBlockProperties_bn(block);
             return bn;
@@ -394,7 +394,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 setGeneratorTypeParam(en.Current.Value.GeneratorType, generatorGUI);
                 setLevelParam(en.Current.Value.Level, generatorGUI, DSPLib.ParameterType.Level);
-                setMuteParam(en.Current.Value.Mute, generatorGUI, DSPLib.ParameterType.MuteChar);
+                setMuteParam(en.Current.Value.Mute, generatorGUI, DSPLib.ParameterType.Mute);
                 setFrequencyParam(en.Current.Value.Frequency, generatorGUI);
                 audioStack.DSPBlocks.Add(generatorGUI);
             }
@@ -406,12 +406,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             generatorType.Value = new MatrixGUI.BNCoder_v1_8_5.GeneratorType.GeneratorTypeEnumType();
             // The block is cast to DSPBlock to reach the parameter accessors. The function value
             // must map onto a member of the encoded generator type enumeration.
-            generatorType.Value.Value = (BinaryNotation.GeneratorType.GeneratorTypeEnumType.EnumType)((DSPLib.DSPBlock)blockGUI).GetParameterValue(DSPLib.ParameterType.GeneratorFunction, 0, 0);
+            generatorType.Value.Value = (BinaryNotation.GeneratorType.GeneratorTypeEnumType.EnumType)((DSPLib.DSPBlock)blockGUI).GetParameterValue(DSPLib.ParameterType.GeneratorType, 0, 0);
             return generatorType;
         }
         private static void setGeneratorTypeParam(BinaryNotation.GeneratorType generatorTypeBN, DSPAudioBlocks.DSPAudioGeneratorBlock blockGUI)
         {
-            ((DSPLib.DSPBlock)blockGUI).SetParameter(DSPLib.ParameterType.GeneratorFunction, 0, 0, (int)generatorTypeBN.Value.Value);
+            ((DSPLib.DSPBlock)blockGUI).SetParameter(DSPLib.ParameterType.GeneratorType, 0, 0, (int)generatorTypeBN.Value.Value);
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             bn.Value = new BinaryNotation.BlockLevel.BlockLevelSequenceType();
             bn.Value.Fade = getFade_bn(block, 0, 0);
             bn.Value.Level = getLevel_bn(block, DSPLib.ParameterType.Level, 0, 0);
-            bn.Value.Mute = getMute_bn(block, DSPLib.ParameterType.MuteChar, 0, 0);
+            bn.Value.Mute = getMute_bn(block, DSPLib.ParameterType.Mute, 0, 0);
             bn.Value.PhaseReverse = getPhaseReverse_bn(block, 0, 0);
             bn.Value.Wait = getWait_bn(block, 0, 0);
             bn.Value.CommonProperties = getBlockProperties_bn(block);
@@ -448,7 +448,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 setFadeParam(en.Current.Value.Fade, levelGUI);
                 setLevelParam(en.Current.Value.Level, levelGUI, DSPLib.ParameterType.Level);
-                setMuteParam(en.Current.Value.Mute, levelGUI, DSPLib.ParameterType.MuteChar);
+                setMuteParam(en.Current.Value.Mute, levelGUI, DSPLib.ParameterType.Mute);
                 setPhaseReverseParam(en.Current.Value.PhaseReverse, levelGUI);
                 setWaitParam(en.Current.Value.Wait, levelGUI);
                 audioStack.DSPBlocks.Add(levelGUI);
@@ -464,8 +464,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BinaryNotation.BlockLevelToLogic bn = new BinaryNotation.BlockLevelToLogic();
             bn.Value = new BinaryNotation.BlockLevelToLogic.BlockLevelToLogicSequenceType();
             bn.Value.HoldTime = getHoldTime_bn(block, 0, 0);
-            bn.Value.ThresholdLower = getThreshold_bn(block, DSPLib.ParameterType.LowerThreshold, 0, 0);
-            bn.Value.ThresholdUpper = getThreshold_bn(block, DSPLib.ParameterType.UpperThreshold, 0, 0);
+            bn.Value.ThresholdLower = getThreshold_bn(block, DSPLib.ParameterType.ThresholdLower, 0, 0);
+            bn.Value.ThresholdUpper = getThreshold_bn(block, DSPLib.ParameterType.ThresholdUpper, 0, 0);
             bn.Value.CommonProperties = getBlockProperties_bn(block);
             return bn;
         }

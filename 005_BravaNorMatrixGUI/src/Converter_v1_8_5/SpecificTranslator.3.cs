@@ -38,8 +38,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
             mixerBlock_bn.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.BlockMixer.BlockMixerSequenceType() ;
             // The level lists are sized from the block's current sink and source counts.
-            mixerBlock_bn.Value.LevelIn = getLstLevelMixer_bn(block, DSPLibrary.ParameterType.AudioMixerLevelIn);
-            mixerBlock_bn.Value.LevelOut = getLstLevelMixer_bn(block, DSPLibrary.ParameterType.AudioMixerLevelOut);
+            mixerBlock_bn.Value.LevelIn = getLstLevelMixer_bn(block, DSPLibrary.ParameterType.LevelIn);
+            mixerBlock_bn.Value.LevelOut = getLstLevelMixer_bn(block, DSPLibrary.ParameterType.LevelOut);
             mixerBlock_bn.Value.MuteIn = getLstMuteIn_bn(block, DSPLibrary.ParameterType.MuteIn);
             mixerBlock_bn.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MuteOut);
             mixerBlock_bn.Value.MxDelay = getMatrixNodeDelay_bn(block);
@@ -74,8 +74,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 SetCommonBlockProperties(mixerBlockGUI, mixerBNEnum.Current.Value.CommonProperties);
 
-                setLevelMixerParams(mixerBNEnum.Current.Value.LevelIn, mixerBlockGUI, DSPLibrary.ParameterType.AudioMixerLevelIn);
-                setLevelMixerParams(mixerBNEnum.Current.Value.LevelOut, mixerBlockGUI, DSPLibrary.ParameterType.AudioMixerLevelOut);
+                setLevelMixerParams(mixerBNEnum.Current.Value.LevelIn, mixerBlockGUI, DSPLibrary.ParameterType.LevelIn);
+                setLevelMixerParams(mixerBNEnum.Current.Value.LevelOut, mixerBlockGUI, DSPLibrary.ParameterType.LevelOut);
                 setLstMuteParams(mixerBNEnum.Current.Value.MuteIn, mixerBlockGUI, DSPLibrary.ParameterType.MuteIn);
                 setLstMuteParams(mixerBNEnum.Current.Value.MuteOut, mixerBlockGUI, DSPLibrary.ParameterType.MuteOut);
                 setMatrixNodeDelayParams(mixerBNEnum.Current.Value.MxDelay, mixerBlockGUI);
@@ -99,7 +99,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             int portCount;
             // Input levels are one entry per sink, and output levels (any other type passed in)
             // are one entry per source.
-            if(typeGUI == DSPLibrary.ParameterType.AudioMixerLevelIn)
+            if(typeGUI == DSPLibrary.ParameterType.LevelIn)
             {
                 portCount = blockGUI.AudioSinks.Count;
             }
@@ -185,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     // The parameter is read as (input j, output i), while the encoded layout nests
                     // the other way round: one outer entry per output, each holding one entry per
                     // input.
-                    lstDelayValue_bn.Value.Value = getDelayParam_bn(blockGUI, DSPLibrary.ParameterType.MatrixDelayMS, j, i);
+                    lstDelayValue_bn.Value.Value = getDelayParam_bn(blockGUI, DSPLibrary.ParameterType.NodeDelay, j, i);
                     mxDelayValue_bn.Value.Value.Value.Add(lstDelayValue_bn);
                 }
 
@@ -216,7 +216,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     // the output (source), matching the (input, output) order used when encoding.
                     // The stored Index values are used, not the positions in the lists, so entries
                     // may arrive in any order.
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixDelayMS, (int)e1.Current.Value.Index.Value, (int)e.Current.Value.Index.Value, (int)e1.Current.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeDelay, (int)e1.Current.Value.Index.Value, (int)e.Current.Value.Index.Value, (int)e1.Current.Value.Value.Value);
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     lstLevelValue_bn.Value.Index.Value = (uint)j;
                     // Same (input, output) argument order as the delay matrix. Swapping j and i
                     // would transpose the matrix for non-square mixers and read out of range.
-                    lstLevelValue_bn.Value.Value = getLevel_bn(blockGUI, DSPLibrary.ParameterType.MatrixLevel, j, i);
+                    lstLevelValue_bn.Value.Value = getLevel_bn(blockGUI, DSPLibrary.ParameterType.NodeLevel, j, i);
                     mxLevelValue_bn.Value.Value.Value.Add(lstLevelValue_bn);
                 }
 
@@ -272,7 +272,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 for (int i = 0; i <= e.Current.Value.Value.Value.Count-1; i++)
                 {
                     e1.MoveNext();
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixLevel, (int)e1.Current.Value.Index.Value, (int)e.Current.Value.Index.Value, (int)e1.Current.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeLevel, (int)e1.Current.Value.Index.Value, (int)e.Current.Value.Index.Value, (int)e1.Current.Value.Value.Value);
                 }
             }
         }
@@ -307,7 +307,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     lstSwitchValue_bn.Value.Value.Value.Value = new BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
                     // The stored switch state is cast straight into the encoder's OnOff enum, so
                     // the block's integer values must match that enum's numeric values.
-                    lstSwitchValue_bn.Value.Value.Value.Value.Value = (BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.MatrixSwitch, j, i);
+                    lstSwitchValue_bn.Value.Value.Value.Value.Value = (BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(DSPLibrary.ParameterType.NodeSwitch, j, i);
                     mxSwitchValue_bn.Value.Value.Value.Add(lstSwitchValue_bn);
                 }
 
@@ -330,7 +330,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     e1.MoveNext();
                     // The outer Index2 is the output and the inner Index1 is the input, mirroring
                     // the encoder. The enum's numeric value is passed back as the parameter value.
-                    blockGUI.SetParameter(DSPLibrary.ParameterType.MatrixSwitch, (int)e1.Current.Value.Index1.Value, (int)e.Current.Value.Index2.Value, (int)e1.Current.Value.Value.Value.Value.Value);
+                    blockGUI.SetParameter(DSPLibrary.ParameterType.NodeSwitch, (int)e1.Current.Value.Index1.Value, (int)e.Current.Value.Index2.Value, (int)e1.Current.Value.Value.Value.Value.Value);
                 }
             }
         }

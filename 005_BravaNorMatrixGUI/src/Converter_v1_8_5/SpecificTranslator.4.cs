@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using System;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.Library;
 using PortType = BravaNor.MatrixGUI.BNCoder_v1_8_5.PortType;
 using Port = BravaNor.MatrixGUI.DSPLibrary.Port;
 
@@ -217,21 +216,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             switch (portTypeGUI)
             {
-                case DSPLibrary.PortType.audioHardwareInputSink:
+                case DSPLibrary.PortType.AudioHardware:
                     return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case DSPLibrary.PortType.audioSink:
+                case DSPLibrary.PortType.AudioLine:
                     return PortType.PortTypeEnumType.EnumType.audioSink;
-                case DSPLibrary.PortType.analogHardwareInputSink:
+                case DSPLibrary.PortType.ControlLevelHardware:
                     return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case DSPLibrary.PortType.analogSink:
+                case DSPLibrary.PortType.ControlLevel:
                     return PortType.PortTypeEnumType.EnumType.analogSink;
-                case DSPLibrary.PortType.logicSink:
+                case DSPLibrary.PortType.ControlLogic:
                     return PortType.PortTypeEnumType.EnumType.logicSink;
-                case DSPLibrary.PortType.logicHardwareInputSink:
+                case DSPLibrary.PortType.ControlLogicHardware:
                     return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                case DSPLibrary.PortType.serialSink:
+                case DSPLibrary.PortType.ControlSerial:
                     return PortType.PortTypeEnumType.EnumType.serialSink;
-                case DSPLibrary.PortType.serialSource:
                     return PortType.PortTypeEnumType.EnumType.serialSource;
                 default:
                     Trace.WriteLine("PortType not found");
@@ -252,31 +250,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             {
                 case PortType.PortTypeEnumType.EnumType.analogSink:
                 case PortType.PortTypeEnumType.EnumType.analogSource:
-                    return DSPLibrary.PortType.analogSink;
+                    return DSPLibrary.PortType.ControlLevel;
                 case PortType.PortTypeEnumType.EnumType.audioSink:
                 case PortType.PortTypeEnumType.EnumType.audioSource:
-                    return DSPLibrary.PortType.audioSink;
+                    return DSPLibrary.PortType.AudioLine;
                 case PortType.PortTypeEnumType.EnumType.logicSink:
                 case PortType.PortTypeEnumType.EnumType.logicSource:
-                    return DSPLibrary.PortType.logicSink;
+                    return DSPLibrary.PortType.ControlLogic;
                 case PortType.PortTypeEnumType.EnumType.serialSink:
-                    return DSPLibrary.PortType.serialSink;
+                    return DSPLibrary.PortType.ControlSerial;
                 case PortType.PortTypeEnumType.EnumType.serialSource:
-                    return DSPLibrary.PortType.serialSink;
+                    return DSPLibrary.PortType.ControlSerial;
                 case PortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return DSPLibrary.PortType.audioHardwareInputSink;
+                    return DSPLibrary.PortType.AudioHardware;
                 case PortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return DSPLibrary.PortType.audioHardwareInputSink;
+                    return DSPLibrary.PortType.AudioHardware;
                 case PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return DSPLibrary.PortType.logicHardwareInputSink;
+                    return DSPLibrary.PortType.ControlLogicHardware;
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return DSPLibrary.PortType.analogHardwareInputSink;
+                    return DSPLibrary.PortType.ControlLevelHardware;
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
             }
@@ -291,10 +289,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BNCoder_v1_8_5.BlockControlInput bci_bn = new BNCoder_v1_8_5.BlockControlInput();
             bci_bn.Value = new BNCoder_v1_8_5.BlockControlInput.BlockControlInputSequenceType();
 
-            bci_bn.Value.LevelMax = getLevel_bn(block, ParameterType.ctrlMaxLevel, 0, 0);
-            bci_bn.Value.LevelMin = getLevel_bn(block, ParameterType.ctrlMinLevel, 0, 0);
-            bci_bn.Value.VoltageMax = getVoltage_bn(block, ParameterType.ctrlMaxVoltage, 0, 0);
-            bci_bn.Value.VoltageMin = getVoltage_bn(block, ParameterType.ctrlMinVoltage, 0, 0);
+            bci_bn.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+            bci_bn.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+            bci_bn.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+            bci_bn.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
             bci_bn.Value.CommonProperties = getBlockProperties_bn(block);
 
             return bci_bn;
@@ -319,10 +317,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 block = new DSPControlInputBlock(controlStack);
                 SetCommonBlockProperties(block, e.Current.Value.CommonProperties);
 
-                setLevelParam(e.Current.Value.LevelMax, block, ParameterType.ctrlMaxLevel);
-                setLevelParam(e.Current.Value.LevelMin, block, ParameterType.ctrlMinLevel);
-                setVoltageParam(e.Current.Value.VoltageMax, block, ParameterType.ctrlMaxVoltage);
-                setVoltageParam(e.Current.Value.VoltageMin, block, ParameterType.ctrlMinVoltage);
+                setLevelParam(e.Current.Value.LevelMax, block, ParameterType.LevelMax);
+                setLevelParam(e.Current.Value.LevelMin, block, ParameterType.LevelMin);
+                setVoltageParam(e.Current.Value.VoltageMax, block, ParameterType.VoltageMax);
+                setVoltageParam(e.Current.Value.VoltageMin, block, ParameterType.VoltageMin);
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -424,7 +422,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             BravaNor.MatrixGUI.BNCoder_v1_8_5.Enable enable_bn = new BravaNor.MatrixGUI.BNCoder_v1_8_5.Enable();
             enable_bn.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue();
             enable_bn.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
-            enable_bn.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.enable, indexIn, indexOut);
+            enable_bn.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Enable, indexIn, indexOut);
 
             return enable_bn;
         }
@@ -433,7 +431,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // This is the reverse cast of getEnable_bn, storing the enum's numeric value as the
             // parameter.
-            blockGUI.SetParameter(ParameterType.enable, 0, 0, (int)enableBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Enable, 0, 0, (int)enableBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -453,7 +451,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 listDmxChannel.Value.Index = new Index1();
                 listDmxChannel.Value.Index.Value = i;
                 listDmxChannel.Value.Value = new BNCoder_v1_8_5.DMXChannelValue();
-                listDmxChannel.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DMXValue, i, 0);
+                listDmxChannel.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxValue, i, 0);
                 dmxVal_bn.Value.Add(listDmxChannel);
             }
 
@@ -471,7 +469,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             for (int i = 0; i < dmxValueBN.Value.Count; ++i)
             {
                 e.MoveNext();
-                blockGUI.SetParameter(ParameterType.DMXValue, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.DmxValue, (int)e.Current.Value.Index.Value, 0, (int)e.Current.Value.Value.Value);
             }
         }
 

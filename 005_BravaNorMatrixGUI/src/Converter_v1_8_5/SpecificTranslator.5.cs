@@ -67,7 +67,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             NetPort port_BN = new NetPort();
 
             // The stored port parameter becomes the encoded port value unchanged.
-            port_BN.Value = blockGUI.GetParameterValue(ParameterType.DSP_ETHERNETINTERFACE_PORT,
+            port_BN.Value = blockGUI.GetParameterValue(ParameterType.PortNet,
                                                        0, 0);
 
             return port_BN;
@@ -77,7 +77,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // The encoded port is cast to int. A value outside the int range would not survive the
             // cast intact.
-            blockGUI.SetParameter(ParameterType.DSP_ETHERNETINTERFACE_PORT,
+            blockGUI.SetParameter(ParameterType.PortNet,
                                   0, 0, (int)portBN.Value);
         }
 
@@ -89,7 +89,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // The parameter integer is cast straight to the encoded enum, so both sides must share
             // the same numeric values. No range check is made.
             portType_BN.Value.Value = (NetPortType.NetPortTypeEnumType.EnumType)
-                                    blockGUI.GetParameterValue(ParameterType.DSP_ETHERNETINTERFACE_PORTTYPE,
+                                    blockGUI.GetParameterValue(ParameterType.PortTypeNet,
                                                                0, 0);
 
             return portType_BN;
@@ -99,7 +99,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // The reverse cast relies on the same one-to-one numeric match between the encoded
             // enum and the parameter.
-            blockGUI.SetParameter(ParameterType.DSP_ETHERNETINTERFACE_PORTTYPE,
+            blockGUI.SetParameter(ParameterType.PortTypeNet,
                                   0, 0, (int)portTypeBN.Value.Value);
         }
 
@@ -111,7 +111,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // This is a direct numeric cast, so the parameter value must be a member of the
             // transport protocol enum.
             protocol_BN.Value.Value = (NetTransportProtocol.NetTransportProtocolEnumType.EnumType)
-                                      blockGUI.GetParameterValue(ParameterType.DSP_ETHERNETINTERFACE_TRANSPORT_PROT,
+                                      blockGUI.GetParameterValue(ParameterType.TransportProtocolNet,
                                                                  0, 0);
 
             return protocol_BN;
@@ -119,7 +119,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.DSP_ETHERNETINTERFACE_TRANSPORT_PROT,
+            blockGUI.SetParameter(ParameterType.TransportProtocolNet,
                                   0, 0, (int)protocolBN.Value.Value);
         }
 
@@ -144,7 +144,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 SetCommonBlockProperties(block, iter.Current.Value.CommonProperties);
 
                 // The first control sink is set to Serial, so it can only connect to serial ports.
-                block.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+                block.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -170,7 +170,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 SetCommonBlockProperties(block, iter.Current.Value.CommonProperties);
 
-                block.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+                block.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -214,9 +214,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 // count, gives a Set flip-flop. For example, two sinks produce Set.
                 if (iter.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() == true
                     && iter.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
-                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.Toggle);
+                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.ToggleFlipFlop);
                 else
-                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.Set);
+                    block = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
 
                 SetCommonBlockProperties(block, iter.Current.Value.CommonProperties);
 
@@ -237,14 +237,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // The OnOff enum and the state parameter must share numeric values for this cast to
             // hold.
             flipflopState_BN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)
-                                           blockGUI.GetParameterValue(ParameterType.DSP_FLIPFLOP_STATE,
+                                           blockGUI.GetParameterValue(ParameterType.FlipflopState,
                                                                       indexIn, indexOut);
             return flipflopState_BN;
         }
 
         private static void setFlipFlopStateParam(FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.DSP_FLIPFLOP_STATE,
+            blockGUI.SetParameter(ParameterType.FlipflopState,
                                   0, 0, (int)flipflopStateBN.Value.Value.Value);
         }
 
@@ -432,10 +432,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             block_BN.Value = new BlockLogicToSerial.BlockLogicToSerialSequenceType();
 
             block_BN.Value.StringForFalse = getSerialControlTextValue_bn(block,
-                                                                         ParameterType.DSP_LOGIC_TO_SERIAL_PARAMETERTEXT_FALSE,
+                                                                         ParameterType.StringForFalse,
                                                                          0, 0);
             block_BN.Value.StringForTrue = getSerialControlTextValue_bn(block,
-                                                                        ParameterType.DSP_LOGIC_TO_SERIAL_PARAMETERTEXT_TRUE,
+                                                                        ParameterType.StringForTrue,
                                                                         0, 0);
             block_BN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -460,8 +460,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 // The false text and the true text go to separate parameter types, so swapping the
                 // two calls would swap the outputs.
-                block.SetStringParameter(ParameterType.DSP_LOGIC_TO_SERIAL_PARAMETERTEXT_FALSE, 0, 0, iter.Current.Value.StringForFalse.Value);
-                block.SetStringParameter(ParameterType.DSP_LOGIC_TO_SERIAL_PARAMETERTEXT_TRUE, 0, 0, iter.Current.Value.StringForTrue.Value);
+                block.SetStringParameter(ParameterType.StringForFalse, 0, 0, iter.Current.Value.StringForFalse.Value);
+                block.SetStringParameter(ParameterType.StringForTrue, 0, 0, iter.Current.Value.StringForTrue.Value);
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -543,7 +543,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 SetCommonBlockProperties(block, iter.Current.Value.CommonProperties);
 
-                block.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+                block.ControlSinks[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -568,7 +568,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 SetCommonBlockProperties(block, iter.Current.Value.CommonProperties);
 
-                block.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.Serial;
+                block.ControlSources[0].PortType = BravaNor.MatrixGUI.DSPLibrary.PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -586,7 +586,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // The flow control parameter is cast to the encoded enum, so the numeric values on
             // both sides must correspond.
             flowControl_BN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)
-                                         blockGUI.GetParameterValue(ParameterType.DSP_SERIALINTERFACE_FLOWCONTROL,
+                                         blockGUI.GetParameterValue(ParameterType.FlowControlRS232,
                                                                     indexIn, indexOut);
             return flowControl_BN;
         }
@@ -595,7 +595,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // The stored parameter is written at index 0,0, as the RS232 interface keeps a single
             // flow control setting.
-            blockGUI.SetParameter(ParameterType.DSP_SERIALINTERFACE_FLOWCONTROL,
+            blockGUI.SetParameter(ParameterType.FlowControlRS232,
                                   0, 0, (int)flowcontrolBN.Value.Value);
         }
 

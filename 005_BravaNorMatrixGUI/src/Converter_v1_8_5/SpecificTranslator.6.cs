@@ -52,7 +52,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 SetCommonBlockProperties(RS485InputBlockGUI, RS485InputBNEnumerator.Current.Value.CommonProperties); //get common block properties
                 // The first control sink is retyped to serial data after construction, so the
                 // block must expose at least one control sink or this index throws.
-                RS485InputBlockGUI.ControlSinks[0].PortType = DSPLibrary.PortType.SerialData;
+                RS485InputBlockGUI.ControlSinks[0].PortType = DSPLibrary.PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(RS485InputBlockGUI);
             }
         }
@@ -73,7 +73,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 SetCommonBlockProperties(RS485OutputBlockGUI, RS485OutputBNEnumerator.Current.Value.CommonProperties); //get common block properties
                 // The first control source is retyped to serial data after construction, so the
                 // block must expose at least one control source or this index throws.
-                RS485OutputBlockGUI.ControlSources[0].PortType = DSPLibrary.PortType.SerialData;
+                RS485OutputBlockGUI.ControlSources[0].PortType = DSPLibrary.PortType.ControlSerial;
                 controlStack.DSPBlocks.Add(RS485OutputBlockGUI);
             }
         }
@@ -118,7 +118,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             serialControlTextValue = new BNCoder_v1_8_5.SerialControlTextValue();
             // Exactly one entry is written, always read from parameter slot (0, 0), so a
             // serial-to-logic block round-trips a single control text.
-            serialControlTextValue.Value = blockGUI.GetParameterString(DSPLibrary.ParameterType.SerialControlText, 0, 0);
+            serialControlTextValue.Value = blockGUI.GetParameterString(DSPLibrary.ParameterType.StringLst, 0, 0);
             lstSerialControlTextValue.Value.Add(serialControlTextValue);
 
             return lstSerialControlTextValue;
@@ -145,7 +145,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
             // Only the first stored string reaches the block; any further entries in the list are
             // ignored.
-            blockGUI.SetStringParameter(DSPLibrary.ParameterType.SerialControlText, 0, 0, strings[0]);
+            blockGUI.SetStringParameter(DSPLibrary.ParameterType.StringLst, 0, 0, strings[0]);
         }
 
         private static BNCoder_v1_8_5.Attack getAttack_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
@@ -189,14 +189,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         private static BNCoder_v1_8_5.UARTDatabits getUARTDatabits_bn(DSPLibrary.DSPBlock blockGUI)
         {
             BNCoder_v1_8_5.UARTDatabits UARTDatabitsBN = new BNCoder_v1_8_5.UARTDatabits();
-            UARTDatabitsBN.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.UARTDatabits, 0, 0);
+            UARTDatabitsBN.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.DatabitsUART, 0, 0);
 
             return UARTDatabitsBN;
         }
 
         private static void setUARTDatabitsParam(BNCoder_v1_8_5.UARTDatabits databitsBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.UARTDatabits, (int)0, (int)0, (int)databitsBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.DatabitsUART, (int)0, (int)0, (int)databitsBN.Value);
         }
 
         /// <summary>
@@ -235,14 +235,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             FilterDesignSingleFilterBN.Value = new BNCoder_v1_8_5.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
             // The integer parameter is cast directly to the stored enum; a value with no matching
             // enum member is still stored as that number.
-            FilterDesignSingleFilterBN.Value.Value = (BNCoder_v1_8_5.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesignSingleFilter, indexIn, indexOut);
+            FilterDesignSingleFilterBN.Value.Value = (BNCoder_v1_8_5.FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 
             return FilterDesignSingleFilterBN;
         }
 
         private static void setFilterDesignSingleFilterParam(BNCoder_v1_8_5.FilterDesignSingleFilter filterDesignSingleFilterBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterDesignSingleFilter, (int)0, (int)0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterDesign_SingleFilter, (int)0, (int)0, (int)filterDesignSingleFilterBN.Value.Value);
         }
 
         private static BNCoder_v1_8_5.FilterOrder getFilterOrder_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
@@ -264,14 +264,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             FilterTypeSingleFilterBN.Value = new BNCoder_v1_8_5.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
             // Same direct cast between the block's integer and the stored enum as the filter
             // design setting.
-            FilterTypeSingleFilterBN.Value.Value = (BNCoder_v1_8_5.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterTypeSingleFilter, indexIn, indexOut);
+            FilterTypeSingleFilterBN.Value.Value = (BNCoder_v1_8_5.FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 
             return FilterTypeSingleFilterBN;
         }
 
         private static void setFilterTypeSingleFilterParam(BNCoder_v1_8_5.FilterTypeSingleFilter filterTypeSingleFilterBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterTypeSingleFilter, (int)0, (int)0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterType_SingleFilter, (int)0, (int)0, (int)filterTypeSingleFilterBN.Value.Value);
         }
 
         private static BNCoder_v1_8_5.Frequency getFrequency_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)

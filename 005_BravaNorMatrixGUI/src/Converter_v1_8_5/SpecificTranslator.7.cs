@@ -5,7 +5,6 @@ using BravaNor.MatrixGUI.BNCoder_v1_8_5;
 using System.Windows.Forms;
 using System.IO;
 using org.bn;
-using BravaNor.MatrixGUI.DSPLibrary.Curves;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5 
 {
@@ -97,7 +96,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // Setters that take a single value always write input 0, output 0, whatever position
             // the value was read from. The enum is cast back to int unchanged.
-            blockGUI.SetParameter(ParameterType.MUTE_FOR_CHANGE, 0, 0, (int)muteBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MuteForChange, 0, 0, (int)muteBN.Value.Value.Value);
         } 		
 		
         private static PhaseReverse getPhaseReverse_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -109,7 +108,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // The integer parameter is cast straight to the on/off enum, so the GUI value must use
             // the same numbering as the enum; a value outside it is still cast and written out
             // unchanged.
-            phaseReverseBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PHASE_REVERSE, indexIn, indexOut);
+            phaseReverseBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut);
 
             return phaseReverseBN;
         }       
@@ -118,7 +117,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // Writes input 0, output 0 only. Per-source phase values are restored by
             // setPhaseReverseParams.
-            blockGUI.SetParameter(ParameterType.PHASE_REVERSE, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         } 		
 		
 		private static LstPhaseReverse getLstPhaseReverse_bn(DSPBlock blockGUI)
@@ -152,20 +151,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 entries.MoveNext();
                 // The stored index, not the loop counter, picks the audio source. A saved list
                 // longer than the block's current sources passes indices the block may not have.
-                blockGUI.SetParameter(ParameterType.PHASE_REVERSE, (int)entries.Current.Value.Index.Value, 0, (int)entries.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.PhaseReverse, (int)entries.Current.Value.Index.Value, 0, (int)entries.Current.Value.Value.Value.Value.Value);
             }
         }
 		
         private static PresetID getPresetID_bn(DSPBlock blockgui, int indexIn, int indexOut)
         {
             PresetID presetIdBN = new PresetID();
-            presetIdBN.Value = blockgui.GetParameterValue(ParameterType.INSTANT_PRESET_RECALL_INDEX, indexIn, indexOut);
+            presetIdBN.Value = blockgui.GetParameterValue(ParameterType.PresetId, indexIn, indexOut);
             return presetIdBN;
         }
 
         private static void setPresetIdParam(PresetID presetIdBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.INSTANT_PRESET_RECALL_INDEX, 0, 0, (int)presetIdBN.Value);
+            blockGUI.SetParameter(ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         } 		
 		
 		/// <summary>
@@ -189,37 +188,37 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 		private static Release getRelease_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Release releaseBN = new Release();
-            releaseBN.Value = blockGUI.GetParameterValue(ParameterType.RELEASE, indexIn, indexOut);
+            releaseBN.Value = blockGUI.GetParameterValue(ParameterType.Release, indexIn, indexOut);
             return releaseBN;
         }
 
         private static void setReleaseParam(Release releaseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RELEASE, 0, 0, (int)releaseBN.Value);
+            blockGUI.SetParameter(ParameterType.Release, 0, 0, (int)releaseBN.Value);
         } 		
 		
         private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             RMSWindow rmsWindowBN = new RMSWindow();
-            rmsWindowBN.Value = blockGUI.GetParameterValue(ParameterType.RMS_WINDOW, indexIn, indexOut);
+            rmsWindowBN.Value = blockGUI.GetParameterValue(ParameterType.RMS_Window, indexIn, indexOut);
             return rmsWindowBN;
         }
 
         private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.RMS_WINDOW, 0, 0, (int)rmsWindowBN.Value);
+            blockGUI.SetParameter(ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }		
 		
 		private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             QFactor qFactorBN = new QFactor();
-            qFactorBN.Value = blockGUI.GetParameterValue(ParameterType.Q, indexIn, indexOut);
+            qFactorBN.Value = blockGUI.GetParameterValue(ParameterType.QFactor, indexIn, indexOut);
             return qFactorBN;
         }
 
         private static void setQFactorParam(QFactor qFactorBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Q, 0, 0, (int)qFactorBN.Value);
+            blockGUI.SetParameter(ParameterType.QFactor, 0, 0, (int)qFactorBN.Value);
         } 	
 		
         private static SerialControlTextValue getSerialControlTextValue_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
@@ -242,7 +241,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
             // The whole SERIAL_PROTOCOL value is read as one int array and copied element by
             // element, so the saved list has the same length and order as the array.
-            int[] ids = (int[])blockGui.GetParameter(ParameterType.SERIAL_PROTOCOL).Value;
+            int[] ids = (int[])blockGui.GetParameter(ParameterType.SerialProtocolID).Value;
 
             foreach (int t in ids)
             {
@@ -270,7 +269,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
             // The rebuilt array replaces the whole parameter value at input 0, output 0 instead of
             // being set element by element.
-            blockGui.GetParameter(ParameterType.SERIAL_PROTOCOL).SetParameter(0, 0, ids);
+            blockGui.GetParameter(ParameterType.SerialProtocolID).SetParameter(0, 0, ids);
         } 		
 		
 		private static Sync getSync_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -281,14 +280,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             syncBN.Value.Value = new OnOffValue.OnOffValueEnumType();
             // Same direct cast as phase reverse: the PROC_SYNC value and the on/off enum must
             // share one numbering.
-            syncBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.PROC_SYNC, indexIn, indexOut);
+            syncBN.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Sync, indexIn, indexOut);
 
             return syncBN;
         }
 
         private static void setSyncParam(Sync syncBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.PROC_SYNC, 0, 0, (int)syncBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.Sync, 0, 0, (int)syncBN.Value.Value.Value);
         } 
 		
         /// <summary>
@@ -309,13 +308,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         private static UARTBaudrate getUARTBaudrate_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTBaudrate baudrateBN = new UARTBaudrate();
-            baudrateBN.Value = blockGUI.GetParameterValue(ParameterType.UART_BAUDRATE, indexIn, indexOut);
+            baudrateBN.Value = blockGUI.GetParameterValue(ParameterType.BaudrateUART, indexIn, indexOut);
             return baudrateBN;
         }
 
         private static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UART_BAUDRATE, 0, 0, (int)baudrateBN.Value);
+            blockGUI.SetParameter(ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         } 		
 		
         private static UARTParity getUARTParity_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -325,38 +324,38 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             parityBN.Value = new UARTParity.UARTParityEnumType();
             // The parity parameter is cast directly to the parity enum, so both must number the
             // options the same way.
-            parityBN.Value.Value = (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.UART_PARITY, indexIn, indexOut);
+            parityBN.Value.Value = (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.ParityUART, indexIn, indexOut);
 
             return parityBN;
         }
 
         private static void setUARTParityParam(UARTParity parityBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UART_PARITY, 0, 0, (int)parityBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         } 		
 		
         private static UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTStopbits stopbitsBN = new UARTStopbits();
-            stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.STOPBITS, indexIn, indexOut);
+            stopbitsBN.Value = blockGUI.GetParameterValue(ParameterType.StopbitsUART, indexIn, indexOut);
             return stopbitsBN;
         }
 
         private static void setUARTStopbitsParam(UARTStopbits stopbitsBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.STOPBITS, 0, 0, (int)stopbitsBN.Value);
+            blockGUI.SetParameter(ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         } 		
 		
         private static Wait getWait_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Wait waitBN = new Wait();
-            waitBN.Value = blockGUI.GetParameterValue(ParameterType.WAIT, indexIn, indexOut);
+            waitBN.Value = blockGUI.GetParameterValue(ParameterType.Wait, indexIn, indexOut);
             return waitBN;
         }
 
         private static void setWaitParam(Wait waitBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.WAIT, 0, 0, (int)waitBN.Value);
+            blockGUI.SetParameter(ParameterType.Wait, 0, 0, (int)waitBN.Value);
         } 		
 		
         #endregion

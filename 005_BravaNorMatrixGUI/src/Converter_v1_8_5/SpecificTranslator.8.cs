@@ -136,7 +136,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     logEntry_bn.Value.Type.Value = new v1_8_5.LogType.LogTypeEnumType();
                     logEntry_bn.Value.Date.Value = project_GUI.Log[i].Date;
                     logEntry_bn.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-                    logEntry_bn.Value.Type.Value.Value = project_GUI.Log[i].Type;
+                    logEntry_bn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
                     logEntry_bn.Value.Version = project_GUI.Log[i].GuiVersion;
                     project_bn.Value.LstLogEntry.Value.Add(logEntry_bn);
                 }
@@ -320,7 +320,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                         {
                             #region generic AGC Block + Import
 
-                            case DSPLibrary.DSPBlockType.AGC:
+                            case DSPLibrary.DSPBlockType.AutoLevel:
                                 blockAutoLevelLst.Value.Add(GetAGCBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioAGCBlock)blockGUI));
                                 // Selecting the same list again after every Add has no further
                                 // effect. It only makes sure the choice points at this kind once
@@ -394,7 +394,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Network Audio Input + Import
 
-                            case DSPLibrary.DSPBlockType.NetworkAudioInput:
+                            case DSPLibrary.DSPBlockType.CobranetAudioInput:
                                 v1_8_5.BlockNetworkAudioInput networkAudioInBN = new v1_8_5.BlockNetworkAudioInput();
                                 networkAudioInBN.Value = new v1_8_5.BlockNetworkAudioInput.BlockNetworkAudioInputSequenceType();
                                 // Network, hardware network and stereo subtractor blocks carry
@@ -408,7 +408,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Network Audio Output + Import
 
-                            case DSPLibrary.DSPBlockType.NetworkAudioOutput:
+                            case DSPLibrary.DSPBlockType.CobranetAudioOutput:
                                 v1_8_5.BlockNetworkAudioOutput networkAudioOutBN = new v1_8_5.BlockNetworkAudioOutput();
                                 networkAudioOutBN.Value = new v1_8_5.BlockNetworkAudioOutput.BlockNetworkAudioOutputSequenceType();
                                 networkAudioOutBN.Value.CommonProperties = getBlockProperties_bn(blockGUI);
@@ -420,7 +420,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Hardware Network Audio Input + Import
 
-                            case DSPLibrary.DSPBlockType.HardwareNetworkAudioInput:
+                            case DSPLibrary.DSPBlockType.CobranetHardwareInput:
                                 v1_8_5.BlockHardwareNetworkAudioInput networkHardAudioInBN = new v1_8_5.BlockHardwareNetworkAudioInput();
                                 networkHardAudioInBN.Value = new v1_8_5.BlockHardwareNetworkAudioInput.BlockHardwareNetworkAudioInputSequenceType();
                                 networkHardAudioInBN.Value.CommonProperties = getBlockProperties_bn(blockGUI);
@@ -432,7 +432,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Hardware Network Audio Output + Import
 
-                            case DSPLibrary.DSPBlockType.HardwareNetworkAudioOutput:
+                            case DSPLibrary.DSPBlockType.CobranetHardwareOutput:
                                 v1_8_5.BlockHardwareNetworkAudioOutput networkHardAudioOutBN = new v1_8_5.BlockHardwareNetworkAudioOutput();
                                 networkHardAudioOutBN.Value = new v1_8_5.BlockHardwareNetworkAudioOutput.BlockHardwareNetworkAudioOutputSequenceType();
                                 networkHardAudioOutBN.Value.CommonProperties = getBlockProperties_bn(blockGUI);
@@ -536,7 +536,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic VU Meter + Import
 
-                            case DSPLibrary.DSPBlockType.VuMeter:
+                            case DSPLibrary.DSPBlockType.VUMeter:
                                 blockVUMeterLst.Value.Add(GetVUMeterBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioVUMeterBlock)blockGUI));
                                 stackBN.Value.LstBlock.Value.selectLstBlockVUMeter(blockVUMeterLst);
                                 break;
@@ -694,7 +694,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                         {
                             #region generic Hardware Control Input
 
-                            case DSPLibrary.DSPBlockType.ControlHardwareInput:
+                            case DSPLibrary.DSPBlockType.AnalogControlHardwareInput:
                                 v1_8_5.BlockHardwareControlInput cInBN = new v1_8_5.BlockHardwareControlInput();
                                 cInBN.Value = new v1_8_5.BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 cInBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -706,7 +706,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Analog Control Input + Importing
 
-                            case DSPLibrary.DSPBlockType.ControlInput:
+                            case DSPLibrary.DSPBlockType.AnalogControlInput:
                                 ctrlInLst.Value.Add(GetAnalogControlInputBlock_bn((DSPLibrary.DSPControlBlocks.DSPControlInputBlock)block));
                                 stack_bn.Value.LstBlock.Value.selectLstBlockControlInput(ctrlInLst);
                                 break;
@@ -722,7 +722,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Ethernet Input + Import
 
-                            case DSPLibrary.DSPBlockType.EthernetIn:
+                            case DSPLibrary.DSPBlockType.EthernetInput:
                                 v1_8_5.BlockTCPInput eIn = new v1_8_5.BlockTCPInput();
                                 eIn.Value = new v1_8_5.BlockTCPInput.BlockTCPInputSequenceType();
                                 eIn.Value.CommonProperties = getBlockProperties_bn(block);
@@ -743,7 +743,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Ethernet Output + Import
 
-                            case DSPLibrary.DSPBlockType.EthernetOut:
+                            case DSPLibrary.DSPBlockType.EthernetOutput:
                                 v1_8_5.BlockTCPOutput eOut = new v1_8_5.BlockTCPOutput();
                                 eOut.Value = new v1_8_5.BlockTCPOutput.BlockTCPOutputSequenceType();
                                 eOut.Value.CommonProperties = getBlockProperties_bn(block);
@@ -820,7 +820,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic Negator + Import
 
-                            case DSPLibrary.DSPBlockType.LogicNegator:
+                            case DSPLibrary.DSPBlockType.Negator:
                                 v1_8_5.BlockLogicNegator logNeg = new v1_8_5.BlockLogicNegator();
                                 logNeg.Value = new v1_8_5.BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 logNeg.Value.CommonProperties = getBlockProperties_bn(block);
@@ -844,7 +844,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic RS232 Interface + Import
 
-                            case DSPLibrary.DSPBlockType.RS232:
+                            case DSPLibrary.DSPBlockType.RS232Interface:
                                 rs232InterfaceLst.Value.Add(GetRS232InterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPRS232InterfaceBlock)block));
                                 stack_bn.Value.LstBlock.Value.selectLstBlockRS232Interface(rs232InterfaceLst);
                                 break;
@@ -876,7 +876,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                             #endregion
                             #region generic RS485 Interface + Import
 
-                            case DSPLibrary.DSPBlockType.RS485:
+                            case DSPLibrary.DSPBlockType.RS485Interface:
                                 rs485InterfaceLst.Value.Add(GetRS485InterfaceBlock_bn((DSPLibrary.DSPControlBlocks.DSPRS485InterfaceBlock)block));
                                 stack_bn.Value.LstBlock.Value.selectLstBlockRS485Interface(rs485InterfaceLst);
                                 break;
@@ -1002,7 +1002,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     // The mono value is only a placeholder, and it is overwritten at once by the
                     // bundle's own type.
                     wirebundle_bn.Value.Type.Value.Value = v1_8_5.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wirebundle_bn.Value.Type.Value.Value = wirebundle_gui.Type;
+                    wirebundle_bn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.WireBundleType.WireBundleTypeEnumType.EnumType)wirebundle_gui.Type;
 
                     v1_8_5.Wire wire_bn = new v1_8_5.Wire();
                     wire_bn.Value = new v1_8_5.Wire.WireSequenceType();
@@ -1079,7 +1079,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     wirebundle_bn.Value.Type = new v1_8_5.WireBundleType();
                     wirebundle_bn.Value.Type.Value = new v1_8_5.WireBundleType.WireBundleTypeEnumType();
                     wirebundle_bn.Value.Type.Value.Value = v1_8_5.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
-                    wirebundle_bn.Value.Type.Value.Value = wirebundle_gui.Type;
+                    wirebundle_bn.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_8_5.WireBundleType.WireBundleTypeEnumType.EnumType)wirebundle_gui.Type;
 
                     v1_8_5.Wire wire_bn = new v1_8_5.Wire();
                     wire_bn.Value = new v1_8_5.Wire.WireSequenceType();
@@ -1122,7 +1122,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     link_bn.Value.Description = project_GUI.Configuration.Links[i].Description;
                     link_bn.Value.Level = new v1_8_5.Level();
                     // Only the Level parameter value of a link is encoded.
-                    link_bn.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.Level);
+                    link_bn.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.Level, 0, 0);
                     v1_8_5.LinkBlockID linkBlockID_bn;
                     // Each linked block is named by its block id together with its stack id,
                     // because block ids are only unique within a stack.
@@ -1351,7 +1351,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             if (project_GUI.DisplayShowLabels)
             {
                 //handle GUI Properties: DisplayShowLabels
-                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.ShowLabels, 0);
+                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
 
                 try
                 {
@@ -1375,7 +1375,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 IntPtr IntPtrBlockInfo = Marshal.AllocHGlobal(len_block_base);
                 // The length in the header is set per record, because descriptions differ in
                 // length.
-                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.BlockDescription);
+                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
 
                 foreach (block_description bd in lst_desc)
                 {
@@ -1415,7 +1415,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 IntPtr IntPtrStackInfo = Marshal.AllocHGlobal(len_stack_info);
                 // Stack size records all have the same length, so the header is built once with
                 // len_stack_info.
-                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.StackRunTimeInfo, len_stack_info);
+                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
 
                 foreach (stack_run_time_info sr in lst_stack_run_time_info)
                 {
@@ -1444,7 +1444,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 IntPtr IntPtrWirebundleInfo = Marshal.AllocHGlobal(len_wirebundle_info);
                 // Wire bundle location records also have a fixed length, so the header is built
                 // once.
-                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.WirebundleRunTimeInfo, len_wirebundle_info);
+                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
 
                 foreach (CodecTranslator.wirebundle_run_time_info wr in lst_wirebundle_run_time_info)
                 {
@@ -1472,7 +1472,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 IntPtr IntPtrPortBase = Marshal.AllocHGlobal(len_port_base);
                 // Port description records use the same layout as block descriptions: a header, a
                 // fixed port base, and then the ANSI text without a terminator.
-                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.PortDescrition);
+                gui_property_header gui_propHeader = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
 
                 foreach (port_description pd in portDescriptions)
                 {

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_8_5;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPMacroBlocks.DSPDataBlocks;
 using Project = BravaNor.MatrixGUI.BNCoder_v1_8_5.Project;
 
 namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
@@ -23,7 +22,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
                 // The sensing threshold reuses the generic threshold encoder, with the input as
                 // the first index and 0 as the second.
-                thresholdSensingBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.ThreSensing, indexIn, 0);
+                thresholdSensingBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing, indexIn, 0);
 
                 lstThresholdSensingBN.Value.Add(thresholdSensingBN);
             }
@@ -46,7 +45,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 // Sensing thresholds are stored per input with the second index fixed at 0,
                 // matching the getter, which reads index 0 for every input.
                 blockGUI.SetParameter(
-                    ParameterType.ThreSensing,
+                    ParameterType.Threshold_Sensing,
                     (int)enumBN.Current.Value.Index1.Value,
                     0,
                     (int)enumBN.Current.Value.Value.Value
@@ -70,11 +69,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
             crossoverBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
             // Input level, input mute and sync are single values stored at indexes 0,0, while the
             // other crossover settings are lists with one entry per output.
-            crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.LevelLfxCrossover, 0, 0);
-            crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.MuteLfxCrossover, 0, 0);
+            crossoverBN.Value.LevelIn = getLevel_bn(block, ParameterType.LevelIn, 0, 0);
+            crossoverBN.Value.MuteIn = getMute_bn(block, ParameterType.MuteIn, 0, 0);
             // Output mutes are written as a list for the same parameter type that the loader
             // passes to the list setter.
-            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOutLfxCrossover);
+            crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             crossoverBN.Value.Sync = getSync_bn(block, 0, 0);
             crossoverBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -111,60 +110,60 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setCrossoverFilterDesignParams(
                     enumBN.Current.Value.FilterDesignHP,
                     block,
-                    ParameterType.TypFilterHighLfxCrossover
+                    ParameterType.FilterOrderLP
                     );
 
                 setCrossoverFilterDesignParams(
                     enumBN.Current.Value.FilterDesignLP,
                     block,
-                    ParameterType.TypFilterLowLfxCrossover
+                    ParameterType.FilterOrderLP
                     );
 
                 setCrossoverFilterOrderParams(
                     enumBN.Current.Value.FilterOrderHP,
                     block,
-                    ParameterType.OrdFilterHighLfxCrossover
+                    ParameterType.FilterOrderLP
                     );
 
                 setCrossoverFilterOrderParams(
                     enumBN.Current.Value.FilterOrderLP,
                     block,
-                    ParameterType.OrdFilterLowLfxCrossover
+                    ParameterType.FilterOrderLP
                     );
 
                 setFrequencyParams(
                     enumBN.Current.Value.FrequencyHP,
                     block,
-                    ParameterType.FreqHighLfxCrossover
+                    ParameterType.FrequencyHP
                     );
 
                 setFrequencyParams(
                     enumBN.Current.Value.FrequencyLP,
                     block,
-                    ParameterType.FreqLowLfxCrossover
+                    ParameterType.FrequencyLP
                     );
 
                 setGainParams(
                     enumBN.Current.Value.GainOut,
                     block,
-                    ParameterType.GainLfxCrossover
+                    ParameterType.GainOut
                     );
 
                 setLevelParam(
                     enumBN.Current.Value.LevelIn,
                     block,
-                    ParameterType.LevelLfxCrossover
+                    ParameterType.LevelIn
                     );
 
                 setMuteParam(
                     enumBN.Current.Value.MuteIn,
                     block,
-                    ParameterType.MuteLfxCrossover
+                    ParameterType.MuteOut
                     );
                 setLstMuteParams(
                     enumBN.Current.Value.MuteOut,
                     block,
-                    ParameterType.MuteOutLfxCrossover
+                    ParameterType.MuteOut
                     );
 
                 setPhaseReverseParams(
@@ -231,7 +230,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterDesignCrossoverBN.Value.Index.Value = indexOut;
                 // The GUI's integer parameter is cast straight to the encoded enum, so the GUI's
                 // filter-design numbering must match the enum's order.
-                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TypFilterHighLfxCrossover, indexOut, 0);
+                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, indexOut, 0);
 
                 lstFilterDesignCrossoverBN.Value.Add(filterDesignCrossoverBN);
             }
@@ -254,7 +253,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterDesignCrossoverBN.Value.Value.Value = new BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType();
 
                 filterDesignCrossoverBN.Value.Index.Value = indexOut;
-                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.TypFilterLowLfxCrossover, indexOut, 0);
+                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, indexOut, 0);
 
                 lstFilterDesignCrossoverBN.Value.Add(filterDesignCrossoverBN);
             }
@@ -297,7 +296,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterOrderCrossoverBN.Value.Value = new BNCoder_v1_8_5.FilterOrder();
                 // The filter order is stored per output at sub-index 0; the loader applies it back
                 // at the same place.
-                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.OrdFilterHighLfxCrossover, indexOut, 0);
+                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, indexOut, 0);
 
                 lstFilterOrderCrossoverBN.Value.Add(filterOrderCrossoverBN);
             }
@@ -318,7 +317,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterOrderCrossoverBN.Value.Index.Value = indexOut;
 
                 filterOrderCrossoverBN.Value.Value = new BNCoder_v1_8_5.FilterOrder();
-                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.OrdFilterLowLfxCrossover, indexOut, 0);
+                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, indexOut, 0);
 
                 lstFilterOrderCrossoverBN.Value.Add(filterOrderCrossoverBN);
             }
@@ -360,7 +359,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 freqBN.Value.Value = new BNCoder_v1_8_5.Frequency();
                 // High-pass frequency for each output, read at sub-index 0 so it lines up with the
                 // loader's SetParameter call.
-                freqBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FreqHighLfxCrossover, indexOut, 0);
+                freqBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHP, indexOut, 0);
 
                 lstInputFrequencyBN.Value.Add(freqBN);
             }
@@ -380,7 +379,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 freqBN.Value.Index = new BNCoder_v1_8_5.Index1();
                 freqBN.Value.Index.Value = indexOut;
                 freqBN.Value.Value = new BNCoder_v1_8_5.Frequency();
-                freqBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FreqLowLfxCrossover, indexOut, 0);
+                freqBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLP, indexOut, 0);
 
                 lstInputFrequencyBN.Value.Add(freqBN);
             }
@@ -401,7 +400,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 level.Value.Index.Value = ch;
                 // Output gain goes through the shared gain encoder, with the output index as the
                 // first index.
-                level.Value.Value = getGain_bn(blockGUI, ParameterType.GainLfxCrossover, ch, 0);
+                level.Value.Value = getGain_bn(blockGUI, ParameterType.Level, ch, 0);
 
                 lstOutLevelBN.Value.Add(level);
             }
@@ -416,7 +415,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
             delayBlockBN.Value.Bypass = getBypass_bn(
                 block,
-                ParameterType.BypassRefDelay,
+                ParameterType.Delay,
                 0,
                 0
                 );
@@ -424,7 +423,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
             // Delay settings are single values on the block, all read and written at indexes 0,0.
             delayBlockBN.Value.Delay = getDelayParam_bn(
                 block,
-                ParameterType.RefDelay,
+                ParameterType.Delay,
                 0,
                 0
                 );
@@ -470,13 +469,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setBypassParam(
                     enumBN.Current.Value.Bypass,
                     block,
-                    ParameterType.BypassRefDelay
+                    ParameterType.Delay
                     );
 
                 setDelayParam(
                     enumBN.Current.Value.Delay,
                     block,
-                    ParameterType.RefDelay
+                    ParameterType.Delay
                     );
 
                 setFilterLengthParam(
@@ -495,7 +494,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
         // Converts DeviceInfo from a GUI object to a XmlSerializable BN LFX special block
         private static BNCoder_v1_8_5.FilterLength getFilterLength_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
-            return new BNCoder_v1_8_5.FilterLength { Value = blockGUI.GetParameterValue(ParameterType.FilterLengthDelay, indexIn, indexOut) };
+            return new BNCoder_v1_8_5.FilterLength { Value = blockGUI.GetParameterValue(ParameterType.FilterLength, indexIn, indexOut) };
         }
 
         // Converts DeviceInfo from a XmlSerializable BN LFX special block to a GUI object
@@ -503,7 +502,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
             // Always written to indexes 0,0 whatever indexes were used when encoding; the value is
             // truncated to int.
             blockGUI.SetParameter(
-                ParameterType.FilterLengthDelay,
+                ParameterType.FilterOrder,
                 0,
                 0,
                 (int)filterLengthBN.Value
@@ -512,14 +511,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
         // Converts DeviceInfo from a GUI object to a XmlSerializable BN LFX special block
         private static BNCoder_v1_8_5.UpsamplingFactor getUpsamplingFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
-            return new BNCoder_v1_8_5.UpsamplingFactor { Value = blockGUI.GetParameterValue(ParameterType.UpsamplingDelay, indexIn, indexOut) };
+            return new BNCoder_v1_8_5.UpsamplingFactor { Value = blockGUI.GetParameterValue(ParameterType.UpsamplingFactor, indexIn, indexOut) };
         }
 
         // Converts DeviceInfo from a XmlSerializable BN LFX special block to a GUI object
         private static void setUpsamplingFactorParam(BNCoder_v1_8_5.UpsamplingFactor upsamplingFactorBN, DSPBlock blockGUI) {
             // Same as filter length: a single value at 0,0, truncated to int.
             blockGUI.SetParameter(
-                ParameterType.UpsamplingDelay,
+                ParameterType.Delay,
                 0,
                 0,
                 (int)upsamplingFactorBN.Value
@@ -539,7 +538,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
             duckerBlockBN.Value.Bypass = getBypass_bn(
                 block,
-                ParameterType.BypassDucker,
+                ParameterType.Bypass,
                 0,
                 0
                 );
@@ -560,7 +559,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
             // the loader pairs each with the same type.
             duckerBlockBN.Value.RangeDucker = getThreshold_bn(
                 block,
-                ParameterType.DuckerRange,
+                ParameterType.Range_Ducker,
                 0,
                 0
                 );
@@ -579,7 +578,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
             duckerBlockBN.Value.ThresholdDucker = getThreshold_bn(
                 block,
-                ParameterType.DuckerThreshold,
+                ParameterType.Threshold_Ducker,
                 0,
                 0
                 );
@@ -614,7 +613,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setBypassParam(
                     enumBN.Current.Value.Bypass,
                     block,
-                    ParameterType.BypassDucker
+                    ParameterType.Bypass
                     );
 
                 setHoldTimeParam(
@@ -632,7 +631,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setThresholdParam(
                     enumBN.Current.Value.RangeDucker,
                     block,
-                    ParameterType.DuckerRange
+                    ParameterType.Range_Ducker
                     );
 
                 setReleaseParam(
@@ -648,7 +647,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setThresholdParam(
                     enumBN.Current.Value.ThresholdDucker,
                     block,
-                    ParameterType.DuckerThreshold
+                    ParameterType.Threshold_Ducker
                     );
 
                 // Added to the stack last, once every parameter is set.

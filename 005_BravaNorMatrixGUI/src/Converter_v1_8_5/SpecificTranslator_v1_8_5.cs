@@ -23,13 +23,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             // All single-valued AGC parameters are read at input 0, output 0, matching the 0, 0
             // indexes used when they are set back on load.
             autoLevelBN.Value.Attack = getAttack_bn(block, 0, 0);
-            autoLevelBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.BYPASS_AGC, 0, 0);
+            autoLevelBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
             autoLevelBN.Value.LookAhead = getLookAhead_bn(block, 0, 0);
-            autoLevelBN.Value.Ratio = getRatio_bn(block, DSPLibrary.ParameterType.RATIO_AGC, 0, 0);
+            autoLevelBN.Value.Ratio = getRatio_bn(block, DSPLibrary.ParameterType.Ratio, 0, 0);
             autoLevelBN.Value.Release = getRelease_bn(block, 0, 0);
             autoLevelBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            autoLevelBN.Value.ThresholdAGC = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_AGC, 0, 0);
-            autoLevelBN.Value.ThresholdAGCTarget = getThreshold_bn(block, DSPLibrary.ParameterType.THRESHOLD_AGC_TARG, 0, 0);
+            autoLevelBN.Value.ThresholdAGC = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_AGC, 0, 0);
+            autoLevelBN.Value.ThresholdAGCTarget = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_AGC_Target, 0, 0);
 
 
             autoLevelBN.Value.CommonProperties = getBlockProperties_bn(block);
@@ -59,15 +59,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 SetCommonBlockProperties(autoLevelGUI, autoLevelEnum.Current.Value.CommonProperties);
 
                 setAttackParam(autoLevelEnum.Current.Value.Attack, autoLevelGUI);
-                setBypassParam(autoLevelEnum.Current.Value.Bypass, autoLevelGUI, DSPLibrary.ParameterType.BYPASS_AGC);
+                setBypassParam(autoLevelEnum.Current.Value.Bypass, autoLevelGUI, DSPLibrary.ParameterType.Bypass);
                 setLookAheadParam(autoLevelEnum.Current.Value.LookAhead, autoLevelGUI);
-                setRatioParam(autoLevelEnum.Current.Value.Ratio, autoLevelGUI, DSPLibrary.ParameterType.RATIO_AGC);
+                setRatioParam(autoLevelEnum.Current.Value.Ratio, autoLevelGUI, DSPLibrary.ParameterType.Ratio);
                 setReleaseParam(autoLevelEnum.Current.Value.Release, autoLevelGUI);
                 setRMSWindowParam(autoLevelEnum.Current.Value.RmsWindow, autoLevelGUI);
-                setThresholdParam(autoLevelEnum.Current.Value.ThresholdAGC, autoLevelGUI, DSPLibrary.ParameterType.THRESHOLD_AGC);
+                setThresholdParam(autoLevelEnum.Current.Value.ThresholdAGC, autoLevelGUI, DSPLibrary.ParameterType.Threshold_AGC);
                 // The same threshold setter is used for both thresholds, told apart only by
                 // parameter type.
-                setThresholdParam(autoLevelEnum.Current.Value.ThresholdAGCTarget, autoLevelGUI, DSPLibrary.ParameterType.THRESHOLD_AGC_TARG);
+                setThresholdParam(autoLevelEnum.Current.Value.ThresholdAGCTarget, autoLevelGUI, DSPLibrary.ParameterType.Threshold_AGC_Target);
 
                 // The block is added to the stack only after all its parameters are set.
                 audioStack.DSPBlocks.Add(autoLevelGUI);
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.GainMic
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.GAIN_MIC, indexIn, indexOut),
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.GainMic, indexIn, indexOut),
             };
         }
 
@@ -174,7 +174,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // The serialized value is narrowed to int before it is set; values outside int range
             // would not survive the cast.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.GAIN_MIC, 0, 0, (int)gainMicBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.GainMic, 0, 0, (int)gainMicBN.Value);
         }
         #endregion
         #region MicLine
@@ -185,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             micLineBN.Value = new BNCoder_v1_8_5.MicLine.MicLineEnumType();
             // The stored number is cast straight to the enum, so values in the editor and the file
             // enum must match one to one.
-            micLineBN.Value.Value = (BNCoder_v1_8_5.MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.MIC_LINE, indexIn, indexOut);
+            micLineBN.Value.Value = (BNCoder_v1_8_5.MicLine.MicLineEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.MicLine, indexIn, indexOut);
 
             return micLineBN;
         }
@@ -194,7 +194,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             // The enum is written back as its underlying integer, the reverse of the cast in
             // getMicLine_bn.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.MIC_LINE, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
         #endregion
         #region PhantomPower
@@ -206,14 +206,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             phantomPowerBN.Value.Value = new BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType();
             // Phantom power is stored under the POWER_SUPPLY parameter and wrapped in an on/off
             // enum; the cast assumes the editor's values line up with that enum.
-            phantomPowerBN.Value.Value.Value = (BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.POWER_SUPPLY, indexIn, indexOut);
+            phantomPowerBN.Value.Value.Value = (BNCoder_v1_8_5.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.PhantomPower, indexIn, indexOut);
 
             return phantomPowerBN;
         }
 
         private static void setPhantomPowerParam(BNCoder_v1_8_5.PhantomPower phantomPowerBN, DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.POWER_SUPPLY, 0, 0, (int)phantomPowerBN.Value.Value.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.PhantomPower, 0, 0, (int)phantomPowerBN.Value.Value.Value);
         }
         #endregion
         #region AudioOutput
@@ -226,7 +226,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             audioOutputBN.Value = new BNCoder_v1_8_5.BlockAudioOutput.BlockAudioOutputSequenceType();
 
             audioOutputBN.Value.GainLine = getGainLine_bn(block, 0, 0);
-            audioOutputBN.Value.Mute = getMute_bn(block, DSPLibrary.ParameterType.MUTE, 0, 0);
+            audioOutputBN.Value.Mute = getMute_bn(block, DSPLibrary.ParameterType.Mute, 0, 0);
             audioOutputBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return audioOutputBN;
@@ -245,7 +245,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 SetCommonBlockProperties(audioOutputGUI, enumerator.Current.Value.CommonProperties);
 
                 setGainLineParam(enumerator.Current.Value.GainLine, audioOutputGUI);
-                setMuteParam(enumerator.Current.Value.Mute, audioOutputGUI, DSPLibrary.ParameterType.MUTE);
+                setMuteParam(enumerator.Current.Value.Mute, audioOutputGUI, DSPLibrary.ParameterType.Mute);
 
                 audioStack.DSPBlocks.Add(audioOutputGUI);
             }
@@ -360,13 +360,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.DecisionSecurity
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.DECISION_SECURITY, indexIn, indexOut),
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Decision_Security, indexIn, indexOut),
             };
         }
 
         private static void setDecisionSecurityParam(BNCoder_v1_8_5.DecisionSecurity decisionSecurityBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.DECISION_SECURITY, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
         #endregion
         #region InputEnabled
@@ -388,7 +388,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 inputEnabledBN.Value.Index1.Value = i;
 
                 inputEnabledBN.Value.Value = new BNCoder_v1_8_5.InputEnabled();
-                inputEnabledBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.INPUT_ENABLED, i, 0);
+                inputEnabledBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.InputEnabled, i, 0);
 
                 lstInputEnabledBN.Value.Add(inputEnabledBN);
             }
@@ -407,7 +407,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 // Each entry carries its own input index, so entries are applied by that index
                 // rather than by list position; an index beyond the ports created above depends on
                 // how SetParameter handles it.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.INPUT_ENABLED, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.InputEnabled, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
         #endregion
@@ -416,13 +416,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.LastMic
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.LAST_MIC, indexIn, indexOut),
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.LastMic, indexIn, indexOut),
             };
         }
 
         private static void setLastMicParam(BNCoder_v1_8_5.LastMic lastMicBN, DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.LAST_MIC, 0, 0, (int)lastMicBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
         }
         #endregion
         #region LevelDecay
@@ -430,13 +430,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.LevelDecay
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.LEVEL_DECAY, indexIn, indexOut),
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Level_Decay, indexIn, indexOut),
             };
         }
 
         private static void setLevelDecayParam(BNCoder_v1_8_5.LevelDecay levelDecayBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.LEVEL_DECAY, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
         #endregion
         #region MaxOffset
@@ -444,13 +444,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.MaxOffset
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.MAX_OFFSET, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Max_Offset, indexIn, indexOut)
             };
         }
 
         private static void setMaxOffsetParam(BNCoder_v1_8_5.MaxOffset maxOffsetBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.MAX_OFFSET, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
 
         #endregion
@@ -459,13 +459,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
         {
             return new BNCoder_v1_8_5.MaxNoM
             {
-                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.MAX_NOM, indexIn, indexOut)
+                Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.MaxNoM, indexIn, indexOut)
             };
         }
 
         private static void setMaxNoMParam(BNCoder_v1_8_5.MaxNoM maxNoBN, DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
         {
-            blockGUI.SetParameter(DSPLibrary.ParameterType.MAX_NOM, 0, 0, (int)maxNoBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.MaxNoM, 0, 0, (int)maxNoBN.Value);
         }
         #endregion
         #region Priority
@@ -487,7 +487,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 priorityBN.Value.Index1.Value = i;
 
                 priorityBN.Value.Value = new BNCoder_v1_8_5.Priority();
-                priorityBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.PRIORITY, i, 0);
+                priorityBN.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Priority, i, 0);
 
                 lstPriorityBN.Value.Add(priorityBN);
             }
@@ -505,7 +505,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
                 // Priority entries are applied by their stored Index1, the same as InputEnabled,
                 // so list order in the file does not matter.
-                blockGUI.SetParameter(DSPLibrary.ParameterType.PRIORITY, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
+                blockGUI.SetParameter(DSPLibrary.ParameterType.Priority, (int)enumerator.Current.Value.Index1.Value, 0, (int)enumerator.Current.Value.Value.Value);
             }
         }
         #endregion

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using BravaNor.MatrixGUI.UIElements;
-using BravaNor.MatrixGUI.DSPBlockPlugin;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {

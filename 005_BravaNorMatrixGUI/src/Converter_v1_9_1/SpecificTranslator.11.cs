@@ -9,7 +9,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
     /// Holds the mapping between GUI parameter kinds and the parameter names generated for the
     /// 1.9.1 ASN.1 exchange format. The class only adds this static method to CodecTranslator.
     /// </summary>
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// This method takes a gui parameter name and returns the corresponding parameter name
@@ -23,280 +23,278 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // numBandEQ, filterType and thresholdAGcTarget cases. filterTypeSingleFilter and
             // filterTypeEQ stay separate names in the target format, unlike the filterType pair.
             switch(parameterTypeGUI) {
-						case ParameterType.txBundleNumber:
+						case ParameterType.CobranetTxBundleNumber:
 								return ParameterNameEnumType.EnumType.txBundleNumber;
-						case ParameterType.rxBundleNumber:
+						case ParameterType.CobranetRxBundleNumber:
 								return ParameterNameEnumType.EnumType.rxBundleNumber;
-						case ParameterType.rxDelay:
+						case ParameterType.CobranetRxDelay:
 								return ParameterNameEnumType.EnumType.rxDelay;
-						case ParameterType.rxStatus:
+						case ParameterType.CobranetRxStatus:
 								return ParameterNameEnumType.EnumType.rxStatus;
-						case ParameterType.rxDropouts:
+						case ParameterType.CobranetRxDropouts:
 								return ParameterNameEnumType.EnumType.rxDropouts;
-						case ParameterType.txDropouts:
+						case ParameterType.CobranetTxDropouts:
 								return ParameterNameEnumType.EnumType.txDropouts;
-						case ParameterType.rxSubFormat:
+						case ParameterType.CobranetRxSubFormat:
 								return ParameterNameEnumType.EnumType.rxSubFormat;
-						case ParameterType.txSubFormat:
+						case ParameterType.CobranetTxSubFormat:
 								return ParameterNameEnumType.EnumType.txSubFormat;
-						case ParameterType.rxSubMap:
+						case ParameterType.CobranetRxSubMap:
 								return ParameterNameEnumType.EnumType.rxSubMap;
-						case ParameterType.txSubMap:
+						case ParameterType.CobranetTxSubMap:
 								return ParameterNameEnumType.EnumType.txSubMap;
-						case ParameterType.txUnicastMode:
+						case ParameterType.CobranetTxUnicastMode:
 								return ParameterNameEnumType.EnumType.txUnicastMode;
-						case ParameterType.txMaxUnicast:
+						case ParameterType.CobranetTxMaxUnicast:
 								return ParameterNameEnumType.EnumType.txMaxUnicast;
-						case ParameterType.enable:
+						case ParameterType.Enable:
 								return ParameterNameEnumType.EnumType.enable;
-						case ParameterType.dmxValue:
+						case ParameterType.DmxValue:
 								return ParameterNameEnumType.EnumType.dmxValue;
-						case ParameterType.decisionSecurity:
+						case ParameterType.Decision_Security:
 								return ParameterNameEnumType.EnumType.decisionSecurity;
-						case ParameterType.energyDR:
+						case ParameterType.EnergyDR:
 								return ParameterNameEnumType.EnumType.energyDR;
-						case ParameterType.flipflopState:
+						case ParameterType.FlipflopState:
 								return ParameterNameEnumType.EnumType.flipflopState;
-						case ParameterType.logicDelay:
+						case ParameterType.DelayTime:
 								return ParameterNameEnumType.EnumType.logicDelay;
 						// The single-filter type and design are kept apart from the EQ
 						// filterTypeEQ and from the LP/HP variants below. Merging any of them
 						// would make their exported values collide.
-						case ParameterType.filterTypeSingleFilter:
+						case ParameterType.FilterType_SingleFilter:
 								return ParameterNameEnumType.EnumType.filterTypeSingleFilter;
-						case ParameterType.filterOrder:
+						case ParameterType.FilterOrder:
 								return ParameterNameEnumType.EnumType.filterOrder;
-						case ParameterType.filterDesignSingleFilter:
+						case ParameterType.FilterDesign_SingleFilter:
 								return ParameterNameEnumType.EnumType.filterDesignSingleFilter;
 						// The LP and HP order, design and frequency each have their own target
 						// name, separate from the plain filterOrder and frequency. A crossover
 						// therefore exports both edges without overwriting one with the other.
-						case ParameterType.filterOrderLP:
+						case ParameterType.FilterOrderLP:
 								return ParameterNameEnumType.EnumType.filterOrderLP;
-						case ParameterType.filterOrderHP:
+						case ParameterType.FilterOrderHP:
 								return ParameterNameEnumType.EnumType.filterOrderHP;
-						case ParameterType.filterDesignLP:
+						case ParameterType.FilterDesign_CrossOverLP:
 								return ParameterNameEnumType.EnumType.filterDesignLP;
-						case ParameterType.filterDesignHP:
+						case ParameterType.FilterDesign_CrossOverHP:
 								return ParameterNameEnumType.EnumType.filterDesignHP;
-						case ParameterType.frequency:
+						case ParameterType.Frequency:
 								return ParameterNameEnumType.EnumType.frequency;
-						case ParameterType.frequencyHP:
+						case ParameterType.FrequencyHP:
 								return ParameterNameEnumType.EnumType.frequencyHP;
-						case ParameterType.frequencyLP:
+						case ParameterType.FrequencyLP:
 								return ParameterNameEnumType.EnumType.frequencyLP;
-						case ParameterType.qFactor:
+						case ParameterType.QFactor:
 								return ParameterNameEnumType.EnumType.qFactor;
-						case ParameterType.thresholdSensing:
+						case ParameterType.Threshold_Sensing:
 								return ParameterNameEnumType.EnumType.thresholdSensing;
-						case ParameterType.levelAbsolute:
+						case ParameterType.LevelAbsolute:
 								return ParameterNameEnumType.EnumType.levelAbsolute;
-						case ParameterType.lstSerialControlTextValue:
+						case ParameterType.StringLst:
 								return ParameterNameEnumType.EnumType.lstSerialControlTextValue;
-						case ParameterType.voltageMin:
+						case ParameterType.VoltageMin:
 								return ParameterNameEnumType.EnumType.voltageMin;
-						case ParameterType.voltageMax:
+						case ParameterType.VoltageMax:
 								return ParameterNameEnumType.EnumType.voltageMax;
-						case ParameterType.levelMin:
+						case ParameterType.LevelMin:
 								return ParameterNameEnumType.EnumType.levelMin;
-						case ParameterType.levelMax:
+						case ParameterType.LevelMax:
 								return ParameterNameEnumType.EnumType.levelMax;
-						case ParameterType.thresholdUpper:
+						case ParameterType.ThresholdUpper:
 								return ParameterNameEnumType.EnumType.thresholdUpper;
-						case ParameterType.thresholdLower:
+						case ParameterType.ThresholdLower:
 								return ParameterNameEnumType.EnumType.thresholdLower;
-						case ParameterType.stringForTrue:
+						case ParameterType.StringForTrue:
 								return ParameterNameEnumType.EnumType.stringForTrue;
-						case ParameterType.stringForFalse:
+						case ParameterType.StringForFalse:
 								return ParameterNameEnumType.EnumType.stringForFalse;
-						case ParameterType.presetId:
+						case ParameterType.PresetId:
 								return ParameterNameEnumType.EnumType.presetId;
-						case ParameterType.priority:
+						case ParameterType.Priority:
 								return ParameterNameEnumType.EnumType.priority;
-						case ParameterType.thresholdCompressor:
+						case ParameterType.Threshold_Compressor:
 								return ParameterNameEnumType.EnumType.thresholdCompressor;
-						case ParameterType.thresholdExpander:
+						case ParameterType.Threshold_Expander:
 								return ParameterNameEnumType.EnumType.thresholdExpander;
-						case ParameterType.thresholdLimiter:
+						case ParameterType.Threshold_Limiter:
 								return ParameterNameEnumType.EnumType.thresholdLimiter;
-						case ParameterType.thresholdNoiseGate:
+						case ParameterType.Threshold_NoiseGate:
 								return ParameterNameEnumType.EnumType.thresholdNoiseGate;
-						case ParameterType.thresholdDucker:
+						case ParameterType.Threshold_Ducker:
 								return ParameterNameEnumType.EnumType.thresholdDucker;
-						case ParameterType.rangeDucker:
+						case ParameterType.Range_Ducker:
 								return ParameterNameEnumType.EnumType.rangeDucker;
 						// The GUI member is spelled thresholdAGcTarget, with a lowercase c, while
 						// the ASN.1 member is thresholdAGCTarget. Matching the two enums by name
 						// string would miss this pair, so it has to stay an explicit case.
-						case ParameterType.thresholdAGcTarget:
+						case ParameterType.Threshold_AGC_Target:
 								return ParameterNameEnumType.EnumType.thresholdAGCTarget;
-						case ParameterType.thresholdAGC:
+						case ParameterType.Threshold_AGC:
 								return ParameterNameEnumType.EnumType.thresholdAGC;
-						case ParameterType.dynamicsLink:
+						case ParameterType.DynamicsLink:
 								return ParameterNameEnumType.EnumType.dynamicsLink;
-						case ParameterType.dynamicsGain:
+						case ParameterType.DynamicsGain:
 								return ParameterNameEnumType.EnumType.dynamicsGain;
-						case ParameterType.logicFunctionType:
+						case ParameterType.LogicFunctionType:
 								return ParameterNameEnumType.EnumType.logicFunctionType;
-						case ParameterType.gainOut:
+						case ParameterType.GainOut:
 								return ParameterNameEnumType.EnumType.gainOut;
-						case ParameterType.muteForChange:
+						case ParameterType.MuteForChange:
 								return ParameterNameEnumType.EnumType.muteForChange;
-						case ParameterType.rmsWindow:
+						case ParameterType.RMS_Window:
 								return ParameterNameEnumType.EnumType.rmsWindow;
-						case ParameterType.matrixType:
+						case ParameterType.MatrixType:
 								return ParameterNameEnumType.EnumType.matrixType;
-						case ParameterType.mxDelay:
+						case ParameterType.NodeDelay:
 								return ParameterNameEnumType.EnumType.mxDelay;
-						case ParameterType.mxLevel:
+						case ParameterType.NodeLevel:
 								return ParameterNameEnumType.EnumType.mxLevel;
-						case ParameterType.mxSwitch:
+						case ParameterType.NodeSwitch:
 								return ParameterNameEnumType.EnumType.mxSwitch;
-						case ParameterType.level:
+						case ParameterType.Level:
 								return ParameterNameEnumType.EnumType.level;
-						case ParameterType.levelIn:
+						case ParameterType.LevelIn:
 								return ParameterNameEnumType.EnumType.levelIn;
-						case ParameterType.levelOut:
+						case ParameterType.LevelOut:
 								return ParameterNameEnumType.EnumType.levelOut;
-						case ParameterType.muteIn:
+						case ParameterType.MuteIn:
 								return ParameterNameEnumType.EnumType.muteIn;
-						case ParameterType.muteOut:
+						case ParameterType.MuteOut:
 								return ParameterNameEnumType.EnumType.muteOut;
-						case ParameterType.lookAhead:
+						case ParameterType.LookAhead:
 								return ParameterNameEnumType.EnumType.lookAhead;
-						case ParameterType.maxNoM:
+						case ParameterType.MaxNoM:
 								return ParameterNameEnumType.EnumType.maxNoM;
-						case ParameterType.gain:
+						case ParameterType.Gain:
 								return ParameterNameEnumType.EnumType.gain;
-						case ParameterType.gainIO:
+						case ParameterType.Gain_IO:
 								return ParameterNameEnumType.EnumType.gainIO;
-						case ParameterType.gainMic:
+						case ParameterType.GainMic:
 								return ParameterNameEnumType.EnumType.gainMic;
-						case ParameterType.gainLine:
+						case ParameterType.GainLine:
 								return ParameterNameEnumType.EnumType.gainLine;
-						case ParameterType.micLine:
+						case ParameterType.MicLine:
 								return ParameterNameEnumType.EnumType.micLine;
-						case ParameterType.phaseReverse:
+						case ParameterType.PhaseReverse:
 								return ParameterNameEnumType.EnumType.phaseReverse;
-						case ParameterType.phantomPower:
+						case ParameterType.PhantomPower:
 								return ParameterNameEnumType.EnumType.phantomPower;
-						case ParameterType.wait:
+						case ParameterType.Wait:
 								return ParameterNameEnumType.EnumType.wait;
-						case ParameterType.fade:
+						case ParameterType.Fade:
 								return ParameterNameEnumType.EnumType.fade;
-						case ParameterType.mute:
+						case ParameterType.Mute:
 								return ParameterNameEnumType.EnumType.mute;
-						case ParameterType.invert:
+						case ParameterType.Invert:
 								return ParameterNameEnumType.EnumType.invert;
-						case ParameterType.sync:
+						case ParameterType.Sync:
 								return ParameterNameEnumType.EnumType.sync;
-						case ParameterType.numCrossoverWay:
+						case ParameterType.NumCrossoverWay:
 								return ParameterNameEnumType.EnumType.numCrossoverWay;
-						case ParameterType.numBand:
+						case ParameterType.NumBand:
 								return ParameterNameEnumType.EnumType.numBand;
 						// Both numBandEQ and numBand produce numBand, so the exported name alone
 						// cannot tell which GUI kind it came from. Any reverse mapping has to pick
 						// one of the two, and the other will not survive a round trip unchanged.
-						case ParameterType.numBandEQ:
 								return ParameterNameEnumType.EnumType.numBand;
 						// The generic filterType is written as filterTypeEQ, the same target as
 						// the filterTypeEQ case below. As with numBand, this many-to-one mapping
 						// means a reverse lookup cannot restore filterType by name alone.
-						case ParameterType.filterType:
+						case ParameterType.FilterType_EQ:
 								return ParameterNameEnumType.EnumType.filterTypeEQ;
-						case ParameterType.filterTypeEQ:
 								return ParameterNameEnumType.EnumType.filterTypeEQ;
-						case ParameterType.holdTime:
+						case ParameterType.HoldTime:
 								return ParameterNameEnumType.EnumType.holdTime;
-						case ParameterType.levelDecay:
+						case ParameterType.Level_Decay:
 								return ParameterNameEnumType.EnumType.levelDecay;
-						case ParameterType.attack:
+						case ParameterType.Attack:
 								return ParameterNameEnumType.EnumType.attack;
-						case ParameterType.release:
+						case ParameterType.Release:
 								return ParameterNameEnumType.EnumType.release;
-						case ParameterType.ratio:
+						case ParameterType.Ratio:
 								return ParameterNameEnumType.EnumType.ratio;
-						case ParameterType.delay:
+						case ParameterType.Delay:
 								return ParameterNameEnumType.EnumType.delay;
-						case ParameterType.skewER:
+						case ParameterType.SkewER:
 								return ParameterNameEnumType.EnumType.skewER;
-						case ParameterType.numER:
+						case ParameterType.NumER:
 								return ParameterNameEnumType.EnumType.numER;
-						case ParameterType.numMR:
+						case ParameterType.NumMR:
 								return ParameterNameEnumType.EnumType.numMR;
-						case ParameterType.ratioExpander:
+						case ParameterType.RatioExpander:
 								return ParameterNameEnumType.EnumType.ratioExpander;
-						case ParameterType.ratioCompressor:
+						case ParameterType.RatioCompressor:
 								return ParameterNameEnumType.EnumType.ratioCompressor;
 						// The reverb-style level and distance kinds (ER, MR, DR suffixes) are
 						// passed through one-to-one. Their numbering suffixes such as 1, 2, N, 01,
 						// 12 and XY are part of the name in both enums.
-						case ParameterType.levelER1:
+						case ParameterType.LevelER1:
 								return ParameterNameEnumType.EnumType.levelER1;
-						case ParameterType.levelERM:
+						case ParameterType.LevelERM:
 								return ParameterNameEnumType.EnumType.levelERM;
-						case ParameterType.levelMR1:
+						case ParameterType.LevelMR1:
 								return ParameterNameEnumType.EnumType.levelMR1;
-						case ParameterType.levelMR2:
+						case ParameterType.LevelMR2:
 								return ParameterNameEnumType.EnumType.levelMR2;
-						case ParameterType.levelMRN:
+						case ParameterType.LevelMRN:
 								return ParameterNameEnumType.EnumType.levelMRN;
-						case ParameterType.levelDR:
+						case ParameterType.LevelDR:
 								return ParameterNameEnumType.EnumType.levelDR;
-						case ParameterType.varMRXY:
+						case ParameterType.VarMRXY:
 								return ParameterNameEnumType.EnumType.varMRXY;
-						case ParameterType.invDenDR:
+						case ParameterType.InvDenDR:
 								return ParameterNameEnumType.EnumType.invDenDR;
-						case ParameterType.distER01:
+						case ParameterType.DistER01:
 								return ParameterNameEnumType.EnumType.distER01;
-						case ParameterType.distERXY:
+						case ParameterType.DistERXY:
 								return ParameterNameEnumType.EnumType.distERXY;
-						case ParameterType.distMR01:
+						case ParameterType.DistMR01:
 								return ParameterNameEnumType.EnumType.distMR01;
-						case ParameterType.distMR12:
+						case ParameterType.DistMR12:
 								return ParameterNameEnumType.EnumType.distMR12;
-						case ParameterType.distMRXY:
+						case ParameterType.DistMRXY:
 								return ParameterNameEnumType.EnumType.distMRXY;
-						case ParameterType.distDR1:
+						case ParameterType.DistDR1:
 								return ParameterNameEnumType.EnumType.distDR1;
-						case ParameterType.rampWidthDR:
+						case ParameterType.RampWidthDR:
 								return ParameterNameEnumType.EnumType.rampWidthDR;
-						case ParameterType.fadeWidthDR:
+						case ParameterType.FadeWidthDR:
 								return ParameterNameEnumType.EnumType.fadeWidthDR;
 						// The serial-port settings map one-to-one. The parity, stop-bit and
 						// flow-control values themselves are not checked here; only the name is
 						// translated.
-						case ParameterType.baudrate:
+						case ParameterType.BaudrateUART:
 								return ParameterNameEnumType.EnumType.baudrate;
-						case ParameterType.databits:
+						case ParameterType.DatabitsUART:
 								return ParameterNameEnumType.EnumType.databits;
-						case ParameterType.stopbits:
+						case ParameterType.StopbitsUART:
 								return ParameterNameEnumType.EnumType.stopbits;
-						case ParameterType.parity:
+						case ParameterType.ParityUART:
 								return ParameterNameEnumType.EnumType.parity;
-						case ParameterType.flowctrl:
+						case ParameterType.FlowControlRS232:
 								return ParameterNameEnumType.EnumType.flowctrl;
 						// port and dstAddress are translated as names only, and the value they
 						// carry is handled elsewhere.
-						case ParameterType.port:
+						case ParameterType.PortNet:
 								return ParameterNameEnumType.EnumType.port;
-						case ParameterType.dstAddress:
+						case ParameterType.IPAddress:
 								return ParameterNameEnumType.EnumType.dstAddress;
-						case ParameterType.lstSerialProtocolID:
+						case ParameterType.SerialProtocolID:
 								return ParameterNameEnumType.EnumType.lstSerialProtocolID;
-						case ParameterType.seed:
+						case ParameterType.Seed:
 								return ParameterNameEnumType.EnumType.seed;
-						case ParameterType.timeStretch:
+						case ParameterType.Stretch:
 								return ParameterNameEnumType.EnumType.timeStretch;
-						case ParameterType.bypass:
+						case ParameterType.Bypass:
 								return ParameterNameEnumType.EnumType.bypass;
-						case ParameterType.bypassBand:
+						case ParameterType.BypassBand:
 								return ParameterNameEnumType.EnumType.bypassBand;
-						case ParameterType.generatorType:
+						case ParameterType.GeneratorType:
 								return ParameterNameEnumType.EnumType.generatorType;
-						case ParameterType.maxOffset:
+						case ParameterType.Max_Offset:
 								return ParameterNameEnumType.EnumType.maxOffset;
-						case ParameterType.lastMic:
+						case ParameterType.LastMic:
 								return ParameterNameEnumType.EnumType.lastMic;
 						// Any GUI kind without a case lands here, including members added to
 						// ParameterType later. Export then stops with an ArgumentException rather

@@ -1,14 +1,13 @@
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
-using BravaNor.MatrixGUI.Codec_v1_9_1;
 using BravaNor.MatrixGUI.DSPLibrary;
-using BravaNor.MatrixGUI.Storage_v1_9_1;
+using Parameter = BravaNor.MatrixGUI.BNCoder_v1_9_1.Parameter;
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
     /// <summary>
     /// This is the specific implementation of the abstract CodecTranslator and contains procedures for converting device specific parameter values received via JTAG to the corresponding values in the GUI.
     /// </summary>
     /// <remarks>NOTE: This class should contain device specific functions only, since its instances will have to be replaced for other architectures/devices.</remarks>
-    public class SpecificTranslator: CodecTranslator
+    public partial class SpecificTranslator: CodecTranslator
     {
         /// <summary>
         /// Converts a GUI parameter value of the given type into the corresponding ASN.1 parameter.
@@ -39,7 +38,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectAttack(attack);
                  break;
 
-             case ParameterType.UartBaudrate:
+             case ParameterType.BaudrateUART:
                  {
                      UARTBaudrate baudrate = new UARTBaudrate();
                      baudrate.Value = (int)value;
@@ -48,7 +47,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  }
              // Biquad bypass and plain bypass both encode as the same Bypass alternative; the
              // device cannot tell them apart from this parameter alone.
-             case ParameterType.BiquadBypass:
+             case ParameterType.BypassBand:
                   Bypass biquadBypass = new Bypass();
                  biquadBypass.Value = new OnOffValue();
                  biquadBypass.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -70,8 +69,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
              // The burst variants share the plain alternative; whether a value is sent as burst is
              // not carried in this parameter.
-             case ParameterType.CobraBundleNumber:
-             case ParameterType.CobraBundleNumberBurst: 
+             case ParameterType.CobranetRxBundleNumber:
+             case ParameterType.CobranetTxBundleNumber: 
 			 {
                   CobraBundleNumber bundleNumber = new CobraBundleNumber();
 
@@ -80,8 +79,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              }
                  break;
 
-             case ParameterType.CobraSubFormat:
-             case ParameterType.CobraSubFormatBurst: 
+             case ParameterType.CobranetRxSubFormat:
+             case ParameterType.CobranetTxSubFormat: 
 			 {
                  CobraSubFormat subFormat = new CobraSubFormat();
 
@@ -91,8 +90,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              }
                  break;
 
-             case ParameterType.CobraSubMap:
-             case ParameterType.CobraSubMapBurst: 
+             case ParameterType.CobranetSubMapGui:
+             case ParameterType.CobranetRxSubMap: 
 			 { 
                  CobraSubMap subMap = new CobraSubMap();
 
@@ -101,7 +100,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              }
              break;
 
-            case ParameterType.CobraTxMaxUnicast:
+            case ParameterType.CobranetTxMaxUnicast:
 			{
                 CobraTxMaxUnicast unicast = new CobraTxMaxUnicast();
 
@@ -111,7 +110,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			}
              break;
 			 
-			 case ParameterType.CobraTxUnicastMode:
+			 case ParameterType.CobranetTxUnicastMode:
 			{
                 CobraTxUnicastMode mode = new CobraTxUnicastMode();
 
@@ -120,7 +119,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             }
              break;
 			 
-             case ParameterType.UartDatabits:
+             case ParameterType.DatabitsUART:
              {
                  UARTDatabits databits = new UARTDatabits();
                  databits.Value = (int)value;
@@ -128,7 +127,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  break;
              }
 
-             case ParameterType.DecisionSecurity:
+             case ParameterType.Decision_Security:
                  DecisionSecurity decSec = new DecisionSecurity();
 
 
@@ -139,18 +138,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // Every input, output, slot and preamp delay maps to one Delay value. Which channel
              // it applies to must come from elsewhere in the message, since only the number is set
              // here.
-             case ParameterType.DelayIn:
-             case ParameterType.DelayOut:
-             case ParameterType.DelayInMainAtt:
-             case ParameterType.DelayInBackupAtt:
-             case ParameterType.DelayInslot1:
-             case ParameterType.DelayInslot2:
-             case ParameterType.DelayInslot3:
-             case ParameterType.DelayInslot4:
+             case ParameterType.Delay:
+             case ParameterType.NodeDelay:
              //txa new param>
-             case ParameterType.DelayPreampRight:
-             case ParameterType.DelayPreampLeft:
-             case ParameterType.DelayPreampCenter:
                  Delay delay = new Delay();
                  delay.Value = (int)value;
                  lngReturnValue.Value.selectDelay(delay);
@@ -158,7 +148,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
              // The auxiliary input delay uses the separate LogicDelay alternative, not Delay, even
              // though it is also a delay.
-             case ParameterType.DelayAuxInput:
+             case ParameterType.DelayTime:
 				 {
                  LogicDelay logicDelay = new LogicDelay();
                  logicDelay.Value = (int)value;
@@ -166,14 +156,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  break;
 				}
              // The digital input channel value is sent as a DMX channel value.
-             case ParameterType.DigitalInputChannelValue:
+             case ParameterType.DmxChanValue:
                  {
                      DMXChannelValue dmxvalue = new DMXChannelValue();
                      dmxvalue.Value = (int)value;
                      lngReturnValue.Value.selectDmxValue(dmxvalue);
                      break;
                  }
-             case ParameterType.DynEQLink:
+             case ParameterType.DynamicsLink:
                  {
                      DynamicsLink dyLink = new DynamicsLink();
                      dyLink.Value = new OnOffValue();
@@ -182,7 +172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                      lngReturnValue.Value.selectDynamicsLink(dyLink);
                      break;
                  }
-             case ParameterType.DynEQGain:
+             case ParameterType.DynamicsGain:
                  {
                      DynamicsGain dynGain = new DynamicsGain();
                      dynGain.Value = (int)value;
@@ -190,7 +180,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                      break;
                  }
 
-             case ParameterType.DeviceEnabled:
+             case ParameterType.Enable:
                  Enable deviceEnabled = new Enable();
                  deviceEnabled.Value = new OnOffValue();
                  deviceEnabled.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -198,9 +188,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectEnable(deviceEnabled);
                  break;
 
-             case ParameterType.FadeDuration:
+             case ParameterType.Fade:
 		      //txa: ixed according to GUI-10088:--v--
-             case ParameterType.FadeDurationMainAtt:
 	
                  Fade fadeDuration = new Fade();
                  fadeDuration.Value = (int)value;
@@ -210,9 +199,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // Crossover filter designs for the high-pass and low-pass biquad and the general
              // filter type share one enumeration. The value must be a boxed value of that
              // enumeration or of its underlying integer type to unbox.
-             case ParameterType.BiquadFilterHP:
-             case ParameterType.BiquadFilterLP:
-             case ParameterType.FilterType:
+             case ParameterType.FilterDesign_CrossOverHP:
+             case ParameterType.FilterDesign_CrossOverLP:
+             case ParameterType.FilterDesign_CrossOver:
                  {
                      FilterDesignCrossover crossoverEQFilterDesign = new FilterDesignCrossover();
                      crossoverEQFilterDesign.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
@@ -223,7 +212,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
              // The pass filter uses a separate single-filter design enumeration, so its values are
              // not interchangeable with the crossover design values above.
-             case ParameterType.BiquadFilterPass:
+             case ParameterType.FilterDesign_SingleFilter:
                  {
                      FilterDesignSingleFilter filterDesign = new FilterDesignSingleFilter();
                      filterDesign.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
@@ -232,8 +221,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  }
                  break;
 
-             case ParameterType.XFilterOrderLP:
-             case ParameterType.XFilterOrderHP:
+             case ParameterType.FilterOrderLP:
+             case ParameterType.FilterOrderHP:
              case ParameterType.FilterOrder:
                  {
                      FilterOrder xorder = new FilterOrder();
@@ -241,7 +230,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                      lngReturnValue.Value.selectFilterOrder(xorder);
                      break;
                  }
-             case ParameterType.BiquadEQType:
+             case ParameterType.FilterType_EQ:
                  {
                      FilterTypeEQ eqType = new FilterTypeEQ();
                      eqType.Value = new FilterTypeEQ.FilterTypeEQEnumType();
@@ -249,7 +238,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                      lngReturnValue.Value.selectFilterTypeEQ(eqType);
                      break;
                  }
-             case ParameterType.BiquadFilterType:
+             case ParameterType.FilterType_SingleFilter:
                  {
                      FilterTypeSingleFilter filterType = new FilterTypeSingleFilter();
                      filterType.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
@@ -257,7 +246,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                      lngReturnValue.Value.selectFilterTypeSingleFilter(filterType);
                      break;
                  }
-             case ParameterType.LogicFlipflop:
+             case ParameterType.FlipflopState:
                  FlipflopState flipflopState = new FlipflopState();
                  flipflopState.Value = new OnOffValue();
                  flipflopState.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -265,7 +254,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectFlipflopState(flipflopState);
                  break;
 
-             case ParameterType.FlowControl:
+             case ParameterType.FlowControlRS232:
                  RS232FlowControl rs232fc = new RS232FlowControl();
                  rs232fc.Value = new RS232FlowControl.RS232FlowControlEnumType();
                  rs232fc.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)value;
@@ -275,9 +264,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // Filter cutoff and the biquad high-pass and low-pass cutoffs share the Frequency
              // alternative. The int is passed unscaled, so any unit conversion must already be
              // done by the caller.
-             case ParameterType.FilterCutoff:
-             case ParameterType.BiquadFilterHPCutoff:
-             case ParameterType.BiquadFilterLPCutoff:
+             case ParameterType.Frequency:
+             case ParameterType.FrequencyHP:
+             case ParameterType.FrequencyLP:
                  Frequency frequency = new Frequency();
                  frequency.Value = (int)value;
                  lngReturnValue.Value.selectFrequency(frequency);
@@ -285,28 +274,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
              // Filter level and device gain both encode as Gain. In contrast, the biquad filter
              // levels are encoded as Level.
-             case ParameterType.FilterLevel:
-             case ParameterType.DeviceGain:
+             case ParameterType.Gain:
+             case ParameterType.GainOut:
                  Gain gain = new Gain();
                  gain.Value = (int)value;
                  lngReturnValue.Value.selectGain(gain);
                  break;
 
-              case ParameterType.GainExtLine :
+              case ParameterType.GainLine :
                  GainLine gainExtLine = new GainLine();
                  gainExtLine.Value = new GainLine.GainLineEnumType();
                  gainExtLine.Value.Value = (GainLine.GainLineEnumType.EnumType)value;
                  lngReturnValue.Value.selectGainLine(gainExtLine);
                  break;
 
-             case ParameterType.GainExtMic :
+             case ParameterType.GainMic :
                  GainMic gainExtMic = new GainMic();
                  gainExtMic.Value = (int)value;
                  lngReturnValue.Value.selectGainMic(gainExtMic);
                  break;
 
 
-             case ParameterType.SignalGeneratorType:
+             case ParameterType.GeneratorType:
                  GeneratorType generatorType = new GeneratorType();
                  generatorType.Value = new GeneratorType.GeneratorTypeEnumType();
                  generatorType.Value.Value = (GeneratorType.GeneratorTypeEnumType.EnumType)value;
@@ -314,7 +303,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  break;
 
 
-             case ParameterType.AutoHoldTime:
+             case ParameterType.HoldTime:
 
                  HoldTime holdTime = new HoldTime();
 
@@ -322,13 +311,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectHoldTime(holdTime);
                  break;
 
-             case ParameterType.AnalogInputEnabled:
+             case ParameterType.InputEnabled:
                  InputEnabled inputEnabled = new InputEnabled();
                  inputEnabled.Value = (int)value;
                  lngReturnValue.Value.selectInputEnabled(inputEnabled);
                  break;
 
-             case ParameterType.AnalogInputInvert:
+             case ParameterType.Invert:
                  Invert invert = new Invert();
                  invert.Value = new OnOffValue();
                  invert.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -344,7 +333,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectIpAddress(ipAddress);
                  break;
 
-             case ParameterType.GainExtLastMic:
+             case ParameterType.LastMic:
                  LastMic lastMic = new LastMic();
                  lastMic.Value = (int)value;
                  lngReturnValue.Value.selectLastMic(lastMic);
@@ -353,39 +342,34 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // Switch thresholds, filter levels, open-mic level and the plain Threshold kind all
              // encode as Level. Moving a kind between this group and the Threshold group changes
              // what the device receives.
-             case ParameterType.SwitchThreshold:
-             case ParameterType.SwitchZonedThreshold:
-             case ParameterType.SwitchZonedPriorityThreshold: 
+             case ParameterType.Level:
+             case ParameterType.LevelIn:
+             case ParameterType.LevelOut: 
 
-             case ParameterType.FilterThreshold:
-             case ParameterType.GainExtThreshold:
-             case ParameterType.GainExtOpenMicLevel:
-             case ParameterType.BiquadFilterLevel:
-             case ParameterType.BiquadFilterLevelHP:
-             case ParameterType.BiquadFilterLevelLP:
+             case ParameterType.NodeLevel:
+             case ParameterType.LevelMin:
+             case ParameterType.LevelMax:
              case ParameterType.Threshold:
-             case ParameterType.GainExtThresholdMic:
-             case ParameterType.GainExtThresholdLine:
 
                  Level level = new Level();
                  level.Value = (int)value;
                  lngReturnValue.Value.selectLevel(level);
                  break;
 
-              case ParameterType.LevelDecay:
+              case ParameterType.Level_Decay:
                  LevelDecay levelDecay = new LevelDecay();
                  levelDecay.Value = (int)value;
                  lngReturnValue.Value.selectLevelDecay(levelDecay);
                  break;
 
-             case ParameterType.LogicFunction:
+             case ParameterType.LogicFunctionType:
                  LogicFunctionType logicFunctionType = new LogicFunctionType();
                  logicFunctionType.Value = new LogicFunctionType.LogicFunctionTypeEnumType();
                  logicFunctionType.Value.Value = (LogicFunctionType.LogicFunctionTypeEnumType.EnumType)value; ;
                  lngReturnValue.Value.selectLogicFunctionType(logicFunctionType);
                  break;
 
-             case ParameterType.LogicLookahead:
+             case ParameterType.LookAhead:
                  LookAhead logicLookAhead = new LookAhead();
                  logicLookAhead.Value = (int)value;
                  lngReturnValue.Value.selectLookAhaed(logicLookAhead);
@@ -394,7 +378,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // The matrix type wraps one more layer than the on/off types. The outer holder, the
              // enum wrapper and the inner enum holder must all be created before the value is set,
              // or the assignment throws.
-             case ParameterType.MatrixCross:
+             case ParameterType.MatrixType:
                  MatrixType matrixType = new MatrixType();
                  matrixType.Value = new EnumMatrixType();
                  matrixType.Value.Value = new EnumMatrixType.EnumMatrixTypeEnumType();
@@ -402,13 +386,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectMatrixType(matrixType);
                  break;
 
-             case ParameterType.NumMaxMic:
+             case ParameterType.MaxNoM:
                  MaxNoM maxNoM = new MaxNoM();
                  maxNoM.Value = (int)value;
                  lngReturnValue.Value.selectMaxNoM(maxNoM);
                  break;
 
-             case ParameterType.MaxOffset : // added offset for mics in v1.9-beta1
+             case ParameterType.Max_Offset : // added offset for mics in v1.9-beta1
                  MaxOffset maxOffset = new MaxOffset();
                  maxOffset.Value = (int)value;
                  lngReturnValue.Value.selectMaxOffset(maxOffset);
@@ -421,9 +405,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectMicLine(micLine);
                  break;
 
-             case ParameterType.ExtInputChannelMute:
-             case ParameterType.MuteReg:
-             case ParameterType.MuteRegDfltAud:
+             case ParameterType.Mute:
+             case ParameterType.MuteIn:
+             case ParameterType.MuteOut:
                  Mute mute = new Mute();
                  mute.Value = new OnOffValue();
                  mute.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -431,7 +415,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectMute(mute);
                  break;
 
-             case ParameterType.AutoMute:
+             case ParameterType.MuteForChange:
                  MuteForChange muteForChange = new MuteForChange();
                  muteForChange.Value = new OnOffValue();
                  muteForChange.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -441,7 +425,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
              // The input type kind is sent through the Switch alternative as an on/off value, so
              // only two states can be expressed.
-             case ParameterType.InputType:
+             case ParameterType.NodeSwitch:
                  Switch inpType = new Switch();
                  inpType.Value = new OnOffValue();
                  inpType.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -449,12 +433,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectSwitch(inpType);
 				 
 				break;
-             case ParameterType.SensitivityNumBand:
+             case ParameterType.NumBand:
                  NumBand numBand = new NumBand();
                  numBand.Value = (int)value;
                  lngReturnValue.Value.selectNumBand(numBand);
                 break;
-			case ParameterType.NumExternalRoutes:
+			case ParameterType.NumER:
 			 {
                 NumER numER = new NumER();
                 numER.Value = (int)value;
@@ -462,7 +446,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			}
                 break;
 
-			case ParameterType.NumMaxRoutes:
+			case ParameterType.NumMR:
 			{
                 NumMR numMR = new NumMR();
                 numMR.Value = (int)value;
@@ -470,7 +454,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			}
                 break;
 
-            case ParameterType.UartParity:
+            case ParameterType.ParityUART:
                 {
                     UARTParity parity = new UARTParity();
                     parity.Value = new UARTParity.UARTParityEnumType();
@@ -496,13 +480,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectPhaseReverse(phaseRev);
                  break;
 
-             case ParameterType.NetPort:
+             case ParameterType.PortNet:
                  NetPort netPort = new NetPort();
                  netPort.Value = (int)value;
                  lngReturnValue.Value.selectNetPort(netPort);
                  break;
 
-             case ParameterType.PresetID:
+             case ParameterType.PresetId:
                  PresetID presetID = new PresetID();
                  presetID.Value = (int)value;
                  lngReturnValue.Value.selectPresetId(presetID);
@@ -524,9 +508,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  break;
 
              // Crossover ratio and the biquad proportion kinds share the Ratio alternative.
-             case ParameterType.CrossoverRatio:
-             case ParameterType.BiquadFilterHPProp :
-             case ParameterType.BiquadFilterLPProp:
+             case ParameterType.Ratio:
+             case ParameterType.RatioCompressor :
+             case ParameterType.RatioExpander:
                  Ratio ratio = new Ratio();
                  ratio.Value = (int)value;
                  lngReturnValue.Value.selectRatio(ratio);
@@ -535,7 +519,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              // AttackThreshold uses the Threshold alternative, while the plain Threshold kind
              // further up uses the Level alternative; the two names do not map to the same
              // protocol type.
-             case ParameterType.AttackThreshold   :
+             case ParameterType.Threshold_Compressor   :
 			 {
                  Threshold threshold = new Threshold();
 			
@@ -551,42 +535,39 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                  lngReturnValue.Value.selectRelease(release);
                  break;
 
-             case ParameterType.RmsWindow:
+             case ParameterType.RMS_Window:
                  RMSWindow window = new RMSWindow();
                  window.Value = (int)value;
                  lngReturnValue.Value.selectRmsWindow(window);
                  break;
 
-             case ParameterType.SignalgenSeed:
+             case ParameterType.Seed:
                  Seed seed = new Seed();
                  seed.Value = (int)value;
                  lngReturnValue.Value.selectSeed(seed);
                  break;
 
              //GUI-1275+1276
-             case ParameterType.AnalogInputSensitivity:
 			 //---
              //GUI-1610
-             case ParameterType.SensitivityPercent:
              //---
 	
-             case ParameterType.Percent:
                  Percent percent = new Percent();
                  percent.Value = (int)value;
                  lngReturnValue.Value.selectPercent(percent);
                  break;
 
-             case ParameterType.UartStopbits:
+             case ParameterType.StopbitsUART:
                  UARTStopbits stopbits = new UARTStopbits();
                  stopbits.Value = (int)value;
                  lngReturnValue.Value.selectUartStopbits(stopbits);
                  break;
 
          //txa v1.7.xx:
-         case ParameterType.Text:
+         case ParameterType.StringForTrue:
          // Input labels are sent as serial control text, the same alternative as Text; a null
          // string is passed through as null.
-         case ParameterType.InputLabel:
+         case ParameterType.StringForFalse:
 		 {		
 			SerialControlTextValue serialTextMessage = new SerialControlTextValue();
              serialTextMessage.Value = (string)value;
@@ -594,7 +575,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 		}		
              break;
          //PMH v.7.10.55 Bulk Text Values
-         case ParameterType.TextMessageList:
+         case ParameterType.StringLst:
              // The list is always created empty and filled below, so the alternative is never left
              // with a null list.
              LstSerialControlTextValue serialTextMessageList = new LstSerialControlTextValue();
@@ -628,7 +609,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              break;
 
 
-         case ParameterType.EnabledNodes:
+         case ParameterType.SerialProtocolID:
              LstSerialProtocolID idList = new LstSerialProtocolID();
              idList.Value = new System.Collections.Generic.List<SerialProtocolID>();
              SerialProtocolID controlID = new SerialProtocolID();
@@ -649,7 +630,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              break;
          //PMH End
 
-         case ParameterType.SyncValue:
+         case ParameterType.Sync:
                  Sync instr = new Sync();
                  instr.Value = new OnOffValue();
                  instr.Value.Value = new OnOffValue.OnOffValueEnumType();
@@ -661,21 +642,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
          // All of these GUI kinds, including filter cutoff, level, Q and order variants, are
          // encoded as a Threshold value with a plain int cast. The device side must interpret them
          // by context, since the encoded alternative does not distinguish them.
-         case ParameterType.FilterUndefined     :
-         case ParameterType.FilterDesignLP      :
-         case ParameterType.FilterDesignHP      :
-	     case ParameterType.ThresholdOrSwitchThreshold:
-		 case ParameterType.LowpassFilterCutoff:
-         case ParameterType.HighpassFilterCutoff:
-         case ParameterType.LowpassFilterLevel:
+         case ParameterType.Threshold_Expander     :
+         case ParameterType.Threshold_Limiter      :
+         case ParameterType.Threshold_NoiseGate      :
+	     case ParameterType.Threshold_Ducker:
+		 case ParameterType.Threshold_AGC:
+         case ParameterType.ThresholdLower:
+         case ParameterType.ThresholdUpper:
 
-         case ParameterType.HighpassFilterLevel:
-         case ParameterType.LowpassFilterQ: 
-         case ParameterType.HighpassFilterQ:
-		 case ParameterType.LowpassFilterOrder: 
-		 case ParameterType.HighpassFilterOrder:
-         case ParameterType.SwitchZonedHysteresisThreshold:
-         case ParameterType.SwitchZonedPriorityHysteresisThreshold:
+         case ParameterType.Range_Ducker:
+         case ParameterType.Threshold_AGC_Target: 
 		 {
 
                  Threshold threshold = new Threshold();
@@ -687,8 +663,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
              break;
 		 }
 
-             case ParameterType.InputVoltage:
-             case ParameterType.OutputVoltage:
+             case ParameterType.VoltageMin:
+             case ParameterType.VoltageMax:
                  Voltage voltage = new Voltage();
                  voltage.Value = (int)value;
                  lngReturnValue.Value.selectVoltage(voltage);

@@ -1,10 +1,9 @@
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
-using BravaNor.MatrixGUI.ConverterBase_v1_9_1;
 using BravaNor.MatrixGUI.DSPLibrary;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         private static long zoomFactorFromFloatToInt(float floatZoom)
         {
@@ -19,9 +18,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             switch (permissionTypeGUI)
             {
-                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.everybody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
-                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.nobody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
-                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.guiOnly: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.Everybody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.everybody;
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.Nobody: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
+                case BravaNor.MatrixGUI.DSPLibrary.PermissionType.GUIOnly: return BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
                 // Any GUI value without a case here is sent as nobody rather than failing the
                 // conversion.
                 default:

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
+using SetParameter = BravaNor.MatrixGUI.BNCoder_v1_9_1.SetParameter;
 
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1 
@@ -81,15 +82,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     }
                     // The entry starts as info. The checks below change only the type; unknown
                     // type values stay info.
-                    DSPLibrary.LogEntry logEntry = new DSPLibrary.LogEntry(time, DSPLibrary.LogEntry.LogEntryType.info,
+                    DSPLibrary.LogEntry logEntry = new DSPLibrary.LogEntry(time, DSPLibrary.LogEntry.LogEntryType.Creation,
                           logEntryEnu.Current.Value.Description.Value, version);
                     if (logEntryEnu.Current.Value.Type.Value.Value == LogType.LogTypeEnumType.EnumType.change)
                     {
-                        logEntry.Type = DSPLibrary.LogEntry.LogEntryType.change;
+                        logEntry.Type = DSPLibrary.LogEntry.LogEntryType.Change;
                     }
-                    else if (logEntryEnu.Current.Value.Type.Value.Value == LogType.LogTypeEnumType.EnumType.info)
+                    else if (logEntryEnu.Current.Value.Type.Value.Value == LogType.LogTypeEnumType.EnumType.creation)
                     {
-                        logEntry.Type = DSPLibrary.LogEntry.LogEntryType.info;
+                        logEntry.Type = DSPLibrary.LogEntry.LogEntryType.Creation;
                     }
                     project_gui.Log.Add(logEntry);
                 }
@@ -536,7 +537,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     link.LinkId = (int)linksEnu.Current.Value.LinkID.Value;
                     link.Description = linksEnu.Current.Value.Description;
                     // The link level is stored as an integer parameter at index 0,0.
-                    link.SetParameter(DSPLibrary.ParameterType.DataInt, 0, 0, (int)linksEnu.Current.Value.Level.Value);
+                    link.SetParameter(DSPLibrary.ParameterType.Level, 0, 0, (int)linksEnu.Current.Value.Level.Value);
                     // Each link starts with a fresh, empty block id list, so a link without
                     // LstLinkBlockID still has a usable list.
                     link.DSPBlockIds = new List<DSPBlockId>();

@@ -61,7 +61,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.Attack;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.baudrate:
-                    type = DSPLibrary.ParameterType.BaudRate;
+                    type = DSPLibrary.ParameterType.BaudrateUART;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.bypass:
                     type = DSPLibrary.ParameterType.Bypass;
@@ -69,42 +69,42 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.bypassBand:
                     // The band bypass of a parametric equaliser maps to PEQBypass, not to the
                     // general Bypass above. The two must stay separate.
-                    type = DSPLibrary.ParameterType.PEQBypass;
+                    type = DSPLibrary.ParameterType.BypassBand;
                     break;
                 // The rx and tx cases from here to txUnicastMode return at once instead of
                 // assigning and breaking. The result is the same as the other cases, and the GUI
                 // member names match the wire names exactly.
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxBundleNumber:
-                    return DSPLibrary.ParameterType.rxBundleNumber;
+                    return DSPLibrary.ParameterType.CobranetRxBundleNumber;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxDelay:
-                    return DSPLibrary.ParameterType.rxDelay;
+                    return DSPLibrary.ParameterType.CobranetRxDelay;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxDropouts:
-                    return DSPLibrary.ParameterType.rxDropouts;
+                    return DSPLibrary.ParameterType.CobranetRxDropouts;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxStatus:
-                    return DSPLibrary.ParameterType.rxStatus;
+                    return DSPLibrary.ParameterType.CobranetRxStatus;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxSubFormat:
-                    return DSPLibrary.ParameterType.rxSubFormat;
+                    return DSPLibrary.ParameterType.CobranetRxSubFormat;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rxSubMap:
-                    return DSPLibrary.ParameterType.rxSubMap;
+                    return DSPLibrary.ParameterType.CobranetRxSubMap;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txBundleNumber:
-                    return DSPLibrary.ParameterType.txBundleNumber;
+                    return DSPLibrary.ParameterType.CobranetTxBundleNumber;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txDropouts:
-                    return DSPLibrary.ParameterType.txDropouts;
+                    return DSPLibrary.ParameterType.CobranetTxDropouts;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txMaxUnicast:
-                    return DSPLibrary.ParameterType.txMaxUnicast;
+                    return DSPLibrary.ParameterType.CobranetTxMaxUnicast;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txSubFormat:
-                    return DSPLibrary.ParameterType.txSubFormat;
+                    return DSPLibrary.ParameterType.CobranetTxSubFormat;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txSubMap:
-                    return DSPLibrary.ParameterType.txSubMap;
+                    return DSPLibrary.ParameterType.CobranetTxSubMap;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.txUnicastMode:
-                    return DSPLibrary.ParameterType.txUnicastMode;
+                    return DSPLibrary.ParameterType.CobranetTxUnicastMode;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.databits:
-                    type = DSPLibrary.ParameterType.DataBits;
+                    type = DSPLibrary.ParameterType.DatabitsUART;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.decisionSecurity:
                     // This uses the DSP alias for DSPLibrary.ParameterType, so it names the same
                     // enum as the other cases.
-                    type = DSP.DecisionSecurity;
+                    type = DSP.Decision_Security;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.delay:
                     type = DSPLibrary.ParameterType.Delay;
@@ -137,7 +137,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.DistMRXY;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.dstAddress:
-                    type = DSPLibrary.ParameterType.DstAddress;
+                    type = DSPLibrary.ParameterType.IPAddress;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.dynamicsLink:
                     type = DSPLibrary.ParameterType.DynamicsLink;
@@ -154,13 +154,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterDesignSingleFilter:
                     // The single-filter design name maps to the plain FilterDesign. The HP and LP
                     // variants below map to their own suffixed members.
-                    type = DSPLibrary.ParameterType.FilterDesign;
+                    type = DSPLibrary.ParameterType.FilterDesign_SingleFilter;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterDesignHP:
-                    type = DSPLibrary.ParameterType.FilterDesignHP;
+                    type = DSPLibrary.ParameterType.FilterDesign_CrossOverHP;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterDesignLP:
-                    type = DSPLibrary.ParameterType.FilterDesignLP;
+                    type = DSPLibrary.ParameterType.FilterDesign_CrossOverLP;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterOrder:
                     type = DSPLibrary.ParameterType.FilterOrder;
@@ -174,16 +174,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ:
                     // The equaliser filter type maps to the unsuffixed FilterType. The
                     // single-filter type maps to FilterTypeSingle, so the two must not be swapped.
-                    type = DSPLibrary.ParameterType.FilterType;
+                    type = DSPLibrary.ParameterType.FilterType_EQ;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.filterTypeSingleFilter:
-                    type = DSPLibrary.ParameterType.FilterTypeSingle;
+                    type = DSPLibrary.ParameterType.FilterType_SingleFilter;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.flipflopState:
-                    type = DSPLibrary.ParameterType.FlipFlopState;
+                    type = DSPLibrary.ParameterType.FlipflopState;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.flowctrl:
-                    type = DSPLibrary.ParameterType.FlowControl;
+                    type = DSPLibrary.ParameterType.FlowControlRS232;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.frequency:
                     type = DSPLibrary.ParameterType.Frequency;
@@ -200,7 +200,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.dynamicsGain:
                     // Dynamics gain maps to the make-up gain member, not to Gain. Plain gain is
                     // handled just above.
-                    type = DSPLibrary.ParameterType.GainMakeUp;
+                    type = DSPLibrary.ParameterType.DynamicsGain;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.gainOut:
                     type = DSPLibrary.ParameterType.GainOut;
@@ -224,7 +224,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.LevelAbsolute;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelDecay:
-                    type = DSPLibrary.ParameterType.LevelDecay;
+                    type = DSPLibrary.ParameterType.Level_Decay;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.level:
                     type = DSPLibrary.ParameterType.Level;
@@ -244,59 +244,56 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelDR:
                     // The reverb level names levelDR through levelMRN all map to NextLevel
                     // members, not to Level. These differ from the plain level cases above.
-                    type = DSPLibrary.ParameterType.NextLevelDR;
+                    type = DSPLibrary.ParameterType.LevelDR;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelER1:
-                    type = DSPLibrary.ParameterType.NextLevelER1;
+                    type = DSPLibrary.ParameterType.LevelER1;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelERM:
-                    type = DSPLibrary.ParameterType.NextLevelERM;
+                    type = DSPLibrary.ParameterType.LevelERM;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelMR1:
-                    type = DSPLibrary.ParameterType.NextLevelMR1;
+                    type = DSPLibrary.ParameterType.LevelMR1;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelMR2:
-                    type = DSPLibrary.ParameterType.NextLevelMR2;
+                    type = DSPLibrary.ParameterType.LevelMR2;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.levelMRN:
-                    type = DSPLibrary.ParameterType.NextLevelMRN;
+                    type = DSPLibrary.ParameterType.LevelMRN;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.lstSerialProtocolID:
                     // The serial protocol list id maps to ProtocolID.
-                    type = DSPLibrary.ParameterType.ProtocolID;
+                    type = DSPLibrary.ParameterType.SerialProtocolID;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.logicDelay:
-                    type = DSPLibrary.ParameterType.LogicDelay;
+                    type = DSPLibrary.ParameterType.DelayTime;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.gainIO:
                     // The gain names gainIO, gainLine and gainMic map to members with the word
                     // order reversed: IOGain, LineGain and MicGain.
-                    type = DSPLibrary.ParameterType.IOGain;
+                    type = DSPLibrary.ParameterType.Gain_IO;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.gainLine:
-                    type = DSPLibrary.ParameterType.LineGain;
+                    type = DSPLibrary.ParameterType.GainLine;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.gainMic:
-                    type = DSPLibrary.ParameterType.MicGain;
+                    type = DSPLibrary.ParameterType.GainMic;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.logicFunctionType:
-                    type = DSPLibrary.ParameterType.LogicFunction;
+                    type = DSPLibrary.ParameterType.LogicFunctionType;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.lookAhead:
                     type = DSPLibrary.ParameterType.LookAhead;
-                    break;
-                case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.loopback:
-                    type = DSPLibrary.ParameterType.Loopback;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.matrixType:
                     type = DSPLibrary.ParameterType.MatrixType;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.maxOffset:
-                    type = DSPLibrary.ParameterType.MaxOffset;
+                    type = DSPLibrary.ParameterType.Max_Offset;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.maxNoM:
                     // maxNoM maps to MaxOfMixer.
-                    type = DSPLibrary.ParameterType.MaxOfMixer;
+                    type = DSPLibrary.ParameterType.MaxNoM;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.micLine:
                     type = DSPLibrary.ParameterType.MicLine;
@@ -307,19 +304,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.muteIn:
                     // Input and output mute map to MuteInput and MuteOutput. muteForChange maps to
                     // MuteToApplyChanges, which is a separate member from plain Mute.
-                    type = DSPLibrary.ParameterType.MuteInput;
+                    type = DSPLibrary.ParameterType.MuteIn;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.muteOut:
-                    type = DSPLibrary.ParameterType.MuteOutput;
+                    type = DSPLibrary.ParameterType.MuteOut;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.muteForChange:
-                    type = DSPLibrary.ParameterType.MuteToApplyChanges;
+                    type = DSPLibrary.ParameterType.MuteForChange;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.mxDelay:
-                    type = DSPLibrary.ParameterType.MXDelay;
+                    type = DSPLibrary.ParameterType.NodeDelay;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.mxLevel:
-                    type = DSPLibrary.ParameterType.MXLevel;
+                    type = DSPLibrary.ParameterType.NodeLevel;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.numBand:
                     type = DSPLibrary.ParameterType.NumBand;
@@ -331,10 +328,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.NumMR;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.mxSwitch:
-                    type = DSPLibrary.ParameterType.MXSwitch;
+                    type = DSPLibrary.ParameterType.NodeSwitch;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.parity:
-                    type = DSPLibrary.ParameterType.Parity;
+                    type = DSPLibrary.ParameterType.ParityUART;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.phantomPower:
                     type = DSPLibrary.ParameterType.PhantomPower;
@@ -343,10 +340,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.PhaseReverse;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.port:
-                    type = DSPLibrary.ParameterType.Port;
+                    type = DSPLibrary.ParameterType.PortNet;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.presetId:
-                    type = DSPLibrary.ParameterType.PresetID;
+                    type = DSPLibrary.ParameterType.PresetId;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.priority:
                     type = DSPLibrary.ParameterType.Priority;
@@ -358,7 +355,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.RampWidthDR;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rangeDucker:
-                    type = DSPLibrary.ParameterType.RangeDucker;
+                    type = DSPLibrary.ParameterType.Range_Ducker;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.ratio:
                     type = DSPLibrary.ParameterType.Ratio;
@@ -373,7 +370,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.Release;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.rmsWindow:
-                    type = DSPLibrary.ParameterType.RmsWindow;
+                    type = DSPLibrary.ParameterType.RMS_Window;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.seed:
                     type = DSPLibrary.ParameterType.Seed;
@@ -382,7 +379,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     type = DSPLibrary.ParameterType.SkewER;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.stopbits:
-                    type = DSPLibrary.ParameterType.StopBits;
+                    type = DSPLibrary.ParameterType.StopbitsUART;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.stringForFalse:
                     type = DSPLibrary.ParameterType.StringForFalse;
@@ -393,39 +390,39 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.lstSerialControlTextValue:
                     // The serial control text value maps to StringRoute, not to a member named
                     // after the wire name.
-                    type = DSPLibrary.ParameterType.StringRoute;
+                    type = DSPLibrary.ParameterType.StringLst;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.sync:
                     // The single sync name maps to SyncAnalogLeft only. No other sync member is
                     // produced by this switch.
-                    type = DSPLibrary.ParameterType.SyncAnalogLeft;
+                    type = DSPLibrary.ParameterType.Sync;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.timeStretch:
-                    type = DSPLibrary.ParameterType.TimeStretch;
+                    type = DSPLibrary.ParameterType.Stretch;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdAGC:
-                    type = DSPLibrary.ParameterType.ThresholdAGC;
+                    type = DSPLibrary.ParameterType.Threshold_AGC;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdAGCTarget:
-                    type = DSPLibrary.ParameterType.ThresholdAGCTarget;
+                    type = DSPLibrary.ParameterType.Threshold_AGC_Target;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdCompressor:
-                    type = DSPLibrary.ParameterType.ThresholdCompressor;
+                    type = DSPLibrary.ParameterType.Threshold_Compressor;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdDucker:
-                    type = DSPLibrary.ParameterType.ThresholdDucker;
+                    type = DSPLibrary.ParameterType.Threshold_Ducker;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdExpander:
-                    type = DSPLibrary.ParameterType.ThresholdExpander;
+                    type = DSPLibrary.ParameterType.Threshold_Expander;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdLimiter:
-                    type = DSPLibrary.ParameterType.ThresholdLimiter;
+                    type = DSPLibrary.ParameterType.Threshold_Limiter;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdNoiseGate:
-                    type = DSPLibrary.ParameterType.ThresholdNoiseGate;
+                    type = DSPLibrary.ParameterType.Threshold_NoiseGate;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdSensing:
-                    type = DSPLibrary.ParameterType.ThresholdSensing;
+                    type = DSPLibrary.ParameterType.Threshold_Sensing;
                     break;
                 case BravaNor.MatrixGUI.BNCoder_v1_9_1.ParameterName.ParameterNameEnumType.EnumType.thresholdUpper:
                     type = DSPLibrary.ParameterType.ThresholdUpper;

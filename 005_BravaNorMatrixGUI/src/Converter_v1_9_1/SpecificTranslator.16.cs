@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
-using BravaNor.MatrixGUI.ServiceData;
 using BravaNor.MatrixGUI;
 using System.Diagnostics;
 using org.bn;
@@ -9,7 +8,7 @@ using org.bn;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         #region ISpecificTranslator Members
 

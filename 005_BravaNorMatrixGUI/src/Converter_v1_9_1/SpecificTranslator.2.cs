@@ -26,9 +26,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             blockCrossover_BNo.Value.FrequencyHP = getLstCrossoverFrequencyHP_bn(block);
             blockCrossover_BNo.Value.FrequencyLP = getLstCrossoverFrequencyLP_bn(block);
             blockCrossover_BNo.Value.GainOut = getLstCrossoverGainOut_bn(block);
-            blockCrossover_BNo.Value.LevelIn = getLevel_bn(block, ParameterType.S_CROSSOVER_GAIN_IN);
-            blockCrossover_BNo.Value.MuteIn = getMute_bn(block, ParameterType.S_CROSSOVER_MUTE_IN);
-            blockCrossover_BNo.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.S_CROSSOVER_MUTE_OUT);
+            blockCrossover_BNo.Value.LevelIn = getLevel_bn(block, ParameterType.LevelIn);
+            blockCrossover_BNo.Value.MuteIn = getMute_bn(block, ParameterType.MuteIn);
+            blockCrossover_BNo.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             blockCrossover_BNo.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             blockCrossover_BNo.Value.Sync = getSync_bn(block);
             blockCrossover_BNo.Value.CommonProperties = getBlockProperties_bn(block);			
@@ -66,16 +66,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
     			
                 // The HP and LP lists share one setter. The parameter type passed in decides which
                 // editor parameter receives the values.
-                setCrossoverFilterDesignParams(crossoverEnumBN.Current.Value.FilterDesignHP, crossoverGUI, ParameterType.S_CROSSOVER_FILTER_DESIGN_HP);
-                setCrossoverFilterDesignParams(crossoverEnumBN.Current.Value.FilterDesignLP, crossoverGUI, ParameterType.S_CROSSOVER_FILTER_DESIGN_LP);
-                setCrossoverFilterOrderParams(crossoverEnumBN.Current.Value.FilterOrderHP, crossoverGUI, ParameterType.S_CROSSOVER_FILTER_ORDER_HP);
-                setCrossoverFilterOrderParams(crossoverEnumBN.Current.Value.FilterOrderLP, crossoverGUI, ParameterType.S_CROSSOVER_FILTER_ORDER_LP);
-                setFrequencyParams(crossoverEnumBN.Current.Value.FrequencyHP, crossoverGUI, ParameterType.S_CROSSOVER_FREQUENCY_HP);
-                setFrequencyParams(crossoverEnumBN.Current.Value.FrequencyLP, crossoverGUI, ParameterType.S_CROSSOVER_FREQUENCY_LP);
-                setGainParams(crossoverEnumBN.Current.Value.GainOut, crossoverGUI, ParameterType.S_CROSSOVER_GAIN_OUT);
-    			setLevelParam(crossoverEnumBN.Current.Value.LevelIn, crossoverGUI, ParameterType.S_CROSSOVER_GAIN_IN);
-    			setMuteParam(crossoverEnumBN.Current.Value.MuteIn, crossoverGUI, ParameterType.S_CROSSOVER_MUTE_IN);
-                setLstMuteParams(crossoverEnumBN.Current.Value.MuteOut, crossoverGUI, ParameterType.S_CROSSOVER_MUTE_OUT);
+                setCrossoverFilterDesignParams(crossoverEnumBN.Current.Value.FilterDesignHP, crossoverGUI, ParameterType.FilterDesign_CrossOverHP);
+                setCrossoverFilterDesignParams(crossoverEnumBN.Current.Value.FilterDesignLP, crossoverGUI, ParameterType.FilterDesign_CrossOverLP);
+                setCrossoverFilterOrderParams(crossoverEnumBN.Current.Value.FilterOrderHP, crossoverGUI, ParameterType.FilterOrderHP);
+                setCrossoverFilterOrderParams(crossoverEnumBN.Current.Value.FilterOrderLP, crossoverGUI, ParameterType.FilterOrderLP);
+                setFrequencyParams(crossoverEnumBN.Current.Value.FrequencyHP, crossoverGUI, ParameterType.FrequencyHP);
+                setFrequencyParams(crossoverEnumBN.Current.Value.FrequencyLP, crossoverGUI, ParameterType.FrequencyLP);
+                setGainParams(crossoverEnumBN.Current.Value.GainOut, crossoverGUI, ParameterType.GainOut);
+    			setLevelParam(crossoverEnumBN.Current.Value.LevelIn, crossoverGUI, ParameterType.LevelIn);
+    			setMuteParam(crossoverEnumBN.Current.Value.MuteIn, crossoverGUI, ParameterType.MuteIn);
+                setLstMuteParams(crossoverEnumBN.Current.Value.MuteOut, crossoverGUI, ParameterType.MuteOut);
                 setPhaseReverseParams(crossoverEnumBN.Current.Value.PhaseReverse, crossoverGUI);    
                 setSyncParam(crossoverEnumBN.Current.Value.Sync, crossoverGUI);
                 
@@ -136,7 +136,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // numeric values for filter design must match the enum's underlying numbers in the
                 // same order, or the wrong design is stored without any error.
                 filterDesignCrossover_BNo.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FILTER_DESIGN_HP, i);
+                    ParameterType.FilterDesign_CrossOverHP, i, 0);
                 lstFilterDesignCrossover_BNo.Value.Add(filterDesignCrossover_BNo);
             }
 
@@ -160,8 +160,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 filterDesignCrossover_BNo.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
                 filterDesignCrossover_BNo.Value.Index.Value = i;
                 filterDesignCrossover_BNo.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FILTER_DESIGN_LP,
-                    i);
+                    ParameterType.FilterDesign_CrossOverLP,
+                    i, 0);
                 lstFilterDesignCrossover_BNo.Value.Add(filterDesignCrossover_BNo);
             }
 
@@ -207,8 +207,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // The parameter value is stored as read, with no conversion. The restore path
                 // casts it back to int.
                 filterOrder_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FILTER_ORDER_HP,
-                    i);
+                    ParameterType.FilterOrderHP,
+                    i, 0);
                 lstFilterOrder_BNo.Value.Add(filterOrder_BNo);
             }
 
@@ -230,8 +230,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 filterOrder_BNo.Value.Index.Value = i;
                 filterOrder_BNo.Value.Value = new FilterOrder();
                 filterOrder_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FILTER_ORDER_LP,
-                    i);
+                    ParameterType.FilterOrderLP,
+                    i, 0);
                 lstFilterOrder_BNo.Value.Add(filterOrder_BNo);
             }
 
@@ -273,8 +273,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // Frequencies pass through unchanged in both directions, so the editor and the
                 // encoded format must use the same unit.
                 frequency_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FREQUENCY_HP,
-                    i);
+                    ParameterType.Frequency,
+                    i, 0);
                 lstFrequency_BNo.Value.Add(frequency_BNo);
             }
 
@@ -296,8 +296,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 frequency_BNo.Value.Index.Value = i;
                 frequency_BNo.Value.Value = new Frequency();
                 frequency_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.S_CROSSOVER_FREQUENCY_LP,
-                    i);
+                    ParameterType.Frequency,
+                    i, 0);
                 lstFrequency_BNo.Value.Add(frequency_BNo);
             }
 
@@ -319,7 +319,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 gain_BNo.Value.Index.Value = i;
                 // Gain is encoded by the shared gain helper, per channel index. The restore path
                 // decodes it through the matching gain setter.
-                gain_BNo.Value.Value = getGain_bn(blockGUI, ParameterType.S_CROSSOVER_GAIN_OUT, i);
+                gain_BNo.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, i);
                 lstGain_BNo.Value.Add(gain_BNo);
             }
 
@@ -335,8 +335,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         	BlockAudioDelay blockDelay_BNo = new BlockAudioDelay();
 
             blockDelay_BNo.Value = new BlockAudioDelay.BlockAudioDelaySequenceType();
-            blockDelay_BNo.Value.Bypass = getBypass_bn(block, ParameterType.S_BYPASS);
-            blockDelay_BNo.Value.Delay = getDelayParam_bn(block, ParameterType.S_DELAY);
+            blockDelay_BNo.Value.Bypass = getBypass_bn(block, ParameterType.Bypass);
+            blockDelay_BNo.Value.Delay = getDelayParam_bn(block, ParameterType.Delay);
 
             blockDelay_BNo.Value.FilterLength = getFilterLength_bn(block);
             blockDelay_BNo.Value.UpsamplingFactor = getUpsamplingFactor_bn(block);
@@ -364,8 +364,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 SetCommonBlockProperties(delayGUI, delayEnumBN.Current.Value.CommonProperties);
 
-                setBypassParam(delayEnumBN.Current.Value.Bypass, delayGUI, ParameterType.S_BYPASS);
-                setDelayParam(delayEnumBN.Current.Value.Delay, delayGUI, ParameterType.S_DELAY);
+                setBypassParam(delayEnumBN.Current.Value.Bypass, delayGUI, ParameterType.Bypass);
+                setDelayParam(delayEnumBN.Current.Value.Delay, delayGUI, ParameterType.Delay);
 
                 setFilterLengthParam(delayEnumBN.Current.Value.FilterLength, delayGUI);
                 setUpsamplingFactorParam(delayEnumBN.Current.Value.UpsamplingFactor, delayGUI);
@@ -383,7 +383,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             FilterLength filterLengthBN = new FilterLength();
 
             filterLengthBN.Value = blockGUI.GetParameterValue(
-                ParameterType.S_DELAY_FILTER_LENGTH,
+                ParameterType.FilterLength,
                 indexIn, indexOut);
         	
         	return filterLengthBN;
@@ -396,7 +396,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // Always writes to index 0,0, matching the read side. The stored value is cast to int
             // before it is set.
             blockGUI.SetParameter(
-                ParameterType.S_DELAY_FILTER_LENGTH,
+                ParameterType.FilterLength,
                 0, 0,
                 (int)filterLengthBN.Value);
         }
@@ -406,7 +406,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             UpsamplingFactor upsamplingFactorBN = new UpsamplingFactor();
 
             upsamplingFactorBN.Value = blockGUI.GetParameterValue(
-                ParameterType.S_DELAY_UPSAMPLING_FACTOR,
+                ParameterType.UpsamplingFactor,
                 indexIn, indexOut);
         	
         	return upsamplingFactorBN;
@@ -419,7 +419,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // Always writes to index 0,0, the same slot that getUpsamplingFactor_bn reads by
             // default.
             blockGUI.SetParameter(
-                ParameterType.S_DELAY_UPSAMPLING_FACTOR,
+                ParameterType.UpsamplingFactor,
                 0, 0,
                 (int)upsamplingFactorBN.Value);
         }
@@ -430,16 +430,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             blockDucker_BNo.Value = new BlockDucker.BlockDuckerSequenceType();
             blockDucker_BNo.Value.Attack = getAttack_bn(block);
-            blockDucker_BNo.Value.Bypass = getBypass_bn(block, ParameterType.S_BYPASS);
+            blockDucker_BNo.Value.Bypass = getBypass_bn(block, ParameterType.Bypass);
             blockDucker_BNo.Value.HoldTime = getHoldTime_bn(block);
             blockDucker_BNo.Value.LookAhead = getLookAhead_bn(block);
 
             // The ducker's range reuses the threshold encoding with its own parameter type. The
             // restore path uses setThresholdParam with S_DUCKER_ATT to match.
-            blockDucker_BNo.Value.RangeDucker = getThreshold_bn(block, ParameterType.S_DUCKER_ATT);
+            blockDucker_BNo.Value.RangeDucker = getThreshold_bn(block, ParameterType.Range_Ducker);
             blockDucker_BNo.Value.Release = getRelease_bn(block);
             blockDucker_BNo.Value.RmsWindow = getRMSWindow_bn(block);
-            blockDucker_BNo.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.S_DUCKER_TH);
+            blockDucker_BNo.Value.ThresholdDucker = getThreshold_bn(block, ParameterType.Threshold_Ducker);
             blockDucker_BNo.Value.CommonProperties = getBlockProperties_bn(block);			
     				
     		return blockDucker_BNo;
@@ -464,14 +464,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 SetCommonBlockProperties(duckerGUI, duckerEnumBN.Current.Value.CommonProperties);
 
                 setAttackParam(duckerEnumBN.Current.Value.Attack, duckerGUI);
-                setBypassParam(duckerEnumBN.Current.Value.Bypass, duckerGUI, ParameterType.S_BYPASS);
+                setBypassParam(duckerEnumBN.Current.Value.Bypass, duckerGUI, ParameterType.Bypass);
                 setHoldTimeParam(duckerEnumBN.Current.Value.HoldTime, duckerGUI);
                 setLookAheadParam(duckerEnumBN.Current.Value.LookAhead, duckerGUI);
 
-                setThresholdParam(duckerEnumBN.Current.Value.RangeDucker, duckerGUI, ParameterType.S_DUCKER_ATT);
+                setThresholdParam(duckerEnumBN.Current.Value.RangeDucker, duckerGUI, ParameterType.Range_Ducker);
                 setReleaseParam(duckerEnumBN.Current.Value.Release, duckerGUI);
                 setRMSWindowParam(duckerEnumBN.Current.Value.RmsWindow, duckerGUI);
-                setThresholdParam(duckerEnumBN.Current.Value.ThresholdDucker, duckerGUI, ParameterType.S_DUCKER_TH);
+                setThresholdParam(duckerEnumBN.Current.Value.ThresholdDucker, duckerGUI, ParameterType.Threshold_Ducker);
 
     			audioStack.DSPBlocks.Add(duckerGUI);	
     		}
@@ -487,19 +487,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             blockDynamic_BNo.Value = new BlockDynamics.BlockDynamicsSequenceType();
             blockDynamic_BNo.Value.Attack = getAttack_bn(block);
-            blockDynamic_BNo.Value.Bypass = getBypass_bn(block, ParameterType.S_BYPASS);
-            blockDynamic_BNo.Value.DynamicsGain = getDynamicsGain_bn(block);
-            blockDynamic_BNo.Value.DynamicsLink = getDynamicsLink_bn(block);
+            blockDynamic_BNo.Value.Bypass = getBypass_bn(block, ParameterType.Bypass);
+            blockDynamic_BNo.Value.DynamicsGain = getDynamicsGain_bn(block, 0, 0);
+            blockDynamic_BNo.Value.DynamicsLink = getDynamicsLink_bn(block, 0, 0);
             blockDynamic_BNo.Value.LookAhead = getLookAhead_bn(block);
 
-            blockDynamic_BNo.Value.RatioCompressor = getRatio_bn(block, ParameterType.S_DYNAMIC_RATIO_COMP);
-            blockDynamic_BNo.Value.RatioExpander = getRatio_bn(block, ParameterType.S_DYNAMIC_RATIO_EXP);
+            blockDynamic_BNo.Value.RatioCompressor = getRatio_bn(block, ParameterType.RatioCompressor);
+            blockDynamic_BNo.Value.RatioExpander = getRatio_bn(block, ParameterType.RatioExpander);
             blockDynamic_BNo.Value.Release = getRelease_bn(block);
             blockDynamic_BNo.Value.RmsWindow = getRMSWindow_bn(block);
-            blockDynamic_BNo.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.S_DYNAMIC_THRESHOLD_COMP);
-            blockDynamic_BNo.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.S_DYNAMIC_THRESHOLD_EXP);
-            blockDynamic_BNo.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.S_DYNAMIC_THRESHOLD_LIMIT);
-            blockDynamic_BNo.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.S_DYNAMIC_TRESHOLD_GATE);
+            blockDynamic_BNo.Value.ThresholdCompressor = getThreshold_bn(block, ParameterType.Threshold_Compressor);
+            blockDynamic_BNo.Value.ThresholdExpander = getThreshold_bn(block, ParameterType.Threshold_Expander);
+            blockDynamic_BNo.Value.ThresholdLimiter = getThreshold_bn(block, ParameterType.Threshold_Limiter);
+            blockDynamic_BNo.Value.ThresholdNoiseGate = getThreshold_bn(block, ParameterType.Threshold_NoiseGate);
             blockDynamic_BNo.Value.CommonProperties = getBlockProperties_bn(block);			
     				
     		return blockDynamic_BNo;

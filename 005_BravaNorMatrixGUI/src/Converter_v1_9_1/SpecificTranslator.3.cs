@@ -4,8 +4,6 @@ using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPAudioIOBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPVoIPBlocks;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
@@ -42,14 +40,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // The compressor and expander share the ratio setter and the four thresholds share
                 // the threshold setter. Only the ParameterType argument keeps them apart, so a
                 // mismatched pair would silently write one value into another slot.
-                setRatioParam(it.Current.Value.RatioCompressor, newModule, ParameterType.RatioCompessor);
+                setRatioParam(it.Current.Value.RatioCompressor, newModule, ParameterType.RatioCompressor);
                 setRatioParam(it.Current.Value.RatioExpander, newModule, ParameterType.RatioExpander);
                 setReleaseParam(it.Current.Value.Release, newModule);
                 setRMSWindowParam(it.Current.Value.RmsWindow, newModule);
-                setThresholdParam(it.Current.Value.ThresholdCompressor, newModule, ParameterType.ThresholdCompressor);
-                setThresholdParam(it.Current.Value.ThresholdExpander, newModule, ParameterType.ThresholdExpander);
-                setThresholdParam(it.Current.Value.ThresholdLimiter, newModule, ParameterType.ThresholdLimiter);
-                setThresholdParam(it.Current.Value.ThresholdNoiseGate, newModule, ParameterType.ThresholdNoiseGate);
+                setThresholdParam(it.Current.Value.ThresholdCompressor, newModule, ParameterType.Threshold_Compressor);
+                setThresholdParam(it.Current.Value.ThresholdExpander, newModule, ParameterType.Threshold_Expander);
+                setThresholdParam(it.Current.Value.ThresholdLimiter, newModule, ParameterType.Threshold_Limiter);
+                setThresholdParam(it.Current.Value.ThresholdNoiseGate, newModule, ParameterType.Threshold_NoiseGate);
 
                 // Runs after every parameter is set, so the checks see the complete set of loaded
                 // values rather than a partly filled block.
@@ -103,7 +101,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             bn.Value = new BlockEqualizer.BlockEqualizerSequenceType();
 
-            bn.Value.Bypass = CodecTranslator.getBypass_bn(block, ParameterType.Bypass, 0, 0);
+            bn.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
 
             // Each per-band list is sized from the block's current EqualizerNumBand, so all of
             // them hold the same number of entries as NumBand.
@@ -114,7 +112,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             bn.Value.NumBand = getNumBand_bn(block, 0, 0);
             bn.Value.MuteForChange = getMuteForChange_bn(block, 0, 0);
             bn.Value.QFactor = getLstQFactorEQ_bn(block);
-            bn.Value.CommonProperties = CodecTranslator.getBlockProperties_bn(block);
+            bn.Value.CommonProperties = getBlockProperties_bn(block);
 
             return bn;
         }
@@ -165,7 +163,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             output.Value = new List<BNCoder_v1_9_1.LstBypassValue>();
             // The band count is read again on every pass. A count of zero produces an empty list
             // that is still attached.
-            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, 0, 0); i++)
+            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstBypassValue value = new LstBypassValue();
                 value.Value = new LstBypassValue.LstBypassValueSequenceType();
@@ -173,7 +171,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // The index is zero-based and follows list order. The setters rely on this index,
                 // not on where an entry sits in the list.
                 value.Value.Index.Value = i;
-                value.Value.Value = CodecTranslator.getBypass_bn(blockGUI, ParameterType.EqualizerBypassBand, i, 0);
+                value.Value.Value = getBypass_bn(blockGUI, ParameterType.BypassBand, i, 0);
 
                 output.Value.Add(value);
             }
@@ -194,7 +192,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 // The chain reads the bypass wrapper's on/off enum and casts it to the model's
                 // integer.
-                blockGUI.SetParameter(ParameterType.EqualizerBypassBand, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.BypassBand, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value.Value.Value);
             }
 
         }
@@ -204,7 +202,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             LstFilterTypeEQ output = new LstFilterTypeEQ();
 
             output.Value = new List<LstFilterTypeEQValue>();
-            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, 0, 0); i++)
+            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstFilterTypeEQValue value = new LstFilterTypeEQValue();
 
@@ -216,7 +214,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 value.Value.Value.Value = new BravaNor.MatrixGUI.BNCoder_v1_9_1.FilterTypeEQ.FilterTypeEQEnumType();
                 // The filter type passes between the model integer and the encoded enum by a plain
                 // cast in both directions. The two numberings must stay aligned.
-                value.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_9_1.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.EqualizerFilterType, i, 0);
+                value.Value.Value.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_9_1.FilterTypeEQ.FilterTypeEQEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_EQ, i, 0);
 
                 output.Value.Add(value);
             }
@@ -231,7 +229,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             {
                 it.MoveNext();
 
-                blockGUI.SetParameter(ParameterType.EqualizerFilterType, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.FilterType_EQ, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value.Value);
             }
 
         }
@@ -241,7 +239,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             BravaNor.MatrixGUI.BNCoder_v1_9_1.LstFrequency output = new BravaNor.MatrixGUI.BNCoder_v1_9_1.LstFrequency();
 
             output.Value = new List<LstFrequencyValue>();
-            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, 0, 0); i++)
+            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstFrequencyValue value = new LstFrequencyValue();
                 value.Value = new LstFrequencyValue.LstFrequencyValueSequenceType();
@@ -249,7 +247,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 value.Value.Index.Value = i;
                 // Each band's frequency and Q are read at input index i and output index 0. The
                 // band number doubles as the input index in the parameter lookup.
-                value.Value.Value = CodecTranslator.getFrequency_bn(blockGUI, i, 0);
+                value.Value.Value = getFrequency_bn(blockGUI, i, 0);
 
                 output.Value.Add(value);
             }
@@ -263,13 +261,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             output.Value = new List<LstGainValue>();
 
-            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, 0, 0); i++)
+            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstGainValue value = new LstGainValue();
                 value.Value = new LstGainValue.LstGainValueSequenceType();
                 value.Value.Index = new Index1();
                 value.Value.Index.Value = i;
-                value.Value.Value = CodecTranslator.getGain_bn(blockGUI, ParameterType.EqualizerGain, i, 0);
+                value.Value.Value = getGain_bn(blockGUI, ParameterType.Gain, i, 0);
 
                 output.Value.Add(value);
             }
@@ -281,7 +279,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             BravaNor.MatrixGUI.BNCoder_v1_9_1.NumBand bn = new BravaNor.MatrixGUI.BNCoder_v1_9_1.NumBand();
 
-            bn.Value = blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, indexIn, indexOut);
+            bn.Value = blockGUI.GetParameterValue(ParameterType.NumBand, indexIn, indexOut);
 
             return bn;
         }
@@ -291,13 +289,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             LstQFactor output = new LstQFactor();
 
             output.Value = new List<LstQFactorValue>();
-            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.EqualizerNumBand, 0, 0); i++)
+            for (Int32 i = 0; i < blockGUI.GetParameterValue(ParameterType.NumBand, 0, 0); i++)
             {
                 LstQFactorValue value = new LstQFactorValue();
                 value.Value = new LstQFactorValue.LstQFactorValueSequenceType();
                 value.Value.Index = new Index1();
                 value.Value.Index.Value = i;
-                value.Value.Value = CodecTranslator.getQFactor_bn(blockGUI, i, 0);
+                value.Value.Value = getQFactor_bn(blockGUI, i, 0);
 
                 output.Value.Add(value);
             }
@@ -314,7 +312,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 // The Q value is truncated to Int32. Any fractional part the encoded value may
                 // carry is lost.
-                blockGUI.SetParameter(ParameterType.EqualizerQFactor, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.QFactor, (Int32)it.Current.Value.Index.Value, 0, (Int32)it.Current.Value.Value.Value);
             }
 
         }
@@ -328,7 +326,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             bn.Value = new BNCoder_v1_9_1.BlockFilter.BlockFilterSequenceType();
 
-            bn.Value.Bypass = CodecTranslator.getBypass_bn(block, ParameterType.Bypass, 0, 0);
+            bn.Value.Bypass = getBypass_bn(block, ParameterType.Bypass, 0, 0);
 
             bn.Value.FilterDesignSingleFilter = getFilterDesignSingleFilter_bn(block, 0, 0);
             bn.Value.FilterOrder = getFilterOrder_bn(block, 0, 0);
@@ -337,7 +335,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             bn.Value.Gain = getGain_bn(block, ParameterType.Gain, 0, 0);
             bn.Value.QFactor = getQFactor_bn(block, 0, 0);
 
-            bn.Value.CommonProperties = CodecTranslator.getBlockProperties_bn(block);
+            bn.Value.CommonProperties = getBlockProperties_bn(block);
 
             return bn;
         }
@@ -444,8 +442,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             bn.Value.RxMinDelay = new BNCoder_v1_9_1.CobraRxMinDelay();
             bn.Value.RxMinDelay.Value = 0;
 
-            bn.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.BundleNumber);
-            bn.Value.RxSubMap = getSubMap_bn(block, ParameterType.SubMap);
+            bn.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetRxBundleNumber);
+            bn.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetSubMapGui);
 
             bn.Value.RxStatus = new BNCoder_v1_9_1.CobraRxStatus();
             bn.Value.RxStatus.Value = new BNCoder_v1_9_1.CobraRxStatus.CobraRxStatusEnumType();

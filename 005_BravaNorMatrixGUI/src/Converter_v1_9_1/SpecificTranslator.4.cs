@@ -6,21 +6,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 
-using SOS = RouteServiceSharedObjects;
 using DSPLib = BravaNor.MatrixGUI.DSPLibrary;
 using DSPStack = BravaNor.MatrixGUI.DSPLibrary.DSPStack;
 using DSPBlock = BravaNor.MatrixGUI.DSPLibrary.DSPBlock;
 using Port = BravaNor.MatrixGUI.DSPLibrary.Port;
-using AudioSource = BravaNor.MatrixGUI.DSPLibrary.AudioSource;
-using AudioSink = BravaNor.MatrixGUI.DSPLibrary.AudioSink;
-using Jack = BravaNor.MatrixGUI.DSPLibrary.Jack;
-using JackImpedance = BravaNor.MatrixGUI.DSPLibrary.CardCage.JackImpedance;
-using JackStackable = BravaNor.MatrixGUI.DSPLibrary.CardCage.JackStackable;
-using Omnimix = BravaNor.MatrixGUI.DSPLibrary.Omnimix;
-using Card = BravaNor.MatrixGUI.DSPLibrary.CardCage.Card;
-using BackplaneSection = BravaNor.MatrixGUI.DSPLibrary.CardCage.BackplaneSection;
 using DSPAudioBlocks = BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
-using CardCage = BravaNor.MatrixGUI.DSPLibrary.CardCage;
 using ParameterType = BravaNor.MatrixGUI.DSPLibrary.ParameterType;
 using BravaNor.MatrixGUI.DSPLibrary;
 
@@ -98,7 +88,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         /// <returns>BNCoder.BlockCobraOutput</returns>
         static private BNCoder.BlockCobraOutput GetCobranetOutputBlock_bn(DSPAudioBlocks.DSPCobranetAudioOutputBundleBlock block)
         {
-            Debug.Print(String.Format("Serializing {0}", block.Category));
+            Debug.Print(String.Format("Serializing {0}", block.GetFamily()));
             BNCoder.BlockCobraOutput bnCobranetOutput = new BNCoder.BlockCobraOutput();
             bnCobranetOutput.Value = new BNCoder.BlockCobraOutput.BlockCobraOutputSequenceType();
 
@@ -255,7 +245,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         /// <returns>BNCoder.BlockLevel</returns>
         static private BNCoder.BlockLevel GetLevelBlock_bn(DSPAudioBlocks.DSPAudioLevelBlock block)
         {
-            Debug.Print(String.Format("Serializing {0}", block.Category));
+            Debug.Print(String.Format("Serializing {0}", block.GetFamily()));
             BNCoder.BlockLevel bnLevel = new BNCoder.BlockLevel();
             bnLevel.Value = new BNCoder.BlockLevel.BlockLevelSequenceType();
 
@@ -314,7 +304,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         /// <returns>BNCoder.BlockLevelToLogic</returns>
         static private BNCoder.BlockLevelToLogic GetLevelToLogicBlock_bn(DSPAudioBlocks.DSPLogicLevelToLogicBlock block)
         {
-            Debug.Print(String.Format("Serializing {0}", block.Category));
+            Debug.Print(String.Format("Serializing {0}", block.GetFamily()));
             BNCoder.BlockLevelToLogic bnLevelToLogic = new BNCoder.BlockLevelToLogic();
             bnLevelToLogic.Value = new BNCoder.BlockLevelToLogic.BlockLevelToLogicSequenceType();
 
@@ -369,12 +359,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         /// <returns>BNCoder.BlockMixer</returns>
         static private BNCoder.BlockMixer GetMixerBlock_bn(DSPAudioBlocks.DSPAudioMixerBlock block)
         {
-            Debug.Print(String.Format("Serializing {0}", block.Category));
+            Debug.Print(String.Format("Serializing {0}", block.GetFamily()));
             BNCoder.BlockMixer bnMixer = new BNCoder.BlockMixer();
             bnMixer.Value = new BNCoder.BlockMixer.BlockMixerSequenceType();
 
-            bnMixer.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelMixerIn);
-            bnMixer.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelMixerOut);
+            bnMixer.Value.LevelIn = getLstLevelMixer_bn(block, ParameterType.LevelIn);
+            bnMixer.Value.LevelOut = getLstLevelMixer_bn(block, ParameterType.LevelOut);
             bnMixer.Value.MuteIn = getLstMuteIn_bn(block, ParameterType.MuteIn);
             bnMixer.Value.MuteOut = getLstMuteOut_bn(block, ParameterType.MuteOut);
             bnMixer.Value.MxDelay = getMatrixNodeDelay_bn(block);
@@ -413,8 +403,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 //set the block parameters
                 // level
-                setLevelMixerParams(listEnumerator.Current.Value.LevelIn, mixer, ParameterType.LevelMixerIn);
-                setLevelMixerParams(listEnumerator.Current.Value.LevelOut, mixer, ParameterType.LevelMixerOut);
+                setLevelMixerParams(listEnumerator.Current.Value.LevelIn, mixer, ParameterType.LevelIn);
+                setLevelMixerParams(listEnumerator.Current.Value.LevelOut, mixer, ParameterType.LevelOut);
                 //mute
                 setLstMuteParams(listEnumerator.Current.Value.MuteIn, mixer, ParameterType.MuteIn);
                 setLstMuteParams(listEnumerator.Current.Value.MuteOut, mixer, ParameterType.MuteOut);
@@ -441,7 +431,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             BNCoder.LstLevelValue lstValue;
             int numPorts;
-            if (typeGUI == ParameterType.LevelMixerIn)
+            if (typeGUI == ParameterType.Level)
                 numPorts = blockGUI.AudioSinks.Count;
             else
                 numPorts = blockGUI.AudioSources.Count;
@@ -517,7 +507,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     lstDelayValue.Value = new BNCoder.LstDelayValue.LstDelayValueSequenceType();
                     lstDelayValue.Value.Index = new BNCoder.Index1();
                     lstDelayValue.Value.Index.Value = j;
-                    lstDelayValue.Value.Value = getDelayParam_bn(blockGUI, ParameterType.MatrixDelay, j, i);
+                    lstDelayValue.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, j, i);
                     mxDelayValue.Value.Value.Value.Add(lstDelayValue);
                 }
                 // The outer Index2 is set only after the inner list is filled; the value is the
@@ -547,7 +537,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 for (int j = 0; j < mxDEnumerator.Current.Value.Value.Value.Count; j++)
                 {
                     lstDEnumerator.MoveNext();
-                    blockGUI.SetParameter(ParameterType.MatrixDelay, (int)lstDEnumerator.Current.Value.Index.Value, (int)mxDEnumerator.Current.Value.Index.Value, (int)lstDEnumerator.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeDelay, (int)lstDEnumerator.Current.Value.Index.Value, (int)mxDEnumerator.Current.Value.Index.Value, (int)lstDEnumerator.Current.Value.Value.Value);
                 }
             }
         }
@@ -576,7 +566,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     lstLevelValue.Value = new BNCoder.LstLevelValue.LstLevelValueSequenceType();
                     lstLevelValue.Value.Index = new BNCoder.Index1();
                     lstLevelValue.Value.Index.Value = j;
-                    lstLevelValue.Value.Value = getLevel_bn(blockGUI, ParameterType.MatrixLevel, j, i);
+                    lstLevelValue.Value.Value = getLevel_bn(blockGUI, ParameterType.NodeLevel, j, i);
                     mxLevelValue.Value.Value.Value.Add(lstLevelValue);
                 }
                 // Output index for this row. It is assigned after the inner loop, the same as in

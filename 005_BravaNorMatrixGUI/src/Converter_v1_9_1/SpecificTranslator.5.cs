@@ -9,6 +9,7 @@ using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 
 using BNPortType = BravaNor.MatrixGUI.BNCoder_v1_9_1.PortType;
 using GUIPortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
+using Switch = BravaNor.MatrixGUI.BNCoder_v1_9_1.Switch;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
@@ -34,7 +35,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 for (int out1 = 0; out1 <= in1Enumerator.Current.Value.Value.Value.Count - 1; out1++)
                 {
                     out1Enumerator.MoveNext();
-                    blockGUI.SetParameter(ParameterType.xpMixerLevel,
+                    blockGUI.SetParameter(ParameterType.NodeLevel,
                         (int)(out1Enumerator.Current.Value.Index.Value),
                         (int)(in1Enumerator.Current.Value.Index.Value),
                         (int)(out1Enumerator.Current.Value.Value.Value));
@@ -76,7 +77,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     value2.Value.Value.Value.Value = new OnOffValue.OnOffValueEnumType();
                     // The parameter value is cast straight to the on/off enum, so the mixer's
                     // switch values must match that enum's numeric values.
-                    value2.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.xpMixerInputSwitch, out1,in1));                    
+                    value2.Value.Value.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.NodeSwitch, out1,in1));                    
 
                     value1.Value.Value.Value.Add(value2);
 
@@ -105,7 +106,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 for (int out1 = 0; out1 < in1Enumerator.Current.Value.Value.Value.Count; out1++)
                 {
                     out1Enumerator.MoveNext();
-                    blockGUI.SetParameter(ParameterType.xpMixerInputSwitch,
+                    blockGUI.SetParameter(ParameterType.NodeSwitch,
                         (int)(out1Enumerator.Current.Value.Index1.Value),
                         (int)(in1Enumerator.Current.Value.Index2.Value),
                         (int)(out1Enumerator.Current.Value.Value.Value.Value.Value));
@@ -416,19 +417,16 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             switch (portTypeGUI)
             {
-                case GUIPortType.analogSink:
+                case GUIPortType.ControlLevel:
                     return BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case GUIPortType.audioSink:
+                case GUIPortType.AudioLine:
                     return BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case GUIPortType.logicSink:
+                case GUIPortType.ControlLogic:
                     return BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
-                case GUIPortType.analogControlSink:
                     return BNPortType.PortTypeEnumType.EnumType.analogSink;
-                case GUIPortType.logicControlSink:
                     return BNPortType.PortTypeEnumType.EnumType.logicSink;
-                case GUIPortType.serialSink:
+                case GUIPortType.ControlSerial:
                     return BNPortType.PortTypeEnumType.EnumType.serialSink;
-                case GUIPortType.serialSource:
                     return BNPortType.PortTypeEnumType.EnumType.serialSource;
                 default:
                     Trace.WriteLine("PortType not found");
@@ -449,31 +447,31 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             {
                 case BNPortType.PortTypeEnumType.EnumType.analogSink:
                 case BNPortType.PortTypeEnumType.EnumType.analogSource:
-                    return GUIPortType.analogControlSink;
+                    return GUIPortType.ControlLevel;
                 case BNPortType.PortTypeEnumType.EnumType.audioSink:
                 case BNPortType.PortTypeEnumType.EnumType.audioSource:
-                    return GUIPortType.audioControlSink;
+                    return GUIPortType.AudioLine;
                 case BNPortType.PortTypeEnumType.EnumType.logicSink:
                 case BNPortType.PortTypeEnumType.EnumType.logicSource:
-                    return GUIPortType.logicControlSink;
+                    return GUIPortType.ControlLogic;
                 case BNPortType.PortTypeEnumType.EnumType.serialSink:
-                    return GUIPortType.serialSink;
+                    return GUIPortType.ControlSerial;
                 case BNPortType.PortTypeEnumType.EnumType.serialSource:
-                    return GUIPortType.serialSink;
+                    return GUIPortType.ControlSerial;
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return GUIPortType.audioSink;
+                    return GUIPortType.AudioLine;
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return GUIPortType.audioSink;
+                    return GUIPortType.AudioLine;
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return GUIPortType.analogSink;
+                    return GUIPortType.ControlLevel;
                 case BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return GUIPortType.logicSink;
+                    return GUIPortType.ControlLogic;
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
             }
@@ -487,10 +485,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             // Level and voltage limits are read at indices 0, 0, since this block keeps one value
             // per limit.
-            blockControlInput.Value.LevelMax = getLevel_bn(block, ParameterType.xpMaximumLevel, 0, 0);
-            blockControlInput.Value.LevelMin = getLevel_bn(block, ParameterType.xpMinimumLevel, 0, 0);
-            blockControlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.xpMaximumVoltage, 0, 0);
-            blockControlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.xpMinimumVoltage, 0, 0);
+            blockControlInput.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+            blockControlInput.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
+            blockControlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
+            blockControlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
             blockControlInput.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockControlInput;

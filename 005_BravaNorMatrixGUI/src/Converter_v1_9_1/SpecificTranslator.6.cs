@@ -30,10 +30,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 i.MoveNext();
                 dspCtrlInput = new DSPControlInputBlock(controlStack);
                 SetCommonBlockProperties(dspCtrlInput, i.Current.Value.CommonProperties);
-                setLevelParam(i.Current.Value.LevelMax,		dspCtrlInput, ParameterType.ControlInputLevelMax);
-                setLevelParam(i.Current.Value.LevelMin,		dspCtrlInput, ParameterType.ControlInputLevelMin);
-                setVoltageParam(i.Current.Value.VoltageMax,	dspCtrlInput, ParameterType.ControlInputVoltageMax);
-                setVoltageParam(i.Current.Value.VoltageMin,	dspCtrlInput,  ParameterType.ControlInputVoltageMin);
+                setLevelParam(i.Current.Value.LevelMax,		dspCtrlInput, ParameterType.LevelMax);
+                setLevelParam(i.Current.Value.LevelMin,		dspCtrlInput, ParameterType.LevelMin);
+                setVoltageParam(i.Current.Value.VoltageMax,	dspCtrlInput, ParameterType.VoltageMax);
+                setVoltageParam(i.Current.Value.VoltageMin,	dspCtrlInput,  ParameterType.VoltageMin);
                 // The block is added only after all its parameters are set, so the stack never
                 // holds a half-filled block.
                 controlStack.DSPBlocks.Add(dspCtrlInput);
@@ -138,13 +138,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			// The GUI integer is cast straight to the codec on/off enum. The GUI's numbering must
 			// match the enum's numbering, because no mapping is done here. setEnableParam casts
 			// back the same way, so a value of 1 round-trips as 1.
-			e.Value.Value.Value = ((bn.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(PDMXControl.Enable, indexIn, indexOut));
+			e.Value.Value.Value = ((bn.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.Enable, indexIn, indexOut));
 			return e;
 		}
 
 		private static void setEnableParam(bn.Enable enableBN, DSPDmxControlBlock blockGUI)
 		{
-			blockGUI.SetParameter(PDMXControl.Enable, 0, 0, (int) enableBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.Enable, 0, 0, (int) enableBN.Value.Value.Value);
 		}
 
 		private static bn.LstDMXValue getLstDmxValue_bn(DSPDmxControlBlock blockGUI)
@@ -162,7 +162,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 				dmxChannel.Value.Index = new bn.Index1();
 				dmxChannel.Value.Index.Value = i;
 				dmxChannel.Value.Value = new bn.DMXChannelValue();
-				dmxChannel.Value.Value.Value = blockGUI.GetParameterValue(PDMXControl.DmxOut, i, 0);
+				dmxChannel.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.DmxValue, i, 0);
 
 				dmxValueBN.Value.Add(dmxChannel);
 			}
@@ -182,7 +182,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 				// Order and gaps do not matter, and a list with only channels 3 and 7 sets just
 				// those two. Channels not listed keep whatever the new block started with. If an
 				// index appears twice, the later entry wins.
-				blockGUI.SetParameter(PDMXControl.DmxOut, (int)i.Current.Value.Index.Value, 0, (int) i.Current.Value.Value.Value);
+				blockGUI.SetParameter(ParameterType.DmxValue, (int)i.Current.Value.Index.Value, 0, (int) i.Current.Value.Value.Value);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 				// Ethernet input blocks are always given an Ethernet port type on their first
 				// control sink, whatever the common properties carried. This runs after
 				// SetCommonBlockProperties so the fixed type is what remains.
-				dspEthernetInput.ControlSinks[0].PortType = PortType.Ethernet;
+				dspEthernetInput.ControlSinks[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(dspEthernetInput);
 			}
@@ -282,7 +282,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 				SetCommonBlockProperties(dspEthernetOutput, i.Current.Value.CommonProperties);
                 // The same rule applies to the first control source of every Ethernet output
                 // block, again set after the common properties.
-                dspEthernetOutput.ControlSources[0].PortType = PortType.Ethernet;
+                dspEthernetOutput.ControlSources[0].PortType = PortType.ControlSerial;
 
 				controlStack.DSPBlocks.Add(dspEthernetOutput);
 			}
@@ -303,14 +303,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 		private static bn.NetPort getPort_bn(DSPEthernetInterfaceBlock blockGUI)
 		{
 			bn.NetPort portBN = new bn.NetPort();
-			portBN.Value = blockGUI.GetParameterValue(PEthernet.DstPort, 0, 0);
+			portBN.Value = blockGUI.GetParameterValue(ParameterType.PortNet, 0, 0);
 
 			return portBN;
 		}
 
 		private static void setPortParam(bn.NetPort portBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(PEthernet.DstPort, 0, 0, (int)portBN.Value);
+			blockGUI.SetParameter(ParameterType.PortNet, 0, 0, (int)portBN.Value);
 		}
 
 		private static bn.NetPortType getPortType_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -319,14 +319,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			portTypeBN.Value = new bn.NetPortType.NetPortTypeEnumType();
 			// The TCPSourceType parameter is cast directly to the codec port type enum, so both
 			// sides must share one numbering.
-			portTypeBN.Value.Value = (bn.NetPortType.NetPortTypeEnumType.EnumType) blockGUI.GetParameterValue(PEthernet.TCPSourceType, 0, 0);
+			portTypeBN.Value.Value = (bn.NetPortType.NetPortTypeEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.PortTypeNet, 0, 0);
 
 			return portTypeBN;
 		}
 
 		private static void setPortTypeParam(bn.NetPortType portTypeBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(PEthernet.TCPSourceType, 0, 0, (int) portTypeBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.PortTypeNet, 0, 0, (int) portTypeBN.Value.Value);
 		}
 
 		private static bn.NetTransportProtocol getTransportProtocol_bn(DSPEthernetInterfaceBlock blockGUI)
@@ -335,14 +335,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			protocolBN.Value = new bn.NetTransportProtocol.NetTransportProtocolEnumType();
 			// The TCPIP parameter is cast directly to the transport protocol enum, with no
 			// translation between them.
-			protocolBN.Value.Value = (bn.NetTransportProtocol.NetTransportProtocolEnumType.EnumType) blockGUI.GetParameterValue(PEthernet.TCPIP, 0, 0);
+			protocolBN.Value.Value = (bn.NetTransportProtocol.NetTransportProtocolEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.TransportProtocolNet, 0, 0);
 
 			return protocolBN;
 		}
 
 		private static void setTransportProtocolParam(bn.NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
 		{
-			blockGUI.SetParameter(PEthernet.TCPIP, 0, 0, (int) protocolBN.Value.Value);
+			blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int) protocolBN.Value.Value);
 		}
 
 		#endregion
@@ -381,7 +381,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 				// properties are applied.
 				if (i.Current.Value.CommonProperties.Value.LstPort.Value.isLstControlSinkPresent() && i.Current.Value.CommonProperties.Value.LstPort.Value.LstControlSink.Value.Count == 1)
 				{
-					dspFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.SettingFlipFlop);
+					dspFlipFlop = new DSPFlipflopBlock(controlStack, FlipFlopType.RsFlipFlop);
 				}
 				else
 				{
@@ -406,14 +406,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 			t.Value.Value = new bn.OnOffValue.OnOffValueEnumType();
 
 			// Flip-flop state uses the same direct on/off cast as the DMX enable.
-			t.Value.Value.Value = ((bn.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(PControl.FlipFlopState, indexIn, indexOut));
+			t.Value.Value.Value = ((bn.OnOffValue.OnOffValueEnumType.EnumType) blockGUI.GetParameterValue(ParameterType.FlipflopState, indexIn, indexOut));
 
 			return t;
 		}
 
 		private static void setFlipFlopStateParam(bn.FlipflopState flipflopStateBN, DSPFlipflopBlock blockGUI)
 		{
-			blockGUI.SetParameter(PControl.FlipFlopState, 0, 0, (int) flipflopStateBN.Value.Value.Value);
+			blockGUI.SetParameter(ParameterType.FlipflopState, 0, 0, (int) flipflopStateBN.Value.Value.Value);
 		}
 
 		#endregion

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using BravaNor.MatrixGUI.ArrayOfItems;
-using BravaNor.MatrixGUI.BinaryVisuals;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
-using BravaNor.MatrixGUI.DSPLibrary.DSPSignalBlocks;
 using BravaNor.MatrixGUI.BNCoder_v1_9_1;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
 
 namespace BravaNor.MatrixGUI.Converter_v1_9_1
 {
@@ -24,8 +22,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // Slot 0 of the output strings is stored as the text for false and slot 1 as the text
             // for true. The decoder maps them back the same way, so swapping either side breaks
             // the round trip.
-            serialBlock.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.SERIAL_OUTPUT_STRING_0, 0, 0);
-            serialBlock.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.SERIAL_OUTPUT_STRING_1, 0, 0);
+            serialBlock.Value.StringForFalse = getSerialControlTextValue_bn(block, ParameterType.StringForFalse, 0, 0);
+            serialBlock.Value.StringForTrue = getSerialControlTextValue_bn(block, ParameterType.StringForTrue, 0, 0);
             serialBlock.Value.CommonProperties = getBlockProperties_bn(block);
 
             return serialBlock;
@@ -48,8 +46,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 SetCommonBlockProperties(block, blockSerial1Enumerator.Current.Value.CommonProperties);
                 // StringForFalse goes to slot 0 and StringForTrue to slot 1, mirroring the
                 // encoder.
-                block.SetStringParameter(ParameterType.SERIAL_OUTPUT_STRING_0, 0, 0, blockSerial1Enumerator.Current.Value.StringForFalse.Value);
-                block.SetStringParameter(ParameterType.SERIAL_OUTPUT_STRING_1, 0, 0, blockSerial1Enumerator.Current.Value.StringForTrue.Value);
+                block.SetStringParameter(ParameterType.StringForFalse, 0, 0, blockSerial1Enumerator.Current.Value.StringForFalse.Value);
+                block.SetStringParameter(ParameterType.StringForTrue, 0, 0, blockSerial1Enumerator.Current.Value.StringForTrue.Value);
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -112,7 +110,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // Runs after SetCommonBlockProperties so the end-point setting is applied last.
                 // Assumes the constructor created at least one control sink, otherwise index 0
                 // throws.
-                block.ControlSinks[0].PortType = PortType.CONNECTION_END_POINT;
+                block.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add( block );
             }
@@ -129,7 +127,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 SetCommonBlockProperties(block, blockRS232Enumerator.Current.Value.CommonProperties);
                 // Set after the common properties are applied. Assumes the constructor created at
                 // least one control source at index 0.
-                block.ControlSources[0].PortType = PortType.CONNECTION_END_POINT;
+                block.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add( block );
             }
@@ -143,7 +141,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // The raw parameter integer is cast straight to the encoded enum with no range check.
             // The numbering of both must therefore stay aligned; a value outside the enum still
             // passes through as a number.
-            flowControlBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue( ParameterType.RS232_FLOW_CONTROL, indexIn, indexOut);
+            flowControlBN.Value.Value = (RS232FlowControl.RS232FlowControlEnumType.EnumType)blockGUI.GetParameterValue( ParameterType.FlowControlRS232, indexIn, indexOut);
 
             return flowControlBN;
         }
@@ -152,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             // Written at index 0/0 whatever indexes the getter was called with. The cast back to
             // int relies on the same numbering as the getter.
-            blockGUI.SetParameter(ParameterType.RS232_FLOW_CONTROL, 0, 0, (int)flowcontrolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0, (int)flowcontrolBN.Value.Value);
         }
 
         private static BlockRS485Interface GetRS485InterfaceBlock_bn(DSPRS485InterfaceBlock block)
@@ -203,7 +201,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 SetCommonBlockProperties(block, blockRS485Enumerator.Current.Value.CommonProperties);
                 // Same rule as the RS-232 input: the first control sink becomes a connection end
                 // point, and it must exist after construction.
-                block.ControlSinks[0].PortType = PortType.CONNECTION_END_POINT;
+                block.ControlSinks[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -220,7 +218,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 SetCommonBlockProperties(block, blockRS485Enumerator.Current.Value.CommonProperties);
                 // Same rule as the RS-232 output: the first control source becomes a connection
                 // end point, and it must exist after construction.
-                block.ControlSources[0].PortType = PortType.CONNECTION_END_POINT;
+                block.ControlSources[0].PortType = PortType.ControlSerial;
 
                 controlStack.DSPBlocks.Add(block);
             }
@@ -271,7 +269,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             // in and added.
             SerialControlTextValue stringBN = new SerialControlTextValue();
             stringBN = new SerialControlTextValue();
-            stringBN.Value = blockGUI.GetParameterString(ParameterType.SERIAL_CONTROL_TEXT, 0, 0);
+            stringBN.Value = blockGUI.GetParameterString(ParameterType.StringLst, 0, 0);
             lstStringBN.Value.Add(stringBN);
 
             return lstStringBN;
@@ -296,14 +294,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             }
             // Only the first decoded string reaches the block. Any later entries in the list are
             // read but dropped. This matches the getter, which always encodes exactly one entry.
-            blockGUI.SetStringParameter(ParameterType.SERIAL_CONTROL_TEXT, 0, 0, stringsArray[0]);
+            blockGUI.SetStringParameter(ParameterType.StringLst, 0, 0, stringsArray[0]);
         }
 
-        private static Attack getAttack_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static Attack getAttack_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             Attack attackBN = new Attack();
 
-            attackBN.Value = blockGUI.GetParameterValue(ParameterType.ATTACK, indexIn, indexOut);
+            attackBN.Value = blockGUI.GetParameterValue(ParameterType.Attack, indexIn, indexOut);
 
             return attackBN;
         }
@@ -312,10 +310,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             // Setters in this group always write at index 0/0, while the matching getters accept
             // any indexes. Only values read at 0/0 round-trip unchanged.
-            blockGUI.SetParameter(ParameterType.ATTACK, 0, 0, (int)attackBN.Value);
+            blockGUI.SetParameter(ParameterType.Attack, 0, 0, (int)attackBN.Value);
         }
 
-        private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Bypass getBypass_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Bypass bypassBN = new Bypass();
 
@@ -337,17 +335,17 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             UARTDatabits databitsBN = new UARTDatabits();
 
-            databitsBN.Value = blockGUI.GetParameterValue(ParameterType.UART_DATA_WIDTH, 0, 0);
+            databitsBN.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
 
             return databitsBN;
         }
 
         private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.UART_DATA_WIDTH, 0, 0, (int)databitsBN.Value);
+            blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0, (int)databitsBN.Value);
         }
 
-        private static Delay getDelayParam_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Delay getDelayParam_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Delay delayBN = new Delay();
 
@@ -367,14 +365,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             Fade fadeBN = new Fade();
 
-            fadeBN.Value = blockGUI.GetParameterValue(ParameterType.FADE, indexIn, indexOut);
+            fadeBN.Value = blockGUI.GetParameterValue(ParameterType.Fade, indexIn, indexOut);
 
             return fadeBN;
         }
 
         private static void setFadeParam(Fade fadeBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FADE, 0, 0, (int)fadeBN.Value);
+            blockGUI.SetParameter(ParameterType.Fade, 0, 0, (int)fadeBN.Value);
         }
 
         private static FilterDesignSingleFilter getFilterDesignSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -384,28 +382,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             filterDesignSingleFilterBN.Value = new FilterDesignSingleFilter.FilterDesignSingleFilterEnumType();
             // Direct cast from the FILTER_DESIGN integer; the GUI and encoded enum numbering must
             // match.
-            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FILTER_DESIGN, indexIn, indexOut);
+            filterDesignSingleFilterBN.Value.Value = (FilterDesignSingleFilter.FilterDesignSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_SingleFilter, indexIn, indexOut);
 
             return filterDesignSingleFilterBN;
         }
 
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FILTER_DESIGN, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, (int)filterDesignSingleFilterBN.Value.Value);
         }
 
         private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             FilterOrder filterOrderBN = new FilterOrder();
 
-            filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.FILTER_ORDER, indexIn, indexOut);
+            filterOrderBN.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
 
             return filterOrderBN;
         }
 
         private static void setFilterOrderParam(FilterOrder filterOrderBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FILTER_ORDER, 0, 0, (int)filterOrderBN.Value);
+            blockGUI.SetParameter(ParameterType.FilterOrder, 0, 0, (int)filterOrderBN.Value);
         }
 
         private static FilterTypeSingleFilter getFilterTypeSingleFilter_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -415,28 +413,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             filterTypeSingleFilterBN.Value = new FilterTypeSingleFilter.FilterTypeSingleFilterEnumType();
             // Direct cast from the FILTER_TYPE integer; the GUI and encoded enum numbering must
             // match.
-            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FILTER_TYPE, indexIn, indexOut);
+            filterTypeSingleFilterBN.Value.Value = (FilterTypeSingleFilter.FilterTypeSingleFilterEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterType_SingleFilter, indexIn, indexOut);
 
             return filterTypeSingleFilterBN;
         }
 
         private static void setFilterTypeSingleFilterParam(FilterTypeSingleFilter filterTypeSingleFilterBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FILTER_TYPE, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, (int)filterTypeSingleFilterBN.Value.Value);
         }
 
         private static Frequency getFrequency_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             Frequency frequencyBN = new Frequency();
 
-            frequencyBN.Value = blockGUI.GetParameterValue(ParameterType.FREQUENCY, indexIn, indexOut);
+            frequencyBN.Value = blockGUI.GetParameterValue(ParameterType.Frequency, indexIn, indexOut);
 
             return frequencyBN;
         }
 
         private static void setFrequencyParam(Frequency frequencyBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.FREQUENCY, 0, 0, (int)frequencyBN.Value);
+            blockGUI.SetParameter(ParameterType.Frequency, 0, 0, (int)frequencyBN.Value);
         }
 
         /// <summary>
@@ -457,7 +455,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             }
         }
 
-        private static Gain getGain_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut)
+        private static Gain getGain_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Gain gainBN = new Gain();
 
@@ -480,14 +478,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             gainBN.Value = new GainLine.GainLineEnumType();
             // Direct cast from the USER_GAIN_LINE_TYPE integer; the GUI and encoded enum numbering
             // must match.
-            gainBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.USER_GAIN_LINE_TYPE, indexIn, indexOut);
+            gainBN.Value.Value = (GainLine.GainLineEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.GainLine, indexIn, indexOut);
 
             return gainBN;
         }
 
         private static void setGainLineParam(GainLine gainLineBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.USER_GAIN_LINE_TYPE, 0, 0, (int)gainLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.GainLine, 0, 0, (int)gainLineBN.Value.Value);
         }
 
         /// <summary>

@@ -91,12 +91,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
 
         #region Parameter Getters/Setters
 
-        private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static HoldTime getHoldTime_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             HoldTime holdTimeBN = new HoldTime 
             { 
                 Value = blockGUI.GetParameterValue
-                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Hold,
+                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.HoldTime,
                     indexIn, indexOut) 
             };
             return holdTimeBN;
@@ -108,7 +108,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             // indices the matching getter read from. That makes them correct only for parameters
             // held in one slot per block.
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Hold, 0, 0,
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.HoldTime, 0, 0,
             (int)holdTimeBN.Value);
         }
 
@@ -144,7 +144,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             {
                 Value = blockGUI.GetParameterValue
                     (BravaNor.MatrixGUI.DSPLibrary.ParameterType
-                    .LinkedLevelAbsolute,
+                    .LevelAbsolute,
                     indexIn, indexOut)
             };
             return levelBN;
@@ -156,7 +156,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             // out-of-range value wraps instead of throwing.
             blockGUI.SetParameter
             (BravaNor.MatrixGUI.DSPLibrary.ParameterType
-            .LinkedLevelAbsolute,
+            .LevelAbsolute,
             0, 0, (int)levelBN.Value);
         }
 
@@ -164,7 +164,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
 
         private static Level getLevel_bn(DSPBlock blockGUI, 
             DSPLibrary.ParameterType typeGUI, 
-            int indexIn, int indexOut)
+            int indexIn = 0, int indexOut = 0)
         {
             Level levelBN = new Level
             {
@@ -183,7 +183,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
       
         #endregion
 
-        private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static LookAhead getLookAhead_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             LookAhead lookAheadBN = new LookAhead
             {
@@ -205,7 +205,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         /// The parameter type is supplied by the caller, so this one helper covers every mute-style
         /// parameter. The stored enum keeps the GUI's raw number.
         /// </summary>
-        private static Mute getMute_bn(DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
+        private static Mute getMute_bn(DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Mute muteBN = new Mute();
             muteBN.Value = new OnOffValue();
@@ -308,13 +308,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             phaseReverseBN.Value = new OnOffValue();
             phaseReverseBN.Value.Value = new OnOffValue.OnOffValueEnumType();
             phaseReverseBN.Value.Value.Value = 
-                (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseInvert, indexIn, indexOut);
+                (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse, indexIn, indexOut);
             return phaseReverseBN;
         }
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseInvert, 
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse, 
             0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
         /// <summary>
@@ -348,7 +348,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             {
                 enumerator.MoveNext();
                 blockGUI.SetParameter
-               (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseInvert,
+               (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PhaseReverse,
                (int)(((LstPhaseReverseValue)enumerator.Current).Value.Index.Value), 0,
                (int)(((LstPhaseReverseValue)enumerator.Current).Value.Value.Value.Value.Value));
             }
@@ -365,7 +365,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             PresetID presetIdBN = new PresetID
             {
                 Value = blockgui.GetParameterValue
-                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID,
+                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId,
                         indexIn, indexOut)
             };
             return presetIdBN;
@@ -373,7 +373,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         private static void setPresetIdParam(PresetID presetIdBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetID, 0, 0, (int)presetIdBN.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.PresetId, 0, 0, (int)presetIdBN.Value);
         }
 
         #endregion
@@ -384,7 +384,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         /// The caller picks the ratio parameter type. The matching setter writes whatever type it
         /// is given, so reads and writes have to be paired by type.
         /// </summary>
-        private static Ratio getRatio_bn(DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
+        private static Ratio getRatio_bn(DSPBlock blockGUI, DSPLibrary.ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Ratio ratioBN = new Ratio
             {
@@ -399,7 +399,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         }
         #endregion
 
-        private static Release getRelease_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static Release getRelease_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             Release releaseBN = new Release
             {
@@ -415,12 +415,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Release, 0, 0, (int)releaseBN.Value);
         }
         
-        private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn, int indexOut)
+        private static RMSWindow getRMSWindow_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             RMSWindow rmsWindowBN = new RMSWindow
             {
                 Value = blockGUI.GetParameterValue
-                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMSWindow,
+                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window,
                         indexIn, indexOut)
             };
             return rmsWindowBN;
@@ -428,7 +428,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         private static void setRMSWindowParam(RMSWindow rmsWindowBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMSWindow, 0, 0, (int)rmsWindowBN.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.RMS_Window, 0, 0, (int)rmsWindowBN.Value);
         }
         
         private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut)
@@ -474,7 +474,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             // Casting through object first allows the cast to int[] to compile whatever static
             // type Value has. The check then happens at runtime.
             int[] idArray = (int[])(object)blockGui.GetParameter
-                (BravaNor.MatrixGUI.DSPLibrary.ParameterType.ProtocolIDIndex).Value;
+                (BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialProtocolID).Value;
 
             foreach (int id in idArray)
             {
@@ -505,12 +505,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             // The array goes through the parameter object rather than blockGui.SetParameter,
             // because that overload takes an int and this value is an array.
             blockGui.GetParameter
-                (BravaNor.MatrixGUI.DSPLibrary.ParameterType.ProtocolIDIndex).SetParameter
+                (BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialProtocolID).SetParameter
                 (0, 0, idArray);
         }
 
-        private static Sync getSync_bn(DSPBlock blockGUI, int indexIn,
-            int indexOut)
+        private static Sync getSync_bn(DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             Sync syncBN = new Sync();
             syncBN.Value = new OnOffValue();
@@ -532,7 +531,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         /// type at slot 0,0.
         /// </summary>
         private static Threshold getThreshold_bn(DSPBlock blockGUI,
-            DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
+            DSPLibrary.ParameterType typeGUI, int indexIn = 0, int indexOut = 0)
         {
             Threshold thresholdBN = new Threshold
             {
@@ -552,7 +551,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         {
             UARTBaudrate baudrateBN = new UARTBaudrate
             {
-                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialBaudRate,
+                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART,
                         indexIn, indexOut)
             };
             return baudrateBN;
@@ -560,7 +559,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         private static void setUARTBaudrateParam(UARTBaudrate baudrateBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialBaudRate, 0, 0, (int)baudrateBN.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.BaudrateUART, 0, 0, (int)baudrateBN.Value);
         }
 
         /// <summary>
@@ -572,20 +571,20 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             UARTParity parityBN = new UARTParity();
             parityBN.Value = new UARTParity.UARTParityEnumType();
             parityBN.Value.Value = 
-                (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialParityBit, indexIn, indexOut);
+                (UARTParity.UARTParityEnumType.EnumType)blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART, indexIn, indexOut);
             return parityBN;
         }
         private static void setUARTParityParam(UARTParity parityBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialParityBit, 0, 0, (int)parityBN.Value.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.ParityUART, 0, 0, (int)parityBN.Value.Value);
         }
         
         private static UARTStopbits getUARTStopbits_bn(DSPBlock blockGUI, int indexIn, int indexOut)
         {
             UARTStopbits stopbitsBN = new UARTStopbits
             {
-                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialStopBits,
+                Value = blockGUI.GetParameterValue(BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART,
                         indexIn, indexOut)
             };
             return stopbitsBN;
@@ -593,7 +592,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         private static void setUARTStopbitsParam(UARTStopbits stopbitsBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.SerialStopBits, 0, 0, (int)stopbitsBN.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.StopbitsUART, 0, 0, (int)stopbitsBN.Value);
         }
         
         /// <summary>
@@ -605,7 +604,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
             Wait waitBN = new Wait
             {
                 Value = blockGUI.GetParameterValue
-                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Dwell,
+                    (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Wait,
                         indexIn, indexOut)
             };
             return waitBN;
@@ -613,7 +612,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1 {
         private static void setWaitParam(Wait waitBN, DSPBlock blockGUI)
         {
             blockGUI.SetParameter
-            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Dwell, 0, 0, (int)waitBN.Value);
+            (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Wait, 0, 0, (int)waitBN.Value);
         }
         #endregion
     }

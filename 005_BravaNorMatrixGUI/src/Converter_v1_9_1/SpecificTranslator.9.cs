@@ -6,7 +6,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
     using System;
     using System.Collections.Generic;
 
-    public class SpecificTranslator : CodecTranslator
+    public partial class SpecificTranslator : CodecTranslator
     {
         /// <summary>
         /// This builds the schema project from a copy of the GUI project. The syncCobranet flag is
@@ -126,7 +126,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                     log.Value.Date.Value = project_GUI.Log[i].Date;
                     log.Value.Description.Value = project_GUI.Log[i].Description.ToString();
-                    log.Value.Type.Value.Value = project_GUI.Log[i].Type;
+                    log.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_9_1.LogType.LogTypeEnumType.EnumType)project_GUI.Log[i].Type;
                     log.Value.Version = project_GUI.Log[i].GuiVersion;
                     project_BN.Value.LstLogEntry.Value.Add(log);
                 }
@@ -297,11 +297,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                         // the stack's block choice.
                         switch (block_GUI.Type)
                         {
-                            case DSPBlockType.LevelAutomatic:
+                            case DSPBlockType.AutoLevel:
                                 lstAutolevelBlock.Value.Add(GetAGCBlock_bn((DSPAudioAGCBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockAutoLevel(lstAutolevelBlock);
                                 break;
-                            case DSPBlockType.InputHardware:
+                            case DSPBlockType.AudioHardwareInput:
                                 BNCoder_v1_9_1.BlockHardwareAudioInput blockHardwareAudioInput = new BNCoder_v1_9_1.BlockHardwareAudioInput();
                                 blockHardwareAudioInput.Value = new BNCoder_v1_9_1.BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
                                 blockHardwareAudioInput.Value.GainIO = new BNCoder_v1_9_1.LstGainIO();
@@ -316,7 +316,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstHardwareAudioInputBlock.Value.Add(blockHardwareAudioInput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareAudioInput(lstHardwareAudioInputBlock);
                                 break;
-                            case DSPBlockType.OutputHardware:
+                            case DSPBlockType.AudioHardwareOutput:
                                 BNCoder_v1_9_1.BlockHardwareAudioOutput blockHardwareAudioOutput = new BNCoder_v1_9_1.BlockHardwareAudioOutput();
                                 blockHardwareAudioOutput.Value = new BNCoder_v1_9_1.BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
                                 blockHardwareAudioOutput.Value.GainIO = new BNCoder_v1_9_1.LstGainIO();
@@ -327,34 +327,34 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstHardwareAudioOutputBlock.Value.Add(blockHardwareAudioOutput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareAudioOutput(lstHardwareAudioOutputBlock);
                                 break;
-                            case DSPBlockType.InputAudio:
+                            case DSPBlockType.AudioInput:
                                 lstAudioInputBlock.Value.Add(GetAudioInputBlock_bn((DSPAudioInputBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockAudioInput(lstAudioInputBlock);
                                 break;
-                            case DSPBlockType.OutputAudio:
+                            case DSPBlockType.AudioOutput:
                                 lstAudioOutputBlock.Value.Add(GetAudioOutputBlock_bn((DSPAudioOutputBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockAudioOutput(lstAudioOutputBlock);
                                 break;
-                            case DSPBlockType.AutomaticMixer:
+                            case DSPBlockType.AutoMixer:
                                 lstAutoMixer.Value.Add(GetAutomixerBlock_bn((DSPAudioAutoMixerBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockAutoMixer(lstAutoMixer);
                                 break;
-                            case DSPBlockType.InputCobranet:
+                            case DSPBlockType.CobranetAudioInput:
                                 lstCobraAudioInput.Value.Add(GetCobranetInputBlock_bn((DSPCobranetAudioInputBundleBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockCobraInput(lstCobraAudioInput);
                                 break;
-                            case DSPBlockType.OutputCobranet:
+                            case DSPBlockType.CobranetAudioOutput:
                                 lstCobraAudioOutput.Value.Add(GetCobranetOutputBlock_bn((DSPCobranetAudioOutputBundleBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockCobraOutput(lstCobraAudioOutput);
                                 break;
-                            case DSPBlockType.InputNetworkHW:
+                            case DSPBlockType.CobranetHardwareInput:
                                 BNCoder_v1_9_1.BlockHardwareNetworkAudioInput blockHardwareNetworkAudioInput = new BNCoder_v1_9_1.BlockHardwareNetworkAudioInput();
                                 blockHardwareNetworkAudioInput.Value = new BNCoder_v1_9_1.BlockHardwareNetworkAudioInput.BlockHardwareNetworkAudioInputSequenceType();
                                 blockHardwareNetworkAudioInput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstHWNetworkAudioInput.Value.Add(blockHardwareNetworkAudioInput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareNetworkAudioInput(lstHWNetworkAudioInput);
                                 break;
-                            case DSPBlockType.OutputNetworkHW:
+                            case DSPBlockType.CobranetHardwareOutput:
                                 BNCoder_v1_9_1.BlockHardwareNetworkAudioOutput blockHardwareNetworkAudioOutput = new BNCoder_v1_9_1.BlockHardwareNetworkAudioOutput();
                                 blockHardwareNetworkAudioOutput.Value = new BNCoder_v1_9_1.BlockHardwareNetworkAudioOutput.BlockHardwareNetworkAudioOutputSequenceType();
                                 blockHardwareNetworkAudioOutput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -365,7 +365,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstCrossover.Value.Add(GetCrossoverBlock_bn((DSPAudioCrossoverBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockCrossover(lstCrossover);
                                 break;
-                            case DSPBlockType.AudioDelay:
+                            case DSPBlockType.Delay:
                                 lstDelay.Value.Add(GetDelayBlock_bn((DSPAudioDelayBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockAudioDelay(lstDelay);
                                 break;
@@ -389,11 +389,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstGenerator.Value.Add(GetGeneratorBlock_bn((DSPAudioGeneratorBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockGenerator( lstGenerator);
                                 break;
-                            case DSPBlockType.Gain:
+                            case DSPBlockType.Level:
                                 lstLevel.Value.Add(GetLevelBlock_bn((DSPAudioLevelBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLevel( lstLevel);
                                 break;
-                            case DSPBlockType.GainToLogic:
+                            case DSPBlockType.LevelToLogic:
                                 lstLevelToLogic.Value.Add(GetLevelToLogicBlock_bn((DSPLogicLevelToLogicBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLevelToLogic( lstLevelToLogic);
                                 break;
@@ -544,22 +544,22 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                         switch (block_GUI.Type)
                         {
-                            case DSPBlockType.InputHardwareControl:
+                            case DSPBlockType.AnalogControlHardwareInput:
                                 BNCoder_v1_9_1.BlockHardwareControlInput blockHardwareControlInput = new BNCoder_v1_9_1.BlockHardwareControlInput();
                                 blockHardwareControlInput.Value = new BNCoder_v1_9_1.BlockHardwareControlInput.BlockHardwareControlInputSequenceType();
                                 blockHardwareControlInput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstHardwareControlInput.Value.Add(blockHardwareControlInput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareControlInput(lstHardwareControlInput);
                                 break;
-                            case DSPBlockType.InputControl:
+                            case DSPBlockType.AnalogControlInput:
                                 lstControlInput.Value.Add(GetAnalogControlInputBlock_bn((DSPControlInputBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockControlInput(lstControlInput);
                                 break;
-                            case DSPBlockType.DMX:
+                            case DSPBlockType.DmxControl:
                                 lstDmxControl.Value.Add(GetDmxControlBlock_bn((DSPDmxControlBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockDMXControl(lstDmxControl);
                                 break;
-                            case DSPBlockType.InputTCP:
+                            case DSPBlockType.EthernetInput:
                                 BNCoder_v1_9_1.BlockTCPInput blockTcpInput = new BNCoder_v1_9_1.BlockTCPInput();
                                 blockTcpInput.Value = new BNCoder_v1_9_1.BlockTCPInput.BlockTCPInputSequenceType();
                                 blockTcpInput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -570,36 +570,36 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstNetworkInterface.Value.Add(GetEthernetInterfaceBlock_bn((DSPEthernetInterfaceBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockNetworkInterface(lstNetworkInterface);
                                 break;
-                            case DSPBlockType.OutputTCP:
+                            case DSPBlockType.EthernetOutput:
                                 BNCoder_v1_9_1.BlockTCPOutput blockTcpOutput = new BNCoder_v1_9_1.BlockTCPOutput();
                                 blockTcpOutput.Value = new BNCoder_v1_9_1.BlockTCPOutput.BlockTCPOutputSequenceType();
                                 blockTcpOutput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstTcpOutput.Value.Add(blockTcpOutput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockTCPOutput(lstTcpOutput);
                                 break;
-                            case DSPBlockType.FlipFlop:
+                            case DSPBlockType.Flipflop:
                                 lstFlipflopBlock.Value.Add(GetFlipFlopBlock_bn((DSPFlipflopBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockFlipflop(lstFlipflopBlock);
                                 break;
-                            case DSPBlockType.InputHardwareLogic:
+                            case DSPBlockType.LogicHardwareInput:
                                 BNCoder_v1_9_1.BlockHardwareLogicInput blockHardwareLogicInput = new BNCoder_v1_9_1.BlockHardwareLogicInput();
                                 blockHardwareLogicInput.Value = new BNCoder_v1_9_1.BlockHardwareLogicInput.BlockHardwareLogicInputSequenceType();
                                 blockHardwareLogicInput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstHardwareLogicInput.Value.Add(blockHardwareLogicInput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareLogicInput(lstHardwareLogicInput);
                                 break;
-                            case DSPBlockType.OutputHardwareLogic:
+                            case DSPBlockType.LogicHardwareOutput:
                                 BNCoder_v1_9_1.BlockHardwareLogicOutput blockHardwareLogicOutput = new BNCoder_v1_9_1.BlockHardwareLogicOutput();
                                 blockHardwareLogicOutput.Value = new BNCoder_v1_9_1.BlockHardwareLogicOutput.BlockHardwareLogicOutputSequenceType();
                                 blockHardwareLogicOutput.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstHardwareLogicOutput.Value.Add(blockHardwareLogicOutput);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockHardwareLogicOutput(lstHardwareLogicOutput);
                                 break;
-                            case DSPBlockType.InputLogic:
+                            case DSPBlockType.LogicInput:
                                 lstLogicInput.Value.Add(GetLogicInputBlock_bn((DSPLogicInputBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLogicInput(lstLogicInput);
                                 break;
-                            case DSPBlockType.OutputLogic:
+                            case DSPBlockType.LogicOutput:
                                 lstLogicOutput.Value.Add(GetLogicOutputBlock_bn((DSPLogicOutputBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLogicOutput(lstLogicOutput);
                                 break;
@@ -611,14 +611,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstLogicToSerial.Value.Add(GetLogicToSerialBlock_bn((DSPLogicToSerialBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLogicToSerial(lstLogicToSerial);
                                 break;
-                            case DSPBlockType.LogicNegator:
+                            case DSPBlockType.Negator:
                                 BNCoder_v1_9_1.BlockLogicNegator blockLogicNegator = new BNCoder_v1_9_1.BlockLogicNegator();
                                 blockLogicNegator.Value = new BNCoder_v1_9_1.BlockLogicNegator.BlockLogicNegatorSequenceType();
                                 blockLogicNegator.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstLogicNegator.Value.Add(blockLogicNegator);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockLogicNegator(lstLogicNegator);
                                 break;
-                            case DSPBlockType.InputRS232:
+                            case DSPBlockType.RS232Input:
                                 BNCoder_v1_9_1.BlockRS232Input blockRs232Input = new BNCoder_v1_9_1.BlockRS232Input();
                                 blockRs232Input.Value = new BNCoder_v1_9_1.BlockRS232Input.BlockRS232InputSequenceType();
                                 blockRs232Input.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -629,14 +629,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstRS232Interface.Value.Add(GetRS232InterfaceBlock_bn((DSPRS232InterfaceBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockRS232Interface(lstRS232Interface);
                                 break;
-                            case DSPBlockType.OutputRS232:
+                            case DSPBlockType.RS232Output:
                                 BNCoder_v1_9_1.BlockRS232Output blockRs232Output = new BNCoder_v1_9_1.BlockRS232Output();
                                 blockRs232Output.Value = new BNCoder_v1_9_1.BlockRS232Output.BlockRS232OutputSequenceType();
                                 blockRs232Output.Value.CommonProperties = getBlockProperties_bn(block_GUI);
                                 lstRS232Output.Value.Add(blockRs232Output);
                                 stack_BN.Value.LstBlock.Value.selectLstBlockRS232Output(lstRS232Output);
                                 break;
-                            case DSPBlockType.InputRS485:
+                            case DSPBlockType.RS485Input:
                                 BNCoder_v1_9_1.BlockRS485Input blockRs485Input = new BNCoder_v1_9_1.BlockRS485Input();
                                 blockRs485Input.Value = new BNCoder_v1_9_1.BlockRS485Input.BlockRS485InputSequenceType();
                                 blockRs485Input.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -647,7 +647,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 lstRS485Interface.Value.Add(GetRS485InterfaceBlock_bn((DSPRS485InterfaceBlock)block_GUI));
                                 stack_BN.Value.LstBlock.Value.selectLstBlockRS485Interface(lstRS485Interface);
                                 break;
-                            case DSPBlockType.OutputRS485:
+                            case DSPBlockType.RS485Output:
                                 BNCoder_v1_9_1.BlockRS485Output blockRs485Output = new BNCoder_v1_9_1.BlockRS485Output();
                                 blockRs485Output.Value = new BNCoder_v1_9_1.BlockRS485Output.BlockRS485OutputSequenceType();
                                 blockRs485Output.Value.CommonProperties = getBlockProperties_bn(block_GUI);
@@ -669,15 +669,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                                 throw (new Exception("Logic Scheduler Block is currently not supported!\nMethod to convert to ASN1 must be implemented."));
                             
                             // missing control blocks
-                            case DSPBlockType.OutputControl:
-                            case DSPBlockType.LonControl:           // not in ASN1
-                            case DSPBlockType.RollingCode:
-                            case DSPBlockType.InfraredControl:      // not in ASN1
-                            case DSPBlockType.NumericControl:       // not in ASN1
-                            case DSPBlockType.OutputCyTroleApa64:   // not in ASN1
-                            case DSPBlockType.OutputCyTroleApa300:  // not in ASN1
-                            case DSPBlockType.OutputCyTroleApaCci:  // not in ASN1
-                            case DSPBlockType.OutputCyTroleApaCtm:  // not in ASN1
+                            case DSPBlockType.AudioOutput:
                             // Types that are not part of the schema clear stack_BN, so the stack
                             // is left out of the control stack list rather than causing an
                             // exception.
@@ -756,7 +748,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     // The mono default is overwritten at once by the bundle's own type.
                     tmp_wirebundle_BN.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_9_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
 
-                    tmp_wirebundle_BN.Value.Type.Value.Value = tmp_wirebundle_GUI.Type;
+                    tmp_wirebundle_BN.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_9_1.WireBundleType.WireBundleTypeEnumType.EnumType)tmp_wirebundle_GUI.Type;
                     BNCoder_v1_9_1.Wire tmp_wire_BN = new BNCoder_v1_9_1.Wire();
                     tmp_wire_BN.Value = new BNCoder_v1_9_1.Wire.WireSequenceType();
                     tmp_wirebundle_BN.Value.LstWire = new BNCoder_v1_9_1.LstWire();
@@ -834,7 +826,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     tmp_wirebundle_BN.Value.Type.Value = new BNCoder_v1_9_1.WireBundleType.WireBundleTypeEnumType();
                     tmp_wirebundle_BN.Value.Type.Value.Value = BravaNor.MatrixGUI.BNCoder_v1_9_1.WireBundleType.WireBundleTypeEnumType.EnumType.mono;
 
-                    tmp_wirebundle_BN.Value.Type.Value.Value = tmp_wirebundle_GUI.Type;
+                    tmp_wirebundle_BN.Value.Type.Value.Value = (BravaNor.MatrixGUI.BNCoder_v1_9_1.WireBundleType.WireBundleTypeEnumType.EnumType)tmp_wirebundle_GUI.Type;
                     BNCoder_v1_9_1.Wire tmp_wire_BN = new BNCoder_v1_9_1.Wire();
                     tmp_wire_BN.Value = new BNCoder_v1_9_1.Wire.WireSequenceType();
                     tmp_wirebundle_BN.Value.LstWire = new BNCoder_v1_9_1.LstWire();
@@ -871,7 +863,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     link_BN.Value.Description = project_GUI.Configuration.Links[i].Description;
                     link_BN.Value.Level = new BNCoder_v1_9_1.Level();
                     // A link's level is read from its LinkLevel parameter at indices 0 and 0.
-                    link_BN.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.LinkLevel, 0, 0);
+                    link_BN.Value.Level.Value = project_GUI.Configuration.Links[i].GetParameterValue(ParameterType.Level, 0, 0);
                     BNCoder_v1_9_1.LinkBlockID linkBlockId_BN = new BNCoder_v1_9_1.LinkBlockID();
 
 
@@ -1081,7 +1073,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     if (project_GUI.DisplayShowLabels)
                     {
                         // The label flag has a header and no payload, so its length is 0.
-                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.HasLabel, 0);
+                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.PROJECT_SHOW_LABELS, 0);
                         try
                         {
                             System.Runtime.InteropServices.Marshal.StructureToPtr(gui_prop_header, ptr, true);
@@ -1105,7 +1097,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                         int str_len;
                         // Block descriptions vary in length, so the header length is set for each
                         // item and not when it is built.
-                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.BlockDescription);
+                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.BLOCK_DESCRIPTION);
 
                         foreach (block_description block_description_temp in block_description_list)
                         {
@@ -1151,7 +1143,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                         IntPtr ptr_stack_info = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_stack_info);
                         // Stack records have a fixed size, so one header with the length
                         // len_stack_info serves every item.
-                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.StackDescription, len_stack_info);
+                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.DSP_STACK_RUN_TIME_INFO, len_stack_info);
                         foreach (stack_run_time_info stack_description_temp in stack_description_list)
                         {
                             try
@@ -1180,7 +1172,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                         IntPtr ptr_wirebundle_info = System.Runtime.InteropServices.Marshal.AllocHGlobal(len_wirebundle_info);
                         // Wire bundle records also have a fixed size, so the header length is set
                         // once.
-                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.WirebundleDescription, len_wirebundle_info);
+                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.WIRE_BUNDLE_RUN_TIME_INFO, len_wirebundle_info);
 
                         foreach (wirebundle_run_time_info wirebundle_description_temp in wirebundle_description_list)
                         {
@@ -1212,7 +1204,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                         int str_len;
                         // Port descriptions vary in length like block descriptions, so the header
                         // length is set for each item.
-                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.PortDescription);
+                        gui_property_header gui_prop_header = new gui_property_header(gui_project_properties.PORT_DESCRIPTION);
 
                         foreach (port_description port_description_temp in portDescriptions)
                         {

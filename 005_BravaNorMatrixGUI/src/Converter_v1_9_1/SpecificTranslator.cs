@@ -1,5 +1,4 @@
 using BravaNor.MatrixGUI.DSPLibrary;   //For DSPNetwork
-using BravaNor.MatrixGUI.DSPLibrary.DSPBlocks; //For external control block classes
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks; //For audio block classes
 using BravaNor.MatrixGUI.BNCoder_v1_9_1; //For the binary note classes used by BNCoder;
 using System.Collections.Generic;
@@ -46,8 +45,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             // Both thresholds use the same encoder and differ only in the ParameterType passed in,
             // so swapping the two types would swap the encoded fields.
-            blockBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.ThresholdAGC, 0, 0);
-            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.ThresholdAGCTarget, 0, 0);
+            blockBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
+            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
 
             // The common properties, which include the port list, are encoded last. The decoder
             // relies on them to rebuild ports, and for the automixer it reads them to size the
@@ -94,8 +93,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 setRMSWindowParam(enumAGCBN.Current.Value.RmsWindow, tmpBlockAGC);
 
-                setThresholdParam(enumAGCBN.Current.Value.ThresholdAGC, tmpBlockAGC, ParameterType.ThresholdAGC);
-                setThresholdParam(enumAGCBN.Current.Value.ThresholdAGCTarget, tmpBlockAGC, ParameterType.ThresholdAGCTarget);
+                setThresholdParam(enumAGCBN.Current.Value.ThresholdAGC, tmpBlockAGC, ParameterType.Threshold_AGC);
+                setThresholdParam(enumAGCBN.Current.Value.ThresholdAGCTarget, tmpBlockAGC, ParameterType.Threshold_AGC_Target);
 
                 audioStack.DSPBlocks.Add(tmpBlockAGC);
             }
@@ -390,14 +389,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             DecisionSecurity decisionSecurityBN = new DecisionSecurity();
 
-            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.DecisionSecurity, indexIn, indexOut);
+            decisionSecurityBN.Value = blockGUI.GetParameterValue(ParameterType.Decision_Security, indexIn, indexOut);
 
             return decisionSecurityBN;
         }
 
         private static void setDecisionSecurityParam(DecisionSecurity decisionSecurityBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.DecisionSecurity, 0, 0, (int)decisionSecurityBN.Value);
+            blockGUI.SetParameter(ParameterType.Decision_Security, 0, 0, (int)decisionSecurityBN.Value);
         }
         #endregion setDecisionSecurityParam, unchanged converter_2008_05_09
 
@@ -470,14 +469,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             LevelDecay levelDecayBN = new LevelDecay();
 
-            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.LevelDecay, indexIn, indexOut);
+            levelDecayBN.Value = blockGUI.GetParameterValue(ParameterType.Level_Decay, indexIn, indexOut);
 
             return levelDecayBN;
         }
 
         private static void setLevelDecayParam(LevelDecay levelDecayBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.LevelDecay, 0, 0, (int)levelDecayBN.Value);
+            blockGUI.SetParameter(ParameterType.Level_Decay, 0, 0, (int)levelDecayBN.Value);
         }
         #endregion setLevelDecayParam, unchanged converter_2008_05_09
 
@@ -486,14 +485,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         {
             MaxOffset maxOffsetBN = new MaxOffset();
 
-            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.MaxOffset, indexIn, indexOut);
+            maxOffsetBN.Value = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut);
 
             return maxOffsetBN;
         }
 
         private static void setMaxOffsetParam(MaxOffset maxOffsetBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.MaxOffset, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
         #endregion setMaxOffsetParam, unchanged converter_2008_05_09
 
@@ -577,7 +576,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // The sensing threshold is built with the shared threshold encoder, which takes
                 // the sink index as its input index. This gives each sink its own threshold entry,
                 // while the AGC thresholds are read at index 0.
-                thresholdValueBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.ThresholdSensing, i, 0);
+                thresholdValueBN.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing, i, 0);
 
                 lstThresholdSensingBN.Value.Add(thresholdValueBN);
             }
@@ -595,7 +594,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
                 // Reads the nested threshold value through Value.Value.Value and narrows it to
                 // int, matching how the other automixer parameters are stored.
-                blockGUI.SetParameter(ParameterType.ThresholdSensing, (int)enumThresholdBN.Current.Value.Index1.Value, 0, (int)enumThresholdBN.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.Threshold_Sensing, (int)enumThresholdBN.Current.Value.Index1.Value, 0, (int)enumThresholdBN.Current.Value.Value.Value);
             }
         }
         #endregion LstThreshold, unchanged converter_2008_05_09
