@@ -489,6 +489,8 @@ namespace BravaNor.Stubs.Device
         private void Simple(Session s, long msgId, BN.HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType simple)
         {
             BN.HarIfReply rep = Rep();
+            if (simple != BN.HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.globalMute && simple != BN.HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.globalUnmute)
+                Log("request " + simple);
             switch (simple)
             {
                 case BN.HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getVersions:
@@ -507,6 +509,7 @@ namespace BravaNor.Stubs.Device
                     service.Value.Name = new BN.ServiceName() { Value = name };
                     service.Value.Class_ = new BN.ServiceClass() { Value = serviceClass };
                     service.Value.Port = new BN.NetworkPort() { Value = port };
+                    service.Value.LstTxtRecord = new BN.LstTextRecord() { Value = new List<BN.TxtRecord>() };
                     rep.Value.selectGetService(service);
                     Reply(s, msgId, BN.HarIfStatus.HarIfStatusEnumType.EnumType.success, rep);
                     break;

@@ -14,7 +14,6 @@ using HarveyZeroConfBrowser.Interface;
 using Serilog;
 using System;
 using System.Collections.Generic;
-using System.Deployment.Application;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -1973,7 +1972,9 @@ namespace BravaNor.MatrixGUI.Communication
                     Log.Information("Exception caught in readDebugServerThread. Message: " + e.Message);
                 }
             }
-            catch (InvalidDeploymentException e)
+            // System.Deployment's InvalidDeploymentException, caught here before, is not in Mono;
+            // the reading above catches its own exceptions.
+            catch (SystemException e)
             {
                 isDebugServerReading = false;
                 Log.Information(e.Message);
