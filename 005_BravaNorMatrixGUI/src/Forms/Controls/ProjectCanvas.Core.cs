@@ -274,7 +274,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         public void UpdateOptionalObjectVisibility(DSPProject project = null)
         {
             project = project ?? _Project;
-            if (project == null)
+            // The wire connector form decides itself which bundles its canvas shows.
+            if (project == null || WireConnectionMode)
                 return;
             DSPConfiguration configuration = project.Configuration;
             foreach (WireBundle bundle in configuration.AllWires)
@@ -326,12 +327,11 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             return result;
         }
 
-        /// <summary>Wire connection mode: the bundles to hidden stacks must be routed too.</summary>
+        /// <summary>Routes the bundles the wire connector shows and fits them into the view.</summary>
         public void AutoSizeProjectForWireConnection()
         {
             if (_Project == null)
                 return;
-            UpdateOptionalObjectVisibility();
             CallAutoSizeSyncOrAsync(_Project, null, false);
             UpdateBoundingBox();
             FitToBoundingBox();
@@ -624,7 +624,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 return;
             }
             if ((objectToEdit is DSPStack || objectToEdit is DSPBlock || objectToEdit is DSPLink) && IsObjectSelectable(objectToEdit))
-                Program.MatrixGUIExtender.EditItem(objectToEdit, this);
+                Program.MatrixGUIExtender?.EditItem(objectToEdit, this);
         }
 
         #endregion

@@ -705,12 +705,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (wireBundleDragAndDrop.WireBundle.SourceStack != null)
             {
               wireBundleDragAndDrop.WireBundle.SourceStack.UpdatePortDependencies();
-              ItemChanged(this, Project.Configuration.GetStackById(wireBundleDragAndDrop.WireBundle.SourceStack.StackId));
+              OnItemChanged(Project.Configuration.GetStackById(wireBundleDragAndDrop.WireBundle.SourceStack.StackId));
             }
             if (wireBundleDragAndDrop.WireBundle.SinkStack != null)
             {
               wireBundleDragAndDrop.WireBundle.SinkStack.UpdatePortDependencies();
-              ItemChanged(this, Project.Configuration.GetStackById(wireBundleDragAndDrop.WireBundle.SinkStack.StackId));
+              OnItemChanged(Project.Configuration.GetStackById(wireBundleDragAndDrop.WireBundle.SinkStack.StackId));
             }
             this.Refresh();
             OnProjectChanged();

@@ -1032,11 +1032,17 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     {
                         // Widen can throw on platforms that do not implement it. In that case the
                         // thin path is returned unwidened, and hit testing works on the bare line.
+                        int pointCount = path.PointCount;
                         path.Widen(highlightPen, null, 0.1f);
+                        // libgdiplus reports Widen as not implemented and leaves the path as it was.
+                        if (path.PointCount == pointCount)
+                            WidenByLines(path, highlightWidth);
                     }
                     catch (Exception)
                     {
-                        // System.Drawing.Drawing2D.Widen is not implemented. Use of this type or method is not supported.
+                        // System.Drawing.Drawing2D.Widen is not implemented (libgdiplus), so the
+                        // outline is built from the straight pieces of the path.
+                        WidenByLines(path, highlightWidth);
                     }
                 }
                 if (pen.EndCap == LineCap.Custom)
@@ -1048,6 +1054,29 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
             return path;
         }
+        /// <summary>
+        /// Replaces the path by the outline a pen of the given width would draw along it: one
+        /// rectangle around each straight piece of the flattened path.
+        /// </summary>
+        private static void WidenByLines(GraphicsPath path, float width)
+        {
+            path.Flatten();
+            PointF[] points = path.PathPoints;
+            path.Reset();
+            path.FillMode = FillMode.Winding;
+            float half = width / 2;
+            for (int i = 1; i < points.Length; i++)
+            {
+                float dx = points[i].X - points[i - 1].X, dy = points[i].Y - points[i - 1].Y;
+                float length = (float)Math.Sqrt(dx * dx + dy * dy);
+                if (length == 0) continue;
+                // Along the piece (extended by half the width at both ends) and across it.
+                float ax = dx / length * half, ay = dy / length * half;
+                PointF a = new PointF(points[i - 1].X - ax, points[i - 1].Y - ay), b = new PointF(points[i].X + ax, points[i].Y + ay);
+                path.AddPolygon(new PointF[] { new PointF(a.X - ay, a.Y + ax), new PointF(b.X - ay, b.Y + ax), new PointF(b.X + ay, b.Y - ax), new PointF(a.X + ay, a.Y - ax) });
+            }
+        }
+
         protected GraphicsPath CreateWireHighlightPath(Wire wire, PointF mouseLocation)
         {
             return CreateWireHighlightPath(wire, mouseLocation, true);
@@ -1064,10 +1093,16 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             {
                 try
                 {
+                    int pointCount = wirePath.PointCount;
                     wirePath.Widen(highlightPen, null, 0.1f);
+                    // libgdiplus reports Widen as not implemented and leaves the path as it was.
+                    if (wirePath.PointCount == pointCount)
+                        WidenByLines(wirePath, highlightWidth);
                 } catch (Exception)
                 {
-                    // System.Drawing.Drawing2D.Widen is not implemented. Use of this type or method is not supported.
+                    // System.Drawing.Drawing2D.Widen is not implemented (libgdiplus), so the
+                    // outline is built from the straight pieces of the path.
+                    WidenByLines(wirePath, highlightWidth);
                 }
             }
             return wirePath;
