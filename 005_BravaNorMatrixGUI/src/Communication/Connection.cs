@@ -1771,8 +1771,10 @@ namespace BravaNor.MatrixGUI.Communication
                                     }
                                     catch (IOException e)
                                     {
+                                        // The network stream wraps a failed send in an IOException:
+                                        // the device is gone.
                                         Log.Error(e, "IO exception caught while encoding message");
-                                        Forms.Common.ShowDefaultMessageBox(AppResources.MessageNotEncoded, MessageBoxIcon.Error);
+                                        Forms.Common.ShowDefaultMessageBox(AppResources.MessageLostConnection, MessageBoxIcon.Error);
                                         CloseConnection();
                                     }
                                     catch (Exception e)

@@ -38,6 +38,8 @@ namespace BravaNor.MatrixGUI.Communication
             }
             catch { } // Could have been deleted...
             this.targetConnection.ConnectionUpdated += this.connectionUpdated;
+            // Detached once the dialog is gone; a later update would reach a disposed form.
+            this.FormClosed += (sender, e) => this.targetConnection.ConnectionUpdated -= this.connectionUpdated;
             this.updateButtons();
         }
         private void Localize()
