@@ -4,8 +4,19 @@ using System.IO;
 using System.Linq;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
+using DSPProject = BravaNor.MatrixGUI.DSPLibrary.DSPProject;
+using ParameterType = BravaNor.MatrixGUI.DSPLibrary.ParameterType;
+using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
+using Preset = BravaNor.MatrixGUI.DSPLibrary.Preset;
+using Parameter = BravaNor.MatrixGUI.DSPLibrary.Parameter;
+using Wire = BravaNor.MatrixGUI.DSPLibrary.Wire;
 using Xunit;
+using BravaNor.MatrixGUI.BNCoder_v1_15_1;
+using BravaNor.MatrixGUI.Constants;
+using BravaNor.MatrixGUI.Converter_v1_15_1;
+using org.bn;
 using V15 = BravaNor.MatrixGUI.Converter_v1_15_1.SpecificTranslator;
+using V91 = BravaNor.MatrixGUI.Converter_v1_9_1.SpecificTranslator;
 
 namespace Codecs.Tests
 {
@@ -70,5 +81,118 @@ namespace Codecs.Tests
 
             Assert.Equal(Describe(project), Describe(back));
         }
-    }
+    
+        static DSPProject Sample()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack mixer = Drop(project, DSPBlockType.Mixer), level = Drop(project, DSPBlockType.Level);
+            Connect(project, mixer, level);
+            level.GetMasterBlock().SetParameter(ParameterType.Level, 0, 0, -300);
+            return project;
+        }
+
+        static byte[] Encode<T>(T value)
+        {
+            MemoryStream ms = new MemoryStream();
+            CoderFactory.getInstance().newEncoder("BER").encode<T>(value, ms);
+            return ms.ToArray();
+        }
+
+        [Fact]
+        public void ProjectWrittenBy1_9_1IsRecognisedAndRead()
+        {
+            DSPProject project = Sample();
+            // 1.9.1 knew no Dante hardware stacks.
+            foreach (DSPStack dante in project.Configuration.AllStacks.Where(s => s.DSPStackType.ToString().Contains("Dante")).ToList())
+                project.Configuration.RemoveStack(dante);
+            string file = Path.GetTempFileName();
+            using (FileStream fs = File.Create(file))
+                new V91().EncodeProject(fs, V91.ProjectGuiToBN(project, false));
+
+            using (FileStream fs = File.OpenRead(file))
+            {
+                CodecVersion version = CodecMgr.getCodecVersion(fs);
+                Assert.Equal(CodecVersion.BNCoder_v1_9_1, version);
+                ConversionLogger.InitializeConversionLogger(1, 9, 1);
+                DSPProject back = new CodecMgr(version).CodecTranslator.GetGuiProject(fs);
+                // Reading fills in today's hardware stacks (negative ids); the user's part must be as written.
+                Func<DSPProject, string> user = p => string.Join("\n", Describe(p).Split('\n').Where(l => !l.StartsWith("-")));
+                Assert.Equal(user(project), user(back));
+            }
+        }
+
+        [Fact]
+        public void DeviceRequestAndReplyTravelAsHarIfMessages()
+        {
+            HarIfRequestMsg request = new HarIfRequestMsg { Value = new HarIfRequestMsg.HarIfRequestMsgSequenceType {
+                MsgID = new MsgID { Value = 5 },
+                Client = new HarIfClientType { Value = new HarIfClientType.HarIfClientTypeEnumType { Value = HarIfClientType.HarIfClientTypeEnumType.EnumType.guiharveymx16 } },
+                Req = new HarIfRequest { Value = new HarIfRequest.HarIfRequestChoiceType() } } };
+            request.Value.Req.Value.selectSimple(new HarIfSimpleRequest { Value = new HarIfSimpleRequest.HarIfSimpleRequestEnumType { Value = HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getProject } });
+            HarIfMessage message = new HarIfMessage { Value = new HarIfMessage.HarIfMessageChoiceType() };
+            message.Value.selectRequest(request);
+            byte[] bytes = Encode(message);
+            Assert.Equal(new byte[] { 0x7F, 0x82, 0x47 }, bytes.Take(3));
+            HarIfMessage decoded = SpecificCodec.getHarIfMessage(new MemoryStream(bytes));
+            Assert.Equal(5, decoded.Value.Request.Value.MsgID.Value);
+            Assert.Equal(HarIfSimpleRequest.HarIfSimpleRequestEnumType.EnumType.getProject, decoded.Value.Request.Value.Req.Value.Simple.Value.Value);
+
+            // The device answers with its project, as when the editor backs a device up.
+            DSPProject project = Sample();
+            HarIfReplyMsg reply = new HarIfReplyMsg { Value = new HarIfReplyMsg.HarIfReplyMsgSequenceType {
+                MsgID = new MsgID { Value = 5 },
+                Status = new HarIfStatus { Value = new HarIfStatus.HarIfStatusEnumType { Value = HarIfStatus.HarIfStatusEnumType.EnumType.success } },
+                Rep = new HarIfReply { Value = new HarIfReply.HarIfReplyChoiceType() } } };
+            reply.Value.Rep.Value.selectGetProject((Project)V15.ProjectGuiToBN(project, false));
+            message.Value.selectReply(reply);
+            bytes = Encode(message);
+            Assert.Equal(new byte[] { 0x7F, 0x82, 0x47 }, bytes.Take(3));
+            SpecificCodecMessage received = new SpecificCodecMessage();
+            received.InitializeStream(new MemoryStream(bytes));
+            Assert.Equal(5, received.getReplyMessageID());
+            Assert.True(received.isBackupRequestReply());
+            Assert.Equal(Describe(project), Describe(V15.ProjectBNToGui((Project)received.getBackupProject())));
+        }
+
+        [Fact]
+        public void TruncatedOrForeignFileIsReportedNotThrown()
+        {
+            string file = Path.GetTempFileName();
+            using (FileStream fs = File.Create(file))
+                new V15().EncodeProject(fs, V15.ProjectGuiToBN(Sample(), false));
+            byte[] whole = File.ReadAllBytes(file);
+            File.WriteAllBytes(file, whole.Take(whole.Length / 2).ToArray());
+            using (FileStream fs = File.OpenRead(file))
+                Assert.Null(new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs));
+
+            // A header naming a version no translator carries.
+            HarIfVersion foreign = new HarIfVersion { Value = new HarIfVersion.HarIfVersionSequenceType { Major = 9, Control = 9, Gui = 9 } };
+            CodecVersion version = CodecMgr.getCodecVersion(new MemoryStream(Encode(foreign)));
+            Assert.Equal(CodecVersion.Unknown, version);
+            Assert.Throws<UnknownCodecException>(() => new CodecMgr(version));
+        }
+
+        // BER as the file and the device link use it: tags above 30 in the high form, definite
+        // lengths (long form past 127 bytes), and a decode that takes exactly one TLV off the stream.
+        [Fact]
+        public void FileIsVersionTlvThenProjectTlvOfDefiniteLength()
+        {
+            MemoryStream file = new MemoryStream();
+            byte[] header = Encode(new SpecificCodec().getCodecVersion());
+            // [APPLICATION 394] constructed, then [APPLICATION 391] INTEGER 1 (major).
+            Assert.Equal(new byte[] { 0x7F, 0x83, 0x0A, (byte)(header.Length - 4), 0x5F, 0x83, 0x07, 0x01, 0x01 }, header.Take(9));
+            byte[] body = Encode((Project)V15.ProjectGuiToBN(Sample(), false));
+            file.Write(header, 0, header.Length);
+            file.Write(body, 0, body.Length);
+            file.Position = 0;
+
+            Assert.Equal(CodecVersion.BNCoder_v1_15_1, CodecMgr.getCodecVersion(file));
+            Assert.Equal(header.Length, file.Position);
+            int tagLength = 1 + body.Skip(1).TakeWhile(b => b >= 0x80).Count() + 1;
+            int lengthBytes = body[tagLength] & 0x7F;
+            Assert.True(body[tagLength] > 0x80);
+            long length = body.Skip(tagLength + 1).Take(lengthBytes).Aggregate(0L, (l, b) => l << 8 | b);
+            Assert.Equal(body.Length, tagLength + 1 + lengthBytes + length);
+        }
+}
 }

@@ -17,7 +17,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
         /// <summary>
         /// Outer tag 394 wraps the whole four-part version sequence.
         /// </summary>
-        [org.bn.attributes.ASN1Element( Name = "HarIfVersion", IsOptional =  false , HasTag = true, Tag = 394, TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false)]
+        [org.bn.attributes.ASN1Element( Name = "HarIfVersion", IsOptional =  false , HasTag = true, Tag = 394, TagClass = org.bn.coders.TagClass.Application, HasDefaultValue = false)]
     public  HarIfVersionSequenceType Value 
             {
             get {
@@ -70,7 +70,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             [org.bn.attributes.ASN1Integer( Name = "" )]    
             [org.bn.attributes.ASN1Element( Name = "major",
-                                        IsOptional = false , HasTag = true, Tag = 391 , TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false )]
+                                        IsOptional = false , HasTag = true, Tag = 391 , TagClass = org.bn.coders.TagClass.Application, HasDefaultValue = false )]
             public long Major
             {
                 get {
@@ -83,7 +83,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
 
             [org.bn.attributes.ASN1Integer( Name = "" )]    
             [org.bn.attributes.ASN1Element( Name = "control",
-                                        IsOptional = false , HasTag = true, Tag = 392 , TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false )]
+                                        IsOptional = false , HasTag = true, Tag = 392 , TagClass = org.bn.coders.TagClass.Application, HasDefaultValue = false )]
             public long Control
             {
                 get {
@@ -96,7 +96,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
 
             [org.bn.attributes.ASN1Integer( Name = "" )]    
             [org.bn.attributes.ASN1Element( Name = "gui",
-                                        IsOptional = false , HasTag = true, Tag = 393 , TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false )]
+                                        IsOptional = false , HasTag = true, Tag = 393 , TagClass = org.bn.coders.TagClass.Application, HasDefaultValue = false )]
             public long Gui
             {
                 get {
@@ -113,7 +113,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
             /// </summary>
             [org.bn.attributes.ASN1Integer( Name = "" )]    
             [org.bn.attributes.ASN1Element( Name = "revision",
-                                        IsOptional = false , HasTag = true, Tag = 433 , TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false )]
+                                        IsOptional = false , HasTag = true, Tag = 433 , TagClass = org.bn.coders.TagClass.Application, HasDefaultValue = false )]
             public long Revision
             {
                 get {

@@ -25,7 +25,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFilterOrderValue.Value.Index = new BNCoder.Index1();
                 lstFilterOrderValue.Value.Index.Value = i;
                 lstFilterOrderValue.Value.Value = new BNCoder.FilterOrder();
-                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrder, i, 0);
+                lstFilterOrderValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterOrderLP, i, 0);
                 lstFilterOrderLPBN.Value.Add(lstFilterOrderValue);
             }
             return lstFilterOrderLPBN;
@@ -62,7 +62,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFrequencyValue.Value.Index = new BNCoder.Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new BNCoder.Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Frequency, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyHP, i, 0);
                 lstCrossoverFrequencyHPBN.Value.Add(lstFrequencyValue);
             }
             return lstCrossoverFrequencyHPBN;
@@ -86,7 +86,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstFrequencyValue.Value.Index = new BNCoder.Index1();
                 lstFrequencyValue.Value.Index.Value = i;
                 lstFrequencyValue.Value.Value = new BNCoder.Frequency();
-                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Frequency, i, 0);
+                lstFrequencyValue.Value.Value.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.FrequencyLP, i, 0);
                 lstCrossoverFrequencyLPBN.Value.Add(lstFrequencyValue);
             }
             return lstCrossoverFrequencyLPBN;
@@ -108,7 +108,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 lstGainValue.Value = new BNCoder.LstGainValue.LstGainValueSequenceType();
                 lstGainValue.Value.Index = new BNCoder.Index1();
                 lstGainValue.Value.Index.Value = i;
-                lstGainValue.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.Gain, i, 0);
+                lstGainValue.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.GainOut, i, 0);
                 lstCrossoverGainOutBN.Value.Add(lstGainValue);
             }
 
@@ -207,7 +207,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             duckerBN.Value.RangeDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Range_Ducker, 0, 0);
             duckerBN.Value.Release = getRelease_bn(block, 0, 0);
             duckerBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
-            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold, 0, 0);
+            duckerBN.Value.ThresholdDucker = getThreshold_bn(block, DSPLibrary.ParameterType.Threshold_Ducker, 0, 0);
 
             duckerBN.Value.CommonProperties = getBlockProperties_bn(block);
 
@@ -236,7 +236,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 setThresholdParam(duckerItr.Current.Value.RangeDucker, duckerBlock, DSPLibrary.ParameterType.Range_Ducker);
                 setReleaseParam(duckerItr.Current.Value.Release, duckerBlock);
                 setRMSWindowParam(duckerItr.Current.Value.RmsWindow, duckerBlock);
-                setThresholdParam(duckerItr.Current.Value.ThresholdDucker, duckerBlock, DSPLibrary.ParameterType.Threshold);
+                setThresholdParam(duckerItr.Current.Value.ThresholdDucker, duckerBlock, DSPLibrary.ParameterType.Threshold_Ducker);
 
                 audioStack.DSPBlocks.Add(duckerBlock);
             }

@@ -419,7 +419,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     lstTemp.Value = new LstDelayValue.LstDelayValueSequenceType();
                     lstTemp.Value.Index = new Index1();
                     lstTemp.Value.Index.Value = j;
-                    lstTemp.Value.Value = getDelayParam_bn(blockGUI, ParameterType.Delay, j, i);
+                    lstTemp.Value.Value = getDelayParam_bn(blockGUI, ParameterType.NodeDelay, j, i);
                     val.Value.Value.Value.Add(lstTemp);
                 }
 
@@ -448,7 +448,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     // The inner entry's index is passed as the input index and the row index as
                     // the output index, matching the (j, i) order used when the matrix was
                     // written.
-                    blockGUI.SetParameter(ParameterType.Delay, (int)it2.Current.Value.Index.Value, (int)it.Current.Value.Index.Value, (int)it2.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeDelay, (int)it2.Current.Value.Index.Value, (int)it.Current.Value.Index.Value, (int)it2.Current.Value.Value.Value);
                 }
             }
         }

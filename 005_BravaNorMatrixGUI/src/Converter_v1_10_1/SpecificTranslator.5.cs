@@ -31,7 +31,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 for (int j = 0; j < MxLevelValue_enum.Current.Value.Value.Value.Count; j++)
                 {
                     LstLevelValue_enum.MoveNext();
-                    blockGUI.SetParameter(ParameterType.Level, (int)LstLevelValue_enum.Current.Value.Index.Value, (int)MxLevelValue_enum.Current.Value.Index.Value, (int)LstLevelValue_enum.Current.Value.Value.Value);
+                    blockGUI.SetParameter(ParameterType.NodeLevel, (int)LstLevelValue_enum.Current.Value.Index.Value, (int)MxLevelValue_enum.Current.Value.Index.Value, (int)LstLevelValue_enum.Current.Value.Value.Value);
                 }
             }
         }
@@ -479,8 +479,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             // common block properties, which also collect any port descriptions on this block.
             BlockControlInput controlInput = new BlockControlInput();
             controlInput.Value = new BlockControlInput.BlockControlInputSequenceType();
-            controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.Level, 0, 0);
-            controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.Level, 0, 0);
+            controlInput.Value.LevelMax = getLevel_bn(block, ParameterType.LevelMax, 0, 0);
+            controlInput.Value.LevelMin = getLevel_bn(block, ParameterType.LevelMin, 0, 0);
             controlInput.Value.VoltageMax = getVoltage_bn(block, ParameterType.VoltageMax, 0, 0);
             controlInput.Value.VoltageMin = getVoltage_bn(block, ParameterType.VoltageMin, 0, 0);
             controlInput.Value.CommonProperties = getBlockProperties_bn(block);

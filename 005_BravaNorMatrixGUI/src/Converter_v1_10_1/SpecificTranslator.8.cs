@@ -172,13 +172,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
             MuteForChange param = new MuteForChange();
             param.Value = new OnOffValue();
             param.Value.Value = new OnOffValue.OnOffValueEnumType();
-            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.Mute, indexIn, indexOut);
+            param.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MuteForChange, indexIn, indexOut);
             return param;
         }
 
         private static void setMuteForChangeParam(MuteForChange muteBN, DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Mute, 0, 0, (int)muteBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.MuteForChange, 0, 0, (int)muteBN.Value.Value.Value);
         }
 
         private static PhaseReverse getPhaseReverse_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)

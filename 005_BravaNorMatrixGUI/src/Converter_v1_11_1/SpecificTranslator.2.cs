@@ -312,8 +312,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 			crossoverBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
 			// Input level, input mute and sync are single values read at index (0,0), not per
 			// band.
-			crossoverBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.Level, 0,0);
-			crossoverBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.Mute, 0,0);
+			crossoverBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.LevelIn, 0,0);
+			crossoverBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.MuteIn, 0,0);
 			crossoverBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MuteOut);
 			crossoverBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
 			crossoverBN.Value.Sync = getSync_bn(block, 0,0);
@@ -345,8 +345,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyHP, crossoverBlockGUI, DSPLibrary.ParameterType.FrequencyHP);
 				setFrequencyParams(crossoverBlockEnumerator.Current.Value.FrequencyLP, crossoverBlockGUI, DSPLibrary.ParameterType.FrequencyLP);
 				setGainParams(crossoverBlockEnumerator.Current.Value.GainOut, crossoverBlockGUI, DSPLibrary.ParameterType.GainOut);
-				setLevelParam(crossoverBlockEnumerator.Current.Value.LevelIn, crossoverBlockGUI, DSPLibrary.ParameterType.Level);
-				setMuteParam(crossoverBlockEnumerator.Current.Value.MuteIn, crossoverBlockGUI, DSPLibrary.ParameterType.Mute);
+				setLevelParam(crossoverBlockEnumerator.Current.Value.LevelIn, crossoverBlockGUI, DSPLibrary.ParameterType.LevelIn);
+				setMuteParam(crossoverBlockEnumerator.Current.Value.MuteIn, crossoverBlockGUI, DSPLibrary.ParameterType.MuteIn);
 				setLstMuteParams(crossoverBlockEnumerator.Current.Value.MuteOut, crossoverBlockGUI, DSPLibrary.ParameterType.MuteOut);
 				setPhaseReverseParams(crossoverBlockEnumerator.Current.Value.PhaseReverse, crossoverBlockGUI);
 				setSyncParam(crossoverBlockEnumerator.Current.Value.Sync, crossoverBlockGUI);

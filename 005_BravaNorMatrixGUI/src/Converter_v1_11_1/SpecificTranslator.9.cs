@@ -368,7 +368,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 // choice keeps pointing at the same list object as it grows.
                                 bnStack.Value.LstBlock.Value.selectLstBlockAutoLevel(BNLstBlockAGC);
                                 break;
-                            case DSPLibrary.DSPBlockType.AudioInput:
+                            case DSPLibrary.DSPBlockType.AudioHardwareInput:
                                 BlockHardwareAudioInput block_hw_audio_input = new BlockHardwareAudioInput();
                                 block_hw_audio_input.Value = new BlockHardwareAudioInput.BlockHardwareAudioInputSequenceType();
                                 block_hw_audio_input.Value.GainIO = new LstGainIO();
@@ -386,7 +386,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstHardwareAudioInput.Value.Add(block_hw_audio_input);
                                 bnStack.Value.LstBlock.Value.selectLstBlockHardwareAudioInput(BNLstHardwareAudioInput);
                                 break;
-                            case DSPLibrary.DSPBlockType.AudioOutput:
+                            case DSPLibrary.DSPBlockType.AudioHardwareOutput:
                                 BlockHardwareAudioOutput block_hw_audio_output = new BlockHardwareAudioOutput();
                                 block_hw_audio_output.Value = new BlockHardwareAudioOutput.BlockHardwareAudioOutputSequenceType();
                                 block_hw_audio_output.Value.GainIO = new LstGainIO();
@@ -398,9 +398,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                                 BNLstHardwareAudioOutput.Value.Add(block_hw_audio_output);
                                 bnStack.Value.LstBlock.Value.selectLstBlockHardwareAudioOutput(BNLstHardwareAudioOutput);
                                 break;
+                            case DSPLibrary.DSPBlockType.AudioInput:
                                 BNLstAudioInput.Value.Add(GetAudioInputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioInputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockAudioInput(BNLstAudioInput);
                                 break;
+                            case DSPLibrary.DSPBlockType.AudioOutput:
                                 BNLstAudioOutput.Value.Add(GetAudioOutputBlock_bn((DSPLibrary.DSPAudioBlocks.DSPAudioOutputBlock)dspBlock));
                                 bnStack.Value.LstBlock.Value.selectLstBlockAudioOutput(BNLstAudioOutput);
                                 break;

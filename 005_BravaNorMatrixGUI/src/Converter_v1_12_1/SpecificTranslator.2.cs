@@ -35,7 +35,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 threshold.Value.Index1 = new Index1();
                 threshold.Value.Index1.Value = i;
                 // The threshold is always read from the second coordinate 0 of sink i.
-                threshold.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold, i, 0);
+                threshold.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing, i, 0);
                 lstThreshold.Value.Add(threshold);
             }
 
@@ -554,7 +554,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1{
                 crossover.Value.Index.Value = i;
                 // The stored integer is cast straight to the design enum, so the GUI values must
                 // line up with the enum's numeric values.
-                crossover.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
+                crossover.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverHP, i, 0);
                 lstCrossover.Value.Add(crossover);
             }
 

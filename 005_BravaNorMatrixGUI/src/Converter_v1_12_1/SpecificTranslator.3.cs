@@ -37,7 +37,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 // The GUI keeps the filter design as a plain int and it is cast directly to the
                 // encoder's enum, so the int values on the GUI side must match the enum order of
                 // this format version.
-                filterDesignBN.Value.Value.Value.Value = (BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
+                filterDesignBN.Value.Value.Value.Value = (BNCoder_v1_12_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverLP, i, 0);
 
                 lstFilterDesignBN.Value.Add(filterDesignBN); 
             }
@@ -153,7 +153,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 frequencyBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 frequencyBN.Value.Index.Value = i;
                 frequencyBN.Value.Value = new BNCoder_v1_12_1.Frequency();
-                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHP, i, 0);
                 lstFrequencyBN.Value.Add(frequencyBN); 
             }
 
@@ -177,7 +177,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 frequencyBN.Value.Index = new BNCoder_v1_12_1.Index1();
                 frequencyBN.Value.Index.Value = i;
                 frequencyBN.Value.Value = new BNCoder_v1_12_1.Frequency();
-                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                frequencyBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLP, i, 0);
                 lstFrequencyBN.Value.Add(frequencyBN); 
             }
 
@@ -355,26 +355,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static BNCoder_v1_12_1.FilterLength getFilterLength_bn(DSPLibrary.DSPBlock blockGUI, int indexIn=0, int indexOut=0)
         {
             BNCoder_v1_12_1.FilterLength lbn = new BNCoder_v1_12_1.FilterLength();
-            lbn.Value = blockGUI.GetParameterValue(ParameterType.FilterOrder, indexIn, indexOut);
+            lbn.Value = blockGUI.GetParameterValue(ParameterType.FilterLength, indexIn, indexOut);
             return lbn;
         }
         private static void setFilterLengthParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.FilterLength filterLengthBN, DSPLibrary.DSPBlock blockGUI)
         {
             // Delay filter length is stored only at input 0 and output 0, which mirrors the read
             // done with the default indices.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterOrder, 0, 0, (int)filterLengthBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.FilterLength, 0, 0, (int)filterLengthBN.Value);
         }
 
         private static BNCoder_v1_12_1.UpsamplingFactor getUpsamplingFactor_bn(DSPLibrary.DSPBlock blockGUI, int indexIn = 0, int indexOut = 0)
         {
             BNCoder_v1_12_1.UpsamplingFactor lbn = new BNCoder_v1_12_1.UpsamplingFactor();
-            lbn.Value = blockGUI.GetParameterValue(ParameterType.Delay, indexIn, indexOut);
+            lbn.Value = blockGUI.GetParameterValue(ParameterType.UpsamplingFactor, indexIn, indexOut);
             return lbn;
         }
         private static void setUpsamplingFactorParam(BravaNor.MatrixGUI.BNCoder_v1_12_1.UpsamplingFactor upsamplingFactorBN, DSPLibrary.DSPBlock blockGUI)
         {
             // The upsampling factor is likewise stored only at input 0 and output 0.
-            blockGUI.SetParameter(DSPLibrary.ParameterType.Delay, 0, 0, (int)upsamplingFactorBN.Value);
+            blockGUI.SetParameter(DSPLibrary.ParameterType.UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
         }
         #endregion
         #region Ducker

@@ -126,7 +126,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					// The getter takes the sink index first and the source index second, the
 					// reverse of the nesting order of the encoded lists.
 					lstDelayValueBN.Value.Value = getDelayParam_bn(blockGUI,
-						DSPLibrary.ParameterType.DelayTime, j, i);
+						DSPLibrary.ParameterType.NodeDelay, j, i);
 					mxDelayValueBN.Value.Value.Value.Add(lstDelayValueBN);
 				}
 
@@ -166,7 +166,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 					// The inner (sink) index goes first and the outer (source) index second,
 					// mirroring the order used when encoding.
-					blockGUI.SetParameter(DSPLibrary.ParameterType.DelayTime,
+					blockGUI.SetParameter(DSPLibrary.ParameterType.NodeDelay,
 						(int)lstDelayEnum.Current.Value.Index.Value,
 						(int)mxDelayEnum.Current.Value.Index.Value,
 						(int)lstDelayEnum.Current.Value.Value.Value);
@@ -210,7 +210,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 					// The sink index j comes before the source index i, matching the decoder's
 					// argument order.
 					lstLevelValueBN.Value.Value = getLevel_bn(blockGUI,
-						DSPLibrary.ParameterType.Level, j, i);
+						DSPLibrary.ParameterType.NodeLevel, j, i);
 					mxLevelValueBN.Value.Value.Value.Add(lstLevelValueBN);
 				}
 
@@ -247,7 +247,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 				{
 					lstLevelEnum.MoveNext();
 
-					blockGUI.SetParameter(DSPLibrary.ParameterType.Level,
+					blockGUI.SetParameter(DSPLibrary.ParameterType.NodeLevel,
 						(int)lstLevelEnum.Current.Value.Index.Value,
 						(int)mxLevelEnum.Current.Value.Index.Value,
 						(int)lstLevelEnum.Current.Value.Value.Value);

@@ -488,7 +488,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
         private static void setTransportProtocolParam(NetTransportProtocol protocolBN, DSPEthernetInterfaceBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.SerialProtocolID, 0, 0, (int)protocolBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.TransportProtocolNet, 0, 0, (int)protocolBN.Value.Value);
         }
         #endregion
 

@@ -30,7 +30,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// first slot here.
         /// </summary>
         private static void setFilterDesignSingleFilterParam(FilterDesignSingleFilter filterDesignSingleFilterBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.FilterType_SingleFilter, 0, 0, ((int)(filterDesignSingleFilterBN.Value.Value)));
+            blockGUI.SetParameter(ParameterType.FilterDesign_SingleFilter, 0, 0, ((int)(filterDesignSingleFilterBN.Value.Value)));
         }
         
         private static FilterOrder getFilterOrder_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
@@ -266,12 +266,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
             MuteForChange bnMuteForChange1 = new MuteForChange();
             bnMuteForChange1.Value = new OnOffValue();
             bnMuteForChange1.Value.Value = new OnOffValue.OnOffValueEnumType();
-            bnMuteForChange1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.Mute, indexIn, indexOut)));
+            bnMuteForChange1.Value.Value.Value = ((OnOffValue.OnOffValueEnumType.EnumType)(blockGUI.GetParameterValue(ParameterType.MuteForChange, indexIn, indexOut)));
             return bnMuteForChange1;
         }
         
         private static void setMuteForChangeParam(MuteForChange muteBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.Mute, 0, 0, ((int)(muteBN.Value.Value.Value)));
+            blockGUI.SetParameter(ParameterType.MuteForChange, 0, 0, ((int)(muteBN.Value.Value.Value)));
         }
         
         /// <summary>
@@ -368,12 +368,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1 {
         /// </summary>
         private static QFactor getQFactor_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
             QFactor bnQFactor1 = new QFactor();
-            bnQFactor1.Value = blockGUI.GetParameterValue(ParameterType.FilterType_EQ, indexIn, indexOut);
+            bnQFactor1.Value = blockGUI.GetParameterValue(ParameterType.QFactor, indexIn, indexOut);
             return bnQFactor1;
         }
         
         private static void setQFactorParam(QFactor qFactorBN, DSPBlock blockGUI) {
-            blockGUI.SetParameter(ParameterType.FilterType_EQ, 0, 0, ((int)(qFactorBN.Value)));
+            blockGUI.SetParameter(ParameterType.QFactor, 0, 0, ((int)(qFactorBN.Value)));
         }
 
         private static SerialControlTextValue getSerialControlTextValue_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {

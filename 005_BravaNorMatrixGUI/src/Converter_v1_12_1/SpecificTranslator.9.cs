@@ -467,11 +467,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 							// NetworkInput and NetworkOutput blocks are not converted here. The
 							// block and its stack are remembered, and they are emitted after the
 							// loop only if CobraNet blocks are in use.
+							case DSPBlockType.CobranetHardwareInput:
 								networkInputBlock = tempBlock_GUI;
 								networkStack = tempStack_notation;
 								addStack = false;
 								break;
 
+							case DSPBlockType.CobranetHardwareOutput:
 								networkOutputBlock = tempBlock_GUI;
 								networkStack2 = tempStack_notation;
 								addStack = false;
@@ -499,12 +501,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 							// Dante subnet boundary blocks are remembered in the same way and
 							// emitted only when Dante blocks are present.
+							case DSPBlockType.DanteHardwareInput:
 								danteInputBlock = tempBlock_GUI;
 								dantestack = tempStack_notation;
 								addStack = false;
 								break;
 
 
+							case DSPBlockType.DanteHardwareOutput:
 								danteOutputBlock = tempBlock_GUI;
 								dantestack2 = tempStack_notation;
 								addStack = false;

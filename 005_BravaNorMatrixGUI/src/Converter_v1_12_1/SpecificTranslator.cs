@@ -44,7 +44,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
             // 27 Automatic Gain Control - Threshold
             agcBlockBN.Value.ThresholdAGC = getThreshold_bn(block,
-                DSPLibrary.ParameterType.Threshold, 0, 0);
+                DSPLibrary.ParameterType.Threshold_AGC, 0, 0);
 
             // 27 Automatic Gain Control - Threshold Target
             agcBlockBN.Value.ThresholdAGCTarget = getThreshold_bn(block,

@@ -61,11 +61,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             bloqueAvcBN.Value.Bypass = getBypass_bn(block, DSPLibrary.ParameterType.Bypass, 0, 0);
             bloqueAvcBN.Value.GainMax = getAvcGainMax_bn(block, DSPLibrary.ParameterType.GainMax_Avc, 0, 0);
             bloqueAvcBN.Value.GainMin = getAvcGainMin_bn(block, DSPLibrary.ParameterType.GainMin_Avc, 0, 0);
-            bloqueAvcBN.Value.Ratioavc = getAvcRatio_bn(block, DSPLibrary.ParameterType.Ratio, 0, 0);
+            bloqueAvcBN.Value.Ratioavc = getAvcRatio_bn(block, DSPLibrary.ParameterType.Ratio_Avc, 0, 0);
             bloqueAvcBN.Value.GapDuration = getAvcDuration_bn(block, DSPLibrary.ParameterType.Duration_Avc, 0, 0);
             bloqueAvcBN.Value.GapLevelRef = getAvcGapLevelRef_bn(block, DSPLibrary.ParameterType.GapLevelRef_Avc, 0, 0);
             bloqueAvcBN.Value.GapThreshold = getAvcThreshold_bn(block, DSPLibrary.ParameterType.GapThreshold_Avc, 0, 0);
-            bloqueAvcBN.Value.Fadetime = getAvcFadetime_bn(block, DSPLibrary.ParameterType.Fadetime_Dmx, 0, 0);
+            bloqueAvcBN.Value.Fadetime = getAvcFadetime_bn(block, DSPLibrary.ParameterType.Fadetime_Avc, 0, 0);
             bloqueAvcBN.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, DSPLibrary.ParameterType.GapLevelMeasured_Avc, 0, 0);
             bloqueAvcBN.Value.CommonProperties = getBlockProperties_bn(block);
             return bloqueAvcBN;
@@ -92,8 +92,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 setAvcGainMaxParam(IEnum.Current.Value.GainMax, bloque, DSPLibrary.ParameterType.GainMax_Avc);
                 setAvcGapLevelRefParam(IEnum.Current.Value.GapLevelRef, bloque, DSPLibrary.ParameterType.GapLevelRef_Avc);
                 setAvcThresholdParam(IEnum.Current.Value.GapThreshold, bloque, DSPLibrary.ParameterType.GapThreshold_Avc);
-                setAvcRatioParam(IEnum.Current.Value.Ratioavc, bloque, DSPLibrary.ParameterType.Ratio);
-                setAvcFadetimeParam(IEnum.Current.Value.Fadetime, bloque, DSPLibrary.ParameterType.Fadetime_Dmx);
+                setAvcRatioParam(IEnum.Current.Value.Ratioavc, bloque, DSPLibrary.ParameterType.Ratio_Avc);
+                setAvcFadetimeParam(IEnum.Current.Value.Fadetime, bloque, DSPLibrary.ParameterType.Fadetime_Avc);
                 audioStack.DSPBlocks.Add(bloque);
             }
         }
@@ -313,8 +313,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             bloqueBN.Value.FrequencyHP = getLstCrossoverFrequencyHP_bn(block);
             bloqueBN.Value.FrequencyLP = getLstCrossoverFrequencyLP_bn(block);
             bloqueBN.Value.GainOut = getLstCrossoverGainOut_bn(block);
-            bloqueBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.Level, 0, 0);
-            bloqueBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.Mute, 0, 0);
+            bloqueBN.Value.LevelIn = getLevel_bn(block, DSPLibrary.ParameterType.LevelIn, 0, 0);
+            bloqueBN.Value.MuteIn = getMute_bn(block, DSPLibrary.ParameterType.MuteIn, 0, 0);
             bloqueBN.Value.MuteOut = getLstMuteOut_bn(block, DSPLibrary.ParameterType.MuteOut);
             bloqueBN.Value.PhaseReverse = getLstPhaseReverse_bn(block);
             bloqueBN.Value.Sync = getSync_bn(block, 0, 0);
@@ -345,10 +345,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 setCrossoverFilterOrderParams(IEnum.Current.Value.FilterOrderLP, bloque, DSPLibrary.ParameterType.FilterOrderLP);
                 setFrequencyParams(IEnum.Current.Value.FrequencyHP, bloque, DSPLibrary.ParameterType.FrequencyHP);
                 setFrequencyParams(IEnum.Current.Value.FrequencyLP, bloque, DSPLibrary.ParameterType.FrequencyLP);
-                // The output gain list is restored under ParameterType.Gain.
-                setGainParams(IEnum.Current.Value.GainOut, bloque, DSPLibrary.ParameterType.Gain);
-                setLevelParam(IEnum.Current.Value.LevelIn, bloque, DSPLibrary.ParameterType.Level);
-                setMuteParam(IEnum.Current.Value.MuteIn, bloque, DSPLibrary.ParameterType.Mute);
+                // The output gain list is restored under ParameterType.GainOut.
+                setGainParams(IEnum.Current.Value.GainOut, bloque, DSPLibrary.ParameterType.GainOut);
+                setLevelParam(IEnum.Current.Value.LevelIn, bloque, DSPLibrary.ParameterType.LevelIn);
+                setMuteParam(IEnum.Current.Value.MuteIn, bloque, DSPLibrary.ParameterType.MuteIn);
                 setLstMuteParams(IEnum.Current.Value.MuteOut, bloque, DSPLibrary.ParameterType.MuteOut);
                 setPhaseReverseParams(IEnum.Current.Value.PhaseReverse, bloque);
                 setSyncParam(IEnum.Current.Value.Sync, bloque);

@@ -276,13 +276,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         private static LevelAbsolute getLevelAbsolute_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)
         {
             LevelAbsolute LevelBN = new LevelAbsolute();
-            LevelBN.Value = blockGUI.GetParameterValue(ParameterType.Level, indexIn, indexOut);
+            LevelBN.Value = blockGUI.GetParameterValue(ParameterType.LevelAbsolute, indexIn, indexOut);
             return LevelBN;
         }
 
         private static void setLevelAbsoluteParam(LevelAbsolute levelBN, BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)levelBN.Value);
+            blockGUI.SetParameter(ParameterType.LevelAbsolute, 0, 0, (int)levelBN.Value);
         }
 
         private static BravaNor.MatrixGUI.BNCoder_v1_13_1.Level getLevel_bn(BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, BravaNor.MatrixGUI.DSPLibrary.ParameterType typeGUI, int indexIn, int indexOut)
@@ -431,14 +431,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             polarityReverse.Value = new OnOffValue();
             polarityReverse.Value.Value = new OnOffValue.OnOffValueEnumType();
             polarityReverse.Value.Value.Value = (OnOffValue.OnOffValueEnumType.EnumType)
-                blockGUI.GetParameterValue(ParameterType.Gain, indexIn, indexOut);
+                blockGUI.GetParameterValue(ParameterType.PhaseReverse, indexIn, indexOut);
 
             return polarityReverse;
         }
 
         private static void setPhaseReverseParam(PhaseReverse phaseReverseBN, DSPBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Gain, 0, 0, (int)phaseReverseBN.Value.Value.Value);
+            blockGUI.SetParameter(ParameterType.PhaseReverse, 0, 0, (int)phaseReverseBN.Value.Value.Value);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             for (int i = 0; i < lstPhaseReverseBN.Value.Count; i++)
             {
                 enumerator.MoveNext();
-                blockGUI.SetParameter(ParameterType.Gain,
+                blockGUI.SetParameter(ParameterType.PhaseReverse,
                                       (int)enumerator.Current.Value.Index.Value,
                                       0,
                                       (int)enumerator.Current.Value.Value.Value.Value.Value);

@@ -176,7 +176,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 
         static private void setMicLineParam(MicLine micLineBN, DSPAudioInputBlock blockGUI)
         {
-            blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)micLineBN.Value.Value);
+            blockGUI.SetParameter(ParameterType.MicLine, 0, 0, (int)micLineBN.Value.Value);
         }
         static private PhantomPower getPhantomPower_bn(DSPAudioInputBlock blockGUI, int indexIn, int indexOut)
         {
@@ -360,7 +360,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 	            currentLstInputEnabled.Value.Index1 = new Index1();
 	            currentLstInputEnabled.Value.Index1.Value = i;
 	            currentLstInputEnabled.Value.Value = new InputEnabled();
-	            currentLstInputEnabled.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Enable, i, 0);
+	            currentLstInputEnabled.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.InputEnabled, i, 0);
 	            
                 lstInputEnabledBN.Value.Add(currentLstInputEnabled);
             }
@@ -381,7 +381,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // Each entry carries its own input index, so entries are applied by that stored
                 // index rather than by their position in the list; an index beyond the block's
                 // input count reaches SetParameter unchanged.
-                blockGUI.SetParameter(ParameterType.Enable, 
+                blockGUI.SetParameter(ParameterType.InputEnabled, 
                            (int)currentLstInputEnabledBN.Current.Value.Index1.Value,
                            0,
                            (int)currentLstInputEnabledBN.Current.Value.Value.Value);

@@ -29,7 +29,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 // The GUI's stored integer is cast straight to the record's enum, so the GUI's
                 // design numbering must match the enum's numbering; a value outside it is still
                 // cast without a check.
-                temp.Value.Value.Value.Value = (BNCoder_v1_13_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
+                temp.Value.Value.Value.Value = (BNCoder_v1_13_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverLP, i, 0);
                 filterDesign.Value.Add(temp);
             }
             return filterDesign;
@@ -56,7 +56,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         }
         /// <summary>
         /// Builds the high-pass order list with one entry per audio source, read from column 0 of
-        /// CROSSOVER_ORDER_HP_LIST.
+        /// FilterOrderHP.
         /// </summary>
         private static BNCoder_v1_13_1.LstFilterOrder getLstCrossoverFilterOrderHP_bn(DSPBlock blockGUI)
         {
@@ -76,7 +76,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         }
         /// <summary>
         /// Low-pass counterpart of the order list; the same per-source layout, read from
-        /// CROSSOVER_ORDER_LP_LIST.
+        /// FilterOrderLP.
         /// </summary>
         private static BNCoder_v1_13_1.LstFilterOrder getLstCrossoverFilterOrderLP_bn(DSPBlock blockGUI)
         {
@@ -123,13 +123,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.Frequency();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHP, i, 0);
                 frequency_bn.Value.Add(temp);
             }
             return frequency_bn;
         }
         /// <summary>
-        /// Low-pass counterpart of the frequency list, read from CROSSOVER_FREQUENCY_LP_LIST.
+        /// Low-pass counterpart of the frequency list, read from FrequencyLP.
         /// </summary>
         private static BNCoder_v1_13_1.LstFrequency getLstCrossoverFrequencyLP_bn(DSPBlock blockGUI)
         {
@@ -142,14 +142,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
                 temp.Value.Value = new BNCoder_v1_13_1.Frequency();
-                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                temp.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLP, i, 0);
                 frequency_bn.Value.Add(temp);
             }
             return frequency_bn;
         }
         /// <summary>
         /// Builds the crossover output gain list, one entry per audio source, each converted
-        /// through getGain_bn from CROSSOVER_MIXER_OUT_LIST.
+        /// through getGain_bn from GainOut.
         /// </summary>
         private static BNCoder_v1_13_1.LstGain getLstCrossoverGainOut_bn(DSPBlock blockGUI)
         {
@@ -161,7 +161,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                 temp.Value = new BNCoder_v1_13_1.LstGainValue.LstGainValueSequenceType();
                 temp.Value.Index = new BNCoder_v1_13_1.Index1();
                 temp.Value.Index.Value = i;
-                temp.Value.Value = getGain_bn(blockGUI, ParameterType.MuteOut, i, 0);
+                temp.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, i, 0);
                 gain_bn.Value.Add(temp);
             }
             return gain_bn;

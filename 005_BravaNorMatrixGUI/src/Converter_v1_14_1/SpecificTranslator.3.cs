@@ -33,7 +33,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
     lstFDCarg.Value.Index.Value = i;
     // The raw parameter value is cast straight to the encoder's enum, so the block's design
     // numbering and the enum's member values must stay identical.
-    lstFDCarg.Value.Value.Value.Value = (BNCoder_v1_14_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOver, i, 0);
+    lstFDCarg.Value.Value.Value.Value = (BNCoder_v1_14_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(DSPLibrary.ParameterType.FilterDesign_CrossOverLP, i, 0);
     ret.Value.Add(lstFDCarg);
    }
    return ret;
@@ -448,13 +448,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
   {
    BNCoder_v1_14_1.DynamicsGain ret = new BNCoder_v1_14_1.DynamicsGain();
 
-   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Gain, indexIn, indexOut);
+   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.DynamicsGain, indexIn, indexOut);
    return ret;
   }
 
   static void setDynamicsGainParam(BNCoder_v1_14_1.DynamicsGain gainBN, DSPLibrary.DSPBlock blockGUI)
   {
-   blockGUI.SetParameter(DSPLibrary.ParameterType.Gain, 0, 0, (int)gainBN.Value);
+   blockGUI.SetParameter(DSPLibrary.ParameterType.DynamicsGain, 0, 0, (int)gainBN.Value);
   }
 
   static BNCoder_v1_14_1.DynamicsLink getDynamicsLink_bn(DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)

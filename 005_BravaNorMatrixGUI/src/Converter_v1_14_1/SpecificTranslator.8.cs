@@ -500,14 +500,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             
             // Data bits are stored under the RS232 parameter type at position 0,0 for every UART
             // block.
-            UARTDatabits_bn.Value = blockGUI.GetParameterValue(ParameterType.FlowControlRS232, 0, 0);
+            UARTDatabits_bn.Value = blockGUI.GetParameterValue(ParameterType.DatabitsUART, 0, 0);
       
             return UARTDatabits_bn;
         }
         private static void setUARTDatabitsParam(UARTDatabits databitsBN, DSPBlock blockGUI)
         {
             // The cast to int drops any fractional part of the encoded value.
-            blockGUI.SetParameter(ParameterType.FlowControlRS232, 0, 0,
+            blockGUI.SetParameter(ParameterType.DatabitsUART, 0, 0,
                 (int)databitsBN.Value);
         }   
 
@@ -535,14 +535,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         {
             Fade Fade_bn = new Fade();
             // Fade time is read from the given matrix position.
-            Fade_bn.Value = blockGUI.GetParameterValue(ParameterType.Fadetime_Dmx, indexIn, indexOut);
+            Fade_bn.Value = blockGUI.GetParameterValue(ParameterType.Fade, indexIn, indexOut);
 
             return Fade_bn;
         }
         private static void setFadeParam(Fade fadeBN, DSPBlock blockGUI)
         {
             // The fade value is cast to int and set at 0,0.
-            blockGUI.SetParameter(ParameterType.Fadetime_Dmx, 0, 0, (int)fadeBN.Value);
+            blockGUI.SetParameter(ParameterType.Fade, 0, 0, (int)fadeBN.Value);
         }
         #endregion
         #region FilterDesignSingleFilter methods

@@ -327,13 +327,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 			BNCoder_v1_14_1.LastMic result = new LastMic();
 			// The LastMic field is read from the AutoMix_MicPriority parameter, and
 			// setLastMicParam writes it back to the same parameter, so the pair round-trips.
-			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, indexIn, indexOut);
+			result.Value = blockGUI.GetParameterValue (BravaNor.MatrixGUI.DSPLibrary.ParameterType.LastMic, indexIn, indexOut);
 			return result;
 			}
 		
 		private static void setLastMicParam (BNCoder_v1_14_1.LastMic lastMicBN, BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks.DSPAudioAutoMixerBlock blockGUI)
 			{
-			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.Priority, 0, 0, (int)lastMicBN.Value);
+			blockGUI.SetParameter (BravaNor.MatrixGUI.DSPLibrary.ParameterType.LastMic, 0, 0, (int)lastMicBN.Value);
 			}
 		
 		private static BNCoder_v1_14_1.LevelDecay getLevelDecay_bn (BravaNor.MatrixGUI.DSPLibrary.DSPBlock blockGUI, int indexIn, int indexOut)

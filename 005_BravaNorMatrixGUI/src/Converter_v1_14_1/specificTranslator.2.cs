@@ -25,7 +25,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 value.Value = new LstThresholdValue.LstThresholdValueSequenceType();
                 value.Value.Index1 = new BNCoder_v1_14_1.Index1();
                 value.Value.Index1.Value = (uint)i;
-                value.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold, i);
+                value.Value.Value = getThreshold_bn(blockGUI, ParameterType.Threshold_Sensing, i);
                 threshold.Value.Add(value);
             }
 
@@ -43,7 +43,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 thresholdEnum.MoveNext();
                 // The encoded index becomes the GUI slot, so an entry whose index is past the
                 // block's sink count reaches SetParameter as given.
-                blockGUI.SetParameter(ParameterType.Threshold, (int)thresholdEnum.Current.Value.Index1.Value, 0, (int)thresholdEnum.Current.Value.Value.Value);
+                blockGUI.SetParameter(ParameterType.Threshold_Sensing, (int)thresholdEnum.Current.Value.Index1.Value, 0, (int)thresholdEnum.Current.Value.Value.Value);
             }
         }
         #endregion
@@ -64,7 +64,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
             retBlock.Value.GapDuration = getAvcDuration_bn(block, ParameterType.Duration_Avc, 0);
             retBlock.Value.GapLevelRef = getAvcGapLevelRef_bn(block, ParameterType.GapLevelRef_Avc, 0);
             retBlock.Value.GapThreshold = getAvcThreshold_bn(block, ParameterType.GapThreshold_Avc, 0);
-            retBlock.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime_Dmx, 0);
+            retBlock.Value.Fadetime = getAvcFadetime_bn(block, ParameterType.Fadetime_Avc, 0);
             retBlock.Value.GapLevelMeasured = getAvcGapLevelMeasured_bn(block, ParameterType.GapLevelMeasured_Avc, 0);
             retBlock.Value.CommonProperties = getBlockProperties_bn(block);
             return retBlock;
@@ -90,7 +90,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 setAvcGapLevelRefParam(avcBNEnum.Current.Value.GapLevelRef, block, ParameterType.GapLevelRef_Avc);
                 setAvcThresholdParam(avcBNEnum.Current.Value.GapThreshold, block, ParameterType.GapThreshold_Avc);
                 setAvcRatioParam(avcBNEnum.Current.Value.Ratioavc, block, ParameterType.Ratio_Avc);
-                setAvcFadetimeParam(avcBNEnum.Current.Value.Fadetime, block, ParameterType.Fadetime_Dmx);
+                setAvcFadetimeParam(avcBNEnum.Current.Value.Fadetime, block, ParameterType.Fadetime_Avc);
                 audioStack.DSPBlocks.Add(block);
             }
         }

@@ -74,7 +74,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 setCrossoverFilterOrderParams(e.Current.Value.FilterOrderLP, crossoverDSP, ParameterType.FilterOrderLP);
                 setFrequencyParams(e.Current.Value.FrequencyHP, crossoverDSP, ParameterType.FrequencyHP);
                 setFrequencyParams(e.Current.Value.FrequencyLP, crossoverDSP, ParameterType.FrequencyLP);
-                setGainParams(e.Current.Value.GainOut, crossoverDSP, ParameterType.Gain);
+                setGainParams(e.Current.Value.GainOut, crossoverDSP, ParameterType.GainOut);
                 setLevelParam(e.Current.Value.LevelIn, crossoverDSP, ParameterType.LevelIn);
                 setMuteParam(e.Current.Value.MuteIn, crossoverDSP, ParameterType.MuteIn);
                 setLstMuteParams(e.Current.Value.MuteOut, crossoverDSP, ParameterType.MuteOut);
@@ -128,7 +128,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterDesignCrossoverValueBN.Value.Value = new FilterDesignCrossover();
                 filterDesignCrossoverValueBN.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
                 filterDesignCrossoverValueBN.Value.Index.Value = i;
-                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
+                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverHP, i, 0);
                 filterDesignCrossoverLstBN.Value.Add(filterDesignCrossoverValueBN);
             }
             return filterDesignCrossoverLstBN;
@@ -150,7 +150,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterDesignCrossoverValueBN.Value.Value = new FilterDesignCrossover();
                 filterDesignCrossoverValueBN.Value.Value.Value = new FilterDesignCrossover.FilterDesignCrossoverEnumType();
                 filterDesignCrossoverValueBN.Value.Index.Value = i;
-                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, i, 0);
+                filterDesignCrossoverValueBN.Value.Value.Value.Value = (FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverLP, i, 0);
                 filterDesignCrossoverLstBN.Value.Add(filterDesignCrossoverValueBN);
             }
             return filterDesignCrossoverLstBN;
@@ -236,7 +236,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 frequencyValueBN.Value.Index = new Index1();
                 frequencyValueBN.Value.Index.Value = i;
                 frequencyValueBN.Value.Value = new Frequency();
-                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyHP, i, 0);
                 frequencyLstBN.Value.Add(frequencyValueBN);
             }
             return frequencyLstBN;
@@ -257,7 +257,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 frequencyValueBN.Value.Index = new Index1();
                 frequencyValueBN.Value.Index.Value = i;
                 frequencyValueBN.Value.Value = new Frequency();
-                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.Frequency, i, 0);
+                frequencyValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FrequencyLP, i, 0);
                 frequencyLstBN.Value.Add(frequencyValueBN);
             }
             return frequencyLstBN;
@@ -277,7 +277,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 frequencyValueBN.Value = new LstGainValue.LstGainValueSequenceType();
                 frequencyValueBN.Value.Index = new Index1();
                 frequencyValueBN.Value.Index.Value = i;
-                frequencyValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.Gain, i, 0);
+                frequencyValueBN.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, i, 0);
                 lstGainBN.Value.Add(frequencyValueBN);
             }
             return lstGainBN;

@@ -288,7 +288,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             MaxOffset maxOffsetBN = new MaxOffset();
             
             double microphonesOffset;
-            microphonesOffset = blockGUI.GetParameterValue(ParameterType.Level, indexIn, indexOut);
+            microphonesOffset = blockGUI.GetParameterValue(ParameterType.Max_Offset, indexIn, indexOut);
             
             maxOffsetBN.Value = (long)microphonesOffset;
             
@@ -297,7 +297,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
         private static void setMaxOffsetParam(MaxOffset maxOffsetBN, DSPBlock blockGUI)
         {
             // The offset is stored as a double and truncated to int on load, so 3.9 returns as 3.
-            blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)maxOffsetBN.Value);
+            blockGUI.SetParameter(ParameterType.Max_Offset, 0, 0, (int)maxOffsetBN.Value);
         }
 
         private static MaxNoM getMaxNoM_bn(DSPAudioAutoMixerBlock blockGUI, int indexIn, int indexOut)

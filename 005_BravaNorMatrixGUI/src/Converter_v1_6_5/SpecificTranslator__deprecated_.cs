@@ -233,11 +233,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 
 		private static LevelAbsolute getLevelAbsolute_bn(DSPBlock blockGUI, int indexIn, int indexOut) {
 			return new LevelAbsolute() {
-				Value = blockGUI.GetParameterValue(ParameterType.Level, indexIn, indexOut),
+				Value = blockGUI.GetParameterValue(ParameterType.LevelAbsolute, indexIn, indexOut),
 			};
 		}
 		private static void setLevelAbsoluteParam(LevelAbsolute levelBN, DSPBlock blockGUI) {
-			blockGUI.SetParameter(ParameterType.Level, 0, 0, (int)levelBN.Value);
+			blockGUI.SetParameter(ParameterType.LevelAbsolute, 0, 0, (int)levelBN.Value);
 		}
 
 		private static Level getLevel_bn(DSPBlock blockGUI, ParameterType typeGUI, int indexIn, int indexOut) {

@@ -30,7 +30,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 threshold.Value.Index1 = new BNCoder_v1_7_5.Index1();
                 threshold.Value.Index1.Value = i;
 
-                threshold.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.Threshold, i, 0);
+                threshold.Value.Value = getThreshold_bn(blockGUI, DSPLibrary.ParameterType.Threshold_Sensing, i, 0);
                 lstThresholdSensingBN.Value.Add(threshold);
             }
             return lstThresholdSensingBN;
@@ -120,9 +120,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 setCrossoverFilterOrderParams(crossovers.Current.Value.FilterOrderLP, crossover, DSPLibrary.ParameterType.FilterOrderLP);
                 setFrequencyParams(crossovers.Current.Value.FrequencyHP, crossover, DSPLibrary.ParameterType.FrequencyHP);
                 setFrequencyParams(crossovers.Current.Value.FrequencyLP, crossover, DSPLibrary.ParameterType.FrequencyLP);
-                // The received GainOut list is stored under ParameterType.GAIN. This matches the
-                // encoder, which reads GAIN when it builds GainOut.
-                setGainParams(crossovers.Current.Value.GainOut, crossover, DSPLibrary.ParameterType.Gain);
+                // The received GainOut list is stored under ParameterType.GainOut. This matches the
+                // encoder, which reads GainOut when it builds GainOut.
+                setGainParams(crossovers.Current.Value.GainOut, crossover, DSPLibrary.ParameterType.GainOut);
                 // Level and mute in are single values on channel 0. Mute out is a list with one
                 // entry per way.
                 setLevelParam(crossovers.Current.Value.LevelIn, crossover, DSPLibrary.ParameterType.LevelIn);
@@ -374,8 +374,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 new_item.Value.Index = new BNCoder_v1_7_5.Index1();
                 new_item.Value.Index.Value = i;
 
-                // Gain uses the shared gain encoder per way, reading GAIN on sub-index 0.
-                new_item.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.Gain, i, 0);
+                // Gain uses the shared gain encoder per way, reading GainOut on sub-index 0.
+                new_item.Value.Value = getGain_bn(blockGUI, DSPLibrary.ParameterType.GainOut, i, 0);
                 lstCrossoverGainOut.Value.Add(new_item);
             }
             return lstCrossoverGainOut;

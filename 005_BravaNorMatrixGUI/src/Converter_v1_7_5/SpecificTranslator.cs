@@ -319,7 +319,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             blockBN.Value.Release = getRelease_bn(block, 0, 0);
             blockBN.Value.RmsWindow = getRMSWindow_bn(block, 0, 0);
             blockBN.Value.ThresholdAGC = getThreshold_bn(block, ParameterType.Threshold_AGC, 0, 0);
-            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold, 0, 0);
+            blockBN.Value.ThresholdAGCTarget = getThreshold_bn(block, ParameterType.Threshold_AGC_Target, 0, 0);
             blockBN.Value.CommonProperties = getBlockProperties_bn(block);
 
             return blockBN;
@@ -351,7 +351,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 setThresholdParam(eAgcBN.Current.Value.ThresholdAGC, blockGUI, ParameterType.Threshold_AGC);
                 // This line stores the target value. It uses the same encoded threshold type as
                 // the line above but a different parameter type.
-                setThresholdParam(eAgcBN.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.Threshold);
+                setThresholdParam(eAgcBN.Current.Value.ThresholdAGCTarget, blockGUI, ParameterType.Threshold_AGC_Target);
 
                 audioStack.DSPBlocks.Add(blockGUI);
             }

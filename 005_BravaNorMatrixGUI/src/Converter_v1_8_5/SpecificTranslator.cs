@@ -230,7 +230,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterDesignCrossoverBN.Value.Index.Value = indexOut;
                 // The GUI's integer parameter is cast straight to the encoded enum, so the GUI's
                 // filter-design numbering must match the enum's order.
-                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, indexOut, 0);
+                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverHP, indexOut, 0);
 
                 lstFilterDesignCrossoverBN.Value.Add(filterDesignCrossoverBN);
             }
@@ -253,7 +253,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterDesignCrossoverBN.Value.Value.Value = new BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType();
 
                 filterDesignCrossoverBN.Value.Index.Value = indexOut;
-                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOver, indexOut, 0);
+                filterDesignCrossoverBN.Value.Value.Value.Value = (BNCoder_v1_8_5.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.FilterDesign_CrossOverLP, indexOut, 0);
 
                 lstFilterDesignCrossoverBN.Value.Add(filterDesignCrossoverBN);
             }
@@ -400,7 +400,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 level.Value.Index.Value = ch;
                 // Output gain goes through the shared gain encoder, with the output index as the
                 // first index.
-                level.Value.Value = getGain_bn(blockGUI, ParameterType.Level, ch, 0);
+                level.Value.Value = getGain_bn(blockGUI, ParameterType.GainOut, ch, 0);
 
                 lstOutLevelBN.Value.Add(level);
             }
@@ -502,7 +502,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
             // Always written to indexes 0,0 whatever indexes were used when encoding; the value is
             // truncated to int.
             blockGUI.SetParameter(
-                ParameterType.FilterOrder,
+                ParameterType.FilterLength,
                 0,
                 0,
                 (int)filterLengthBN.Value
@@ -518,7 +518,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
         private static void setUpsamplingFactorParam(BNCoder_v1_8_5.UpsamplingFactor upsamplingFactorBN, DSPBlock blockGUI) {
             // Same as filter length: a single value at 0,0, truncated to int.
             blockGUI.SetParameter(
-                ParameterType.Delay,
+                ParameterType.UpsamplingFactor,
                 0,
                 0,
                 (int)upsamplingFactorBN.Value

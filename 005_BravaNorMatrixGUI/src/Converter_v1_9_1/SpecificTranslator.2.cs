@@ -273,7 +273,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 // Frequencies pass through unchanged in both directions, so the editor and the
                 // encoded format must use the same unit.
                 frequency_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.Frequency,
+                    ParameterType.FrequencyHP,
                     i, 0);
                 lstFrequency_BNo.Value.Add(frequency_BNo);
             }
@@ -296,7 +296,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 frequency_BNo.Value.Index.Value = i;
                 frequency_BNo.Value.Value = new Frequency();
                 frequency_BNo.Value.Value.Value = blockGUI.GetParameterValue(
-                    ParameterType.Frequency,
+                    ParameterType.FrequencyLP,
                     i, 0);
                 lstFrequency_BNo.Value.Add(frequency_BNo);
             }

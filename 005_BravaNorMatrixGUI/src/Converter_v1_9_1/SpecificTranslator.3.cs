@@ -443,7 +443,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
             bn.Value.RxMinDelay.Value = 0;
 
             bn.Value.RxBundleNumber = getBundleNumber_bn(block, ParameterType.CobranetRxBundleNumber);
-            bn.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetSubMapGui);
+            bn.Value.RxSubMap = getSubMap_bn(block, ParameterType.CobranetRxSubMap);
 
             bn.Value.RxStatus = new BNCoder_v1_9_1.CobraRxStatus();
             bn.Value.RxStatus.Value = new BNCoder_v1_9_1.CobraRxStatus.CobraRxStatusEnumType();
