@@ -37,7 +37,7 @@ namespace BravaNor.MatrixGUI
             // Same folder that the device service dialog opens as the log directory.
             Log.Logger = new LoggerConfiguration()
                 .MinimumLevel.Debug()
-                .WriteTo.File(Path.Combine(Path.GetDirectoryName(Application.UserAppDataPath), "log", "gui.log"), rollingInterval: RollingInterval.Day)
+                .WriteTo.File(Path.Combine(Path.GetDirectoryName(Application.UserAppDataPath), "log", "gui.log"), rollingInterval: RollingInterval.Day, shared: true)
                 .CreateLogger();
             Log.Information("GUI started");
 

@@ -49,6 +49,8 @@ namespace BravaNor.MatrixGUI.Forms
             CancelButton = no;
 
             int top = System.Math.Max(picture.Bottom, label.Top + label.PreferredSize.Height) + Gap;
+            // Long button texts widen the box so both buttons fit.
+            width = System.Math.Max(width, yes.PreferredSize.Width + no.PreferredSize.Width + 3 * Gap);
             no.Location = new Point(width - Gap - no.PreferredSize.Width, top);
             yes.Location = new Point(no.Left - Gap - yes.PreferredSize.Width, top);
             ClientSize = new Size(width, top + yes.PreferredSize.Height + Gap);
