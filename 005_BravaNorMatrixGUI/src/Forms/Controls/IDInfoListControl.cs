@@ -444,7 +444,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         /// Selects the row of a block without marking it on the canvas again (SelfSelect); Empty
         /// selects the first row in the current sort order, as SelectLinkId does with -1.
         /// </summary>
-        protected void SelectBlockId(DSPBlockId blockId)
+        public void SelectBlockId(DSPBlockId blockId)
         {
             SelfSelect = true;
             list.ClearSelection();
