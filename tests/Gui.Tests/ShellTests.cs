@@ -8,6 +8,9 @@ using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Properties;
 using Xunit;
 
+// WinForms and libgdiplus under Mono are not safe to drive from parallel test threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Gui.Tests
 {
     public class ShellTests

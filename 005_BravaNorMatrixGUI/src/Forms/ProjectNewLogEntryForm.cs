@@ -29,10 +29,10 @@ namespace BravaNor.MatrixGUI.Forms
             textBoxLogEntry.SetBounds(12, 36, 400, 120);
             buttonOK.Text = AppResources.DialogOK;
             buttonOK.DialogResult = DialogResult.OK;
-            buttonOK.SetBounds(236, 168, 84, 26);
+            buttonOK.SetBounds(170, 168, 84, 26);
             buttonCancel.Text = AppResources.DialogCancelNewLogEntry;
             buttonCancel.DialogResult = DialogResult.Cancel;
-            buttonCancel.SetBounds(328, 168, 84, 26);
+            buttonCancel.SetBounds(262, 168, 150, 26);
 
             CancelButton = buttonCancel;
             ClientSize = new Size(424, 206);
