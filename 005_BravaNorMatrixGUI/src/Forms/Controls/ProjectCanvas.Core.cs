@@ -138,7 +138,15 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
             if (_DragAndDrop is NewWireDragAndDrop wireDrag && wireDrag.WireBundle != null && wireDrag.WireBundle.IsValid)
             {
-                _Renderer.DrawWireBundle(g, wireDrag.WireBundle, 255, Color.Empty, _DragMouseLocation);
+                if (wireDrag.WireBundle.IsVisible)
+                    _Renderer.DrawWireBundle(g, wireDrag.WireBundle, 255, Color.Empty, _DragMouseLocation);
+                else
+                {
+                    // Not connected yet: the open end follows the mouse.
+                    using (GraphicsPath path = _Renderer.CreateWireBundlePath(wireDrag.WireBundle, _DragMouseLocation))
+                    using (Pen pen = new Pen(Color.Orange, 2.0f))
+                        g.DrawPath(pen, path);
+                }
             }
 
             if (_DragAndDrop is ProjectDragAndDrop stackDrag && _PreviewProject == null)
