@@ -640,10 +640,16 @@ namespace BravaNor.Stubs.Device
             {
                 M.Parameter parameter = ((M.DSPBlock)parent).Parameters[type];
                 if (parameter == null) return false;
-                if (value is int) parameter.SetParameterValue(index1, index2, (int)value);
-                else if (value is string) parameter.SetParameterValue(index1, index2, (string)value);
-                else if (value is int[]) parameter.SetParameterValue(index1, index2, (int[])value);
-                else parameter.SetParameterValue(value);
+                int result;
+                if (value is int) result = parameter.SetParameterValue(index1, index2, (int)value);
+                else if (value is string) result = parameter.SetParameterValue(index1, index2, (string)value);
+                else if (value is int[]) result = parameter.SetParameterValue(index1, index2, (int[])value);
+                else result = parameter.SetParameterValue(value);
+                if (result < 0)
+                {
+                    Log(string.Format("{0} {1} {2}[{3},{4}] = {5} refused ({6})", "stack " + stackId + " block", id, type, index1, index2, value, result));
+                    return false;
+                }
             }
             Log(string.Format("{0} {1} {2}[{3},{4}] = {5}", stackId >= 0 ? "stack " + stackId + " block" : "link", id, type, index1, index2,
                 value is int[] ? string.Join(",", (int[])value) : value));

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
+using System.Windows.Forms;
 using BravaNor.HarveySetup;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.Communication;
@@ -36,6 +37,7 @@ namespace Gui.Tests
         public void Dispose()
         {
             connection.CloseConnection();
+            CloseMessageBoxes();
             if (device != null && !device.HasExited)
                 device.Kill();
             Program.MainForm.Dispose();
@@ -48,6 +50,29 @@ namespace Gui.Tests
             { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.Contains("device 'Standin-Test'", device.StandardOutput.ReadLine());
             new Thread(() => { while (device.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+        }
+
+        // Runs the window's queued work; the message boxes the connection queued show and are closed.
+        static int CloseMessageBoxes()
+        {
+            int closed = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    form.Close();
+                    closed++;
+                }
+            };
+            timer.Start();
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(25);
+            }
+            timer.Stop();
+            return closed;
         }
 
         static void WaitFor(Func<bool> condition)
@@ -69,20 +94,32 @@ namespace Gui.Tests
                            && connection.serviceInfo.serviceName != null && connection.ProjectState != Connection.ProjectStateEnum.unknown);
         }
 
-        // A project with a level stack fed by hardware input 1 and feeding output 1.
+        static DSPStack Drop(DSPProject project, DSPBlockType type)
+        {
+            DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
+            Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
+            project.AddStack(stack);
+            return stack;
+        }
+
+        static void Connect(DSPProject project, Port source, Port sink)
+        {
+            Wire wire = source.CreateWire();
+            wire.SinkPort = sink;
+            project.Configuration.AddWire(wire);
+        }
+
+        // Hardware input 1 feeds an input stack, which feeds a level stack.
         static DSPProject LevelProject(out DSPBlock level)
         {
             DSPProject project = DSPProject.CreateNewProject(ProductID.MX16Series);
-            DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == DSPBlockType.Level).Clone();
-            Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
-            project.AddStack(stack);
-            Wire input = project.Configuration.GetHardwareStack(HardwareStacks.AudioInput).GetMasterBlock().AudioSources[0].CreateWire();
-            input.SinkPort = stack.GetFreeSinkPort(PortType.AudioLine, true);
-            project.Configuration.AddWire(input);
-            Wire output = stack.GetFreeSourcePort(PortType.AudioLine, true).CreateWire();
-            output.SinkPort = project.Configuration.GetHardwareStack(HardwareStacks.AudioOutput).GetMasterBlock().AudioSinks[0];
-            project.Configuration.AddWire(output);
-            level = stack.GetMasterBlock();
+            project.Properties.Name = "Device test";
+            DSPStack input = Drop(project, DSPBlockType.AudioInput);
+            DSPStack levelStack = Drop(project, DSPBlockType.Level);
+            Connect(project, project.Configuration.GetHardwareStack(HardwareStacks.AudioInput).GetMasterBlock().AudioSources[0], input.GetFreeSinkPort(PortType.AudioHardware, true));
+            Connect(project, input.GetFreeSourcePort(PortType.AudioLine, true), levelStack.GetFreeSinkPort(PortType.AudioLine, true));
+            Assert.Equal(2, project.Configuration.AudioWires.Count);
+            level = levelStack.GetMasterBlock();
             return project;
         }
 
@@ -131,7 +168,8 @@ namespace Gui.Tests
             WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded && connection.projectInfo.name == project.Properties.Name);
 
             // A fader move goes to the device and comes back as its notification.
-            int value = level.GetParameterValue(ParameterType.Level, 0, 0) - 60;
+            Parameter fader = level.GetParameter(ParameterType.Level);
+            int value = (fader.valueMin + fader.valueMax) / 2;
             level.SetParameter(ParameterType.Level, 0, 0, value);
             WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == value);
 
@@ -148,6 +186,8 @@ namespace Gui.Tests
             StartDevice();
             ConnectAndWait();
             Assert.Null(connection.LoadProjectFromTarget(sender => { }));
+            // the user is told so
+            Assert.Equal(1, CloseMessageBoxes());
             Assert.True(connection.isConnectedToTarget);
         }
 
@@ -170,13 +210,17 @@ namespace Gui.Tests
             DSPBlock level;
             DSPProject project = LevelProject(out level);
             Assert.True(connection.GoOnlineWithProject(project));
-            int stored = level.GetParameterValue(ParameterType.Level, 0, 0);
+            Parameter fader = level.GetParameter(ParameterType.Level);
+            int stored = (fader.valueMin + fader.valueMax) / 2;
+            level.SetParameter(ParameterType.Level, 0, 0, stored);
+            WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == stored);
             Preset preset = new Preset() { Id = 1, Name = "P1" };
             preset.PresetParameters.Add(new PresetParameter(level, level.GetParameter(ParameterType.Level), 0, 0));
+            project.Configuration.Presets.Add(preset);
             connection.sendSavePreset(preset);
 
-            level.SetParameter(ParameterType.Level, 0, 0, stored - 100);
-            WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == stored - 100);
+            level.SetParameter(ParameterType.Level, 0, 0, fader.valueMin);
+            WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == fader.valueMin);
             connection.sendPresetCall(1);
             WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == stored && project.Configuration.ActivePresetId == 1);
         }

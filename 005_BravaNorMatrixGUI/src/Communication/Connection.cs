@@ -2365,7 +2365,8 @@ namespace BravaNor.MatrixGUI.Communication
                 //Handle Notification to the block
                 if (value is Int32)
                 {
-                    block.SetParameter(type, index1, index2, (Int32)value);
+                    // Applied locally: SetParameter would send the value back to the device.
+                    block.ReceivedBinParamNotification(type, index1, index2, (Int32)value);
                 }
                 else if (value is String[])
                 {
