@@ -186,6 +186,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         EditObject(_ClickedObjectFromMouseDown);
                     }
                     break;
+                case System.Windows.Forms.Keys.Delete:
+                    // Mono does not run the shortcut of the context menu, so the key does here what
+                    // the menu item does.
+                    if (toolStripMenuItemDeleteBlock.Available && toolStripMenuItemDeleteBlock.Enabled)
+                        toolStripMenuItemDeleteBlock.PerformClick();
+                    break;
                 case System.Windows.Forms.Keys.Up:
                     break;
                 case System.Windows.Forms.Keys.Down:
