@@ -14,6 +14,11 @@ namespace BravaNor.MatrixGUI
         public CodecVersion Version;
         public string compatibleGUIVersions;
 
+        public Communication.HarIfVersion HarIfVersion
+        {
+            get { return new Communication.HarIfVersion(HarIfVersionMajor, HarIfVersionControl, HarIfVersionGui); }
+        }
+
         protected CodecDescription()
         {
         }

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using BravaNor.HarveyComm;
+using BravaNor.HarveyComm.Factories;
+using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.BNCoder_v1_15_1;
 
 namespace BravaNor.MatrixGUI
@@ -49,6 +52,53 @@ namespace BravaNor.MatrixGUI
         /// </summary>
         public CodecMgr(long harIfMajor, long harIfControl, long harIfGui) : this(getCodecVersion(harIfMajor, harIfControl, harIfGui))
         {
+        }
+
+        /// <summary>
+        /// The codec of the interface version a device reports.
+        /// </summary>
+        public CodecMgr(Communication.HarIfVersion harIfVersion) : this(harIfVersion.Major, harIfVersion.Control, harIfVersion.Gui)
+        {
+        }
+
+        /// <summary>
+        /// As the three-number form, except that an older device whose codec the GUI still holds
+        /// gives GuiSupportingOlder (its project can be read, not controlled).
+        /// </summary>
+        public static Communication.InteropState getInteropState(Communication.HarIfVersion harIfVersion)
+        {
+            Communication.InteropState state = getInteropState(harIfVersion.Major, harIfVersion.Control, harIfVersion.Gui);
+            if (state == Communication.InteropState.GuiIsNewer && getCodecVersion(harIfVersion.Major, harIfVersion.Control, harIfVersion.Gui) != CodecVersion.Unknown)
+            {
+                return Communication.InteropState.GuiSupportingOlder;
+            }
+            return state;
+        }
+
+        /// <summary>
+        /// The GUI controls projects only on a device that speaks its newest interface, the one
+        /// its messages are written in.
+        /// </summary>
+        public static bool CanInteroperate(Communication.HarIfVersion harIfVersion)
+        {
+            return getInteropState(harIfVersion) == Communication.InteropState.IsCompatible;
+        }
+
+        /// <summary>
+        /// Marks the project as kept in the given codec's format, so it is saved in that format
+        /// (a project read from a device of that interface version).
+        /// </summary>
+        public static void SetStorageCodecVersionTag(DSPProject project, CodecVersion codecVersion)
+        {
+            project.StorageCodecVersionTag = codecVersion;
+        }
+
+        /// <summary>
+        /// Marks the project as kept in this manager's codec format.
+        /// </summary>
+        public void SetStorageCodecVersionTag(DSPProject project)
+        {
+            SetStorageCodecVersionTag(project, CodecTranslator.CodecDescription.Version);
         }
 
         /// <summary>
@@ -426,6 +476,66 @@ namespace BravaNor.MatrixGUI
         public abstract void EncodeProject(System.IO.FileStream fs, object projectBN);
 
         /// <summary>
+        /// Writes the version record, then the project of this codec (EncodeProject).
+        /// </summary>
+        public void EncodeProjectWithVersionHeader(System.IO.FileStream fs, object projectBN)
+        {
+            EncodeProject(fs, projectBN);
+        }
+
+        /// <summary>
+        /// The project in this codec's classes, by the translator's own ProjectGuiToBN (not
+        /// synchronising CobraNet sub maps, as for a file).
+        /// </summary>
+        public object ProjectGuiToBN(DSPProject project)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod("ProjectGuiToBN", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            return method.Invoke(null, method.GetParameters().Length == 2 ? new object[] { project, false } : new object[] { project });
+        }
+
+        /// <summary>
+        /// The GUI project of a project in this codec's classes, by the translator's own
+        /// ProjectBNToGui.
+        /// </summary>
+        public DSPProject ProjectBNToGui(object projectBN)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod("ProjectBNToGui", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            return (DSPProject)method.Invoke(null, new object[] { projectBN });
+        }
+
+        /// <summary>
+        /// A fresh message of this codec, read from the stream.
+        /// </summary>
+        public virtual CodecMessage GetCodecMessage(System.IO.Stream s)
+        {
+            CodecMessage msg = (CodecMessage)Activator.CreateInstance(CodecMessage.GetType());
+            msg.InitializeStream(s);
+            return msg;
+        }
+
+        /// <summary>
+        /// The requests the GUI sends, which are written in the current interface.
+        /// </summary>
+        public virtual MessageFactory MessageFactory
+        {
+            get { return new Communication.HarveyCommMessageFactory(); }
+        }
+
+        /// <summary>
+        /// The GUI's project model is the current codec's; for an older codec the whole project
+        /// needs the newer one.
+        /// </summary>
+        public virtual bool CanEncodeProject(DSPProject project, out List<object> problems)
+        {
+            problems = new List<object>();
+            if (CodecDescription.Version != CodecVersion.Current)
+            {
+                problems.Add(new ObjectRequiresNewerCodecException(project.Properties.Name, CodecDescription.HarIfVersion));
+            }
+            return problems.Count == 0;
+        }
+
+        /// <summary>
         /// Always decodes with the v1.15.1 HarIfVersion type, whichever translator is used
         /// afterwards, so that type's layout must stay readable for every supported version.
         /// </summary>
@@ -565,5 +675,16 @@ namespace BravaNor.MatrixGUI
         protected static int len_wirebundle_info = Marshal.SizeOf(new wirebundle_run_time_info());
         protected static int len_port_base = Marshal.SizeOf(new port_description_base());
 
+    }
+
+    /// <summary>
+    /// Something of a project that the codec of an older interface version cannot carry.
+    /// </summary>
+    public class ObjectRequiresNewerCodecException : Exception
+    {
+        public ObjectRequiresNewerCodecException(string objectName, Communication.HarIfVersion codecVersion)
+            : base(string.Format("{0} needs a newer interface than {1}", objectName, codecVersion))
+        {
+        }
     }
 }

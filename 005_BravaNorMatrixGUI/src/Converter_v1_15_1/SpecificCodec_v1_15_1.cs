@@ -139,6 +139,26 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             isInitialized = false;
         }
 
+        public override bool isNotification()
+        {
+            return msg != null && (msg.Value.isNotificationSelected() || msg.Value.isParamNfySelected());
+        }
+
+        public override bool isReply()
+        {
+            return msg != null && msg.Value.isReplySelected();
+        }
+
+        public override BravaNor.HarveyComm.IHarveyNotification GetAsNotification()
+        {
+            return new Communication.HarveyCommNotification(msg);
+        }
+
+        public override BravaNor.HarveyComm.IHarveyReply GetAsReply()
+        {
+            return new Communication.HarveyCommReply(msg.Value.Reply);
+        }
+
         public override void InitializeStream(Stream s)
         {
             // isInitialized is set even when decoding returns null, so later getters can still
