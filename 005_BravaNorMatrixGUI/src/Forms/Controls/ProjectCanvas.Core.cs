@@ -638,7 +638,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         #endregion
 
         /// <summary>The link button and other controls of a block, made once per block and canvas.</summary>
-        private ProjectCanvasControl[] GetCanvasControls(DSPBlock block)
+        internal ProjectCanvasControl[] GetCanvasControls(DSPBlock block)
         {
             if (block.RunTimeInfo.RunTimeData is RunTimeData data && data.Canvas == this)
                 return data.Controls;

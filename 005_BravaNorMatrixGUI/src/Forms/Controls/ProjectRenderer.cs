@@ -1774,7 +1774,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         }
                     }
 
-                    foreach (ProjectCanvasControl control in Canvas.GetBlockControls(block))
+                    foreach (ProjectCanvasControl control in Canvas.GetCanvasControls(block))
                         if (g.IsVisible(control.GetInvalidateRectangle(Canvas)))
                             control.Draw(g, Canvas, opacity);
                 }
