@@ -181,6 +181,24 @@ namespace Gui.Tests
         }
 
         [Fact]
+        public void DeviceProjectIsBackedUpToAFileThatOpens()
+        {
+            StartDevice();
+            ConnectAndWait();
+            DSPBlock level;
+            DSPProject project = LevelProject(out level);
+            Assert.True(connection.GoOnlineWithProject(project));
+            WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded);
+
+            object backup = connection.GetBackupProjectFromTarget(sender => { });
+            string file = Path.Combine(Path.GetTempPath(), "device-backup-test.hvy");
+            Assert.True(Program.MainForm.SaveBackupProjectOnDisk(backup, connection.FirmwareCodecVersion, file));
+            Assert.Equal(MethodResult.success_true, Program.MainForm.OpenProject(file));
+            Assert.Equal(DSPBlockType.Level, Program.MainForm.GetActiveProject().Configuration.GetBlockById(new DSPBlockId(level.StackId, level.BlockId, -1)).Type);
+            File.Delete(file);
+        }
+
+        [Fact]
         public void DownloadWithoutProjectOnTheDeviceGivesNothing()
         {
             StartDevice();
