@@ -206,6 +206,7 @@ namespace BravaNor.Stubs.Device
                 discovery.Unadvertise(announced);
             announced = new Makaretu.Dns.ServiceProfile(name, serviceClass, (ushort)port, new[] { IPAddress.Loopback });
             discovery.Advertise(announced);
+            discovery.Announce(announced);
             new Thread(() =>
             {
                 try
