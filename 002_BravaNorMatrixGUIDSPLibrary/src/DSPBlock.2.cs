@@ -427,10 +427,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 		Horizontal = 2,
 		Single = 3,
 		/// <summary>
-		/// Both: a window of one panel that resizes as far as the panel allows; SPRING panels get
-		/// the min/max button.
+		/// SPRING panels get the min/max button.
 		/// </summary>
-		Both = 4,
 		SPRING = 5
 	} // ParameterPanelAlignmentType
 

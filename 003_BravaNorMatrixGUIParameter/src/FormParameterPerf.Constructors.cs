@@ -105,7 +105,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 					parameterPanels.Controls.Add(panel);
 					panel.SizeChanged += new EventHandler(panel_SizeChanged);
 
-					// Any alignment other than Horinzontal, including Both, stacks panels
+					// Any alignment other than Horinzontal, including Single, stacks panels
 					// downward. Mixed alignments in one stack would lay out inconsistently.
 					if (block.ParameterPanelAlignment != ParameterPanelAlignmentType.Horizontal) {
 						formSize.Width = panel.ClientSize.Width;
@@ -193,7 +193,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 
 			// currentPanel must have been set in the loop; if no block matched, this line throws
 			// NullReferenceException.
-			if (currentPanel.block.ParameterPanelAlignment == ParameterPanelAlignmentType.Both && panelCounter == 1) {
+			if (currentPanel.block.ParameterPanelAlignment == ParameterPanelAlignmentType.Single && panelCounter == 1) {
 				//Special Case: resizable ParameterPanels, only one parameterPanel
 				ClientSize = currentPanel.ClientSize;
 				// Size is read right after setting ClientSize, so it already includes the border;

@@ -79,7 +79,6 @@ namespace BravaNor.MatrixGUI.Parameter
             settingValue = true;
             Location = location.Location;
             Size = location.Size;
-            TextAlign = HorizontalAlignment.Right;
             BackColor = Color.White;
             this.showInfinity = showInfinity;
             _valueChangedHandler = valueChangedHandler;
