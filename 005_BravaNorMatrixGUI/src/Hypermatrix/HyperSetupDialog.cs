@@ -30,6 +30,7 @@ namespace BravaNor.Hypermatrix
         private readonly Button _ButtonOk;
         private readonly Button _ButtonAdd;
         private readonly Button _ButtonRemove;
+        private readonly ComboBox _TypeBox;
         private ApplyEnableBehaviour _ApplyEnable = ApplyEnableBehaviour.WhenConfigChanged;
 
         /// <param name="editable">false (online): the nodes are shown but not changed</param>
@@ -54,25 +55,27 @@ namespace BravaNor.Hypermatrix
             };
             _Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "NodeId", HeaderText = AppResources.HyperSetupNodeId, ReadOnly = true });
             _Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "NodeName", HeaderText = AppResources.HyperSetupNodeName });
-            DataGridViewComboBoxColumn typeColumn = new DataGridViewComboBoxColumn { Name = "NodeType", HeaderText = AppResources.HyperSetupNodeType };
-            typeColumn.Items.AddRange(Products.AllConfigs.Select(c => c.Name).ToArray());
-            _Grid.Columns.Add(typeColumn);
+            // the type is chosen in the box below the grid for the current row
+            _Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "NodeType", HeaderText = AppResources.HyperSetupNodeType, ReadOnly = true });
             _Grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "IsServer", HeaderText = AppResources.HyperSetupIsServer });
             _Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "ServerAddress", HeaderText = AppResources.HyperSetupServerAddress });
             _Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "ServerPort", HeaderText = AppResources.HyperSetupServerPort });
             foreach (HyperNodeConfig node in _Original)
                 AddRow(node);
             _Grid.CellValueChanged += (s, e) => UpdateButtons();
-            _Grid.CurrentCellDirtyStateChanged += (s, e) => { if (_Grid.IsCurrentCellDirty) _Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            _Grid.CurrentCellChanged += (s, e) => { if (_Grid.CurrentRow != null) _TypeBox.SelectedItem = _Grid.CurrentRow.Cells["NodeType"].Value; };
 
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             Button buttonCancel = new Button { Text = AppResources.DialogCancel, DialogResult = DialogResult.Cancel };
             _ButtonOk = new Button { Text = AppResources.DialogOK, DialogResult = DialogResult.OK };
             _ButtonRemove = new Button { Text = AppResources.HyperSetupRemoveNode, Enabled = editable, AutoSize = true };
             _ButtonAdd = new Button { Text = AppResources.HyperSetupAddNode, Enabled = editable, AutoSize = true };
+            _TypeBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Enabled = editable };
+            _TypeBox.Items.AddRange(Products.AllConfigs.Select(c => c.Name).ToArray());
+            _TypeBox.SelectionChangeCommitted += (s, e) => { if (_Grid.CurrentRow != null) _Grid.CurrentRow.Cells["NodeType"].Value = _TypeBox.SelectedItem; };
             _ButtonAdd.Click += (s, e) => AddNode();
             _ButtonRemove.Click += (s, e) => RemoveNode();
-            buttons.Controls.AddRange(new Control[] { buttonCancel, _ButtonOk, _ButtonRemove, _ButtonAdd });
+            buttons.Controls.AddRange(new Control[] { buttonCancel, _ButtonOk, _ButtonRemove, _ButtonAdd, _TypeBox });
 
             Controls.Add(_Grid);
             Controls.Add(buttons);

@@ -40,6 +40,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             // entry (NodeCount 2) lands at Top 52. NodeCount is incremented only after it is used.
             newItem.Top = startOffset + (NodeCount++ * newItem.Height);
             Controls.Add(newItem);
+            // The panel grows with its rows; its designer size holds one.
+            Height = Math.Max(Height, newItem.Bottom + 4);
         }
 
         private int startOffset;

@@ -1318,7 +1318,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
 
         /// <summary>
-        /// Blocks aligned Left or Right get their own node under the stack. Parameters of other
+        /// Blocks aligned Vertical or Horizontal get their own node under the stack. Parameters of other
         /// blocks go directly under the stack node. For a gang only the master block is listed,
         /// marked with the gang label. Returns true when at least one parameter node was added.
         /// </summary>
@@ -1864,6 +1864,21 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
 
             cmbStartPreset.SelectedIndexChanged += new EventHandler(cmbStartPreset_SelectedIndexChanged);
+        }
+
+        /// <summary>
+        /// A preset became active (called, saved, or reported by the device): the list shows its
+        /// LED and the panel its name and mask.
+        /// </summary>
+        public void Configuration_ActivePresetChanged(object sender, Preset activePreset)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new DSPConfiguration.ActivePresetChangedHandler(Configuration_ActivePresetChanged), sender, activePreset);
+                return;
+            }
+            LoadList();
+            LoadActivePresetMask();
         }
 
         private void cmbStartPreset_SelectedIndexChanged(object sender, EventArgs e)
