@@ -15,7 +15,6 @@ namespace BravaNor.HarveyState
     public class ProjectStateProvider
     {
         private readonly Connection connection;
-        private HyperState hyperState;
 
         public event HyperStateChangedHandler HyperStateChanged;
 
@@ -27,15 +26,7 @@ namespace BravaNor.HarveyState
         /// <summary>
         /// Null until the device reports its nodes; the 1.15.1 interface reports none.
         /// </summary>
-        public HyperState HyperState
-        {
-            get { return hyperState; }
-            set
-            {
-                hyperState = value;
-                HyperStateChanged?.Invoke(this, value);
-            }
-        }
+        public HyperState HyperState { get; private set; }
 
         /// <summary>
         /// True when the device is connected and every node it reports is online.
