@@ -1,0 +1,113 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BravaNor.MatrixGUI;
+using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.Forms;
+using BravaNor.MatrixGUI.Forms.Controls;
+using BravaNor.MatrixGUI.ImportExport;
+using Xunit;
+
+namespace Gui.Tests
+{
+    public class PanelsTests
+    {
+        // A project with two level stacks, open in the main window, both levels in the preset mask.
+        static PresetControlPanel OpenTwoLevels(out DSPBlock[] levels)
+        {
+            DSPProject project = DSPProject.CreateNewProject(ProductID.MX16Series);
+            levels = new DSPBlock[2];
+            for (int i = 0; i < 2; i++)
+            {
+                DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == DSPBlockType.Level).Clone();
+                stack.PrepareStackDrop(project.Configuration);
+                project.AddStack(stack);
+                levels[i] = stack.GetMasterBlock();
+            }
+            Program.MainForm = new MainFrame();
+            Program.MainForm.NewProject(project);
+            PresetControlPanel panel = Program.MainForm.PresetControl;
+            foreach (TreeNode node in Flatten(panel.treeView.Nodes).Where(n => n.Tag is PresetParameter
+                     && ((PresetParameter)n.Tag).Id.ParameterType == ParameterType.Level))
+                panel.treeView.SetCheckState(node, CheckState.Checked);
+            return panel;
+        }
+
+        static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
+        }
+
+        static void SetLevels(DSPBlock[] levels, int a, int b)
+        {
+            levels[0].SetParameter(ParameterType.Level, 0, 0, a);
+            levels[1].SetParameter(ParameterType.Level, 0, 0, b);
+        }
+
+        static int[] Levels(DSPBlock[] levels)
+        {
+            return levels.Select(l => l.GetParameterValue(ParameterType.Level, 0, 0)).ToArray();
+        }
+
+        [Fact]
+        public void SavedPresetRecallsItsLevels()
+        {
+            DSPBlock[] levels;
+            PresetControlPanel panel = OpenTwoLevels(out levels);
+            try
+            {
+                SetLevels(levels, 10, 20);
+                panel.ShownPresetName = "A";
+                Assert.True(panel.Save(true));
+                SetLevels(levels, 30, 40);
+                panel.ShownPresetName = "B";
+                Assert.True(panel.Save(true));
+
+                Preset a = panel.presetCtrlData.Project.Configuration.Presets.GetByName("A");
+                panel.LoadPresetData(a);
+                Assert.Equal(new[] { 10, 20 }, Levels(levels));
+                Assert.Equal(2, panel.presetCtrlData.Project.Configuration.Presets.Count);
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CsvExportImportsBackIntoThePreset()
+        {
+            DSPBlock[] levels;
+            PresetControlPanel panel = OpenTwoLevels(out levels);
+            string file = Path.GetTempFileName();
+            try
+            {
+                SetLevels(levels, 11, 22);
+                PresetExportImport.exportCurrentPresetAsCSV(panel.GetAsPreset(), file);
+                SetLevels(levels, 0, 0);
+                string msg;
+                Assert.True(PresetExportImport.importParamsFromCSV(panel.presetCtrlData.Project, panel.GetAsPreset(), file, null, false, out msg));
+                Assert.Equal(new[] { 11, 22 }, Levels(levels));
+
+                File.WriteAllText(file, "x,1,0,0,Level,5");
+                Assert.False(PresetExportImport.importParamsFromCSV(panel.presetCtrlData.Project, panel.GetAsPreset(), file, null, true, out msg));
+            }
+            finally
+            {
+                File.Delete(file);
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EmptyPresetNameIsRefused()
+        {
+            using (PresetPromptNameForm form = new PresetPromptNameForm("Save", "Name", "  ", "OK"))
+            {
+                Assert.False(((Button)form.AcceptButton).Enabled);
+                form.EnteredText = "Live";
+                Assert.True(((Button)form.AcceptButton).Enabled);
+            }
+        }
+    }
+}
