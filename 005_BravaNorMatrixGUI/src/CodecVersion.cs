@@ -24,12 +24,7 @@ namespace BravaNor.MatrixGUI
     /// Alias of BNCoder_v1_15_1 (value 10). ProjectFile.open tests BNCoder_v1_15_1 directly, so
     /// moving Current needs that switch changed too.
     /// </summary>
-    Current = BNCoder_v1_15_1,
-
-    /// <summary>
-    /// The name the newer callers (MainFrame.SaveBackupProject) give Unknown.
-    /// </summary>
-    unknown = Unknown
+    Current = BNCoder_v1_15_1
 	}
 
 	public enum CompareFirmwareVersionsResult

@@ -88,7 +88,7 @@ namespace BravaNor.MatrixGUI.FileHandling
 		private void save(MatrixGUI.DSPLibrary.DSPProject project, CodecMgr codec)
 		{
 			using (FileStream file = File.Create(fileName))
-				codec.CodecTranslator.EncodeProjectWithVersionHeader(file, codec.CodecTranslator.ProjectGuiToBN(project));
+				codec.CodecTranslator.EncodeProject(file, codec.CodecTranslator.ProjectGuiToBN(project));
 		}
 
 		private static CodecMgr StorageCodec(MatrixGUI.DSPLibrary.DSPProject project)

@@ -721,7 +721,7 @@ namespace BravaNor.MatrixGUI.Forms
             }
 
             // A missing payload or unknown codec version is rejected without showing a dialog.
-            if (projectBN == null || projectCodecVersion == CodecVersion.unknown)
+            if (projectBN == null || projectCodecVersion == CodecVersion.Unknown)
             {
                 return false;
             }
@@ -811,7 +811,7 @@ namespace BravaNor.MatrixGUI.Forms
                 // Encodes with the codec of the given version, not the current one, so the backup
                 // keeps the format of its source.
                 CodecMgr codecMgr = new CodecMgr(projectCodecVersion);
-                codecMgr.CodecTranslator.EncodeProjectWithVersionHeader(fileStream, projectBN);
+                codecMgr.CodecTranslator.EncodeProject(fileStream, projectBN);
             }
             catch (Exception e)
             {
