@@ -602,6 +602,7 @@ namespace BravaNor.MatrixGUI
             WIRE_BUNDLE_RUN_TIME_INFO,
             FRAMEWORK_PROJECT_PROPERTIES,
             PORT_DESCRIPTION,
+            USER_NOTE,
             UNKNOWN = 0xFF
         }
 
@@ -662,6 +663,28 @@ namespace BravaNor.MatrixGUI
         }
 
         /// <summary>
+        /// A canvas note: this base, then fontNameLen bytes of the font name and strLen bytes of
+        /// the text (both UTF-8).
+        /// </summary>
+        protected struct note_base
+        {
+            public int noteId;
+            public int locationX;
+            public int locationY;
+            public int width;
+            public int height;
+            public int backColor;
+            public int textColor;
+            public float fontSize;
+            public int opacity;
+            public int isVisible;
+            public int alignHorizontal;
+            public int alignVertical;
+            public int fontNameLen;
+            public int strLen;
+        }
+
+        /// <summary>
         /// Sizes come from default sequential layout; changing any field or its type changes every
         /// length derived from these values.
         /// </summary>
@@ -674,6 +697,7 @@ namespace BravaNor.MatrixGUI
         protected static int len_stack_info = Marshal.SizeOf(new stack_run_time_info());
         protected static int len_wirebundle_info = Marshal.SizeOf(new wirebundle_run_time_info());
         protected static int len_port_base = Marshal.SizeOf(new port_description_base());
+        protected static int len_note_base = Marshal.SizeOf(new note_base());
 
     }
 

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.Notes;
 using BravaNor.MatrixGUI.Forms;
@@ -26,7 +27,7 @@ namespace Gui.Tests
         [Fact]
         public void NoteIsEditedAndComesBackWithTheProject()
         {
-            DSPProject project = DSPProject.CreateNewProject();
+            DSPProject project = DSPProject.CreateNewProject(ProductID.Harvey_mx16);
             Note note = NotesEditing.Add(project, new Point(3, 4));
             Assert.True(NotesEditing.ApplyText(new[] { note }, "Stage left", false));
             Assert.True(NotesEditing.ApplyBackColor(new[] { note }, Color.Red, false));
@@ -34,7 +35,15 @@ namespace Gui.Tests
             // Unset is what the note dialog shows for notes that differ: it changes nothing.
             Assert.False(NotesEditing.ApplyHorizontalTextAlign(new[] { note }, NoteTextAlignHorizontal.Unset, false));
 
-            Note loaded = project.Load(project.Save()).Configuration.UserNotes.GetNoteById(note.Id);
+            // Saved to a project file and opened again as the menus do.
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".hvy");
+            Note loaded;
+            using (Program.MainForm = new MainFrame())
+            {
+                Assert.True(Program.MainForm.SaveProject(project, file, true, null, false, false, false));
+                loaded = Program.MainForm.OpenFileStream(file, false).Configuration.UserNotes.GetNoteById(note.Id);
+            }
+            File.Delete(file);
             Assert.Equal("Stage left", loaded.Text);
             Assert.Equal(Color.Red.ToArgb(), loaded.BackColor);
             Assert.Equal(new Point(3, 4), loaded.Location);

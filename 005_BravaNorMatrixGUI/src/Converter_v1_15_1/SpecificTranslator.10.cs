@@ -1550,6 +1550,42 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     Marshal.FreeHGlobal(ptrBufOutPort);
                 }
                 // port info END
+
+                // notes BEGIN
+                if (ok && project_GUI.Configuration.UserNotes.Count > 0)
+                {
+                    IntPtr ptrBufOutNote = Marshal.AllocHGlobal(len_note_base);
+                    gui_property_header headerNote = new gui_property_header(gui_project_properties.USER_NOTE);
+                    foreach (DSPLibrary.Notes.Note note in project_GUI.Configuration.UserNotes)
+                    {
+                        try
+                        {
+                            // Laid out like a port description: header, note_base, then the font
+                            // name and the text, with length = len_note_base + both byte counts.
+                            byte[] fontName = System.Text.Encoding.UTF8.GetBytes(note.FontName ?? "");
+                            byte[] text = System.Text.Encoding.UTF8.GetBytes(note.Text ?? "");
+                            note_base noteBase = new note_base { noteId = note.Id, locationX = note.LocationX, locationY = note.LocationY, width = note.Size.Width, height = note.Size.Height, backColor = note.BackColor, textColor = note.TextColor, fontSize = note.FontSize, opacity = note.Opacity, isVisible = note.IsVisible ? 1 : 0, alignHorizontal = (int)note.AlignmentHorizontal, alignVertical = (int)note.AlignmentVertical, fontNameLen = fontName.Length, strLen = text.Length };
+                            headerNote.length = len_note_base + fontName.Length + text.Length;
+                            Marshal.StructureToPtr(headerNote, ptrBufOutPropertyHeaderWithoutData, true);
+                            Marshal.StructureToPtr(noteBase, ptrBufOutNote, true);
+                            Array.Resize(ref buffer, buffer.Length + len_property_header + headerNote.length);
+                            Marshal.Copy(ptrBufOutPropertyHeaderWithoutData, buffer, nextBufOut, len_property_header);
+                            nextBufOut += len_property_header;
+                            Marshal.Copy(ptrBufOutNote, buffer, nextBufOut, len_note_base);
+                            nextBufOut += len_note_base;
+                            fontName.CopyTo(buffer, nextBufOut);
+                            nextBufOut += fontName.Length;
+                            text.CopyTo(buffer, nextBufOut);
+                            nextBufOut += text.Length;
+                        }
+                        catch (Exception ex)
+                        {
+                            ok = false;
+                        }
+                    }
+                    Marshal.FreeHGlobal(ptrBufOutNote);
+                }
+                // notes END
             }
 
             // The shared header slot is freed here, after every section that reuses it has
@@ -1557,8 +1593,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             Marshal.FreeHGlobal(ptrBufOutPropertyHeaderWithoutData);
 
             // GuiProperties is set only when at least one entry was written and nothing failed. A
-            // project with no labels, names, stack sizes, wire positions or port texts sends no
-            // blob.
+            // project with no labels, names, stack sizes, wire positions, port texts or notes sends
+            // no blob.
             if (ok && buffer.Length > 0)
             {
                 msg.Value.GuiProperties = new BN.GuiProjectProperties();

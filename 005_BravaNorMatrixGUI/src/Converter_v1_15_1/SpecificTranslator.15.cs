@@ -1032,6 +1032,28 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
 
                                             break;
                                     }
+                        case gui_project_properties.USER_NOTE:
+                            {
+                                // Payload layout: note_base, then fontNameLen and strLen UTF-8
+                                // bytes; a length that runs past the array throws in GetString.
+                                IntPtr unmanagedPointerNote = Marshal.AllocHGlobal(len_note_base);
+                                Marshal.Copy(project_bn.Value.GuiProperties.Value, offset, unmanagedPointerNote, len_note_base);
+                                offset = offset + len_note_base;
+                                note_base noteBase = (note_base)Marshal.PtrToStructure(unmanagedPointerNote, typeof(note_base));
+                                Marshal.FreeHGlobal(unmanagedPointerNote);
+                                if (len_note_base + noteBase.fontNameLen + noteBase.strLen != propertyHeader.length)
+                                {
+                                    throw new Exception("Invalid size for GUI-Property.");
+                                }
+                                DSPLibrary.Notes.Note note = new DSPLibrary.Notes.Note { Id = noteBase.noteId, Size = new System.Drawing.Size(noteBase.width, noteBase.height), BackColor = noteBase.backColor, TextColor = noteBase.textColor, FontSize = noteBase.fontSize, Opacity = noteBase.opacity, IsVisible = noteBase.isVisible != 0, AlignmentHorizontal = (DSPLibrary.Notes.NoteTextAlignHorizontal)noteBase.alignHorizontal, AlignmentVertical = (DSPLibrary.Notes.NoteTextAlignVertical)noteBase.alignVertical };
+                                note.Location = new System.Drawing.Point(noteBase.locationX, noteBase.locationY);
+                                note.FontName = System.Text.Encoding.UTF8.GetString(project_bn.Value.GuiProperties.Value, offset, noteBase.fontNameLen);
+                                offset = offset + noteBase.fontNameLen;
+                                note.Text = System.Text.Encoding.UTF8.GetString(project_bn.Value.GuiProperties.Value, offset, noteBase.strLen);
+                                offset = offset + noteBase.strLen;
+                                project_gui.Configuration.UserNotes.Add(note);
+                                break;
+                            }
                         default: //ignore not supported properties
                             {
                                 // Skipping by header length keeps later known records readable
