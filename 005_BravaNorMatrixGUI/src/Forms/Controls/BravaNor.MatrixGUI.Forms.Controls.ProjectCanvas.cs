@@ -157,6 +157,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     case System.Windows.Forms.Keys.A:
                         SelectAll();
                         break;
+                    case System.Windows.Forms.Keys.C:
+                        // As for Delete below: the key does what the context menu's Copy does
+                        // while that item carries the shortcut.
+                        if (toolStripMenuItemCopy.Available && toolStripMenuItemCopy.Enabled && toolStripMenuItemCopy.ShortcutKeys == e.KeyData)
+                            toolStripMenuItemCopy.PerformClick();
+                        break;
                     case System.Windows.Forms.Keys.V:
                         // Paste runs only when the clipboard content can be pasted, so Ctrl+V on
                         // an unpasteable clipboard is ignored.
@@ -235,11 +241,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
         }
         /// <summary>
-        /// Subscribes to a static-style event each time it is called; calling it twice gives two
-        /// handler calls per change.
+        /// The constructor subscribes already; removing first keeps one handler call per change
+        /// however often this is called.
         /// </summary>
         internal void SubscribeNotesEditing()
         {
+            NotesEditing.NotesChanged -= NotesEditing_OnNotesChanged;
             NotesEditing.NotesChanged += NotesEditing_OnNotesChanged;
         }
 
