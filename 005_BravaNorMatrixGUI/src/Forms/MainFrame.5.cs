@@ -554,11 +554,13 @@ namespace BravaNor.MatrixGUI.Forms
             if ((!activeCanvas.isOnlineMode) ||
                 (activeCanvas.ShowGoOfflineDialogAndGoOfflineIfOk() == DialogResult.OK))
             {
+                // The project is copied before the note is added, so undo removes the note.
+                var clonedProject = activeCanvas.GetClonedProject();
                 // Uses the position stored when the context menu opened, not the cursor's current
                 // position.
                 var note = BravaNor.ProjectEditing.NotesEditing.NotesEditing.Add(activeCanvas.Project, Point.Round(activeCanvas.LastContextMenuPosition));
                 // Records an undo point named after the new note.
-                activeCanvas.CreateUndoRedoPoint(string.Format(AppResources.UndoNewBlock, note.GetDescription()));
+                activeCanvas.ApplyUndoRedoPoint(new ProjectUndoObject(string.Format(AppResources.UndoNewBlock, note.GetDescription()), clonedProject));
                 BravaNor.MatrixGUI.Forms.Controls.NotePropertiesForm.Show(GetActiveProjectCanvas(), note);
             }
         }
