@@ -206,14 +206,16 @@ namespace BravaNor.MatrixGUI.Parameter
             EditorTabs.TabPages.Add(ExpertEditorTab);
             ExpertEditorTab.Resize += ExpertEditorTab_Resize;
 
-            Controls.Add(EditorTabs);
             EditorTabs.SelectedIndexChanged += EditorTabs_SelectedIndexChanged;
 
             // Tab contents are created after all tabs are added; updateOnlineState below needs
-            // WebEditor, LayoutEditor and textboxConfig to exist.
+            // WebEditor, LayoutEditor and textboxConfig to exist. The tabs join the panel only
+            // then, since adding them resizes the tab pages (under Mono at once), whose Resize
+            // handlers use that content.
             initXmlEditPanel(ExpertEditorTab);
             initWebEditPanel(WebEditorTab);
             initPageLayoutPanel(PageLayoutsTab);
+            Controls.Add(EditorTabs);
 
             AddStandardButtons();
 
