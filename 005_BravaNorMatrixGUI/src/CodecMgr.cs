@@ -476,14 +476,6 @@ namespace BravaNor.MatrixGUI
         public abstract void EncodeProject(System.IO.FileStream fs, object projectBN);
 
         /// <summary>
-        /// Writes the version record, then the project of this codec (EncodeProject).
-        /// </summary>
-        public void EncodeProjectWithVersionHeader(System.IO.FileStream fs, object projectBN)
-        {
-            EncodeProject(fs, projectBN);
-        }
-
-        /// <summary>
         /// The project in this codec's classes, by the translator's own ProjectGuiToBN (not
         /// synchronising CobraNet sub maps, as for a file).
         /// </summary>
