@@ -96,7 +96,7 @@ namespace Gui.Tests
             DSPProject project = ProjectWithAWire(out mixer, out level);
             string file = Path.Combine(dir, "old.hvy");
             using (FileStream stream = File.Create(file))
-                new CodecMgr(CodecVersion.BNCoder_v1_14_1).CodecTranslator.EncodeProjectWithVersionHeader(stream,
+                new CodecMgr(CodecVersion.BNCoder_v1_14_1).CodecTranslator.EncodeProject(stream,
                     BravaNor.MatrixGUI.Converter_v1_14_1.SpecificTranslator.ProjectGuiToBN(project, false));
 
             DSPProject read = Program.MainForm.OpenFileStream(file, false);
