@@ -120,9 +120,9 @@ namespace BravaNor.MatrixGUI.Forms
                 if (!allNodesOnline)
                 {
                     var dialogResult = InvokeRequired
-                        ? (DialogResult)Invoke(new Action(() =>
+                        ? (DialogResult)Invoke(new Func<DialogResult>(() =>
                     {
-                        MessageBox.Show(AppResources.messageNotAllNodesConnectedForCommand,
+                        return MessageBox.Show(AppResources.messageNotAllNodesConnectedForCommand,
                         AppResources.MessageWarningTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
                     }))
