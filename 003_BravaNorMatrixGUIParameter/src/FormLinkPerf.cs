@@ -209,10 +209,14 @@ namespace BravaNor.MatrixGUI.Parameter
                         countMsg = 0;
                     }
                     #endregion
+                    // Painting and moving still need the default handling, or the window is never
+                    // drawn (and under Mono never shown).
+                    base.WndProc(ref m);
                     break;
                 // Each time the window is shown, it is refitted to the current working area.
                 case (int)WindowsMessage.WM_SHOWWINDOW:
                     MaximizeWindowSize();
+                    base.WndProc(ref m);
                     break;
                 
                 // Restore and caption double-click are handled here and not passed to

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using BravaNor.MatrixGUI;
+using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.Forms;
+using BravaNor.MatrixGUI.Forms.Controls;
+using BravaNor.MatrixGUI.Interop;
+using BravaNor.MatrixGUI.Parameter;
+using BravaNor.MatrixGUI.Parameter.WebConf;
+using Xunit;
+
+namespace Gui.Tests
+{
+    public class ParameterTests
+    {
+        // One stack of the type, dropped and wired to its hardware as the canvas does, in a new
+        // project of the main window; the parameter windows are the extension loaded at start.
+        static DSPStack Open(DSPBlockType type, out ProjectCanvas canvas)
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
+            Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
+            project.AddStack(stack);
+            if (stack.GetRequiredHardwareStack() != null)
+                stack.GetRequiredHardwareStack().ConnectHardwarePorts();
+            Program.MatrixGUIExtender = new MatrixGUIExtender();
+            Program.MainForm = new MainFrame();
+            Program.MainForm.NewProject(project);
+            canvas = Program.MainForm.GetActiveProjectCanvas();
+            return stack;
+        }
+
+        // A double-click on the item: the extender opens its window (or brings it up) and
+        // registers it with the project.
+        static Form Edit(ProjectCanvas canvas, object item, int id)
+        {
+            Assert.Equal(Result.Success, Program.MatrixGUIExtender.EditItem(item, canvas));
+            return canvas.Project.OpenedFormCollection.Cast<OpenedForm>().Single(f => f.ItemId == id).form;
+        }
+
+        static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        // The panel hands a click on one of its drawn buttons to it.
+        static void Click(PanelParameterPerf panel, string text)
+        {
+            ParameterCanvasButton button = panel.ParameterControls.OfType<ParameterCanvasButton>().First(b => b.ButtonText == text);
+            button.OnMouseDown(panel, MouseButtons.Left, PointF.Empty);
+            button.OnMouseClicked(panel, MouseButtons.Left, PointF.Empty);
+        }
+
+        // Some panels work on a background thread that posts to the window; let it run.
+        static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        [Theory]
+        [InlineData(DSPBlockType.Filter, "PanelFilterPerf")]
+        [InlineData(DSPBlockType.Crossover, "PanelCrossOverPerf")]
+        [InlineData(DSPBlockType.Dynamics, "PanelDynamicsPerf")]
+        [InlineData(DSPBlockType.Avc, "PanelAvcPerf")]
+        [InlineData(DSPBlockType.Mixer, "PanelMatrixPerf")]
+        [InlineData(DSPBlockType.Delay, "PanelDelayPerf")]
+        [InlineData(DSPBlockType.AudioInput, "PanelAudioInputPerf")]
+        [InlineData(DSPBlockType.CobranetAudioInput, "PanelCobranetInputBundlePerf")]
+        [InlineData(DSPBlockType.LogicInput, "PanelLogicInputPerf")]
+        [InlineData(DSPBlockType.LogicToSerial, "PanelLogicToSerialPerf")]
+        [InlineData(DSPBlockType.RS232Interface, "PanelRS232InterfacePerf")]
+        [InlineData(DSPBlockType.DmxControl, "PanelDmxControlPerf")]
+        [InlineData(DSPBlockType.WebInterface, "PanelWebInterfacePerf")]
+        public void EachFamilyOpensItsWindowOnce(DSPBlockType type, string panel)
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(type, out canvas);
+            try
+            {
+                Form form = Edit(canvas, stack, stack.StackId);
+                Assert.Contains(All(form), c => c.GetType().Name == panel);
+                Assert.Same(form, Edit(canvas, stack, stack.StackId));
+                form.Close();
+                Assert.Empty(canvas.Project.OpenedFormCollection);
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EqualizerValuesAreUndoneAndKeptOverReopening()
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(DSPBlockType.EQ, out canvas);
+            try
+            {
+                DSPBlock eq = stack.DSPBlocks[0];
+                Form form = Edit(canvas, stack, stack.StackId);
+                PanelEqualizerPerf panel = All(form).OfType<PanelEqualizerPerf>().Single();
+                panel.EQBands[0].numericUpDownGain.Value = 3;
+                Assert.Equal(30, eq.GetParameterValue(ParameterType.Gain, 0, 0));
+                Click(panel, "Undo");
+                Until(() => eq.GetParameterValue(ParameterType.Gain, 0, 0) == 0);
+                Assert.Equal(0, eq.GetParameterValue(ParameterType.Gain, 0, 0));
+
+                Click(panel, "-");
+                Until(() => panel.EQBands.Count == 2);
+                panel.EQBands[1].numericUpDownFrequency.Value = 1000;
+                form.Close();
+                panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelEqualizerPerf>().Single();
+                Assert.Equal(2, panel.EQBands.Count);
+                Assert.Equal(1000m, panel.EQBands[1].numericUpDownFrequency.Value);
+                Assert.Equal(10000, eq.GetParameterValue(ParameterType.Frequency, 1, 0));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LinkWindowSetsTheLinkLevel()
+        {
+            ProjectCanvas canvas;
+            DSPStack first = Open(DSPBlockType.Level, out canvas);
+            DSPStack second = (DSPStack)first.Clone();
+            Assert.Equal("", second.PrepareStackDrop(canvas.Project.Configuration));
+            canvas.Project.AddStack(second);
+            DSPLink link = new DSPLink(canvas.Project.Configuration);
+            link.AddBlock(first.DSPBlocks[0]);
+            link.AddBlock(second.DSPBlocks[0]);
+            canvas.Project.Configuration.Links.Add(link);
+            try
+            {
+                Form form = Edit(canvas, link, link.LinkId);
+                Assert.IsType<FormLinkPerf>(form);
+                Assert.Equal(3, All(form).OfType<PanelLinkPerf>().Count());
+                All(form).OfType<PanelLinkPerf>().First().Controls.OfType<ParamNumericUpDown>().Single().Value = -10;
+                Assert.Equal(-100, link.GetParameterValue(ParameterType.Level, 0, 0));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WebServerAnswersTheEditorOnLoopback()
+        {
+            // The web interface panel seeds an empty project's files from template1 and serves
+            // them to its editors.
+            WebFilesConfig files = new WebFilesConfig();
+            files.loadDir(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web", "templates", "template1"));
+            files.xmlConf.initDefault(DSPProject.CreateNewProject().Configuration);
+            WebEditorBackend backend = new WebEditorBackend(files);
+            try
+            {
+                WebClient client = new WebClient();
+                string config = client.DownloadString("http://127.0.0.1:" + backend.port + "/config.xml?edit");
+                Assert.Contains("href=\"webcontrol.xsl\"", config);
+                Assert.Contains("<layout name=\"2_2\"", client.DownloadString("http://127.0.0.1:" + backend.port + "/PageLayoutSelector.xml?current=1_1"));
+
+                backend.SetPageLayout("2_2");
+                Assert.Contains("layout=\"2_2\"", client.DownloadString("http://127.0.0.1:" + backend.port + "/config.xml"));
+            }
+            finally
+            {
+                backend.Dispose();
+            }
+        }
+    }
+}
