@@ -288,13 +288,17 @@ namespace BravaNor.MatrixGUI.Parameter
                 oTimer.Stop();
                 oTimer.Elapsed -= AbortTimer_Elapsed;
                 oTimer.Dispose();
-                MessageBox.Show("The project does not contain any web controllable elements.\n\nWeb Interface configuration will be aborted.", "No project configured", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
                 Form form = (Form)ParameterForm;
-                // Reset the config before closing so the seeded template is not kept in a project
-                // that has nothing to control.
-                webFilesConf.xmlConf.Reset();
-                form.Close();
+                // The message and the close run on the window's own thread.
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show("The project does not contain any web controllable elements.\n\nWeb Interface configuration will be aborted.", "No project configured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    // Reset the config before closing so the seeded template is not kept in a
+                    // project that has nothing to control.
+                    webFilesConf.xmlConf.Reset();
+                    form.Close();
+                });
             }
         }
 
