@@ -591,6 +591,9 @@ namespace BravaNor.MatrixGUI.Forms
 
             _BirdView = new ProjectCanvasBirdview();
             _BirdView.Dock = DockStyle.Fill;
+            // The bird view shows the active canvas's selection; its Copy (menu or Ctrl+C) puts
+            // it on the same clipboard.
+            _BirdView.ProjectClipboard = BravaNor.ProjectCopyPaste.ProjectClipboard.GetInstance();
 
             // When the bird view is hidden, the lower left pane is collapsed so the tab view takes
             // the full height.

@@ -157,12 +157,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     case System.Windows.Forms.Keys.A:
                         SelectAll();
                         break;
-                    case System.Windows.Forms.Keys.C:
-                        // As for Delete below: the key does what the context menu's Copy does
-                        // while that item carries the shortcut.
-                        if (toolStripMenuItemCopy.Available && toolStripMenuItemCopy.Enabled && toolStripMenuItemCopy.ShortcutKeys == e.KeyData)
-                            toolStripMenuItemCopy.PerformClick();
-                        break;
                     case System.Windows.Forms.Keys.V:
                         // Paste runs only when the clipboard content can be pasted, so Ctrl+V on
                         // an unpasteable clipboard is ignored.

@@ -502,7 +502,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             var projectCopyPasteController = new ProjectCopyPasteController();            
             // Pasting goes into a clone, so a paste that fails or adds nothing leaves the live
             // project untouched and records no undo point.
-            var clonedProject = (DSPProject)Project.Clone();
+            var clonedProject = GetClonedProject();
 
             try
             {
