@@ -29,7 +29,7 @@ namespace Gui.Tests
         {
             DSPProject project = DSPProject.CreateNewProject(ProductID.Harvey_mx16);
             Note note = NotesEditing.Add(project, new Point(3, 4));
-            Assert.True(NotesEditing.ApplyText(new[] { note }, "Stage left", false));
+            Assert.True(NotesEditing.ApplyText(new[] { note }, "Bühne links", false));
             Assert.True(NotesEditing.ApplyBackColor(new[] { note }, Color.Red, false));
             Assert.False(NotesEditing.ApplyBackColor(new[] { note }, Color.Red, false));
             // Unset is what the note dialog shows for notes that differ: it changes nothing.
@@ -44,7 +44,7 @@ namespace Gui.Tests
                 loaded = Program.MainForm.OpenFileStream(file, false).Configuration.UserNotes.GetNoteById(note.Id);
             }
             File.Delete(file);
-            Assert.Equal("Stage left", loaded.Text);
+            Assert.Equal("Bühne links", loaded.Text);
             Assert.Equal(Color.Red.ToArgb(), loaded.BackColor);
             Assert.Equal(new Point(3, 4), loaded.Location);
             Assert.NotSame(note, ((DSPProject)project.Clone()).Configuration.UserNotes.GetNoteById(note.Id));
