@@ -10,6 +10,7 @@
 //
 // Start: mono Device.exe [--port 1616] [--debug-port 55440] [--name MX16-Standin]
 //        [--firmware 1.15.3.0] [--harif 1.15.1] [--product harvey_mx16] [--signal-level -20]
+//        [--remote NAME] (also a remote control panel, RemotePanel.cs)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -103,7 +104,7 @@ namespace BravaNor.Stubs.Device
         }
     }
 
-    class Device
+    partial class Device
     {
         private static readonly List<TcpClient> debugClients = new List<TcpClient>();
 
@@ -164,6 +165,7 @@ namespace BravaNor.Stubs.Device
                     case "--harif": device.harIf = value.Split('.').Select(long.Parse).ToArray(); break;
                     case "--product": device.product = value; break;
                     case "--signal-level": device.signalLevel = double.Parse(value, System.Globalization.CultureInfo.InvariantCulture); break;
+                    case "--remote": RemotePanel.Start(value); break;
                     default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
                 }
             }
@@ -771,9 +773,9 @@ namespace BravaNor.Stubs.Device
 
         /// <summary>
         /// start: a port opens for the packet (awaitingFile), which is taken whole and its header
-        /// checked (awaitingInstall); install: the packet's firmware version becomes the device's
-        /// (installCompleted); run: the device reboots into it; abort: the packet is dropped and
-        /// the installed version stays.
+        /// checked (awaitingInstall); install: the packet's firmware version is installed in steps
+        /// (DeviceUpdate.cs; installCompleted); run: the device reboots into it; abort: the packet
+        /// is dropped and the running version stays.
         /// </summary>
         private bool Update(BN.UpdateRequest.UpdateRequestEnumType.EnumType request)
         {
@@ -789,13 +791,11 @@ namespace BravaNor.Stubs.Device
                     return true;
                 case BN.UpdateRequest.UpdateRequestEnumType.EnumType.install:
                     if (updateHeader == null) return false;
-                    firmware = new[] { updateHeader.HarveyVersion.Value.Major, updateHeader.HarveyVersion.Value.Minor, updateHeader.HarveyVersion.Value.Fix, updateHeader.HarveyVersion.Value.Subfix };
-                    updateInstalled = true;
-                    ThreadPool.QueueUserWorkItem(_ => { lock (state) NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.installCompleted, 0, string.Join(".", firmware)); });
-                    return true;
+                    return Install();
                 case BN.UpdateRequest.UpdateRequestEnumType.EnumType.run:
                 case BN.UpdateRequest.UpdateRequestEnumType.EnumType.recvProjectAndRun:
                     if (!updateInstalled) return false;
+                    firmware = installedFirmware;
                     ThreadPool.QueueUserWorkItem(_ =>
                     {
                         lock (state)
@@ -837,7 +837,7 @@ namespace BravaNor.Stubs.Device
                 catch (Exception e)
                 {
                     Log("update packet has no header: " + e.Message);
-                    NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.ok, 0, "invalid update packet");
+                    NotifyUpdate(BN.UpdateStatus.UpdateStatusEnumType.EnumType.fail, 0, "invalid update packet");
                 }
             }
         }

@@ -15,7 +15,8 @@ namespace BravaNor.MatrixGUI.Forms
     /// <summary>
     /// Installs an update packet on the connected device: start, send the file to the port the
     /// device names (awaitingFile), install once the device checked it (awaitingInstall), run the
-    /// new firmware (installCompleted); the device then reboots and is connected again.
+    /// new firmware (installCompleted); the device then reboots and is connected again. The bar
+    /// shows how far the device got; the list shows each step with the device's messages.
     /// </summary>
     public class UpdateWizard : DefaultForm
     {
@@ -24,10 +25,23 @@ namespace BravaNor.MatrixGUI.Forms
         private System.Net.IPEndPoint deviceEndpoint;
         private Label labelVersions;
         private ListBox listSteps;
+        private ProgressBar progressBar;
         private CustomButton buttonSelectFile;
         private CustomButton buttonStart;
         private CustomButton buttonAbort;
         private CustomButton buttonClose;
+
+        /// <summary>
+        /// The device's states in the order an update passes them; the bar stands at the last one
+        /// reached, and is full once the device is connected again.
+        /// </summary>
+        private static readonly UpdateStatus.UpdateStatusEnumType.EnumType[] progressSteps =
+        {
+            UpdateStatus.UpdateStatusEnumType.EnumType.awaitingFile, UpdateStatus.UpdateStatusEnumType.EnumType.receivingFile,
+            UpdateStatus.UpdateStatusEnumType.EnumType.checkingFile, UpdateStatus.UpdateStatusEnumType.EnumType.awaitingInstall,
+            UpdateStatus.UpdateStatusEnumType.EnumType.ok, UpdateStatus.UpdateStatusEnumType.EnumType.installCompleted,
+            UpdateStatus.UpdateStatusEnumType.EnumType.rebooting
+        };
 
         public UpdateWizard(Connection connection)
         {
@@ -40,9 +54,15 @@ namespace BravaNor.MatrixGUI.Forms
 
         private void ShowVersions()
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)ShowVersions);
+                return;
+            }
             labelVersions.Text = AppResources.update_labelInstalledVersion + ": " + connection.FirmwareVersionString + Environment.NewLine
                 + AppResources.update_UpdateFile + ": " + (updateFile != null ? Path.GetFileName(updateFile.FileName) + " (" + updateFile.HarveyVersion + ")" : AppResources.NotAvailable);
             buttonStart.Enabled = updateFile != null && connection.isConnectedToTarget;
+            buttonSelectFile.Enabled = true;
         }
 
         private void AddStep(string text)
@@ -54,6 +74,29 @@ namespace BravaNor.MatrixGUI.Forms
             }
             listSteps.Items.Add(text);
             listSteps.TopIndex = listSteps.Items.Count - 1;
+        }
+
+        private void ShowProgress(int step)
+        {
+            if (InvokeRequired)
+                BeginInvoke((MethodInvoker)(() => ShowProgress(step)));
+            else
+                progressBar.Value = Math.Max(progressBar.Value, step);
+        }
+
+        /// <summary>
+        /// The Cockpit offers no update while one runs (it checks the firmware again on the
+        /// reconnect).
+        /// </summary>
+        private void SetUpdateRunning(bool running)
+        {
+            if (running)
+                connection.StartFirmwareUpdate();
+            else
+                connection.FirmwareUpdateFinished();
+            ProjectManagerForm cockpit = Owner as ProjectManagerForm;
+            if (cockpit != null)
+                cockpit.firmwareUpdateRunning = running;
         }
 
         private void buttonSelectFile_Click(object sender, EventArgs e)
@@ -74,7 +117,8 @@ namespace BravaNor.MatrixGUI.Forms
             buttonStart.Enabled = false;
             buttonSelectFile.Enabled = false;
             deviceEndpoint = connection.Endpoint;
-            connection.StartFirmwareUpdate();
+            progressBar.Value = 0;
+            SetUpdateRunning(true);
             connection.OnUpdateNotificationReceived -= connection_OnUpdateNotificationReceived;
             connection.OnUpdateNotificationReceived += connection_OnUpdateNotificationReceived;
             AddStep(AppResources.update_stateInitUpdate);
@@ -95,12 +139,13 @@ namespace BravaNor.MatrixGUI.Forms
                 if (reply.Value.Status.Value.Value != HarIfStatus.HarIfStatusEnumType.EnumType.success)
                 {
                     AddStep(AppResources.update_msgInitUpdateFailed + " (" + request + ")");
-                    connection.FirmwareUpdateFinished();
+                    SetUpdateRunning(false);
                 }
                 else if (request == UpdateRequest.UpdateRequestEnumType.EnumType.abort)
                 {
                     AddStep(AppResources.update_stateAbortSucceeded);
-                    connection.FirmwareUpdateFinished();
+                    SetUpdateRunning(false);
+                    ShowVersions();
                 }
             }, sender => AddStep(AppResources.update_msgInitUpdateFailed), request);
         }
@@ -109,6 +154,7 @@ namespace BravaNor.MatrixGUI.Forms
         {
             UpdateStatus.UpdateStatusEnumType.EnumType status = notification.Value.Status.Value.Value;
             AddStep(status + (notification.Value.isMsgPresent() ? ": " + notification.Value.Msg : ""));
+            ShowProgress(Array.IndexOf(progressSteps, status) + 1);
             switch (status)
             {
                 case UpdateStatus.UpdateStatusEnumType.EnumType.awaitingFile:
@@ -127,6 +173,11 @@ namespace BravaNor.MatrixGUI.Forms
                 case UpdateStatus.UpdateStatusEnumType.EnumType.reboot:
                     AddStep(AppResources.update_stateRebooting);
                     new Thread(Reconnect) { IsBackground = true, Name = "Update reconnect" }.Start();
+                    break;
+                case UpdateStatus.UpdateStatusEnumType.EnumType.fail:
+                    AddStep(AppResources.update_labelFirmwareUpdateFailed);
+                    SetUpdateRunning(false);
+                    ShowVersions();
                     break;
             }
         }
@@ -172,23 +223,27 @@ namespace BravaNor.MatrixGUI.Forms
             }
             for (int i = 0; i < 50 && connection.HarveyVersions == null; i++)
                 Thread.Sleep(200);
-            connection.FirmwareUpdateFinished();
+            SetUpdateRunning(false);
             AddStep(connection.isConnectedToTarget ? AppResources.update_stateReconnectSucceeded + ": " + connection.FirmwareVersionString
                                                    : AppResources.update_stateReconnectFailed);
+            if (connection.isConnectedToTarget)
+                ShowProgress(progressBar.Maximum);
+            ShowVersions();
         }
 
         private void InitializeComponent()
         {
             labelVersions = new Label { Name = "labelVersions", Left = 12, Top = 12, Width = 416, Height = 36 };
-            listSteps = new ListBox { Name = "listSteps", Left = 12, Top = 55, Width = 416, Height = 150 };
+            listSteps = new ListBox { Name = "listSteps", Left = 12, Top = 55, Width = 416, Height = 130 };
+            progressBar = new ProgressBar { Name = "progressBar", Left = 12, Top = 190, Width = 416, Height = 18, Maximum = progressSteps.Length + 1 };
             buttonSelectFile = new CustomButton { Text = AppResources.update_buttonSelectFile, Left = 12, Top = 215, Width = 110 };
             buttonStart = new CustomButton { Name = "buttonStart", Text = AppResources.buttonStartFirmwareUpdate, Left = 128, Top = 215, Width = 110 };
-            buttonAbort = new CustomButton { Text = AppResources.DialogCancel, Left = 244, Top = 215, Width = 90 };
+            buttonAbort = new CustomButton { Name = "buttonAbort", Text = AppResources.DialogCancel, Left = 244, Top = 215, Width = 90 };
             buttonClose = new CustomButton { Text = AppResources.MenuClose, Left = 338, Top = 215, Width = 90, DialogResult = DialogResult.OK };
             buttonSelectFile.Click += buttonSelectFile_Click;
             buttonStart.Click += buttonStart_Click;
             buttonAbort.Click += buttonAbort_Click;
-            Controls.AddRange(new Control[] { labelVersions, listSteps, buttonSelectFile, buttonStart, buttonAbort, buttonClose });
+            Controls.AddRange(new Control[] { labelVersions, listSteps, progressBar, buttonSelectFile, buttonStart, buttonAbort, buttonClose });
             ClientSize = new System.Drawing.Size(440, 250);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
