@@ -220,6 +220,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 			this.Filename                       = originProject.Filename;
 			this.LastChangeToFile               = originProject.LastChangeToFile;
 			this.StorageCodecVersionTag         = originProject.StorageCodecVersionTag;
+			this.harveyRemotes                  = new List<HarveyRemoteControl.Devices.IHarveyProjectRemote>(originProject.HarveyRemotes);
 
 			foreach (LogEntry logEntry in originProject.Log)
 			{

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 using HarveyRemoteControl.Devices;
 
 namespace HarveyRemoteControl.Devices
@@ -12,6 +14,21 @@ namespace HarveyRemoteControl.Devices
     {
         string Name { get; }
         string Id { get; }
+    }
+
+    /// <summary>
+    /// A remote control panel found on the network (or read back from a project file).
+    /// </summary>
+    [Serializable]
+    public class HarveyNetworkRemote : IHarveyProjectRemote
+    {
+        public string Name { get; set; }
+        public string Id { get; set; }
+
+        public override string ToString()
+        {
+            return Name + " (" + Id + ")";
+        }
     }
 }
 
@@ -27,6 +44,21 @@ namespace BravaNor.MatrixGUI.DSPLibrary
         public List<IHarveyProjectRemote> HarveyRemotes
         {
             get { return harveyRemotes ?? (harveyRemotes = new List<IHarveyProjectRemote>()); }
+        }
+
+        /// <summary>
+        /// The assigned panels as the project file and the device keep them (easeAssignments): a
+        /// UTF-8 line "id TAB name" per panel.
+        /// </summary>
+        public byte[] HarveyRemoteAssignments
+        {
+            get { return Encoding.UTF8.GetBytes(string.Concat(HarveyRemotes.Select(r => r.Id + "\t" + r.Name + "\n"))); }
+            set
+            {
+                HarveyRemotes.Clear();
+                foreach (string[] fields in Encoding.UTF8.GetString(value).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split('\t')))
+                    HarveyRemotes.Add(new HarveyNetworkRemote { Id = fields[0], Name = fields.Length > 1 ? fields[1] : "" });
+            }
         }
     }
 }

@@ -133,6 +133,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // Insert ProjectGUID...
             msg.Value.ProjectGuid = new BN.Guid();
             msg.Value.ProjectGuid.Value = project_GUI.GUID;
+            // Insert the remote control panels assigned to the project...
+            if (project_GUI.HarveyRemotes.Count > 0)
+                msg.Value.EaseAssignments = project_GUI.HarveyRemoteAssignments;
             // Insert LstLogEntry...
             if (project_GUI.Log.Count > 0)
             {

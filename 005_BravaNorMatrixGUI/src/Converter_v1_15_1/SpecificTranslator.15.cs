@@ -149,6 +149,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             // Starts equal to GUID so the model can later tell whether the GUID changed after
             // loading.
             project_gui.GUID_prechange = project_gui.GUID;
+            if (project_bn.Value.isEaseAssignmentsPresent())
+                project_gui.HarveyRemoteAssignments = project_bn.Value.EaseAssignments;
 
             //Fill Stacks and add to Configuration
             IEnumerator<BNCoder_v1_15_1.Stack> enumeratorStacks;

@@ -61,7 +61,8 @@ namespace HarveyRemoteControl
             }
             listNetworkRemotes.Items.Clear();
             if (networkRemotes != null)
-                listNetworkRemotes.Items.AddRange(networkRemotes.Cast<object>().ToArray());
+                lock (networkRemotes)
+                    listNetworkRemotes.Items.AddRange(networkRemotes.Cast<object>().ToArray());
             listProjectRemotes.Items.Clear();
             if (projectRemotes != null)
                 listProjectRemotes.Items.AddRange(projectRemotes.Cast<object>().ToArray());
