@@ -44,6 +44,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             // toolStripProject
             // 
             this.toolStripProject.BackColor = System.Drawing.Color.Transparent;
+            this.toolStripProject.BackgroundImage = new System.Drawing.Bitmap(1, 1);
             this.toolStripProject.ForeColor = System.Drawing.Color.Black;
             this.toolStripProject.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.toolStripProject.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {

@@ -3480,6 +3480,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             // toolStripProject
             // 
             this.toolStripProject.BackColor = System.Drawing.Color.Transparent;
+            this.toolStripProject.BackgroundImage = new System.Drawing.Bitmap(1, 1);
             this.toolStripProject.ClickThrough = true;
             this.toolStripProject.ForeColor = System.Drawing.Color.White;
             this.toolStripProject.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
