@@ -633,9 +633,9 @@ namespace BravaNor.MatrixGUI.Forms
                 ProcessStartInfo psi = new ProcessStartInfo("rundll32.exe", "shell32.dll,Control_RunDLL ncpa.cpl");
                 Process.Start(psi);
             }
-            catch
+            catch (Exception ex)
             {
-                // just ignoring a network problem
+                Common.ShowDefaultMessageBox(ex.Message, MessageBoxIcon.Error);
             }
         }
 
