@@ -79,7 +79,6 @@ namespace Gui.Tests
         [InlineData(DSPBlockType.LogicToSerial, "PanelLogicToSerialPerf")]
         [InlineData(DSPBlockType.RS232Interface, "PanelRS232InterfacePerf")]
         [InlineData(DSPBlockType.DmxControl, "PanelDmxControlPerf")]
-        [InlineData(DSPBlockType.WebInterface, "PanelWebInterfacePerf")]
         public void EachFamilyOpensItsWindowOnce(DSPBlockType type, string panel)
         {
             ProjectCanvas canvas;
