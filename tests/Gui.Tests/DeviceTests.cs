@@ -164,8 +164,22 @@ namespace Gui.Tests
             ConnectAndWait();
             DSPBlock level;
             DSPProject project = LevelProject(out level);
+            DSPBlock meter = Drop(project, DSPBlockType.VUMeter).GetMasterBlock();
             Assert.True(connection.GoOnlineWithProject(project));
             WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded && connection.projectInfo.name == project.Properties.Name);
+
+            // A subscribed meter shows the level the device pushes (the stand-in's -20 dB); the
+            // values reach the model through the window's queue.
+            connection.sendSubscription(meter.DSPStack);
+            for (int i = 0; i < 100 && meter.GetParameterValue(ParameterType.LevelAbsolute, 0, 0) != -200; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+            Assert.Equal(-200, meter.GetParameterValue(ParameterType.LevelAbsolute, 0, 0));
+
+            connection.sendRenameProject("Hall");
+            WaitFor(() => connection.projectInfo.name == "Hall");
 
             // A fader move goes to the device and comes back as its notification.
             Parameter fader = level.GetParameter(ParameterType.Level);

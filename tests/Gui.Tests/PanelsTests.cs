@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using BravaNor.Forms.Controls;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms;
@@ -95,6 +97,56 @@ namespace Gui.Tests
             finally
             {
                 File.Delete(file);
+                Program.MainForm.Dispose();
+            }
+        }
+
+        // Selects the side tab holding T, as a click on it does (the tab activates its list), and
+        // returns the list's grid.
+        static DataGridView ShowList<T>() where T : InfoListControl
+        {
+            DocTabStripItem item = Program.MainForm.TabView.Items.Cast<DocTabStripItem>().First(i => i.Tag is T);
+            Program.MainForm.TabView.SelectedItem = item;
+            return (DataGridView)typeof(T).GetField("list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item.Tag);
+        }
+
+        [Fact]
+        public void IdListEditsTheBlockLabel()
+        {
+            DSPBlock[] levels;
+            OpenTwoLevels(out levels);
+            try
+            {
+                DataGridView grid = ShowList<IDInfoListControl>();
+                Assert.Equal(2, grid.Rows.Count);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => ((DSPBlockId)r.Tag).StackId == levels[1].StackId);
+                row.Cells[2].Value = "Stage";
+                Assert.Equal("Stage", levels[1].GetUserDescription());
+                Assert.NotEqual("Stage", levels[0].GetUserDescription());
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LinkListShowsTheProjectsLinks()
+        {
+            DSPBlock[] levels;
+            PresetControlPanel panel = OpenTwoLevels(out levels);
+            DSPConfiguration configuration = panel.presetCtrlData.Project.Configuration;
+            DSPLink link = new DSPLink(configuration);
+            link.AddBlock(levels[0]);
+            link.AddBlock(levels[1]);
+            configuration.Links.Add(link);
+            try
+            {
+                DataGridView grid = ShowList<LinkInfoListControl>();
+                Assert.Equal(link.LinkId, (int)grid.Rows.Cast<DataGridViewRow>().Single().Tag);
+            }
+            finally
+            {
                 Program.MainForm.Dispose();
             }
         }
