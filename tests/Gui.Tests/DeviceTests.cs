@@ -169,13 +169,9 @@ namespace Gui.Tests
             WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded && connection.projectInfo.name == project.Properties.Name);
 
             // A subscribed meter shows the level the device pushes (the stand-in's -20 dB); the
-            // values reach the model through the window's queue.
+            // values reach the model through the window's queue, which StandIn.WaitFor runs.
             connection.sendSubscription(meter.DSPStack);
-            for (int i = 0; i < 100 && meter.GetParameterValue(ParameterType.LevelAbsolute, 0, 0) != -200; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(100);
-            }
+            StandIn.WaitFor(() => meter.GetParameterValue(ParameterType.LevelAbsolute, 0, 0) == -200);
             Assert.Equal(-200, meter.GetParameterValue(ParameterType.LevelAbsolute, 0, 0));
 
             connection.sendRenameProject("Hall");

@@ -16,7 +16,7 @@ namespace Gui.Tests
     public class EditingTests
     {
         // A stack from the catalogue, dropped into the project as the canvas does.
-        static DSPStack Drop(DSPProject project, DSPBlockType type)
+        internal static DSPStack Drop(DSPProject project, DSPBlockType type)
         {
             DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
             Assert.Equal("", stack.PrepareStackDrop(project.Configuration));

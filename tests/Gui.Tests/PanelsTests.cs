@@ -20,12 +20,7 @@ namespace Gui.Tests
             DSPProject project = DSPProject.CreateNewProject(ProductID.MX16Series);
             levels = new DSPBlock[2];
             for (int i = 0; i < 2; i++)
-            {
-                DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == DSPBlockType.Level).Clone();
-                stack.PrepareStackDrop(project.Configuration);
-                project.AddStack(stack);
-                levels[i] = stack.GetMasterBlock();
-            }
+                levels[i] = EditingTests.Drop(project, DSPBlockType.Level).GetMasterBlock();
             Program.MainForm = new MainFrame();
             Program.MainForm.NewProject(project);
             PresetControlPanel panel = Program.MainForm.PresetControl;

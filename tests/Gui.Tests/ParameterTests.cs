@@ -23,9 +23,7 @@ namespace Gui.Tests
         static DSPStack Open(DSPBlockType type, out ProjectCanvas canvas)
         {
             DSPProject project = DSPProject.CreateNewProject();
-            DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
-            Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
-            project.AddStack(stack);
+            DSPStack stack = EditingTests.Drop(project, type);
             if (stack.GetRequiredHardwareStack() != null)
                 stack.GetRequiredHardwareStack().ConnectHardwarePorts();
             Program.MatrixGUIExtender = new MatrixGUIExtender();
@@ -54,16 +52,6 @@ namespace Gui.Tests
             ParameterCanvasButton button = panel.ParameterControls.OfType<ParameterCanvasButton>().First(b => b.ButtonText == text);
             button.OnMouseDown(panel, MouseButtons.Left, PointF.Empty);
             button.OnMouseClicked(panel, MouseButtons.Left, PointF.Empty);
-        }
-
-        // Some panels work on a background thread that posts to the window; let it run.
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
         }
 
         [Theory]
@@ -110,11 +98,12 @@ namespace Gui.Tests
                 panel.EQBands[0].numericUpDownGain.Value = 3;
                 Assert.Equal(30, eq.GetParameterValue(ParameterType.Gain, 0, 0));
                 Click(panel, "Undo");
-                Until(() => eq.GetParameterValue(ParameterType.Gain, 0, 0) == 0);
+                // the panel works on a background thread that posts to the window; let it run
+                StandIn.WaitFor(() => eq.GetParameterValue(ParameterType.Gain, 0, 0) == 0);
                 Assert.Equal(0, eq.GetParameterValue(ParameterType.Gain, 0, 0));
 
                 Click(panel, "-");
-                Until(() => panel.EQBands.Count == 2);
+                StandIn.WaitFor(() => panel.EQBands.Count == 2);
                 panel.EQBands[1].numericUpDownFrequency.Value = 1000;
                 form.Close();
                 panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelEqualizerPerf>().Single();

@@ -31,13 +31,7 @@ namespace Gui.Tests
         static DSPProject ProjectWithAWire(out DSPStack mixer, out DSPStack level)
         {
             DSPProject project = DSPProject.CreateNewProject(ProductID.Harvey_mx16);
-            DSPStack[] stacks = new[] { DSPBlockType.Mixer, DSPBlockType.Level }.Select(type =>
-            {
-                DSPStack stack = (DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == type).Clone();
-                Assert.Equal("", stack.PrepareStackDrop(project.Configuration));
-                project.AddStack(stack);
-                return stack;
-            }).ToArray();
+            DSPStack[] stacks = new[] { DSPBlockType.Mixer, DSPBlockType.Level }.Select(type => EditingTests.Drop(project, type)).ToArray();
             mixer = stacks[0];
             level = stacks[1];
             Wire wire = mixer.GetFreeSourcePort(PortType.AudioLine, true).CreateWire();
