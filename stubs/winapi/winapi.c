@@ -1,4 +1,4 @@
-/* Stand-in for the Windows DLLs RouteService calls (iphlpapi.dll: the IPv4 route table;
+/* Stand-in for the Windows DLLs RouteService and the GUI call (iphlpapi.dll: the IPv4 route table;
  * advapi32.dll: the service control manager; kernel32.dll: GetLastError), built as libwinapi.so
  * and mapped by the <dllmap> lines in RouteService.exe.config and RouteServiceSharedObjects.dll.config.
  * It never touches the machine's routes: its tables are plain text files in $WINAPI_STUB_DIR
@@ -6,10 +6,12 @@
  *   routes    one route a line: dest mask nexthop ifindex type proto metric1
  *   services  one service a line: name<TAB>display name<TAB>start type<TAB>binary path
  * StartService starts the binary with mono-service (in the binary's folder, lock file <dir>/<name>.lock);
- * DeleteService removes the entry and stops the service it started. */
+ * DeleteService removes the entry and stops the service it started. GetIpInterfaceEntry answers an
+ * interface's metric from the machine's IPv4 routes (/proc/net/route), which it only reads. */
 #include <arpa/inet.h>
 #include <errno.h>
 #include <fcntl.h>
+#include <net/if.h>
 #include <signal.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -37,6 +39,25 @@ typedef struct {
           dwForwardType, dwForwardProto, dwForwardAge, dwForwardNextHopAS,
           dwForwardMetric1, dwForwardMetric2, dwForwardMetric3, dwForwardMetric4, dwForwardMetric5;
 } MIB_IPFORWARDROW;
+
+/* As RouteServiceSharedObjects.myTypes marshals it (its offload fields are 4 bytes each there). */
+typedef struct {
+    uint16_t Family;
+    uint64_t InterfaceLuid;
+    DWORD InterfaceIndex, MaxReassemblySize;
+    uint64_t InterfaceIdentifier;
+    DWORD MinRouterAdvertisementInterval, MaxRouterAdvertisementInterval;
+    uint8_t AdvertisingEnabled, ForwardingEnabled, WeakHostSend, WeakHostReceive, UseAutomaticMetric,
+            UseNeighborUnreachabilityDetection, ManagedAddressConfigurationSupported,
+            OtherStatefulConfigurationSupported, AdvertiseDefaultRoute;
+    int32_t RouterDiscoveryBehavior;
+    DWORD DadTransmits, BaseReachableTime, RetransmitTime, PathMtuDiscoveryTimeout;
+    int32_t LinkLocalAddressBehavior;
+    DWORD LinkLocalAddressTimeout, ZoneIndices[16], SitePrefixLength, Metric, NlMtu;
+    uint8_t Connected, SupportsWakeUpPatterns, SupportsNeighborDiscovery, SupportsRouterDiscovery;
+    DWORD ReachableTime, TransmitOffload, ReceiveOffload;
+    uint8_t DisableDefaultRoutes;
+} MIB_IPINTERFACE_ROW;
 
 static __thread DWORD last_error;
 
@@ -120,6 +141,23 @@ DWORD DeleteIpForwardEntry(MIB_IPFORWARDROW *r)
     int dropped = rewrite_table(f, other_route, key);
     fclose(f);
     return dropped ? NO_ERROR : ERROR_NOT_FOUND;
+}
+
+/* The interface's metric is the lowest metric of its routes in the machine's IPv4 route table. */
+DWORD GetIpInterfaceEntry(MIB_IPINTERFACE_ROW *row)
+{
+    char name[IF_NAMESIZE], iface[IF_NAMESIZE], line[512];
+    unsigned metric;
+    int found = 0;
+    FILE *f = fopen("/proc/net/route", "r");
+    if (!f) return ERROR_NOT_FOUND;
+    if (if_indextoname(row->InterfaceIndex, name) && fgets(line, sizeof line, f))   /* skips the heading */
+        while (fgets(line, sizeof line, f))
+            if (sscanf(line, "%15s %*x %*x %*x %*d %*d %u", iface, &metric) == 2 && !strcmp(iface, name)
+                && (!found++ || metric < row->Metric))
+                row->Metric = metric;
+    fclose(f);
+    return found ? NO_ERROR : ERROR_NOT_FOUND;
 }
 
 /* ---- advapi32.dll: the service control manager ---- */
