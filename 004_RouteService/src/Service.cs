@@ -160,15 +160,15 @@ namespace RouteService
                     {
                       RouteServiceSharedObjects.ServerData.IsServerReady = true;
                     }
-                    if (RouteServiceSharedObjects.ServerData.StatusAdd == myTypes.statustype.processDataRequest)
-                    {
-                      AddRoute(RouteServiceSharedObjects.ServerData.RouteToAdd);
-                      RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.waitForData;
-                    }
                     if (RouteServiceSharedObjects.ServerData.StatusRemove == myTypes.statustype.processDataRequest)
                     {
                       RemoveRoute(RouteServiceSharedObjects.ServerData.RouteToRemove);
                       RouteServiceSharedObjects.ServerData.StatusRemove = myTypes.statustype.waitForData;   
+                    }
+                    if (RouteServiceSharedObjects.ServerData.StatusAdd == myTypes.statustype.processDataRequest)
+                    {
+                      AddRoute(RouteServiceSharedObjects.ServerData.RouteToAdd);
+                      RouteServiceSharedObjects.ServerData.StatusAdd = myTypes.statustype.waitForData;
                     }
 
                     Thread.Sleep(80);

@@ -72,5 +72,22 @@ namespace RouteService.Tests
             StopService();
             Assert.Equal(other, Routes());
         }
+
+        [Fact]
+        public void RouteAskedForRightAfterItsRemovalStands()
+        {
+            StartService();
+            Assert.True(Client.addLocalRoute(Device("127.0.0.8"), Lo));
+            Thread.Sleep(300);
+            // Now and then one of the service's polls falls between the two requests: a few rounds.
+            for (int i = 0; i < 3; i++)
+            {
+                Client.removeRoute(Device("127.0.0.8"), Lo);
+                Client.addLocalRoute(Device("127.0.0.8"), Lo);
+                Thread.Sleep(300);
+                Assert.Contains("127.0.0.8 ", Routes());
+            }
+            StopService();
+        }
     }
 }
