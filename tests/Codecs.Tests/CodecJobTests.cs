@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
+using DSPParameters = BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using DSPProject = BravaNor.MatrixGUI.DSPLibrary.DSPProject;
 using ParameterType = BravaNor.MatrixGUI.DSPLibrary.ParameterType;
 using PortType = BravaNor.MatrixGUI.DSPLibrary.PortType;
@@ -41,7 +43,11 @@ namespace Codecs.Tests
         // Every value a project keeps: stacks and blocks with all their parameter values, wires, presets.
         static string Text(object v)
         {
-            return v is IEnumerable e && !(v is string) ? "(" + string.Join(",", e.Cast<object>().Select(Text)) + ")" : "" + v;
+            if (v is IEnumerable e && !(v is string))
+                return "(" + string.Join(",", e.Cast<object>().Select(Text)) + ")";
+            // Structs (web files, MAC addresses) by their fields.
+            return v != null && v.GetType().IsValueType && !v.GetType().IsPrimitive && !v.GetType().IsEnum
+                ? "{" + string.Join(",", v.GetType().GetFields().Select(f => Text(f.GetValue(v)))) + "}" : "" + v;
         }
 
         static string Describe(DSPProject project)
@@ -54,6 +60,16 @@ namespace Codecs.Tests
             var presets = project.Configuration.Presets.Cast<Preset>().Select(p => p.Id + " " + p.Name + ":" + string.Join(",",
                 p.PresetParameters.Cast<PresetParameter>().Select(pp => pp.Id.ParameterType + "@" + pp.StackId + "=" + text(pp.Value))));
             return string.Join("\n", stacks.Concat(wires).Concat(presets));
+        }
+
+        // Written as a 1.15.1 file and read back by the translator the file's header names.
+        static DSPProject SavedAndReopened(DSPProject project)
+        {
+            string file = Path.GetTempFileName();
+            using (FileStream fs = File.Create(file))
+                new V15().EncodeProject(fs, V15.ProjectGuiToBN(project, false));
+            using (FileStream fs = File.OpenRead(file))
+                return new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs);
         }
 
         [Fact]
@@ -72,16 +88,67 @@ namespace Codecs.Tests
             node.Id.ParameterType = ParameterType.Level;
             project.Configuration.Presets.Add(new Preset { Name = "Speech", PresetParameters = { node.GetPresetParameterToStore() } });
 
-            string file = Path.GetTempFileName();
-            using (FileStream fs = File.Create(file))
-                new V15().EncodeProject(fs, V15.ProjectGuiToBN(project, false));
-            DSPProject back;
-            using (FileStream fs = File.OpenRead(file))
-                back = new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs);
-
-            Assert.Equal(Describe(project), Describe(back));
+            Assert.Equal(Describe(project), Describe(SavedAndReopened(project)));
         }
     
+        // Each block family the 1.15.1 translator writes, every parameter off its default: the file keeps each value.
+        [Theory]
+        [InlineData(DSPBlockType.AutoLevel), InlineData(DSPBlockType.AutoMixer), InlineData(DSPBlockType.Avc), InlineData(DSPBlockType.CobranetAudioInput)]
+        [InlineData(DSPBlockType.CobranetAudioOutput), InlineData(DSPBlockType.Crossover), InlineData(DSPBlockType.Delay), InlineData(DSPBlockType.DiracLive)]
+        [InlineData(DSPBlockType.Ducker), InlineData(DSPBlockType.Dynamics), InlineData(DSPBlockType.EQ), InlineData(DSPBlockType.Filter)]
+        [InlineData(DSPBlockType.Generator), InlineData(DSPBlockType.Level), InlineData(DSPBlockType.LevelToLogic), InlineData(DSPBlockType.Mixer)]
+        [InlineData(DSPBlockType.VUMeter), InlineData(DSPBlockType.AnalogControlInput), InlineData(DSPBlockType.DmxControl), InlineData(DSPBlockType.DmxToControl)]
+        [InlineData(DSPBlockType.DmxToLogic), InlineData(DSPBlockType.WebInterface), InlineData(DSPBlockType.EthernetInterface), InlineData(DSPBlockType.Flipflop)]
+        [InlineData(DSPBlockType.LogicInput), InlineData(DSPBlockType.LogicOutput), InlineData(DSPBlockType.LogicPreset), InlineData(DSPBlockType.LogicToSerial)]
+        [InlineData(DSPBlockType.RS232Interface), InlineData(DSPBlockType.RS485Interface), InlineData(DSPBlockType.SerialToLogic)]
+        public void EveryParameterOfABlockIsReadBackFromThe1_15_1File(DSPBlockType type)
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPBlock block;
+            if (type == DSPBlockType.DiracLive)
+            {
+                // No catalogue stack: a file or the device brings it.
+                DSPStack stack = Drop(project, DSPBlockType.Filter);
+                block = new DSPAudioDiracLiveBlock(stack) { BlockId = stack.GetMasterBlock().BlockId };
+                stack.DSPBlocks.Clear();
+                stack.DSPBlocks.Add(block);
+            }
+            else
+                block = Drop(project, type).GetMasterBlock();
+            if (block is DSPAudioEQBlock)
+                Assert.True(((DSPAudioEQBlock)block).SetNumberOfEQBands(block.GetParameterValue(ParameterType.NumBand, 0, 0) + 1));
+            // Not kept in the file: measured or received, derived, or written as fixed values.
+            string[] notInFile = { "Avc GapLevelMeasured_Avc", "CobranetAudioInput CobranetSubMapGui", "CobranetAudioInput CobranetRxStatus",
+                "CobranetAudioInput CobranetRxDropouts", "CobranetAudioInput CobranetRxDelay", "CobranetAudioInput CobranetRxSubFormat",
+                "CobranetAudioOutput CobranetSubMapGui", "CobranetAudioOutput CobranetTxUnicastMode", "CobranetAudioOutput CobranetTxMaxUnicast", "Crossover Bypass", "DiracLive MinPhase" };
+            foreach (Parameter p in block.Parameters.Cast<Parameter>().Where(p => p.valueMin < p.valueMax || !(p.Value is int || p.Value is int[] || p.Value is int[][])).ToList())
+            {
+                if (notInFile.Contains(type + " " + p.Type) || (p.Type == ParameterType.NumBand && block is DSPAudioEQBlock))
+                    continue;
+                // Two steps off the default: orders stay even, and the block's orderings (thresholds) hold.
+                int other = p.valueDefault + 2 <= p.valueMax ? p.valueDefault + 2 : p.valueDefault < p.valueMax ? p.valueMax : p.valueDefault - 1;
+                if (p.Value is int)
+                    Assert.Equal(1, block.SetParameter(p.Type, 0, 0, other));
+                else if (p.Value is int[])
+                    for (int i = 0; i < p.valueCount; i++)
+                        Assert.Equal(1, block.SetParameter(p.Type, i, 0, other));
+                else if (p.Value is int[][])
+                    for (int i = 0; i < p.inputValueCount; i++)
+                        for (int j = 0; j < p.outputValueCount; j++)
+                            Assert.Equal(1, block.SetParameter(p.Type, i, j, other));
+                else if (p.Value is string)
+                    Assert.Equal(1, block.SetStringParameter(p.Type, 0, 0, "set " + p.Type));
+                else if (p.Value is DSPParameters.WebFiles.WebFile[])
+                    Assert.Equal(1, block.SetParameter(p.Type, new[] { new DSPParameters.WebFiles.WebFile { filename = "set.html", content = new byte[] { 1, 2 } } }));
+                else if (p.Value is DSPParameters.LstMacAddressAllowed.MacAddress[])
+                    Assert.Equal(1, block.SetParameter(p.Type, new[] { new DSPParameters.LstMacAddressAllowed.MacAddress { bytes = new byte[] { 2, 0, 0, 0, 0, 1 } } }));
+                else
+                    Assert.Fail(p.Type + " holds " + p.Value);
+            }
+
+            Assert.Equal(Describe(project), Describe(SavedAndReopened(project)));
+        }
+
         static DSPProject Sample()
         {
             DSPProject project = DSPProject.CreateNewProject();

@@ -265,7 +265,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             delay.Value = new BN.BlockAudioDelay.BlockAudioDelaySequenceType();
 
             //BlockAudioDelay
-            delay.Value.Bypass = getBypass_bn(block, DSPLib.ParameterType.Delay, 0, 0);
+            delay.Value.Bypass = getBypass_bn(block, DSPLib.ParameterType.Bypass, 0, 0);
             delay.Value.Delay = getDelayParam_bn(block, DSPLib.ParameterType.Delay, 0, 0);
             // These two helpers use their default indices of 0.
             delay.Value.FilterLength = getFilterLength_bn(block);
