@@ -473,7 +473,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             // Input levels are sized by the sinks and output levels by the sources. A mixer with 4
             // sinks and 2 sources therefore produces 4 LevelIn entries and 2 LevelOut entries. Any
             // parameter type other than MATRIX_LEVEL_IN takes the source count.
-            if (typeGUI == ParameterType.NodeLevel)
+            if (typeGUI == ParameterType.LevelIn)
             	num = blockGUI.AudioSinks.Count;
             else
             	num = blockGUI.AudioSources.Count;

@@ -162,9 +162,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 				SetCommonBlockProperties(ctrlInputBlock, enumerator.Current.Value.CommonProperties);
 
 				setLevelParam(enumerator.Current.Value.LevelMax, ctrlInputBlock,
-							  ParameterType.VoltageMax);
+							  ParameterType.LevelMax);
 				setLevelParam(enumerator.Current.Value.LevelMin, ctrlInputBlock,
-							  ParameterType.VoltageMin);
+							  ParameterType.LevelMin);
 				setVoltageParam(enumerator.Current.Value.VoltageMax, ctrlInputBlock,
 								ParameterType.VoltageMax);
 				setVoltageParam(enumerator.Current.Value.VoltageMin, ctrlInputBlock,

@@ -327,13 +327,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
   {
    BNCoder_v1_14_1.UpsamplingFactor ret = new BNCoder_v1_14_1.UpsamplingFactor();
 
-   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.Delay, indexIn, indexOut);
+   ret.Value = blockGUI.GetParameterValue(DSPLibrary.ParameterType.UpsamplingFactor, indexIn, indexOut);
    return ret;
   }
 
   static void setUpsamplingFactorParam(BNCoder_v1_14_1.UpsamplingFactor upsamplingFactorBN, DSPLibrary.DSPBlock blockGUI)
   {
-   blockGUI.SetParameter(DSPLibrary.ParameterType.Delay, 0, 0, (int)upsamplingFactorBN.Value);
+   blockGUI.SetParameter(DSPLibrary.ParameterType.UpsamplingFactor, 0, 0, (int)upsamplingFactorBN.Value);
   }
   #endregion
 

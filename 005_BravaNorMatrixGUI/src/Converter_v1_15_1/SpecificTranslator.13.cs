@@ -202,6 +202,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // while FILTER_DESIGN below uses the single-filter enum. An integer valid for one
                 // enum may therefore mean something else, or nothing, in the other.
                 case ParameterType.FilterDesign_CrossOver:
+                case ParameterType.FilterDesign_CrossOverHP:
+                case ParameterType.FilterDesign_CrossOverLP:
                     BNCoder_v1_15_1.FilterDesignCrossover concreteFilterDesignCrossover = new BNCoder_v1_15_1.FilterDesignCrossover();
                     concreteFilterDesignCrossover.Value = new BNCoder_v1_15_1.FilterDesignCrossover.FilterDesignCrossoverEnumType();
                     concreteFilterDesignCrossover.Value.Value = (BNCoder_v1_15_1.FilterDesignCrossover.FilterDesignCrossoverEnumType.EnumType)value;
@@ -216,6 +218,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     break;
 
                 case ParameterType.FilterOrder:
+                case ParameterType.FilterOrderHP:
+                case ParameterType.FilterOrderLP:
                     BNCoder_v1_15_1.FilterOrder concreteFilterOrder = new BNCoder_v1_15_1.FilterOrder();
                     concreteFilterOrder.Value = (int)value;
                     concreteParameter.Value.selectFilterOrder(concreteFilterOrder);
@@ -267,6 +271,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // Only the generator, LC4 and low-pass frequencies are mapped here. A high-pass
                 // frequency type has no case in this switch.
                 case ParameterType.Frequency:
+                case ParameterType.FrequencyLP:
                     BNCoder_v1_15_1.Frequency concreteFrequency = new BNCoder_v1_15_1.Frequency();
                     concreteFrequency.Value = (int)value;
                     concreteParameter.Value.selectFrequency(concreteFrequency);

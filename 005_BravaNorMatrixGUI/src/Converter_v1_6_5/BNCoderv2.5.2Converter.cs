@@ -185,7 +185,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                 filterOrderValueBN.Value.Index = new Index1();
                 filterOrderValueBN.Value.Index.Value = i;
                 filterOrderValueBN.Value.Value = new FilterOrder();
-                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, i, 0);
+                filterOrderValueBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderHP, i, 0);
                 filterOrderLstBN.Value.Add(filterOrderValueBN);
             }
             return filterOrderLstBN;

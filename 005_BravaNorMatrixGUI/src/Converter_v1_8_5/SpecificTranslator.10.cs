@@ -29,12 +29,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 				case ParameterType.Attack:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.attack;
 					break;
-				case ParameterType.TransportProtocolNet:
-					// This is the same protocol name that convolutionMode maps to below. Both GUI
-					// types are encoded under one name, so a change to either case changes what
-					// the device receives for that parameter.
-					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ;
-					break;
 				case ParameterType.BaudrateUART:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.baudrate;
 					break;
@@ -83,10 +77,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 				case ParameterType.FlipflopState:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.flipflopState;
 					break;
+				case ParameterType.DynamicsLink:
 					// Here the GUI name and the protocol name differ, so a lookup by name alone
 					// would not find this pair.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.dynamicsLink;
 					break;
+				case ParameterType.DynamicsGain:
 					// The GUI and protocol names differ here as well.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.dynamicsGain;
 					break;
@@ -118,8 +114,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterOrderLP;
 					break;
 				case ParameterType.FilterType_EQ:
-					// This shares filterTypeEQ with convolutionCrossover above. Keep the two cases
-					// in step if the protocol name is ever changed.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.filterTypeEQ;
 					break;
 				case ParameterType.FilterType_SingleFilter:
@@ -256,6 +250,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 				case ParameterType.NumER:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numER;
 					break;
+				case ParameterType.NumMR:
 					// The GUI and protocol names do not match here, so keep this pairing exactly
 					// as written.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.numMR;
@@ -317,6 +312,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 					// names rather than same-named ones.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.lstSerialProtocolID;
 					break;
+				case ParameterType.SkewER:
 					// The GUI and protocol names differ here.
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.skewER;
 					break;
@@ -382,6 +378,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 				case ParameterType.Wait:
 					parameterNameBN = ParameterName.ParameterNameEnumType.EnumType.wait;
 					break;
+                case ParameterType.LevelAbsolute:
                     // This pairs a GUI name phrased as "not use absolute" with the protocol name
                     // levelAbsolute. Any inversion of the value's meaning happens outside this
                     // method, if at all.

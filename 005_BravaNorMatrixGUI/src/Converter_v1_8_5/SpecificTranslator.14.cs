@@ -133,7 +133,6 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                 case ParameterName.ParameterNameEnumType.EnumType.gainMic          : return ParameterType.GainMic;
                 case ParameterName.ParameterNameEnumType.EnumType.logicFunctionType: return ParameterType.LogicFunctionType;
                 case ParameterName.ParameterNameEnumType.EnumType.lookAhead        : return ParameterType.LookAhead;
-                case ParameterName.ParameterNameEnumType.EnumType.loopback         : return ParameterType.Bypass;
                 case ParameterName.ParameterNameEnumType.EnumType.matrixType       : return ParameterType.MatrixType;
                 case ParameterName.ParameterNameEnumType.EnumType.maxOffset        : return ParameterType.Max_Offset;
                 case ParameterName.ParameterNameEnumType.EnumType.maxNoM           : return ParameterType.MaxNoM;

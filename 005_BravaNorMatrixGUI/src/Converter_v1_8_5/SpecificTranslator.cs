@@ -110,19 +110,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setCrossoverFilterDesignParams(
                     enumBN.Current.Value.FilterDesignHP,
                     block,
-                    ParameterType.FilterOrderLP
+                    ParameterType.FilterDesign_CrossOverHP
                     );
 
                 setCrossoverFilterDesignParams(
                     enumBN.Current.Value.FilterDesignLP,
                     block,
-                    ParameterType.FilterOrderLP
+                    ParameterType.FilterDesign_CrossOverLP
                     );
 
                 setCrossoverFilterOrderParams(
                     enumBN.Current.Value.FilterOrderHP,
                     block,
-                    ParameterType.FilterOrderLP
+                    ParameterType.FilterOrderHP
                     );
 
                 setCrossoverFilterOrderParams(
@@ -158,7 +158,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setMuteParam(
                     enumBN.Current.Value.MuteIn,
                     block,
-                    ParameterType.MuteOut
+                    ParameterType.MuteIn
                     );
                 setLstMuteParams(
                     enumBN.Current.Value.MuteOut,
@@ -296,7 +296,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 filterOrderCrossoverBN.Value.Value = new BNCoder_v1_8_5.FilterOrder();
                 // The filter order is stored per output at sub-index 0; the loader applies it back
                 // at the same place.
-                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderLP, indexOut, 0);
+                filterOrderCrossoverBN.Value.Value.Value = blockGUI.GetParameterValue(ParameterType.FilterOrderHP, indexOut, 0);
 
                 lstFilterOrderCrossoverBN.Value.Add(filterOrderCrossoverBN);
             }
@@ -415,7 +415,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
 
             delayBlockBN.Value.Bypass = getBypass_bn(
                 block,
-                ParameterType.Delay,
+                ParameterType.Bypass,
                 0,
                 0
                 );
@@ -469,7 +469,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5 {
                 setBypassParam(
                     enumBN.Current.Value.Bypass,
                     block,
-                    ParameterType.Delay
+                    ParameterType.Bypass
                     );
 
                 setDelayParam(

@@ -431,7 +431,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             BNCoder.LstLevelValue lstValue;
             int numPorts;
-            if (typeGUI == ParameterType.Level)
+            if (typeGUI == ParameterType.LevelIn)
                 numPorts = blockGUI.AudioSinks.Count;
             else
                 numPorts = blockGUI.AudioSources.Count;
