@@ -118,6 +118,27 @@ namespace Gui.Tests
         }
 
         [Fact]
+        public void EqualizerBandAddedWithPlusTakesTheNextColumnOnTheSameRows()
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(DSPBlockType.EQ, out canvas);
+            try
+            {
+                PanelEqualizerPerf panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelEqualizerPerf>().Single();
+                int bands = panel.EQBands.Count;
+                Click(panel, "+");
+                StandIn.WaitFor(() => panel.EQBands.Count == bands + 1);
+                // the window does not rescale its fields, so the added column lines up with those built at opening
+                Assert.Equal(panel.EQBands[0].numericUpDownGain.Top, panel.EQBands[bands].numericUpDownGain.Top);
+                Assert.Equal(panel.EQBands[bands - 1].numericUpDownGain.Right + 2, panel.EQBands[bands].numericUpDownGain.Left);
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
         public void LinkWindowSetsTheLinkLevel()
         {
             ProjectCanvas canvas;
