@@ -88,11 +88,11 @@ namespace BravaNor.MatrixGUI.Parameter
 			// (sizeBound.Height + intW) down. They have to line up with the rows that each
 			// CrossOverWayPerf builds.
 			bounds = new RectangleF(x0, y0 + sizeBound.Height + intW, sizeBound.Width, sizeBound.Height);
-            ParameterCanvasLabelControl canvas_label_control = new ParameterCanvasLabelControl(this, paramGain.GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
+            ParameterCanvasLabelControl canvas_label_control = new ParameterCanvasLabelControl(this, block.GetParameter( ParameterType.FrequencyHP).GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
 			ParameterControls.Add( canvas_label_control);
 
 			bounds = new RectangleF(x0, y0 + 2 * sizeBound.Height + 2 * intW, sizeBound.Width, sizeBound.Height);
-            canvas_label_control = new ParameterCanvasLabelControl(this, block.GetParameter( ParameterType.FrequencyHP).GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
+            canvas_label_control = new ParameterCanvasLabelControl(this, block.GetParameter( ParameterType.FrequencyLP).GetPanelDescription(), bounds, OriginType.TopLeft, Font, true, null);
 			ParameterControls.Add( canvas_label_control);
 
 			// HP...
@@ -205,9 +205,9 @@ namespace BravaNor.MatrixGUI.Parameter
 			#endregion
 
 
-			// The width comes from the view-options column and the height from the first way's
+			// The width comes from the control-style label and the height from the first way's
 			// phase button, which needs at least one way.
-			this.Size = new System.Drawing.Size( (int)bounds_vo_label.Right + 10, CrossOverWays[0].locationPhaseButton.Bottom + 10);
+			this.Size = new System.Drawing.Size( (int)bounds_cs_label.Right + 10, CrossOverWays[0].locationPhaseButton.Bottom + 10);
 			SizeMaximized = Size;
 			SizeMinimized.Width = SizeMaximized.Width;
 			AddStandardButtons();

@@ -216,7 +216,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             label1 = new ParameterCanvasLabelControl(this, paramAttack.GetPanelDescription(), labelRec, OriginType.TopLeft, Font, true);
             ParameterControls.Add(label1);
 
-            recN1.Location = new Point(currentX + mediumHeight.Width + 15, currentY);
+            recN1.Location = new Point(currentX + mediumHeight.Width + 30, currentY);
             numUpDownAttackTime = new ParamNumericUpDown(recN1, ShowInfinity.none, null, paramAttack);
             numUpDownAttackTime.TabIndex = 6;
             numUpDownAttackTime.TabStop = true;
@@ -227,7 +227,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             label1 = new ParameterCanvasLabelControl(this, paramRelease.GetPanelDescription(), labelRec, OriginType.TopLeft, Font, true);
             ParameterControls.Add(label1);
 
-            recN1.Location = new Point(currentX + mediumHeight.Width + 15, currentY);
+            recN1.Location = new Point(currentX + mediumHeight.Width + 30, currentY);
             numUpDownReleaseTime = new ParamNumericUpDown(recN1, ShowInfinity.none, null, paramRelease);
             numUpDownReleaseTime.TabIndex = 7;
             numUpDownReleaseTime.TabStop = true;
@@ -238,7 +238,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             label1 = new ParameterCanvasLabelControl(this, paramRMS.GetPanelDescription(), labelRec, OriginType.TopLeft, Font, true);
             ParameterControls.Add(label1);
 
-            recN1.Location = new Point(currentX + mediumHeight.Width + 15, currentY);
+            recN1.Location = new Point(currentX + mediumHeight.Width + 30, currentY);
             numUpDownRMSWidth = new ParamNumericUpDown(recN1, ShowInfinity.none, null, paramRMS);
             numUpDownRMSWidth.TabIndex = 8;
             numUpDownRMSWidth.TabStop = true;
@@ -249,7 +249,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             label1 = new ParameterCanvasLabelControl(this, paramLookAhead.GetPanelDescription(), labelRec, OriginType.TopLeft, Font, true);
             ParameterControls.Add(label1);
 
-            recN1.Location = new Point(currentX + mediumHeight.Width + 15, currentY);
+            recN1.Location = new Point(currentX + mediumHeight.Width + 30, currentY);
             numUpDownLookAheadTime = new ParamNumericUpDown(recN1, ShowInfinity.none, null, paramLookAhead, DelayUnit.MilliSeconds);
             numUpDownLookAheadTime.TabIndex = 9;
             numUpDownLookAheadTime.TabStop = true;
@@ -260,7 +260,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             label1 = new ParameterCanvasLabelControl(this, paramGain.GetPanelDescription(), labelRec, OriginType.TopLeft, Font, true);
             ParameterControls.Add(label1);
 
-            recN1.Location = new Point(currentX + mediumHeight.Width + 15, currentY);
+            recN1.Location = new Point(currentX + mediumHeight.Width + 30, currentY);
             numUpDownGain = new ParamNumericUpDown(recN1, ShowInfinity.none, null, paramGain);
             numUpDownGain.TabIndex = 10;
             numUpDownGain.TabStop = true;
@@ -269,7 +269,7 @@ public class PanelDynamicsPerf : PanelParameterPerf
             // The bypass button is bottom-aligned with the diagram, so its Bottom equals
             // rec1.Bottom and the panel height below depends only on the diagram.
             currentY = (int)rec1.Bottom - mediumHeight.Height;
-            RectangleF rec6 = new RectangleF(currentX + mediumHeight.Width + 15, currentY, mediumHeight.Width, mediumHeight.Height);
+            RectangleF rec6 = new RectangleF(currentX + mediumHeight.Width + 30, currentY, mediumHeight.Width, mediumHeight.Height);
             bypassButton = new ParameterCanvasButton(this, rec6, OriginType.TopLeft, paramBypass.GetPanelDescription(), Font, ButtonType.ToggleButton, this.ColorBypassBtnNotToggled, this.ColorBypassBtnToggled, Color.Black, true, null, paramBypass);
             ParameterControls.Add(bypassButton);
 

@@ -100,15 +100,15 @@ namespace BravaNor.MatrixGUI.Parameter
       paramBypassAll.SingleParameterModified += paramBypassAll_SingleParameterModified;
 
       rect = new RectangleF(posX, posY + sizeButton.Height + delta, sizeButton.Width, sizeButton.Height);
-      ParameterCanvasLabelControl control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.BypassBand).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      ParameterCanvasLabelControl control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.FilterType_EQ).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 2 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Frequency).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Gain).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 3 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Gain).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.Frequency).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 4 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
@@ -116,7 +116,7 @@ namespace BravaNor.MatrixGUI.Parameter
       ParameterControls.Add(control4);
 
       rect = new RectangleF(posX, posY + 5 * sizeButton.Height + 2 * delta, sizeButton.Width, sizeButton.Height);
-      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.FilterType_EQ).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
+      control4 = new ParameterCanvasLabelControl(this, block.GetParameter(ParameterType.QFactor).GetPanelDescription(), rect, OriginType.TopLeft, Font, true, null);
       ParameterControls.Add(control4);
 
       // Band columns start one button width plus the gap to the right of the row labels.

@@ -193,7 +193,7 @@ namespace BravaNor.MatrixGUI.Parameter
             ParameterCanvasLabelControl labelFilterType = new ParameterCanvasLabelControl(this, paramFilterType.GetPanelDescription(), locationLabelFilterType, OriginType.TopLeft, this.Font, true);
             ParameterControls.Add(labelFilterType);
 
-            RectangleF locationLabelGain = new RectangleF(x, y + controlSize.Height + 2 * space, controlSize.Width * 0.7f, controlSize.Height);
+            RectangleF locationLabelGain = new RectangleF(x, y + controlSize.Height + space, controlSize.Width * 0.7f, controlSize.Height);
             labelGain = new ParameterCanvasLabelControl(this, paramGain.GetPanelDescription(), locationLabelGain, OriginType.TopLeft, this.Font, true);
             ParameterControls.Add(labelGain);
 
@@ -201,7 +201,7 @@ namespace BravaNor.MatrixGUI.Parameter
             ParameterCanvasLabelControl labelFrequency = new ParameterCanvasLabelControl(this, paramFrequency.GetPanelDescription(), locationLabelFrequency, OriginType.TopLeft, this.Font, true);
             ParameterControls.Add(labelFrequency);
 
-            x += (int)(controlSize.Width * 0.7) + space;
+            x += (int)(controlSize.Width * 0.9) + space;
 
             Rectangle controlLocationFilterType = new Rectangle(x, y, controlSize.Width, controlSize.Height);
             comboFilterType = new ParameterComboBox(controlLocationFilterType, paramFilterType);
@@ -216,7 +216,7 @@ namespace BravaNor.MatrixGUI.Parameter
             labelBandwidth = new ParameterCanvasLabelControl(this, BravaNor.Localization.AppResources.LabelParameterBandwidth, locationFilterDesign, OriginType.TopLeft, this.Font, true);
             ParameterControls.Add(labelBandwidth);
 
-            controlLocationFilterType.X = x + (int)(1.8f * (controlSize.Width + space));
+            controlLocationFilterType.X = x + (int)(2.1f * (controlSize.Width + space));
             comboFilterDesign = new ParameterComboBox(controlLocationFilterType, paramFilterDesign);
             comboFilterDesign.TabIndex = 3;
             comboFilterDesign.TabStop = true;
@@ -230,7 +230,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             Controls.Add(comboFilterDesign);
 
-            controlLocationFilterType.Location = new Point(x + (int)(1.8f * (controlSize.Width + space)), y + space);
+            controlLocationFilterType.Location = new Point(x + (int)(2.1f * (controlSize.Width + space)), y + space);
             numUpDownBandwidth = new ParamNumericUpDown(this,
                                                          controlLocationFilterType,
                                                          (decimal)qFactor2Octave(paramQFactor.interval * paramQFactor.valueMax),
@@ -268,7 +268,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // Filter Order:
 
-            controlLocationFilterType.Location = new Point(x + (int)(1.8f * (controlSize.Width + space)), y + controlSize.Height + space);
+            controlLocationFilterType.Location = new Point(x + (int)(2.1f * (controlSize.Width + space)), y + controlSize.Height + space);
             numUpDownOrder = new ParamNumericUpDown(controlLocationFilterType, ShowInfinity.none, null, paramFilterOrder);
             numUpDownOrder.TabIndex = 4;
             numUpDownOrder.TabStop = true;
@@ -281,7 +281,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // Q-Factor:
 
-            controlLocationFilterType.Location = new Point(x + (int)(1.8f * (controlSize.Width + space)), y + controlSize.Height + space);
+            controlLocationFilterType.Location = new Point(x + (int)(2.1f * (controlSize.Width + space)), y + controlSize.Height + space);
             numUpDownQfactor = new ParamNumericUpDown(this,
                                                         controlLocationFilterType,
                                                         (decimal)(paramQFactor.valueMin * paramQFactor.interval),
@@ -308,7 +308,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
             // Bypass:
 
-            RectangleF locationBypassButton = new RectangleF(x + (int)(1.8f * (controlSize.Width + space)), y + 2 * controlSize.Height + 3 * space, controlSize.Width, controlSize.Height);
+            RectangleF locationBypassButton = new RectangleF(x + (int)(2.1f * (controlSize.Width + space)), y + 2 * controlSize.Height + 3 * space, controlSize.Width, controlSize.Height);
 
             bypassButton = new ParameterCanvasButton(this, locationBypassButton, OriginType.TopLeft, paramBypass.GetPanelDescription(), Font, ButtonType.ToggleButton, ColorBypassBtnNotToggled, ColorBypassBtnToggled, Color.Black, true, null, paramBypass, 0, 0);
             ParameterControls.Add(bypassButton);
