@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks;
 using Xunit;
 
 namespace Model.Tests
@@ -211,6 +212,18 @@ namespace Model.Tests
             Assert.Null(project.Configuration.GetStackById(mixer.StackId));
             Assert.Empty(project.Configuration.AudioWires);
             Assert.False(sink.IsConnected);
+        }
+
+        [Fact]
+        public void InputPortsReadInAndTheirNumber()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack mixer = Drop(project, DSPBlockType.Mixer);
+            Assert.True(mixer.AddChannels(1, PortWireFamily.AudioSink));
+            DSPBlock logic = new DSPLogicFunctionBlock(mixer);
+
+            Assert.Equal(new[] { "In 1", "In 2" }, mixer.GetMasterBlock().AudioSinks.Select(p => p.GetDescription()));
+            Assert.Equal("In 1", logic.ControlSinks[0].GetDescription());
         }
     }
 }

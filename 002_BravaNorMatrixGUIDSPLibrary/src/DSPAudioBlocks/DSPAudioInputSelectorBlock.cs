@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             if (index < 0)
                 return new ControlSpec { ChoiceValue = 0, Name = "" };
             int source = index / channelsPerSource + 1;
-            return new ControlSpec { ChoiceValue = source, Name = string.Format(AppResources.LabelIn, source) };
+            return new ControlSpec { ChoiceValue = source, Name = AppResources.LabelIn + " " + source };
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 			if (port.IsSourcePort)
 				return base.GetPortDescription(port);
 			else
-				return string.Format(AppResources.LabelIn, (port.PortIndex + 1));
+				return AppResources.LabelIn + " " + (port.PortIndex + 1);
 		}
 
 		public override bool DeletePort(Port port)
