@@ -251,6 +251,11 @@ namespace Gui.Tests
             WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == fader.valueMin);
             connection.sendPresetCall(1);
             WaitFor(() => level.GetParameterValue(ParameterType.Level, 0, 0) == stored && project.Configuration.ActivePresetId == 1);
+
+            // The device answered before the window's queue ran the wait form's ShowDialog: once
+            // the queue has run, every window is usable again.
+            CloseMessageBoxes();
+            Assert.All(Application.OpenForms.Cast<Form>(), form => Assert.True(form.Enabled));
         }
 
         [Fact]

@@ -3177,9 +3177,11 @@ namespace BravaNor.MatrixGUI.Communication
             {
                 if (formWaitPresetCall != null)
                 {
-                    if (formWaitPresetCall.InvokeRequired)
+                    // Closed on the main form's thread, where the wait form's ShowDialog runs, so
+                    // the close comes before it or after it and never in its midst.
+                    if (Program.MainForm.InvokeRequired)
                     {
-                        formWaitPresetCall.Invoke((MethodInvoker) delegate ()
+                        Program.MainForm.BeginInvoke((MethodInvoker) delegate ()
                         {
                             formWaitPresetCall.Close();
                         });

@@ -102,10 +102,11 @@ namespace BravaNor.MatrixGUI.Communication
             try
             {
                 // ShowDialog runs on the main form's thread, so the dialog is modal to it. The
-                // worker thread blocks in Invoke until the dialog closes.
+                // worker thread blocks in Invoke until the dialog closes. A form closed before it
+                // was shown is not shown: ShowDialog would disable the other windows and then fail.
                 if (Program.MainForm.InvokeRequired)
                 {
-                    Program.MainForm.Invoke(new MethodInvoker(() => { ShowDialog(Program.MainForm); }));
+                    Program.MainForm.Invoke(new MethodInvoker(() => { if (!IsDisposed) ShowDialog(Program.MainForm); }));
                 }
                 else
                 {
