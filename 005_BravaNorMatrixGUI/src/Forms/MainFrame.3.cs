@@ -169,7 +169,15 @@ namespace BravaNor.MatrixGUI.Forms
                                     ConversionLogger.Failed ? MessageBoxIcon.Error : MessageBoxIcon.Information
                                 ) == DialogResult.Yes)
                             {
-                                ConversionLogger.OpenLogFile();
+                                // A log that no viewer opens is said, and the converted project still opens.
+                                try
+                                {
+                                    ConversionLogger.OpenLogFile();
+                                }
+                                catch (Exception exc)
+                                {
+                                    MessageBox.Show(this, exc.Message, AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
                             }
                         }
                     }
