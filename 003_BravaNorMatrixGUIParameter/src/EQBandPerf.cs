@@ -106,7 +106,7 @@ namespace BravaNor.MatrixGUI.Parameter
             paramGain = block.GetParameter(ParameterType.Gain);
             paramFilterType = block.GetParameter(ParameterType.FilterType_EQ);
             paramQFactor = block.GetParameter(ParameterType.QFactor);
-            paramBypassBand = block.GetParameter(ParameterType.Bypass);
+            paramBypassBand = block.GetParameter(ParameterType.BypassBand);
 
             gainMin = paramGain.valueMin * paramGain.interval;
             gainMax = paramGain.valueMax * paramGain.interval;

@@ -101,6 +101,11 @@ namespace Gui.Tests
                 // the panel works on a background thread that posts to the window; let it run
                 StandIn.WaitFor(() => eq.GetParameterValue(ParameterType.Gain, 0, 0) == 0);
                 Assert.Equal(0, eq.GetParameterValue(ParameterType.Gain, 0, 0));
+                // a band's bypass button bypasses that band, not the whole equalizer
+                Click(panel, panel.EQBands[1].buttonBypass.ButtonText);
+                StandIn.WaitFor(() => eq.GetParameterValue(ParameterType.BypassBand, 1, 0) == 1);
+                Assert.Equal(1, eq.GetParameterValue(ParameterType.BypassBand, 1, 0));
+                Assert.Equal(0, eq.GetParameterValue(ParameterType.Bypass, 0, 0));
 
                 Click(panel, "-");
                 StandIn.WaitFor(() => panel.EQBands.Count == 2);
