@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.Forms.Controls;
@@ -20,6 +21,23 @@ namespace Gui.Tests
             public void Wheel(int delta)
             {
                 OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 100, 100, delta));
+            }
+
+            // A library stack dragged over the canvas, as LibraryPanel starts it.
+            public void DragOver(DSPStack stack, Point client)
+            {
+                stack.RunTimeInfo.InitStackSize(true);
+                ProjectDragAndDrop drag = new ProjectDragAndDrop(null);
+                drag.DragItems.Add(new StackDragAndDropItem { StackCopy = stack });
+                Point screen = PointToScreen(client);
+                DragEventArgs e = new DragEventArgs(new DataObject(drag), 0, screen.X, screen.Y, DragDropEffects.Move | DragDropEffects.Link, DragDropEffects.None);
+                OnDragEnter(e);
+                OnDragOver(e);
+            }
+
+            public void StopPreview()
+            {
+                StopRunTimePreview(false);
             }
         }
 
@@ -82,6 +100,31 @@ namespace Gui.Tests
             Assert.NotNull(bundle.TurningLocations);
             Assert.False(canvas.Renderer.IsRectangleOverWireBundle(bundle, canvas.GetStackRectangle(delay)));
             Assert.Equal(canvas.GetStackRectangle(level).Left, canvas.TranslateWireSinkLocation(bundle).X);
+        }
+
+        [Fact]
+        public void DragPreviewIsLaidOutWithoutTouchingTheWindowFromItsThread()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            for (int i = 0; i < 4; i++)
+                Drop(project, DSPBlockType.Level, 6 * i, 0);
+            TestCanvas canvas = Canvas(project);
+            using (Form form = new Form { ClientSize = canvas.Size })
+            {
+                form.Controls.Add(canvas);
+                form.Show();
+                // Mono's window buffers are not safe from two threads: an invalidation from the
+                // preview thread while the window painted broke painting (GDI+ InvalidParameter).
+                Thread window = Thread.CurrentThread;
+                bool otherThread = false;
+                canvas.Invalidated += (s, e) => otherThread |= Thread.CurrentThread != window;
+                canvas.DragOver((DSPStack)new DSPGUILibrary().Configuration.AllStacks.First(s => s.DSPStackType == DSPBlockType.Delay).Clone(), new Point(400, 400));
+                ProjectCanvas.DragDropThread preview = canvas._DragAndDropThreadInfo;
+                Assert.True(preview.ThreadFinished.WaitOne(10000));
+                canvas.StopPreview();
+                Assert.NotNull(preview.Project);
+                Assert.False(otherThread);
+            }
         }
 
         [Fact]

@@ -472,7 +472,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         AutoSizeTracing.Logger("PrepareStack Drop: AutoSize Failed", LogEventLevel.Debug, null);
         return null;
       }
-      Invalidate();      
       return cloneProject;
     }
 
