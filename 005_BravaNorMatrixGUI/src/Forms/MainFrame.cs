@@ -365,10 +365,11 @@ namespace BravaNor.MatrixGUI.Forms
             // tab the strip selects next.
             while (tabItem != null && docTabStrip.Items.Count > 0 && !e.Cancel)
             {
-                // Close all open project canvas.
-                if (tabItem.Controls.Count == 1 && tabItem.Controls[0] is ProjectCanvas)
+                // Close all open project canvas. The canvas is found by its name: under Mono a
+                // canvas whose painting failed shares its tab with the control that replaces it.
+                if (tabItem.Controls["ProjectCanvas"] is ProjectCanvas canvas)
                 {
-                    if (!CloseProjectCanvas(tabItem.Controls[0] as ProjectCanvas, tabItem))
+                    if (!CloseProjectCanvas(canvas, tabItem))
                     {
                         // A project that refuses to close cancels the whole shutdown. The early
                         // return also skips saving the window layout and keeps the device
@@ -376,9 +377,8 @@ namespace BravaNor.MatrixGUI.Forms
                         e.Cancel = true;
                         return;
                     }
-                    else
-                        docTabStrip.RemoveTab(tabItem);
                 }
+                docTabStrip.RemoveTab(tabItem);
                 tabItem = docTabStrip.SelectedItem;
                 if (tabItem == null)
                     break;
