@@ -68,8 +68,11 @@ namespace Codecs.Tests
             string file = Path.GetTempFileName();
             using (FileStream fs = File.Create(file))
                 new V15().EncodeProject(fs, V15.ProjectGuiToBN(project, false));
+            DSPProject back;
             using (FileStream fs = File.OpenRead(file))
-                return new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs);
+                back = new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs);
+            File.Delete(file);
+            return back;
         }
 
         [Fact]
