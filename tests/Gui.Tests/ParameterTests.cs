@@ -85,6 +85,29 @@ namespace Gui.Tests
             }
         }
 
+        // Each button these windows draw shows its whole text on one line within its width.
+        [Fact]
+        public void ButtonsOfTheFilterWindowsShowTheirWholeTexts()
+        {
+            foreach (DSPBlockType type in new[] { DSPBlockType.EQ, DSPBlockType.Filter, DSPBlockType.Crossover, DSPBlockType.Dynamics, DSPBlockType.Delay })
+            {
+                ProjectCanvas canvas;
+                DSPStack stack = Open(type, out canvas);
+                try
+                {
+                    foreach (PanelParameterPerf panel in All(Edit(canvas, stack, stack.StackId)).OfType<PanelParameterPerf>())
+                        using (Graphics g = panel.CreateGraphics())
+                            foreach (ParameterCanvasButton button in panel.ParameterControls.OfType<ParameterCanvasButton>())
+                                Assert.True(g.MeasureString(button.ButtonText, panel.Font, PointF.Empty, StringFormat.GenericTypographic).Width
+                                    <= button.GetTranslatedLocation(panel).Width + 1, type + ": " + button.ButtonText);
+                }
+                finally
+                {
+                    Program.MainForm.Dispose();
+                }
+            }
+        }
+
         [Fact]
         public void EqualizerValuesAreUndoneAndKeptOverReopening()
         {
