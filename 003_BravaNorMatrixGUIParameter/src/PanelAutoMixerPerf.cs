@@ -61,14 +61,14 @@ namespace BravaNor.MatrixGUI.Parameter
             rectF = new RectangleF((float) x, (float) (this.numUpDownHoldTime.Bottom + num), (float) size.Width, (float) size.Height);
             base.ParameterControls.Add(new ParameterCanvasLabelControl(this, parameter3.GetPanelDescription(), rectF, OriginType.TopLeft, this.Font, false));
             rectangle.Y = ((int) rectF.Bottom) - num;
-            this.comboBoxOpenedMics = new ParameterComboBox(rectangle, parameter3, 0, 0, null);
+            this.comboBoxOpenedMics = new ParameterComboBox(new Rectangle(new Point(x, rectangle.Y), size), parameter3, 0, 0, null);
             this.comboBoxOpenedMics.TabIndex = num4++;
             base.Controls.Add(this.comboBoxOpenedMics);
             Parameter parameter4 = base.block.GetParameter(ParameterType.LastMic);
             rectF = new RectangleF((float) x, (float) (this.comboBoxOpenedMics.Bottom + num), (float) size.Width, (float) size.Height);
             base.ParameterControls.Add(new ParameterCanvasLabelControl(this, parameter4.GetPanelDescription(), rectF, OriginType.TopLeft, this.Font, false));
             rectangle.Y = ((int) rectF.Bottom) - num;
-            this.comboLastMic = new ParameterComboBox(rectangle, parameter4, 0, 0, null);
+            this.comboLastMic = new ParameterComboBox(new Rectangle(new Point(x, rectangle.Y), size), parameter4, 0, 0, null);
             this.comboLastMic.TabIndex = num4++;
             base.Controls.Add(this.comboLastMic);
             // Threshold label is placed below the top header row, level with the sliders: 30 + (18
@@ -118,7 +118,7 @@ namespace BravaNor.MatrixGUI.Parameter
                 base.ParameterControls.Add(slider);
                 this.thresholdSliders.Add(slider);
                 rectangle.Y = ((int) rect.Bottom) + num;
-                ParamNumericUpDown numBox = new ParamNumericUpDown(rectangle, ShowInfinity.negative, null, parameter, i, 0);
+                ParamNumericUpDown numBox = new ParamNumericUpDown(new Rectangle(rectangle.Location, size), ShowInfinity.negative, null, parameter, i, 0);
                 numBox.TabIndex = num4++;
                 base.Controls.Add(numBox);
                 this.thresholdNumBoxes.Add(numBox);

@@ -204,11 +204,11 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			serverSize = new Size(numUpDownPort.Right + 10, (int) toggleRectangle.Bottom + 10);
 
-			AddStandardButtons();
 			// UpdatePortType may write the port type parameter. UpdateVisibility then lays out the
 			// panel for the current mode and sets its size.
 			UpdatePortType();
 			UpdateVisibility();
+			AddStandardButtons();
 		}
 
 		#region UI Events

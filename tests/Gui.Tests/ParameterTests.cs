@@ -7,6 +7,7 @@ using System.Net;
 using System.Windows.Forms;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
+using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls;
 using BravaNor.MatrixGUI.Interop;
@@ -159,6 +160,58 @@ namespace Gui.Tests
                 // the window does not rescale its fields, so the added column lines up with those built at opening
                 Assert.Equal(panel.EQBands[0].numericUpDownGain.Top, panel.EQBands[bands].numericUpDownGain.Top);
                 Assert.Equal(panel.EQBands[bands - 1].numericUpDownGain.Right + 2, panel.EQBands[bands].numericUpDownGain.Left);
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AutoMixerListsAndThresholdBoxesStandInTheirColumns()
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(DSPBlockType.AutoMixer, out canvas);
+            try
+            {
+                DSPAudioAutoMixerBlock mixer = (DSPAudioAutoMixerBlock)stack.GetMasterBlock();
+                mixer.AddInputChannel();
+                mixer.AddInputChannel();
+                PanelAutoMixerPerf panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelAutoMixerPerf>().Single();
+                ParamNumericUpDown hold = panel.Controls.OfType<ParamNumericUpDown>().First();
+                List<ParamNumericUpDown> thresholds = panel.Controls.OfType<ParamNumericUpDown>().Skip(1).ToList();
+                Assert.Equal(3, thresholds.Count);
+                // the lists sit under their labels like the hold box, each box as wide as it
+                foreach (ParameterComboBox list in panel.Controls.OfType<ParameterComboBox>())
+                    Assert.Equal(new[] { hold.Left, hold.Width }, new[] { list.Left, list.Width });
+                Assert.All(thresholds, box => Assert.Equal(hold.Width, box.Width));
+
+                thresholds[1].Value = -30;
+                Assert.Equal(-300, mixer.GetParameterValue(ParameterType.Threshold_Sensing, 1, 0));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EthernetInterfaceWindowUndoesAPortChange()
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(DSPBlockType.EthernetInterface, out canvas);
+            try
+            {
+                DSPBlock server = stack.DSPBlocks[0];
+                int port = server.GetParameterValue(ParameterType.PortNet, 0, 0);
+                PanelEthernetInterfacePerf panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelEthernetInterfacePerf>().Single();
+                // placed once the window has its size, so Undo is inside it
+                Assert.True(panel.ClientRectangle.Contains(Rectangle.Round(panel.ParameterControls.OfType<ParameterCanvasButton>().Single(b => b.ButtonText == "Undo").GetTranslatedLocation(panel))));
+                panel.Controls.OfType<ParamNumericUpDown>().Single().Value = 6000;
+                Assert.Equal(6000, server.GetParameterValue(ParameterType.PortNet, 0, 0));
+                Click(panel, "Undo");
+                StandIn.WaitFor(() => server.GetParameterValue(ParameterType.PortNet, 0, 0) == port);
+                Assert.Equal(port, server.GetParameterValue(ParameterType.PortNet, 0, 0));
             }
             finally
             {
