@@ -216,5 +216,109 @@ namespace Gui.Tests
                 backend.Dispose();
             }
         }
+
+        // The window of one stack of the type, opened as a double-click does, for the test to look at.
+        static void InWindowOf(DSPBlockType type, Action<Form> test)
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(type, out canvas);
+            try
+            {
+                test(Edit(canvas, stack, stack.StackId));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        // Every text of these windows shows whole: a drawn label, painted 2 px into its box and
+        // unclipped, runs into no other control or label and ends inside the window; a drawn
+        // button's text, each item of a list and a text box label fit their control.
+        [Theory]
+        [InlineData(DSPBlockType.LogicInput)]
+        [InlineData(DSPBlockType.LogicOutput)]
+        [InlineData(DSPBlockType.DmxControl)]
+        [InlineData(DSPBlockType.Flipflop)]
+        [InlineData(DSPBlockType.LogicToSerial)]
+        [InlineData(DSPBlockType.SerialToLogic)]
+        [InlineData(DSPBlockType.AnalogControlInput)]
+        [InlineData(DSPBlockType.AutoLevel)]
+        [InlineData(DSPBlockType.Ducker)]
+        [InlineData(DSPBlockType.DmxToControl)]
+        [InlineData(DSPBlockType.DmxToLogic)]
+        [InlineData(DSPBlockType.RS232Interface)]
+        [InlineData(DSPBlockType.CobranetAudioInput)]
+        [InlineData(DSPBlockType.CobranetAudioOutput)]
+        public void TextsOfTheControlDynamicsAndCobranetWindowsShowWholeAndApart(DSPBlockType type)
+        {
+            InWindowOf(type, form =>
+            {
+                foreach (PanelParameterPerf panel in All(form).OfType<PanelParameterPerf>())
+                    using (Graphics g = panel.CreateGraphics())
+                    {
+                        Func<string, float> width = text => g.MeasureString(text, panel.Font, PointF.Empty, StringFormat.GenericTypographic).Width;
+                        var drawn = panel.ParameterControls.Where(c => c.Visible).ToList();
+                        var labels = drawn.OfType<ParameterCanvasLabelControl>().Select(l => new
+                        {
+                            Label = l,
+                            Text = (string)typeof(ParameterCanvasLabelControl).GetField("text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(l),
+                            Box = l.GetTranslatedLocation(panel),
+                        }).Select(l => new { l.Label, l.Text, l.Box, Ink = new RectangleF(l.Box.Left + 2, l.Box.Top + 2, width(l.Text), panel.Font.Height) }).ToList();
+                        var boxes = drawn.Where(c => !(c is ParameterCanvasLabelControl)).Select(c => c.GetTranslatedLocation(panel))
+                            .Concat(panel.Controls.Cast<Control>().Where(c => c.Visible).Select(c => (RectangleF)c.Bounds)).ToList();
+                        foreach (var label in labels)
+                        {
+                            Assert.True(label.Ink.Right <= panel.ClientSize.Width, type + ": " + label.Text + " ends outside the window");
+                            Assert.False(boxes.Any(b => b.IntersectsWith(label.Ink)), type + ": " + label.Text + " runs into a control");
+                            // a label drawn again at the same place (the DMX window's pages) is no other label
+                            Assert.False(labels.Any(o => o.Label != label.Label && !(o.Text == label.Text && o.Box == label.Box) && o.Ink.IntersectsWith(label.Ink)),
+                                type + ": " + label.Text + " runs into another label");
+                        }
+                        foreach (ParameterCanvasButton button in drawn.OfType<ParameterCanvasButton>())
+                            Assert.True(width(button.ButtonText) <= button.GetTranslatedLocation(panel).Width + 1, type + ": " + button.ButtonText);
+                        foreach (ComboBox list in All(panel).OfType<ComboBox>())
+                            foreach (object item in list.Items)
+                                Assert.True(width(list.GetItemText(item)) <= list.Width - SystemInformation.VerticalScrollBarWidth - 6, type + ": " + list.GetItemText(item));
+                        foreach (Label text in All(panel).OfType<Label>())
+                            Assert.True(g.MeasureString(text.Text, text.Font, text.ClientSize.Width, StringFormat.GenericTypographic).Height <= text.ClientSize.Height, type + ": " + text.Text);
+                    }
+            });
+        }
+
+        // The Logic to serial window in both number modes: its help gives an example that the
+        // window takes in that mode; a decimal 300 and a hex GG each bring up a plain sentence
+        // and leave Accept off.
+        [Fact]
+        public void LogicToSerialWarnsInPlainWordsAndKeepsAcceptOff()
+        {
+            InWindowOf(DSPBlockType.LogicToSerial, form =>
+            {
+                PanelLogicToSerialPerf panel = All(form).OfType<PanelLogicToSerialPerf>().Single();
+                TextBox box = All(panel).OfType<TextBox>().First();
+                Label help = All(panel).OfType<Label>().Single();
+                ParameterCanvasButton accept = panel.ParameterControls.OfType<ParameterCanvasButton>().First(b => b.ButtonText == "Accept");
+                // Mono keeps the tip it shows in its window
+                ToolTip tip = (ToolTip)typeof(PanelLogicToSerialPerf).GetField("serialStringToolTip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+                Func<string> shown = () => ((Control)typeof(ToolTip).GetField("tooltip_window", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tip)).Text;
+                Click(panel, "Edit");
+                foreach (var mode in new[] { new { Button = "Dec", Hex = false, Wrong = "300", Part = "300" }, new { Button = "Hex", Hex = true, Wrong = "GG", Part = "G" } })
+                {
+                    box.Text = "";
+                    Click(panel, mode.Button);
+                    string example = help.Text.Substring(help.Text.IndexOf("Example: ") + "Example: ".Length);
+                    Assert.Equal("", BravaNor.MatrixGUI.Parameter.Constants.validateSerialString(example, mode.Hex));
+                    box.Text = example;
+                    Assert.True(accept.Enabled, example);
+
+                    box.Text = mode.Wrong;
+                    Assert.Contains(mode.Part, shown());
+                    Assert.Contains(mode.Hex ? "Hex" : "Decimal", shown());
+                    Assert.EndsWith(".", shown());
+                    Assert.DoesNotContain("Tool tip", shown());
+                    Assert.False(accept.Enabled, mode.Wrong);
+                }
+            });
+        }
     }
 }
