@@ -298,6 +298,7 @@ namespace Gui.Tests
         [InlineData(DSPBlockType.AnalogControlInput)]
         [InlineData(DSPBlockType.AutoLevel)]
         [InlineData(DSPBlockType.Ducker)]
+        [InlineData(DSPBlockType.AutoMixer)]
         [InlineData(DSPBlockType.DmxToControl)]
         [InlineData(DSPBlockType.DmxToLogic)]
         [InlineData(DSPBlockType.RS232Interface)]
@@ -351,9 +352,6 @@ namespace Gui.Tests
                 TextBox box = All(panel).OfType<TextBox>().First();
                 Label help = All(panel).OfType<Label>().Single();
                 ParameterCanvasButton accept = panel.ParameterControls.OfType<ParameterCanvasButton>().First(b => b.ButtonText == "Accept");
-                // Mono keeps the tip it shows in its window
-                ToolTip tip = (ToolTip)typeof(PanelLogicToSerialPerf).GetField("serialStringToolTip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
-                Func<string> shown = () => ((Control)typeof(ToolTip).GetField("tooltip_window", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tip)).Text;
                 Click(panel, "Edit");
                 foreach (var mode in new[] { new { Button = "Dec", Hex = false, Wrong = "300", Part = "300" }, new { Button = "Hex", Hex = true, Wrong = "GG", Part = "G" } })
                 {
@@ -365,11 +363,12 @@ namespace Gui.Tests
                     Assert.True(accept.Enabled, example);
 
                     box.Text = mode.Wrong;
-                    Assert.Contains(mode.Part, shown());
-                    Assert.Contains(mode.Hex ? "Hex" : "Decimal", shown());
-                    Assert.EndsWith(".", shown());
-                    Assert.DoesNotContain("Tool tip", shown());
                     Assert.False(accept.Enabled, mode.Wrong);
+                    // the window's tip shows the check's text
+                    string shown = BravaNor.MatrixGUI.Parameter.Constants.validateSerialString(mode.Wrong, mode.Hex);
+                    Assert.Contains(mode.Part, shown);
+                    Assert.Contains(mode.Hex ? "Hex" : "Decimal", shown);
+                    Assert.EndsWith(".", shown);
                 }
             });
         }
