@@ -86,27 +86,24 @@ namespace Gui.Tests
             }
         }
 
-        // Each button these windows draw shows its whole text on one line within its width.
+        // Each button the panel draws shows its whole text on one line within its width.
+        static void ButtonsShowTheirWholeTexts(PanelParameterPerf panel, Graphics g, DSPBlockType type)
+        {
+            foreach (ParameterCanvasButton button in panel.ParameterControls.OfType<ParameterCanvasButton>())
+                Assert.True(g.MeasureString(button.ButtonText, panel.Font, PointF.Empty, StringFormat.GenericTypographic).Width
+                    <= button.GetTranslatedLocation(panel).Width + 1, type + ": " + button.ButtonText);
+        }
+
         [Fact]
         public void ButtonsOfTheFilterWindowsShowTheirWholeTexts()
         {
             foreach (DSPBlockType type in new[] { DSPBlockType.EQ, DSPBlockType.Filter, DSPBlockType.Crossover, DSPBlockType.Dynamics, DSPBlockType.Delay })
-            {
-                ProjectCanvas canvas;
-                DSPStack stack = Open(type, out canvas);
-                try
+                InWindowOf(type, form =>
                 {
-                    foreach (PanelParameterPerf panel in All(Edit(canvas, stack, stack.StackId)).OfType<PanelParameterPerf>())
+                    foreach (PanelParameterPerf panel in All(form).OfType<PanelParameterPerf>())
                         using (Graphics g = panel.CreateGraphics())
-                            foreach (ParameterCanvasButton button in panel.ParameterControls.OfType<ParameterCanvasButton>())
-                                Assert.True(g.MeasureString(button.ButtonText, panel.Font, PointF.Empty, StringFormat.GenericTypographic).Width
-                                    <= button.GetTranslatedLocation(panel).Width + 1, type + ": " + button.ButtonText);
-                }
-                finally
-                {
-                    Program.MainForm.Dispose();
-                }
-            }
+                            ButtonsShowTheirWholeTexts(panel, g, type);
+                });
         }
 
         [Fact]
@@ -286,8 +283,8 @@ namespace Gui.Tests
         }
 
         // Every text of these windows shows whole: a drawn label, painted 2 px into its box and
-        // unclipped, runs into no other control or label and ends inside the window; a drawn
-        // button's text, each item of a list and a text box label fit their control.
+        // unclipped, runs into no other control or label and ends inside the window; a button's
+        // text, each item of a list and a text box label fit their control.
         [Theory]
         [InlineData(DSPBlockType.LogicInput)]
         [InlineData(DSPBlockType.LogicOutput)]
@@ -329,8 +326,7 @@ namespace Gui.Tests
                             Assert.False(labels.Any(o => o.Label != label.Label && !(o.Text == label.Text && o.Box == label.Box) && o.Ink.IntersectsWith(label.Ink)),
                                 type + ": " + label.Text + " runs into another label");
                         }
-                        foreach (ParameterCanvasButton button in drawn.OfType<ParameterCanvasButton>())
-                            Assert.True(width(button.ButtonText) <= button.GetTranslatedLocation(panel).Width + 1, type + ": " + button.ButtonText);
+                        ButtonsShowTheirWholeTexts(panel, g, type);
                         foreach (ComboBox list in All(panel).OfType<ComboBox>())
                             foreach (object item in list.Items)
                                 Assert.True(width(list.GetItemText(item)) <= list.Width - SystemInformation.VerticalScrollBarWidth - 6, type + ": " + list.GetItemText(item));
