@@ -215,6 +215,18 @@ namespace Model.Tests
         }
 
         [Fact]
+        public void AddedCrossoverWayIsDeletedWithItsOwnParameters()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPMultipleLayerBlock crossover = (DSPMultipleLayerBlock)Drop(project, DSPBlockType.Crossover).GetMasterBlock();
+            Assert.True(crossover.AddOutputChannel());
+            crossover.SetParameter(ParameterType.GainOut, 0, 0, 50);
+
+            Assert.True(project.Configuration.DeleteObject(crossover.AudioSources[2]));
+            Assert.Equal(new[] { 50, 0 }, (int[])crossover.GetParameter(ParameterType.GainOut).Value);
+        }
+
+        [Fact]
         public void InputPortsReadInAndTheirNumber()
         {
             DSPProject project = DSPProject.CreateNewProject();

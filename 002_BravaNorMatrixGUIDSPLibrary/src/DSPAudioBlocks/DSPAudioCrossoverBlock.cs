@@ -26,9 +26,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             this.AudioSinks.Add(Port.CreateSink(this, 0, PortType.AudioLine));
             while (this.AudioSources.Count < ways)
             {
-                // All outputs are created with index 0; display relies on PortIndex, so the way
-                // number shown may not follow the list position.
-                this.AudioSources.Add(Port.CreateSource(this, 0, PortType.AudioLine));
+                // Each output is created with its list position as index; display relies on
+                // PortIndex, so the way number shown follows the list position.
+                this.AudioSources.Add(Port.CreateSource(this, this.AudioSources.Count, PortType.AudioLine));
             }
             
             this.InitializeParameter(new FilterDesign_CrossOverLP(this));
@@ -134,7 +134,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
         public override bool AddOutputChannel()
         {
             // Adds a way to this block, unlike AddChannels, which adds whole blocks to the stack.
-            this.AudioSources.Add(Port.CreateSource(this, 0, PortType.AudioLine));
+            this.AudioSources.Add(Port.CreateSource(this, this.AudioSources.Count, PortType.AudioLine));
             this.AddPortSpecificParameter();
             return true;
         }

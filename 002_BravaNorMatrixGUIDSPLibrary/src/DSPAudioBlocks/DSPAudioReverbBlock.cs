@@ -47,8 +47,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             Type                    = DSPBlockType.Reverb;
             ParameterPanelAlignment = ParameterPanelAlignmentType.Single;
 
-            // Inputs are added before outputs; both use AddInputChannel/AddOutputChannel, so every
-            // port gets index 0.
+            // Inputs are added before outputs; both use AddInputChannel/AddOutputChannel, so each
+            // port gets its list position as index.
             for (int i = 0; i < inputChannels; i++)
                 AddInputChannel();
             for (int i = 0; i < outputChannels; i++)
@@ -122,15 +122,15 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 
         public override bool AddOutputChannel()
         {
-            // Each added port gets index 0, so descriptions of extra channels all read "1".
-            AudioSources.Add(Port.CreateSource(this, 0, PortType.AudioLine));
+            // Each added port gets its list position as index, so descriptions number the channels.
+            AudioSources.Add(Port.CreateSource(this, AudioSources.Count, PortType.AudioLine));
 
             return true;
         }
 
         public override bool AddInputChannel()
         {
-            AudioSinks.Add(Port.CreateSink(this, 0, PortType.AudioLine));
+            AudioSinks.Add(Port.CreateSink(this, AudioSinks.Count, PortType.AudioLine));
 
             return true;
         }
