@@ -201,6 +201,23 @@ namespace Model.Tests
         }
 
         [Fact]
+        public void DeletingASplicedDuckerTakesItsLogicWire()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack ducker = Drop(project, DSPBlockType.Ducker);
+            DSPStack level = Drop(project, DSPBlockType.Level);
+            Connect(project, Drop(project, DSPBlockType.Mixer), ducker);
+            Connect(project, ducker, level);
+            Wire logic = ducker.GetFreeSourcePort(PortType.ControlLogic, false).CreateWire();
+            logic.SinkPort = level.GetFreeSinkPort(PortType.ControlLogic, false);
+            Assert.NotNull(project.Configuration.AddWire(logic));
+
+            Assert.True(project.Configuration.DeleteObject(ducker));
+            Assert.Single(project.Configuration.AudioWires);
+            Assert.Empty(project.Configuration.ControlWires);
+        }
+
+        [Fact]
         public void DeletingAStackTakesItsWires()
         {
             DSPProject project = DSPProject.CreateNewProject();

@@ -101,6 +101,18 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
                     foreach (Wire wire in port.GetWires())
                         Configuration.DeleteWire(wire);
                 }
+
+                foreach (Port port in ControlSinks)
+                {
+                    foreach (Wire wire in port.GetWires())
+                        Configuration.DeleteWire(wire);
+                }
+
+                foreach (Port port in ControlSources)
+                {
+                    foreach (Wire wire in port.GetWires())
+                        Configuration.DeleteWire(wire);
+                }
             }
             else
             {
