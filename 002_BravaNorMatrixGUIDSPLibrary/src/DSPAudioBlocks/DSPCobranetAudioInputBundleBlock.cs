@@ -330,6 +330,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             // The hardware input stack is looked up by the fixed id -10.
             var audioInputStack = Configuration.GetStackById(-10);
             var audioInputBlock = audioInputStack.GetMasterBlock();
+            var assignedSlots = new HashSet<int>();
 
             for (int subChannels = 0; subChannels < subMapParameter.valueCount; subChannels++)
             {
@@ -340,10 +341,12 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
                     var wires = Configuration.AudioWires.GetWiresByPort(audioInputBlock.AudioSources.GetPortByIndex(subChannelIndex - 33));
                     if (wires.Count > 0)
                     {
-                        // The sub-channel's own slot is cleared first, then the wired bundle
-                        // port's slot gets this sub-channel.
-                        subMapGuiParameter.SetParameter(subChannels, 0, -1);
+                        // The sub-channel's own slot is cleared first unless an earlier sub-channel
+                        // already took it, then the wired bundle port's slot gets this sub-channel.
+                        if (!assignedSlots.Contains(subChannels))
+                            subMapGuiParameter.SetParameter(subChannels, 0, -1);
                         subMapGuiParameter.SetParameter(wires[0].SinkPort.PortIndex, 0, subChannels);
+                        assignedSlots.Add(wires[0].SinkPort.PortIndex);
                     }
                 }
             }

@@ -243,6 +243,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             // The hardware output stack is looked up by the fixed id -11.
             var audioOutputStack = Configuration.GetStackById(-11);
             var audioOutputBlock = audioOutputStack.GetMasterBlock();
+            var assignedSlots = new HashSet<int>();
 
             for (int subChannels = 0; subChannels < subMapParameter.valueCount; subChannels++)
             {
@@ -253,10 +254,12 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
                     var wires = Configuration.AudioWires.GetWiresByPort(audioOutputBlock.AudioSinks.GetPortByIndex(subChannelIndex - 1));
                     if (wires.Count > 0)
                     {
-                        // The sub-channel's slot is cleared first, then the wired bundle port's
-                        // slot gets this sub-channel.
-                        subMapGuiParameter.SetParameter(subChannels, 0, -1);
+                        // The sub-channel's slot is cleared first unless an earlier sub-channel
+                        // already took it, then the wired bundle port's slot gets this sub-channel.
+                        if (!assignedSlots.Contains(subChannels))
+                            subMapGuiParameter.SetParameter(subChannels, 0, -1);
                         subMapGuiParameter.SetParameter(wires[0].SourcePort.PortIndex, 0, subChannels);
+                        assignedSlots.Add(wires[0].SourcePort.PortIndex);
                     }
                 }
             }
