@@ -13,8 +13,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
       Type = DSPBlockType.AudioHardwareInput;
       ParameterPanelAlignment = ParameterPanelAlignmentType.None;
       this._IsDroppableOntoWireBundle = false;
-      // The 16 hardware ports are created with indices 1 to 16.
-      for (int port = 1; port <= 16; port++)      // create 16 AudioSource Ports
+      // The 16 hardware ports are created with indices 0 to 15.
+      for (int port = 0; port < 16; port++)      // create 16 AudioSource Ports
           AudioSources.Add(Port.CreateSource(this, port, PortType.AudioHardware));
     }
 
