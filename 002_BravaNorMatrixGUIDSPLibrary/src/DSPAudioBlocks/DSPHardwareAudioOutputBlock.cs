@@ -14,8 +14,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
       ParameterPanelAlignment = ParameterPanelAlignmentType.None;
       this._IsDroppableOntoWireBundle = false;
 
-      // The 16 hardware sink ports are created with indices 1 to 16.
-      for (int port = 1; port <= 16; port++)      // create 16 AudioSink Ports
+      // The 16 hardware sink ports are created with indices 0 to 15.
+      for (int port = 0; port < 16; port++)      // create 16 AudioSink Ports
           AudioSinks.Add(Port.CreateSink(this, port, PortType.AudioHardware));
     }
 
