@@ -17,9 +17,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 			ParameterPanelAlignment = ParameterPanelAlignmentType.None;
 			_IsDroppableOntoWireBundle = false;
 
-			// Indices here start at 1, unlike the transmit block that starts at 0, while the
-			// description still adds one.
-			for (int i = 1; i <= 16; i++)
+			// Port indices run 0..15 here, so the description adds one to show channels 1..16.
+			for (int i = 0; i < 16; i++)
 				AudioSources.Add(Port.CreateSource(this, i, PortType.AudioHardware));
 		}
 
