@@ -17,7 +17,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 			ParameterPanelAlignment = ParameterPanelAlignmentType.None;
 			_IsDroppableOntoWireBundle = false;
 
-			for (int i = 1; i <= 16; i++)
+			for (int i = 0; i < 16; i++)
 				AudioSinks.Add(Port.CreateSink(this, i, PortType.AudioHardware));
 		}
 
@@ -79,8 +79,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 		}
 
 		/// <summary>
-		/// Checks free sinks on the software blocks, whereas connection above used their source
-		/// ports.
+		/// Checks free source ports on the software blocks, as the connection above uses.
 		/// </summary>
 		public override bool AllHardwarePortsConnected()
 		{
@@ -90,7 +89,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
 				{
 					foreach (DSPBlock block in st.DSPBlocks)
 					{
-						if (block.GetNumberOfFreeConnectableSinkPorts(PortType.AudioHardware, true) > 0)
+						if (block.GetFreeSourcePort(PortType.AudioHardware, true) != null)
 							return false;
 					}
 				}
