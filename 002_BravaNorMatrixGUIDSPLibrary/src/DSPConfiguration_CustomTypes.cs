@@ -156,7 +156,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
 
             foreach (Parameter param in linkTemplate.Parameters)
             {
-                Parameters.Add((Parameter)param.Clone());
+                var param_clone = (Parameter)param.Clone();
+                param_clone.link = this;
+                Parameters.Add(param_clone);
             }
 
             foreach (DSPBlock block in linkTemplate.LinkedBlocks)
