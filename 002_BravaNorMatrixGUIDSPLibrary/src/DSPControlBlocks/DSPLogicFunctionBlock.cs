@@ -88,9 +88,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPControlBlocks
 
 		public override bool AddInputChannel()
 		{
-			// Every input is created with index 0, so port descriptions come from PortIndex, not
-			// list position.
-			ControlSinks.Add(Port.CreateSink(this, 0, PortType.ControlLogic));
+			// Every input is created with the next index, so port descriptions come from PortIndex,
+			// not list position.
+			ControlSinks.Add(Port.CreateSink(this, ControlSinks.Count, PortType.ControlLogic));
 			return true;
 		}
 
