@@ -85,7 +85,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         {
             MacAddress[] backup =  new MacAddress[((LstMacAddressAllowed.MacAddress[])Value).Length];
             Array.Copy((Array)((LstMacAddressAllowed.MacAddress[])Value), (Array)backup, ((LstMacAddressAllowed.MacAddress[])Value).Length);
-            backupValue = Value;
+            backupValue = backup;
         }
 
         /// <summary>
