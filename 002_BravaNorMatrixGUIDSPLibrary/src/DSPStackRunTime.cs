@@ -103,7 +103,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
       public int Compare(WireBundleCollection x, WireBundleCollection y)
       {
         if (x.Count == 0)
-          return -1;
+          return y.Count == 0 ? 0 : -1;
         if (y.Count == 0)
           return 1;
 
