@@ -153,9 +153,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
                 foreach (PresetParameter presetParameterObject in this.PresetParameters) {
                     presetParameter = presetParameterObject;
                     
-                    // Entries are reached through Block here, so an entry whose Block is null
-                    // throws; link-only entries need care.
-                    if (presetParameter.Block.StackId == itemAsStack.StackId) {
+                    // Entries are reached through Block here, so entries whose Block is null
+                    // (link-only entries) are skipped.
+                    if (presetParameter.Block != null && presetParameter.Block.StackId == itemAsStack.StackId) {
                         parametersToRemove.Add(presetParameter);
                     }
                 }
@@ -173,7 +173,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
                     presetParameter = presetParameterObject;
 
                     // The block id alone is not unique, so the stack id has to match as well.
-                    if (presetParameter.BlockId == itemAsBlock.BlockId && presetParameter.Block.StackId == itemAsBlock.StackId) {
+                    if (presetParameter.Block != null && presetParameter.BlockId == itemAsBlock.BlockId && presetParameter.Block.StackId == itemAsBlock.StackId) {
                         parametersToRemove.Add(presetParameter);
                     }
                 }
@@ -190,9 +190,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary {
                 foreach (PresetParameter presetParameterObject in this.PresetParameters) {
                     presetParameter = presetParameterObject;
 
-                    // Entries with no Link throw here, so presets mixing block and link entries
-                    // would fail on this path.
-                    if (presetParameter.Link.LinkId == itemAsLink.LinkId) {
+                    // Entries with no Link are skipped, so presets mixing block and link entries
+                    // work on this path.
+                    if (presetParameter.Link != null && presetParameter.Link.LinkId == itemAsLink.LinkId) {
                         parametersToRemove.Add(presetParameter);
                     }
                 }

@@ -94,6 +94,20 @@ namespace Model.Tests
         }
 
         [Fact]
+        public void DeletedStackLeavesAPresetWithLinkEntries()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack level = Drop(project, DSPBlockType.Level);
+            DSPLink link = new DSPLink(project.Configuration);
+            Preset preset = Store(level.GetMasterBlock(), "Speech");
+            preset.PresetParameters.Insert(0, new PresetParameter(link, link.GetParameter(ParameterType.Level), 0, 0));
+            project.Configuration.Presets.Add(preset);
+
+            project.Configuration.Presets.RemoveItemsParametersFromPresets(level);
+            Assert.Null(preset.PresetParameters.Single().Block);
+        }
+
+        [Fact]
         public void PresetsAreAddedOverwrittenAndSelected()
         {
             DSPProject project = DSPProject.CreateNewProject();
