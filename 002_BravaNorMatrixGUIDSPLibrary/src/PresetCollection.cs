@@ -150,6 +150,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary
             preset.Id = existing.Id;
             _Presets.Remove(existing);
             _Presets.Add(preset);
+            if (ActivePreset == existing)
+                ActivePreset = preset;
             OnPresetChanged(this, preset, EventReason.Edit);
         }
 

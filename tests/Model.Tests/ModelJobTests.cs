@@ -128,6 +128,21 @@ namespace Model.Tests
         }
 
         [Fact]
+        public void OverwritingTheActivePresetKeepsItActive()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPBlock block = Drop(project, DSPBlockType.Level).GetMasterBlock();
+            Preset first = Store(block, "Speech");
+            project.Configuration.Presets.Add(first);
+            project.Configuration.ActivePreset = first;
+
+            Preset again = Store(block, "Speech");
+            project.Configuration.Presets.Overwrite(again);
+            Assert.Same(again, project.Configuration.ActivePreset);
+            Assert.Equal(first.Id, new DSPProject(project).Configuration.ActivePresetId);
+        }
+
+        [Fact]
         public void ValidationWantsHardwareAndRefusesIncompatiblePorts()
         {
             DSPProject project = DSPProject.CreateNewProject();
