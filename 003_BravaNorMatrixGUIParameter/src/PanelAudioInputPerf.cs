@@ -179,8 +179,8 @@ namespace BravaNor.MatrixGUI.Parameter
                 // Runs after numUpDownGainMic is assigned because CheckMicrophoneGain writes
                 // IncrementValue on it.
                 currentGainMic = CheckMicrophoneGain();
-                // The spinner shows value × interval, but ValueChanged writes CurrentValue back
-                // unscaled; the two only agree when interval is 1.
+                // The spinner shows value × interval; ValueChanged divides by interval to get
+                // the raw gain back.
                 numUpDownGainMic.CurrentValue = (decimal)(currentGainMic * paramGainMic.interval);
 
                 // Subscribed only when not line-only; ReleaseEvents unsubscribes under the same
@@ -274,12 +274,12 @@ namespace BravaNor.MatrixGUI.Parameter
         /// </summary>
         private void numUpDownGainMic_ValueChanged(object sender, EventArgs e)
         {
-            currentGainMic = (int) numUpDownGainMic.CurrentValue;
+            currentGainMic = (int) Math.Round(numUpDownGainMic.CurrentValue / (decimal) paramGainMic.interval);
             int checkedValue = CheckMicrophoneGain();
             if (currentGainMic != checkedValue)
             {
                 currentGainMic = checkedValue;
-                numUpDownGainMic.CurrentValue = (decimal) currentGainMic;
+                numUpDownGainMic.CurrentValue = (decimal)(currentGainMic * paramGainMic.interval);
             }
             paramGainMic.SetParameter(0, 0, currentGainMic);
         }
@@ -306,7 +306,7 @@ namespace BravaNor.MatrixGUI.Parameter
             if (currentGainMic != paramGainMic.GetParameterValue(0, 0))
             {
                 currentGainMic = paramGainMic.GetParameterValue(0, 0);
-                numUpDownGainMic.CurrentValue = currentGainMic;
+                numUpDownGainMic.CurrentValue = (decimal)(currentGainMic * paramGainMic.interval);
                 // Called directly to reset the spinner background to white after the value was
                 // restored.
                 this.paramGainMic_SingleParameterModified(this.paramGainMic, 0, 0);
