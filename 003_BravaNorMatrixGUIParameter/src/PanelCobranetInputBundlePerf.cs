@@ -117,8 +117,9 @@ namespace BravaNor.MatrixGUI.Parameter
                 this.Controls.Add(led);
                 subFormatLeds.Add(led);
 
-                // The initial tooltip uses the format stored at this port's index.
-                SetSubFormatToolTip(port.PortIndex, paramCobranetSubFormat.GetParameterValue(port.PortIndex, 0));
+                // The initial tooltip uses the format stored at the slot this row is mapped to.
+                int mappedSlot = paramCobranetSubMapGui.GetParameterValue(port.PortIndex, 0);
+                SetSubFormatToolTip(port.PortIndex, mappedSlot >= 0 ? paramCobranetSubFormat.GetParameterValue(mappedSlot, 0) : 0);
             }
 
 
