@@ -250,6 +250,11 @@ namespace BravaNor.MatrixGUI.Parameter
                 numUpDownDistanceMeter.IncrementValue = (decimal)(float)Constants.sampleToMeter(1, upsamplingFactor);
                 numUpDownDistanceFoot.IncrementValue = (decimal)(float)Constants.sampleToFoot(1, upsamplingFactor);
                 limitedFilterRange = false;
+                maxDelayMicroSeconds = (decimal)(float)Constants.SampleToMicroSeconds(valueMaxSample);
+                maxDelayMilliSeconds = (decimal)(float)Constants.SampleToMilliSeconds(valueMaxSample);
+                numUpDownDelay.MaxValue = (timeDomain == DelayUnit.MicroSeconds) ? maxDelayMicroSeconds : maxDelayMilliSeconds;
+                numUpDownDistanceMeter.MaxValue = (decimal)(float)Constants.sampleToMeter(valueMaxSample, upsamplingFactor);
+                numUpDownDistanceFoot.MaxValue = (decimal)(float)Constants.sampleToFoot(valueMaxSample, upsamplingFactor);
 
                 // Writing the parameter only on change avoids raising SingleParameterModified with
                 // an unchanged value.

@@ -106,6 +106,27 @@ namespace Gui.Tests
                 });
         }
 
+        // Upsampling narrows the delay window's ranges; without it again they are whole again.
+        [Fact]
+        public void DelayWindowGetsItsWholeRangeBackWithoutUpsampling()
+        {
+            ProjectCanvas canvas;
+            DSPStack stack = Open(DSPBlockType.Delay, out canvas);
+            try
+            {
+                PanelDelayPerf panel = All(Edit(canvas, stack, stack.StackId)).OfType<PanelDelayPerf>().Single();
+                List<decimal> max = panel.Controls.OfType<ParamNumericUpDown>().Select(b => b.MaxValue).ToList();
+                DSPBlock delay = stack.DSPBlocks.OfType<DSPAudioDelayBlock>().Single();
+                delay.SetParameter(ParameterType.UpsamplingFactor, 0, 0, 2);
+                delay.SetParameter(ParameterType.UpsamplingFactor, 0, 0, 0);
+                Assert.Equal(max, panel.Controls.OfType<ParamNumericUpDown>().Select(b => b.MaxValue));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
         [Fact]
         public void EqualizerValuesAreUndoneAndKeptOverReopening()
         {
