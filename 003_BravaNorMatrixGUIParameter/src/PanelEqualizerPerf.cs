@@ -408,15 +408,13 @@ namespace BravaNor.MatrixGUI.Parameter
     /// </summary>
     private void AddBand()
     {
-      // This runs before the thread check, so it is also called on the background thread. The call
-      // after BeginInvoke runs it a second time on the UI thread, and only that pass reaches
-      // ResumeLayout.
-      ParameterForm.SuspendLayout();
+      // Layout is suspended only on the UI thread, after the thread check, and resumed below.
       if (InvokeRequired)
       {
         this.BeginInvoke(new MethodDelegateNoArg(AddBand));
         return;
       }
+      ParameterForm.SuspendLayout();
 
       // The count is read before the block grows, so it becomes the zero-based index of the new
       // band. With 3 bands the new one gets index 3.
@@ -646,17 +644,16 @@ namespace BravaNor.MatrixGUI.Parameter
       {
         for (int i = 0; i < difference; i++)
         {
-          // Each AddBand/RemoveBand call from this background thread only posts itself to the UI
-          // thread. So the band count can still be unchanged when RevertParameterChanges runs
-          // below.
-          AddBand();
+          // Each AddBand/RemoveBand call runs on the UI thread and completes before the next step,
+          // so the band count is restored when RevertParameterChanges runs below.
+          this.Invoke(new MethodDelegateNoArg(AddBand));
         }
       }
       else
       {
         for (int i = 0; i < -1 * difference; i++)
         {
-          RemoveBand();
+          this.Invoke(new MethodDelegateNoArg(RemoveBand));
         }
       }
 
