@@ -143,6 +143,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 
         public void moveLocation(float offsetX, float offSetY) {
+            Invalidate((ParameterCanvas)Parent);
             Location.Offset(offsetX, offSetY);
             // Parent must be a ParameterCanvas here, or the cast throws. Update paints the
             // invalidated area at once instead of on the next paint cycle.
@@ -285,7 +286,7 @@ namespace BravaNor.MatrixGUI.Parameter
         {
             get
             {
-                if (this.HoverState == HoverStates.Pressed)
+                if ((this.HoverState & HoverStates.Pressed) == HoverStates.Pressed)
                     return true;
                 else
                     return false;
