@@ -283,13 +283,12 @@ namespace BravaNor.MatrixGUI.Parameter
                                         new PointF(pixelBorderLeft - 2, lineHeight));
                     }
 
-                    // Phase labels are derived from the gain value at 15 degrees per unit, so 12
-                    // reads 180°. They match phase2Display only when the gain axis runs from -12
-                    // to 12.
+                    // Phase labels give the phase at the line's height in degrees, so the top
+                    // border reads 180°, matching phase2Display.
                     if (ptY % 6 == 0)
                     {
                         g.DrawString(
-                            (ptY * 15).ToString() + "°",
+                            ((int)Math.Round(disply2Phase(lineHeight) * 180 / Math.PI)).ToString() + "°",
                             this.font,
                                 stringBrush,
                                 new PointF(pixelBorderRight + 32, lineHeight - 7),
