@@ -126,8 +126,6 @@ namespace BravaNor.MatrixGUI.Parameter
 
             float rangeReal = (this.MaximumReal - this.MinimumReal);
 
-            this.RealStepWidth = rangeReal / this.RangeVirt;
-
             this.levelMeterRect = location;
 
             this.widthTrack = 4;
@@ -139,6 +137,7 @@ namespace BravaNor.MatrixGUI.Parameter
             this.trackerPosMinY = (this.sizeTracker.Height / 2f + valueScaledHeight);
 
             this.RangeVirt = trackerPosMaxY - trackerPosMinY;
+            this.RealStepWidth = rangeReal / this.RangeVirt;
             segmentSize = this.RangeVirt / maxSegment;
 
 
@@ -157,6 +156,7 @@ namespace BravaNor.MatrixGUI.Parameter
             
 
             timerRefreshForm = new System.Timers.Timer(refreshIntervall);
+            timerRefreshForm.SynchronizingObject = (ParameterCanvas)Parent;
             timerRefreshForm.Elapsed += this.timerRefreshForm_Elapsed;
             timerRefreshForm.Start();
         }
@@ -241,6 +241,8 @@ namespace BravaNor.MatrixGUI.Parameter
                         Pen borderPenLevelValue = new Pen(Color.Black, 6.5f);
                         SolidBrush greenBrush = new SolidBrush(Color.Green);
                         SolidBrush blackBrush = new SolidBrush(Color.Black);
+                        Font font6 = new Font(FontFamily.GenericSansSerif, 6);
+                        Font font7 = new Font(FontFamily.GenericSansSerif, 7);
 
                         foreach (float val in posLabel)
                         {
@@ -250,13 +252,13 @@ namespace BravaNor.MatrixGUI.Parameter
                             {
                                 g.DrawLine(borderPen, new PointF(posDisplayLineLeft - 4, levelMeterRect.Bottom - posI), new PointF(posDisplayLineLeft + 4, levelMeterRect.Bottom - posI));
                                 g.DrawLine(borderPen, new PointF(posDisplayLineLeft - 3 - 10, levelMeterRect.Bottom - posI), new PointF(posDisplayLineLeft + 3 - 10, levelMeterRect.Bottom - posI));
-                                SizeF strSize = g.MeasureString(((int)(val)).ToString(), new Font(FontFamily.GenericSansSerif, 6));
-                                g.DrawString(((int)(val)).ToString(), new Font(FontFamily.GenericSansSerif, 6), blackBrush, new PointF(posDisplayLineLeft - 12 - strSize.Width, levelMeterRect.Bottom - posI - 3));
+                                SizeF strSize = g.MeasureString(((int)(val)).ToString(), font6);
+                                g.DrawString(((int)(val)).ToString(), font6, blackBrush, new PointF(posDisplayLineLeft - 12 - strSize.Width, levelMeterRect.Bottom - posI - 3));
                                 
                                 if ((int)(val) == -60)
                                 {
-                                    strSize = g.MeasureString("[dBr]", new Font(FontFamily.GenericSansSerif, 6));
-                                    g.DrawString("[dBr]", new Font(FontFamily.GenericSansSerif, 6), blackBrush, new PointF(posDisplayLineLeft - 12 - strSize.Width, levelMeterRect.Bottom + 10));
+                                    strSize = g.MeasureString("[dBr]", font6);
+                                    g.DrawString("[dBr]", font6, blackBrush, new PointF(posDisplayLineLeft - 12 - strSize.Width, levelMeterRect.Bottom + 10));
                                 }
                             }
                             else
@@ -324,24 +326,33 @@ namespace BravaNor.MatrixGUI.Parameter
 
                         if (lvlvalorient == LevelValueOrientation.normal)
                         {
-                            SizeF strSize = g.MeasureString(strLevelValue, new Font(FontFamily.GenericSansSerif, 7));
-                            g.DrawString(strLevelValue, new Font(FontFamily.GenericSansSerif, 7), brushLevelValue, new PointF(posDisplayLineLeft - strSize.Height / 2 - 5, levelMeterRect.Bottom + 5), format);
+                            SizeF strSize = g.MeasureString(strLevelValue, font7);
+                            g.DrawString(strLevelValue, font7, brushLevelValue, new PointF(posDisplayLineLeft - strSize.Height / 2 - 5, levelMeterRect.Bottom + 5), format);
 
                         }
                         else
                         {
 
                             format.FormatFlags = StringFormatFlags.DirectionVertical;
-                            SizeF strSize = g.MeasureString(strLevelValue, new Font(FontFamily.GenericSansSerif, 6));
-                            g.DrawString(strLevelValue, new Font(FontFamily.GenericSansSerif, 6), brushLevelValue, new PointF(posDisplayLineLeft - strSize.Height / 2, levelMeterRect.Bottom + 5), format);
+                            SizeF strSize = g.MeasureString(strLevelValue, font6);
+                            g.DrawString(strLevelValue, font6, brushLevelValue, new PointF(posDisplayLineLeft - strSize.Height / 2, levelMeterRect.Bottom + 5), format);
 
                         }
 
                         if (showChannelNumber)
                         {
-                            SizeF strSize = g.MeasureString((blockIndex + 1).ToString(), new Font(FontFamily.GenericSansSerif, 6));
-                            g.DrawString((blockIndex + 1).ToString(), new Font(FontFamily.GenericSansSerif, 6), brushLevelValue, new PointF(posDisplayLineLeft - strSize.Width / 2, levelMeterRect.Top + 6));
+                            SizeF strSize = g.MeasureString((blockIndex + 1).ToString(), font6);
+                            g.DrawString((blockIndex + 1).ToString(), font6, brushLevelValue, new PointF(posDisplayLineLeft - strSize.Width / 2, levelMeterRect.Top + 6));
                         }
+
+                        borderPen.Dispose();
+                        borderPenLevelValue.Dispose();
+                        greenBrush.Dispose();
+                        blackBrush.Dispose();
+                        brushLevelValue.Dispose();
+                        format.Dispose();
+                        font6.Dispose();
+                        font7.Dispose();
                     }
                 }
         }
