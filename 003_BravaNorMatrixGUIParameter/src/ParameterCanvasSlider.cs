@@ -503,6 +503,12 @@ namespace BravaNor.MatrixGUI.Parameter
 
             private void linkParam_SingleParameterModified(Parameter parameter, int indexIn, int indexOut)
             {
+                  if (((ParameterCanvas)this.Parent).InvokeRequired)
+                  {
+                        ((ParameterCanvas)this.Parent).BeginInvoke(new MethodSingleParameterModified(
+                              linkParam_SingleParameterModified), parameter, indexIn, indexOut);
+                        return;
+                  }
                   // Each change recomputes the sum over all links from scratch, so the offset
                   // never drifts from repeated increments.
                   this.UpdateLinkOffset();
