@@ -136,7 +136,7 @@ namespace BravaNor.MatrixGUI.Parameter {
 		/// <param name="g">Graphics object to draw in</param>
 		/// <param name="canvas">Parameter canvas where marker can be drawn</param>
 		public void Draw(Graphics g, ParameterCanvas canvas, PointF Offset) {
-			// A new font and brush are created on every draw and are not disposed here.
+			// A new font and brush are created on every draw and are disposed at its end.
 			Font Font = new Font("Microsoft Sans Serif", 6);
 			SolidBrush brush = new SolidBrush(color);
 
@@ -189,6 +189,9 @@ namespace BravaNor.MatrixGUI.Parameter {
 			if (type == MarkerType.GainLP && index >= 0) {
 				g.DrawString((index + 1).ToString() + "LP", Font, brush, location.X - 4, location.Y - 8);
 			}
+
+			Font.Dispose();
+			brush.Dispose();
 		}
 	}
 }
