@@ -288,6 +288,21 @@ namespace Gui.Tests
             }
         }
 
+        // A control's child controls come back when the config is read from its text.
+        [Fact]
+        public void WebConfigKeepsChildControls()
+        {
+            WebTemplateXmlConf conf = new WebTemplateXmlConf();
+            conf.pages.Add(new WebPage(2));
+            WebControl control = new WebControl();
+            control.controls.Add(new WebControl());
+            conf.pages[0].sections[0].controls.Add(control);
+            conf.pages[0].sections[0].controls.Add(new WebControl());
+            WebTemplateXmlConf read = WebTemplateXmlConf.createFromXml(conf.toXml());
+            Assert.Equal(2, read.pages[0].sections[0].controls.Count);
+            Assert.Equal(control.controls[0].id, read.pages[0].sections[0].controls[0].controls.Single().id);
+        }
+
         // The window of one stack of the type, opened as a double-click does, for the test to look at.
         static void InWindowOf(DSPBlockType type, Action<Form> test)
         {

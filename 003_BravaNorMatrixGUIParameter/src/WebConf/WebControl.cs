@@ -74,10 +74,28 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
         }
 
         #region IXmlSerializable
+        private static XmlSerializer childSerializer;
+        private static readonly object childSerializerLock = new object();
+
+        private static XmlSerializer GetChildSerializer()
+        {
+            lock (childSerializerLock) {
+                if (childSerializer == null) {
+                    XmlAttributes overrideAttributes = new XmlAttributes();
+                    XmlRootAttribute element = new XmlRootAttribute("control");
+                    overrideAttributes.XmlRoot = element;
+                    XmlAttributeOverrides overrides = new XmlAttributeOverrides();
+                    overrides.Add(typeof(WebControl), overrideAttributes);
+                    childSerializer = new XmlSerializer(typeof(WebControl), overrides);
+                }
+                return childSerializer;
+            }
+        }
+
         /// <summary>
-        /// Writes attributes, then child controls under a "control" root override. A new
-        /// XmlSerializer built with overrides is not cached by the framework, so each call with
-        /// children builds another one.
+        /// Writes attributes, then child controls under a "control" root override. An
+        /// XmlSerializer built with overrides is not cached by the framework, so one is built
+        /// once and kept.
         /// </summary>
         public void WriteXml(XmlWriter writer)
         {
@@ -92,12 +110,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
             writer.WriteAttributeString("id", this.id);
 
             if (controls.Count > 0) {
-                XmlAttributes overrideAttributes = new XmlAttributes();
-                XmlRootAttribute element = new XmlRootAttribute("control");
-                overrideAttributes.XmlRoot = element;
-                XmlAttributeOverrides overrides = new XmlAttributeOverrides();
-                overrides.Add(typeof(WebControl), overrideAttributes);
-                XmlSerializer serializer = new XmlSerializer(typeof(WebControl), overrides);
+                XmlSerializer serializer = GetChildSerializer();
                 foreach (WebControl control in controls) {
                     serializer.Serialize(writer, control);
                 }
@@ -106,7 +119,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 
         /// <summary>
         /// Every attribute other than the four fixed names goes into the attributes list. Child
-        /// elements are not read, so nested controls are lost on reading.
+        /// "control" elements are read into the controls list.
         /// </summary>
         public void ReadXml(XmlReader reader)
         {
@@ -134,7 +147,21 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
             // MoveToContent returns from the attributes to the element so Read can step past it.
             reader.MoveToContent();
 
+            bool isEmpty = reader.IsEmptyElement;
             reader.Read();
+            if (!isEmpty) {
+                reader.MoveToContent();
+                XmlSerializer serializer = GetChildSerializer();
+                while (reader.NodeType != XmlNodeType.EndElement && reader.NodeType != XmlNodeType.None) {
+                    if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "control") {
+                        this.controls.Add((WebControl)serializer.Deserialize(reader));
+                    } else {
+                        reader.Skip();
+                    }
+                    reader.MoveToContent();
+                }
+                reader.ReadEndElement();
+            }
         }
 
         public XmlSchema GetSchema()
