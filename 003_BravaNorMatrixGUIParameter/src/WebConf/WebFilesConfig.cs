@@ -130,7 +130,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 			int totalCount = 0;
 			while (true)
 			{
-				int bytesRead = stream.Read(buffer, offset, 100);
+				int bytesRead = stream.Read(buffer, offset, Math.Min(100, buffer.Length - offset));
 				if (bytesRead == 0)
 				{
 					break;
@@ -146,6 +146,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 			FileStream file = new FileStream(LocalFilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
 			byte[] buffer = new byte[file.Length];
 			int count = file.Read(buffer, 0, buffer.Length);
+			file.Close();
 			MemoryStream mscomp = new System.IO.MemoryStream();
 			System.IO.Compression.GZipStream writegz = new System.IO.Compression.GZipStream(mscomp, System.IO.Compression.CompressionMode.Compress, true);
 			writegz.Write(buffer, 0, count);
@@ -221,9 +222,13 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 				System.IO.Compression.GZipStream ingz = new System.IO.Compression.GZipStream(compressed, System.IO.Compression.CompressionMode.Decompress, false);
 				byte[] buffer = new byte[File.content.Length * 20];
 				int origCount = ReadAllBytesFromStream(ingz, buffer);
-				byte[] data = new byte[origCount];
-				
-				Buffer.BlockCopy(buffer, 0, data, 0, origCount);
+				MemoryStream output = new MemoryStream();
+				while (origCount > 0)
+				{
+					output.Write(buffer, 0, origCount);
+					origCount = ReadAllBytesFromStream(ingz, buffer);
+				}
+				byte[] data = output.ToArray();
 
 				return data;
 			}
