@@ -303,6 +303,15 @@ namespace Gui.Tests
             Assert.Equal(control.controls[0].id, read.pages[0].sections[0].controls[0].controls.Single().id);
         }
 
+        // The config's ToString text, which names utf-16, reads back with its stylesheet.
+        [Fact]
+        public void WebConfigIsReadFromItsUtf16Text()
+        {
+            WebTemplateXmlConf conf = new WebTemplateXmlConf();
+            conf.xslTemplate = "own.xsl";
+            Assert.Equal("own.xsl", WebTemplateXmlConf.createFromXml(conf.ToString()).xslTemplate);
+        }
+
         // The window of one stack of the type, opened as a double-click does, for the test to look at.
         static void InWindowOf(DSPBlockType type, Action<Form> test)
         {

@@ -511,7 +511,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
 
                     // read xslt again...
                     ms.Position = 0;
-                    XmlReader r = XmlReader.Create(ms);
+                    XmlReader r = XmlReader.Create(new StreamReader(ms, Encoding.UTF8));
                     XmlDocument xmldoc = new XmlDocument();
                     xmldoc.Load(r);
                     XmlNode node = xmldoc.SelectSingleNode("processing-instruction('xml-stylesheet')");
