@@ -375,7 +375,7 @@ namespace RouteService
             ServiceProcessInstaller processInstaller = new ServiceProcessInstaller();
             ServiceInstaller serviceInstaller = new ServiceInstaller();
 
-            processInstaller.Account = ServiceAccount.LocalService;
+            processInstaller.Account = ServiceAccount.LocalSystem;
             processInstaller.Username = null;
             processInstaller.Password = null;
 
