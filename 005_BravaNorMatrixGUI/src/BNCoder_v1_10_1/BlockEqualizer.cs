@@ -20,7 +20,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1
 	/// <summary>
 	/// APPLICATION tag 97 identifies the equalizer on the wire.
 	/// </summary>
-	[ASN1Element (Name = "BlockEqualizer", IsOptional =  false , HasTag =  true, Tag = 97, TagClass =  TagClass.APPLICATION , HasDefaultValue =  false)]
+	[ASN1Element (Name = "BlockEqualizer", IsOptional =  false , HasTag =  true, Tag = 97, TagClass =  TagClasses.Application , HasDefaultValue =  false)]
 	public  BlockEqualizerSequenceType Value {
 		get {
 			return val;
