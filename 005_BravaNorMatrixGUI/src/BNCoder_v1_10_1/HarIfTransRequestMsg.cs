@@ -19,7 +19,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_10_1 {
         /// Context tag 344 tells this message apart from the others on the wire. Changing it breaks
         /// decoding by a peer that still uses the old tag.
         /// </summary>
-        [org.bn.attributes.ASN1Element( Name = "HarIfTransRequestMsg", IsOptional =  false , HasTag = true, Tag = 344, TagClass = org.bn.coders.TagClass.ContextSpecific, HasDefaultValue = false)]
+        [org.bn.attributes.ASN1Element( Name = "HarIfTransRequestMsg", IsOptional =  false , HasTag = true, Tag = 344, TagClass = org.bn.coders.TagClasses.ContextSpecific, HasDefaultValue = false)]
     public  HarIfTransRequestMsgSequenceType Value 
             {
             get {
