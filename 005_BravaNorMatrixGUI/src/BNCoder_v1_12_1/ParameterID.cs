@@ -10,7 +10,6 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_12_1 {
 	/// identifier is encoded as a tagged value containing parent then id.
 	/// </summary>
 	[ASN1PreparedElement]
-	[ASN1Sequence(Name="ParameterID", IsSet=false)]
 	[ASN1BoxedType(Name = "ParameterID")]
 	public class ParameterID : IASN1PreparedElement {
 	    /// <summary>
