@@ -19,7 +19,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_14_1 {
         /// <summary>
         /// IsSetOf is false, so this is a SEQUENCE OF and preset order is kept on the wire.
         /// </summary>
-        [ASN1Element(Name = "LstPreset", IsOptional = false, HasTag = true, Tag = 135, TagClass = TagClass.Application, HasDefaultValue = false)]
+        [ASN1Element(Name = "LstPreset", IsOptional = false, HasTag = true, Tag = 135, TagClass = TagClasses.Application, HasDefaultValue = false)]
         [ASN1SequenceOf(Name = "", IsSetOf = false)]
         public System.Collections.Generic.ICollection<Preset> Value {
             get {
