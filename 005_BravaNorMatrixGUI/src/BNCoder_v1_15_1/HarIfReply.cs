@@ -1,6 +1,6 @@
 using org.bn;
 using org.bn.attributes;
-using org.bn.attributes.constraint;
+using org.bn.attributes.constraints;
 using org.bn.coders;
 using org.bn.types;
 
