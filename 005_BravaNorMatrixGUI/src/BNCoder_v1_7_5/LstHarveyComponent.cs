@@ -23,7 +23,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
         /// </summary>
         private ICollection<HarveyComponent> val;
         
-        [ASN1Element(Name="LstHarveyComponent", IsOptional=false, HasTag=true, Tag=(int)(388), HasDefaultValue=false, TagClass=TagClass.CONTEXT_SPECIFIC)]
+        [ASN1Element(Name="LstHarveyComponent", IsOptional=false, HasTag=true, Tag=(int)(388), HasDefaultValue=false, TagClass=TagClass.ContextSpecific)]
         [ASN1SequenceOf(Name="", IsSetOf=false)]
         public ICollection<HarveyComponent> Value
         {
