@@ -18,7 +18,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1{
 	{
 		private HarIfParamNotificationSequenceType val;
         
-		[ASN1Element ( Name = "HarIfParamNotification", IsOptional =  false , HasTag =  true, Tag = 362, TagClass =  TagClass_Fields.Application , HasDefaultValue =  false )]
+		[ASN1Element ( Name = "HarIfParamNotification", IsOptional =  false , HasTag =  true, Tag = 362, TagClass =  TagClasses.Application , HasDefaultValue =  false )]
 		public HarIfParamNotificationSequenceType Value {
 			get { return val; }
 			set { val = value; }
