@@ -21,7 +21,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_9_1 {
 		/// </summary>
 		private  System.Collections.Generic.ICollection<LstDelayValue> val;
 		
-		[ASN1Element(Name = "LstDelay", IsOptional =  false, HasTag =  true, Tag = 289, TagClass =  TagClass.CONTEXT_SPECIFIC , HasDefaultValue =  false)]
+		[ASN1Element(Name = "LstDelay", IsOptional =  false, HasTag =  true, Tag = 289, TagClass =  TagClasses.ContextSpecific , HasDefaultValue =  false)]
 		[ASN1SequenceOf(Name = "", IsSetOf = false)]
 	    public  System.Collections.Generic.ICollection<LstDelayValue> Value
 		{
