@@ -748,7 +748,7 @@ namespace BravaNor.MatrixGUI.Communication
         {
             try
             {
-                if (resolveThread != null && resolveThread.IsAlive)
+                if (resolveThread != null && resolveThread.IsAlive && resolveThread != Thread.CurrentThread)
                 {
                     resolveThread.Abort();
                 }
