@@ -20,7 +20,7 @@ namespace BravaNor.MatrixGUI.Communication {
             get {
                 // The code is read only when Rep is present and its ErrorCode choice is selected;
                 // any other reply yields 0.
-                if (ReplyMsg.Value.isRepPresent() && ReplyMsg.Value.Rep.Value.isErrorCodeSelected()) {
+                if (ReplyMsg != null && ReplyMsg.Value.isRepPresent() && ReplyMsg.Value.Rep.Value.isErrorCodeSelected()) {
                     return ReplyMsg.Value.Rep.Value.ErrorCode.Value;
                 } else {
                     return 0;
