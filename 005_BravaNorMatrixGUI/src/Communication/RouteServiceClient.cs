@@ -89,9 +89,8 @@ namespace BravaNor.MatrixGUI.Communication
         }
 
         /// <summary>
-        /// Hands over a host route to dst_endpoint with the first adapter address that is not IPv6
-        /// link-local as next hop. It stops after that address and also returns true when no
-        /// address qualifies.
+        /// Hands over a host route to dst_endpoint with the first IPv4 adapter address as next
+        /// hop. It stops after that address and also returns true when no address qualifies.
         /// </summary>
         public bool addLocalRoute(IPEndPoint dst_endpoint, NetworkInterface netAdapter)
         {
@@ -103,7 +102,7 @@ namespace BravaNor.MatrixGUI.Communication
 
             foreach (IPAddressInformation linkLocal in adapterProperties.UnicastAddresses)
             {
-                if (linkLocal.Address.IsIPv6LinkLocal == false)
+                if (linkLocal.Address.AddressFamily == AddressFamily.InterNetwork)
                 {
                     uint metric;
                     //try to get metric from windows component (iphelper)
@@ -174,7 +173,7 @@ namespace BravaNor.MatrixGUI.Communication
 
             foreach (IPAddressInformation linkLocal in adapterProperties.UnicastAddresses)
             {
-                if (linkLocal.Address.IsIPv6LinkLocal == false)
+                if (linkLocal.Address.AddressFamily == AddressFamily.InterNetwork)
                 {
                     RouteServiceSharedObjects.myTypes.MIB_IPFORWARDROW row;
                     try
