@@ -21,7 +21,7 @@ namespace BravaNor.MatrixGUI.Communication
     private IResolvableService resolvedService = null;
 
 		/// <summary>
-		/// Add, remove and lookup on this list lock on it; services is not locked.
+		/// Add, remove and lookup on this list lock on it; services is locked for add, remove and copying.
 		/// </summary>
 		public List<string> serviceNames = new List<string>();
 		private List<IResolvableService> services = new List<IResolvableService>();
@@ -102,6 +102,7 @@ namespace BravaNor.MatrixGUI.Communication
         this.cleanup();
       }
       catch { }
+      browser = new ServiceBrowser();
 
       // Handlers are attached before Browse so announcements raised by Browse are received.
       browser.ServiceAdded += new ServiceBrowseEventHandler(browser_ServiceAdded);
@@ -351,7 +352,7 @@ namespace BravaNor.MatrixGUI.Communication
       resolvedService = null;
       IResolvableService resolve = null;
 
-      foreach (IResolvableService s in services)
+      foreach (IResolvableService s in snapshotServices())
       {
         if (s.Name == serviceName)
         {
@@ -388,7 +389,7 @@ namespace BravaNor.MatrixGUI.Communication
 			resolvedService = null;
 			IResolvableService resolve = null;
 
-			foreach (IResolvableService s in services)
+			foreach (IResolvableService s in snapshotServices())
 			{
 				s.Resolved += new ServiceResolvedEventHandler(s_Resolved);
 				try
@@ -411,11 +412,19 @@ namespace BravaNor.MatrixGUI.Communication
 				else
 				{
 					resolve = null;
-					break;
+					continue;
 				}
 			}
 
 			return resolve;
+		}
+
+		private List<IResolvableService> snapshotServices()
+		{
+			lock (services)
+			{
+				return new List<IResolvableService>(services);
+			}
 		}
 
 		void s_Resolved(object o, ServiceResolvedEventArgs args)
@@ -432,7 +441,10 @@ namespace BravaNor.MatrixGUI.Communication
       Console.WriteLine("*** Found name = '{0}', type = '{1}', domain = '{2}'",
 			   args.Service.Name, args.Service.RegType, args.Service.ReplyDomain);
 
-			services.Add(args.Service);
+			lock (services)
+			{
+				services.Add(args.Service);
+			}
 
 			lock (serviceNames)
 			{
@@ -453,7 +465,10 @@ namespace BravaNor.MatrixGUI.Communication
       Console.WriteLine("*** Lost  name = '{0}', type = '{1}', domain = '{2}'",
 			   args.Service.Name, args.Service.RegType, args.Service.ReplyDomain);
 
-			services.Remove(args.Service);
+			lock (services)
+			{
+				services.Remove(args.Service);
+			}
 
 			lock (serviceNames)
 			{
