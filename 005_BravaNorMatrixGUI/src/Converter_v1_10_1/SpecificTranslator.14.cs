@@ -15,8 +15,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
         public static DSPProject ProjectBNToGui(BNCoder_v1_10_1.Project project_bn)
         {
             // registerStackInDatabase controls whether audio stacks are added. It is set to true
-            // only when an audio stack list exists. Once a network audio block turns it off, it
-            // stays off for every later audio stack in the loop.
+            // only when an audio stack list exists, and is set again for each audio stack. A
+            // network audio block turns it off for its own stack only.
             bool registerStackInDatabase = false;
             DSPProject projectGUI = new DSPProject();
             projectGUI.DisplayLayer =	   (DrawingLayers)(int)project_bn.Value.DisplayLayer.Value;
@@ -109,6 +109,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 for (int i = 0; i < project_bn.Value.Configuration.Value.LstAudioStack.Value.Count; i++)
                 {
                     enumStacks.MoveNext();
+                    registerStackInDatabase = true;
                     // Audio and control stacks both take the shared Configuration, which they are
                     // created against.
                     DSPStack stackGui = new DSPStack((int)enumStacks.Current.Value.StackID.Value, projectGUI.Configuration);
@@ -146,7 +147,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                     else if (enumStacks.Current.Value.LstBlock.Value.isLstBlockHardwareNetworkAudioInputSelected())
                     {
                         // Hardware network audio blocks are read but not converted. Clearing the
-                        // flag keeps this stack, and every stack after it, out of AudioStacks.
+                        // flag keeps this stack out of AudioStacks.
                         registerStackInDatabase = false;
                         var temp = enumStacks.Current.Value.LstBlock.Value.LstBlockHardwareNetworkAudioInput.Value;
                     }
