@@ -935,6 +935,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                             default:
                                 System.Diagnostics.Trace.WriteLine("Could not translate block.");
                                 stack = null;
+                                j = dspStack.DSPBlocks.Count;
                                 break;
                         }
                     }
