@@ -153,7 +153,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 tmpPresetParameter = presetParameters[actParam];
                 
                 // Block must not be null and the link must be null => only Block values must be fill into ParamValueBYTE and to Links can fill into ParamLinkBYTE
-                if (tmpPresetParameter.Value is int && tmpPresetParameter.Link == null)
+                if (tmpPresetParameter.Value is int && tmpPresetParameter.Link == null && tmpPresetParameter.Block != null)
                 {
                     tmpParamValueMask = new bin_int_param();
 

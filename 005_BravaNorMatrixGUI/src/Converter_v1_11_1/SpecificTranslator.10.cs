@@ -178,12 +178,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 param = presetParameters[i];
 
                 // this is an integer block parameter 
-                if (param.Value is int && param.Link == null)
+                if (param.Value is int && param.Link == null && param.Block != null)
                 {
                     linkMaskParam = new bin_int_param();
 
-                    // Parameters reaching here must have Block and Block.DSPStack set, since only
-                    // Link is checked.
+                    // Parameters reaching here have Block set, and Block.DSPStack must also be
+                    // set.
                     linkMaskParam.blockid = (short)param.Block.BlockId;
 
                     // As in saveRequestGuiToBN, -1 means the index is not used and is sent as 0.

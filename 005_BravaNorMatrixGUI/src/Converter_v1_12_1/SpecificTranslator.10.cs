@@ -119,9 +119,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 			for (int i = 0; i < presetParameters.Count; i++) {
 				pp = presetParameters [i];
 				if (pp.Value is int) {
-					// With no link the parameter must have a Block, since its id and stack are
+					// With no link the parameter needs a Block, since its id and stack are
 					// read here.
-					if (pp.Link == null) {
+					if (pp.Link == null && pp.Block != null) {
 						param = new bin_int_param ();
 						param.blockid = pp.Block.BlockId;
 						if (pp.Id.Index1 == -1) {

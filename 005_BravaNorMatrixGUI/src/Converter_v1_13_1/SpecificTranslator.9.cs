@@ -130,7 +130,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
             for (int i = 0; i < presetParameters.Count; i++)
             {
                 parameter = presetParameters[i];
-                if (parameter.Value is int && parameter.Link == null)
+                if (parameter.Value is int && parameter.Link == null && parameter.Block != null)
                 {
                     mask = new bin_int_param();
                     mask.blockid = parameter.Block.BlockId;

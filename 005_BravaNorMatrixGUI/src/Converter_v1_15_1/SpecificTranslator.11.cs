@@ -159,7 +159,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             {
                 temp = presetParameters[i];
                 // intVals
-                if ( temp.Value is int && temp.Link == null)
+                if ( temp.Value is int && temp.Link == null && temp.Block != null)
                 {
                     mask.blockid = temp.Block.BlockId;
 

@@ -121,9 +121,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
             for (int j = 0; j < presetParameters.Count; j++)
             {
                 param = presetParameters[j] as PresetParameter;
-                // Only Link is checked here, yet Block is dereferenced below, so every int-valued
-                // parameter without a link is expected to have a block.
-                if (param.Value is int && param.Link == null)
+                // Only int-valued parameters with a block and without a link are packed.
+                if (param.Value is int && param.Link == null && param.Block != null)
                 {
                     intParam = new bin_int_param();
                     intParam.blockid = param.Block.BlockId;

@@ -155,9 +155,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
             {
                 pp = presetParameters[j];
                 
-                // Only Int32 values that are not tied to a link are packed; such a parameter is
-                // expected to have a Block, which is read without a null check.
-                if ((pp.Value is Int32) && (pp.Link == null))
+                // Only Int32 values that are tied to a Block, not to a link, are packed.
+                if ((pp.Value is Int32) && (pp.Link == null) && (pp.Block != null))
                 {
                     binParamMask = new bin_int_param();
 

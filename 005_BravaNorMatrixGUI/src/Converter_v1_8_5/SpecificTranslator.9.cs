@@ -139,9 +139,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
             {
                 pp = ((List<PresetParameter>)presetParameters)[i];
 
-                // Only integer-valued parameters without a Link go into this mask. Block is read
-                // here without a null check, so every such parameter must have a Block.
-                if (pp.Value is int && pp.Link == null)
+                // Only integer-valued parameters with a Block and without a Link go into this mask.
+                if (pp.Value is int && pp.Link == null && pp.Block != null)
                 {
                     pinpb = new bin_int_param();
 

@@ -175,7 +175,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 presetParam = presetParameters[i];
 
                 //convert gui-parameter type "int" into BN block-parameter type:
-                if (presetParam.Value is Int32 && presetParam.Link == null)
+                if (presetParam.Value is Int32 && presetParam.Link == null && presetParam.Block != null)
                 {
                     intParamBN_struct = new bin_int_param();
                     intParamBN_struct.blockid = presetParam.Block.BlockId;
