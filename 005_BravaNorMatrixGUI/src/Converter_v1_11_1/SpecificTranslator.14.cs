@@ -160,6 +160,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 for (int i = 0; i < project_bn.Value.Configuration.Value.LstAudioStack.Value.Count; i++)
                 {
                     en.MoveNext();
+                    newSchema = true;
 
                     DSPStack guiStack = new DSPStack((int)en.Current.Value.StackID.Value, project_gui.Configuration);
 
