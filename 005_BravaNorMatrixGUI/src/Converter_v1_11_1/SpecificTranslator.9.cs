@@ -720,7 +720,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                     BNCoder_v1_11_1.LstBlockSerialToLogic BNLstSerialToLogic = new LstBlockSerialToLogic();
                     BNLstSerialToLogic.Value = new List<BlockSerialToLogic>();
 
-                    for (int b = 0; b < dspStack.DSPBlocks.Count; b++)
+                    for (int b = 0; bnStack != null && b < dspStack.DSPBlocks.Count; b++)
                     {
                         DSPLibrary.DSPBlock dspBlock = dspStack.DSPBlocks[b];
 
