@@ -216,8 +216,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                         // Hardware network stacks are set aside rather than added here. Whether
                         // they are built as Cobranet or Dante depends on which network stacks
                         // appear anywhere in the list, which is only known after the loop ends.
-                        // Clearing blAddStack also stops every later stack in this list from being
-                        // added in the loop.
+                        // Clearing blAddStack stops only this stack from being added in the loop.
                         blAddStack = false;
                         blCreateHardwareNetworkInput = true;
                         stack_hard_network_audio_input = newStack;
@@ -329,8 +328,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                         throw new Exception("Reverb block is currently not supported!\nMethod to convert from ASN1 to GUI must be implemented.");
                     }
 
-                    // blAddStack stays false for the rest of the loop once a hardware network
-                    // stack has been seen.
+                    // blAddStack is false only for a hardware network stack, and is set back
+                    // for the next stack.
                     if (blAddStack)
                     {
                         if (newStack.DSPBlocks.Count > 0)
@@ -338,6 +337,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                         else
                             throw new Exception("Unable to fill Audio Stack with blocks.");
                     }
+                    blAddStack = true;
                 }
             }
 
