@@ -847,6 +847,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 							tempBlockDescription.block_base.strLen = tempBlockDescription.description.Length;
 							lstBlockDescriptions.Add(tempBlockDescription);
 						}
+						if (tempStack_notation == null)
+						{
+							continue;
+						}
 						switch (tempBlock_GUI.Type)
 						{
 							case DSPBlockType.AnalogControlHardwareInput:
