@@ -965,6 +965,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
                         // and no exception. This differs from the audio stacks.
                         Trace.WriteLine("Could not translate block.");
                         stack_asn1 = null;
+                        break;
                     }
                     #endregion
                     // A control stack that contained any block left untranslated is skipped here.
