@@ -654,7 +654,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                     BNCoder_v1_14_1.LstBlockSerialToLogic bnSerialToLogicBlocks = new BNCoder_v1_14_1.LstBlockSerialToLogic();
                     bnSerialToLogicBlocks.Value = new List<BNCoder_v1_14_1.BlockSerialToLogic>();
 
-                    for (int b = 0; b < guiStack.DSPBlocks.Count; b++)
+                    for (int b = 0; bnStack != null && b < guiStack.DSPBlocks.Count; b++)
                     {
                         DSPBlock guiBlock = guiStack.DSPBlocks[b];
 
