@@ -155,7 +155,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
 
                 // Only int-valued parameters that are not links go into the value mask. pp.Block
                 // and its DSPStack are read directly here.
-                if ((pp.Value is int) && (pp.Link == null))
+                if ((pp.Value is int) && (pp.Link == null) && (pp.Block != null))
                 {
                     paramInt = new CodecTranslator.bin_int_param();
                     paramInt.blockid = pp.Block.BlockId;
