@@ -501,10 +501,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
                 lstMinPhaseValueBN.Value.Value = new MatrixGUI.BNCoder_v1_14_1.MinPhase();
                 lstMinPhaseValueBN.Value.Value.Value = new MatrixGUI.BNCoder_v1_14_1.OnOffValue();
                 lstMinPhaseValueBN.Value.Value.Value.Value = new MatrixGUI.BNCoder_v1_14_1.OnOffValue.OnOffValueEnumType();
-                // Min-phase is always written as off for every entry, whatever the block holds.
-                // Reading it back through setLstMinPhaseParam therefore sets MinPhase to off on
-                // each channel index.
-                lstMinPhaseValueBN.Value.Value.Value.Value.Value = MatrixGUI.BNCoder_v1_14_1.OnOffValue.OnOffValueEnumType.EnumType.off;
+                // Min-phase is read per channel index i, matching the index that
+                // setLstMinPhaseParam later writes back.
+                lstMinPhaseValueBN.Value.Value.Value.Value.Value = (MatrixGUI.BNCoder_v1_14_1.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(ParameterType.MinPhase, i, 0);
                 lstMinPhaseBN.Value.Add(lstMinPhaseValueBN);
             }
             return lstMinPhaseBN;
