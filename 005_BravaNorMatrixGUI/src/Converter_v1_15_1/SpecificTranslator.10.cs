@@ -827,7 +827,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     // Insert blocks...
 
                     // ***** now run thru all blocks ***** //
-                    for (int ii = 0; ii < tDSPStackSource.DSPBlocks.Count; ii++)
+                    for (int ii = 0; ii < tDSPStackSource.DSPBlocks.Count && newStackDestination != null; ii++)
                     {
                         DSPLibrary.DSPBlock block = tDSPStackSource.DSPBlocks[ii];
                         // Block names BEGIN
