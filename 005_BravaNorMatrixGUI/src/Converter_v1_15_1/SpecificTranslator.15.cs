@@ -171,6 +171,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 for (int i = 0; i < project_bn.Value.Configuration.Value.LstAudioStack.Value.Count; i++)
                 {
                     enumeratorStacks.MoveNext();
+                    ASNstackIsAudioStack = true;
                     DSPLibrary.DSPStack stack = new DSPLibrary.DSPStack((int)enumeratorStacks.Current.Value.StackID.Value, project_gui.Configuration);
 
                     if (enumeratorStacks.Current.Value.Description != null)
