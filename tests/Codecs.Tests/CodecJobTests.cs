@@ -123,7 +123,7 @@ namespace Codecs.Tests
             // Not kept in the file: measured or received, derived, or written as fixed values.
             string[] notInFile = { "Avc GapLevelMeasured_Avc", "CobranetAudioInput CobranetSubMapGui", "CobranetAudioInput CobranetRxStatus",
                 "CobranetAudioInput CobranetRxDropouts", "CobranetAudioInput CobranetRxDelay", "CobranetAudioInput CobranetRxSubFormat",
-                "CobranetAudioOutput CobranetSubMapGui", "CobranetAudioOutput CobranetTxUnicastMode", "CobranetAudioOutput CobranetTxMaxUnicast", "Crossover Bypass", "DiracLive MinPhase" };
+                "CobranetAudioOutput CobranetSubMapGui", "CobranetAudioOutput CobranetTxUnicastMode", "CobranetAudioOutput CobranetTxMaxUnicast", "Crossover Bypass" };
             foreach (Parameter p in block.Parameters.Cast<Parameter>().Where(p => p.valueMin < p.valueMax || !(p.Value is int || p.Value is int[] || p.Value is int[][])).ToList())
             {
                 if (notInFile.Contains(type + " " + p.Type) || (p.Type == ParameterType.NumBand && block is DSPAudioEQBlock))

@@ -414,8 +414,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
             return lstBypass;
         }
         /// <summary>
-        /// Restores min phase per encoded index, yet the getter always writes off, so a
-        /// saved-and-reloaded project loses any on value.
+        /// Restores min phase per encoded index, as written by getLstMinPhase_bn.
         /// </summary>
         private static void setLstMinPhaseParam(BN.LstMinPhase lstMinPhaseBN, DSPLib.DSPBlock blockGUI)
         {
@@ -442,10 +441,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 LstMinPhaseValue.Value.Value = new BN.MinPhase();
                 LstMinPhaseValue.Value.Value.Value = new BN.OnOffValue();
                 LstMinPhaseValue.Value.Value.Value.Value = new BN.OnOffValue.OnOffValueEnumType();
-                // Every min-phase entry is written as off regardless of the block's
-                // DiracLive_MinPhase setting, so a value restored by setLstMinPhaseParam does not
-                // survive a later save.
-                LstMinPhaseValue.Value.Value.Value.Value.Value = BN.OnOffValue.OnOffValueEnumType.EnumType.off;
+                // Each min-phase entry is read from the block's MinPhase setting, so a
+                // value restored by setLstMinPhaseParam survives a later save.
+                LstMinPhaseValue.Value.Value.Value.Value.Value = (BN.OnOffValue.OnOffValueEnumType.EnumType)blockGUI.GetParameterValue(DSPLib.ParameterType.MinPhase, i, 0);
                 lstMinPhase.Value.Add(LstMinPhaseValue);
             }
             return lstMinPhase;
