@@ -28,9 +28,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 			// Zoom is stored in hundredths, so dividing by 0.01 scales by 100; for example, 1.5
 			// becomes 150.
 			float conversionFactor = 1.0f/100;
-			// The cast truncates toward zero, dropping any fraction of a hundredth, so 0.333
-			// becomes 33 and -0.339 becomes -33.
-			return (long)(floatZoom/conversionFactor);
+			// The quotient is rounded to the nearest hundredth, so 0.333 becomes 33 and -0.339
+			// becomes -34.
+			return (long)System.Math.Round(floatZoom/conversionFactor);
 		}
 		
 		/// <summary>

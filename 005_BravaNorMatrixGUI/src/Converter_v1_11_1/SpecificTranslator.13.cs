@@ -14,13 +14,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
 
         /// <summary>
         /// Converts a fractional zoom to a whole count of 0.01 steps, e.g. 1.5 becomes 150. The
-        /// cast truncates toward zero, so float error can drop a step (0.29 may give 28), and
-        /// values beyond the long range do not round-trip.
+        /// quotient is rounded, so float error drops no step (0.29 gives 29), and values beyond
+        /// the long range do not round-trip.
         /// </summary>
         private static long zoomFactorFromFloatToInt(float floatZoom)
         {
             float minimum = 0.01F;
-            return (long)(floatZoom / minimum);
+            return (long)System.Math.Round(floatZoom / minimum);
         }
 
         #endregion TranslateTone

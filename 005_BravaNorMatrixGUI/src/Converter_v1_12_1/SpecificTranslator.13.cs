@@ -21,11 +21,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
         private static long zoomFactorFromFloatToInt(float floatZoom)
         {
             const float factor = 0.01f;
-            // Dividing by 0.01 scales to hundredths, so 1.5 becomes 150. The cast truncates toward
-            // zero rather than rounding, and because 0.01 has no exact float value a product can
-            // land just below the whole number. NaN and out-of-range inputs give an unspecified
-            // long value.
-            return (long) (floatZoom/factor);
+            // Dividing by 0.01 scales to hundredths, so 1.5 becomes 150. The quotient is rounded,
+            // because 0.01 has no exact float value and a product can land just below the whole
+            // number. NaN and out-of-range inputs give an unspecified long value.
+            return (long) System.Math.Round(floatZoom/factor);
         }
 
         /// <summary>

@@ -16,9 +16,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
         static private long zoomFactorFromFloatToInt(float floatZoom)
         {
             float FactorOfImprovement = 0.01f; // FactorOfImprovement = 0.01f: 1 can be added as progression of zoom values
-            // The cast truncates toward zero, so any part finer than a hundredth is dropped
-            // instead of rounded.
-            return (long)((floatZoom) / FactorOfImprovement);
+            // The quotient is rounded to the nearest hundredth.
+            return (long)System.Math.Round((floatZoom) / FactorOfImprovement);
         }
         static private BNCoder.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(global::BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI) {
             switch(permissionTypeGUI) {

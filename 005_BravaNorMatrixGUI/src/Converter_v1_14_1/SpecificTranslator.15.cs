@@ -15,9 +15,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_14_1
         private static Int64 zoomFactorFromFloatToInt(float floatZoom)
         {
             float zoomStep = 0.01F;
-            // Casting to Int64 truncates toward zero, and 0.01F is not exact in binary, so a value
-            // like 1.15 can come out as 114 rather than 115.
-            Int64 intZoom = (Int64)(floatZoom / zoomStep);
+            // The quotient is rounded, as 0.01F is not exact in binary, so a value like 1.15
+            // comes out as 115, not 114.
+            Int64 intZoom = (Int64)System.Math.Round(floatZoom / zoomStep);
             return intZoom;
         }
 

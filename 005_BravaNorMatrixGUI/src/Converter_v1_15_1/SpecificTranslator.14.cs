@@ -18,9 +18,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         private static long zoomFactorFromFloatToInt(float floatZoom)
         {
             float zoomFactorAdjust = 0.01f;
-            // The cast truncates toward zero rather than rounding, so a float quotient that lands
-            // just below a whole number is cut down by one.
-            return ((long) (floatZoom/zoomFactorAdjust));
+            // The quotient is rounded, so one that lands just below a whole number is not cut
+            // down by one.
+            return ((long) System.Math.Round(floatZoom/zoomFactorAdjust));
         }
 
         /// <summary>

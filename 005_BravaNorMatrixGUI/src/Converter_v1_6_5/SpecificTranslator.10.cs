@@ -3,13 +3,13 @@ using BravaNor.MatrixGUI.DSPLibrary;
 namespace BravaNor.MatrixGUI.Converter_v1_6_5 {
 	public partial class SpecificTranslator : CodecTranslator {
 		/// <summary>
-		/// Protocol zoom is in hundredths: 1.5 becomes 150. The cast truncates toward zero, so
-		/// 1.234 gives 123, not a rounded value.
+		/// Protocol zoom is in hundredths: 1.5 becomes 150. The quotient is rounded to the
+		/// nearest hundredth, so 1.234 gives 123.
 		/// </summary>
 		private static long zoomFactorFromFloatToInt(float floatZoom) {
 			float magicZoomFactor = 0.01f;
 
-			return (long) (floatZoom/magicZoomFactor);
+			return (long) System.Math.Round(floatZoom/magicZoomFactor);
 		}
 
 		private static BNCoder_v1_6_5.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI) {

@@ -6,9 +6,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5 {
 	public partial class SpecificTranslator : CodecTranslator {
 		
 		private static long zoomFactorFromFloatToInt(float floatZoom) {
-			// Divides by 0.01f and truncates toward zero, so 1.5f gives about 150 steps; float
-			// error can land a value just below a whole step and drop one.
-			return (long)(floatZoom / 0.01f);
+			// Divides by 0.01f and rounds to the nearest whole step, so 1.5f gives 150 steps; float
+			// error that lands a value just below a whole step does not drop one.
+			return (long)System.Math.Round(floatZoom / 0.01f);
 		}
 		
 		private static BN.PermissionType.PermissionTypeEnumType.EnumType

@@ -8,10 +8,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         private static long zoomFactorFromFloatToInt(float floatZoom)
         {
             float millToAdapZoomFactor = 0.01F;
-            // Dividing by 0.01 gives hundredths, so 1.5 becomes about 150. The cast truncates
-            // toward zero, and 0.01F is not exact in binary, so a quotient just under a whole
-            // number loses one.
-            return (long)(floatZoom / millToAdapZoomFactor);
+            // Dividing by 0.01 gives hundredths, so 1.5 becomes about 150. The quotient is
+            // rounded, so one just under a whole number, as 0.01F is not exact in binary, keeps it.
+            return (long)System.Math.Round(floatZoom / millToAdapZoomFactor);
         }
 
         private static BravaNor.MatrixGUI.BNCoder_v1_9_1.PermissionType.PermissionTypeEnumType.EnumType toPermissionTypeBN(BravaNor.MatrixGUI.DSPLibrary.PermissionType permissionTypeGUI)
