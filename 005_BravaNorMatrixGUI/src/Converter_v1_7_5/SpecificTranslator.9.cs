@@ -519,7 +519,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
 					rs485Output.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_7_5.BlockRS485Output>();
 					LstBlockSerialToLogic sl = new LstBlockSerialToLogic();
 					sl.Value = new List<BravaNor.MatrixGUI.BNCoder_v1_7_5.BlockSerialToLogic>();
-					for (int blockId = 0; blockId < stack_GUI.DSPBlocks.Count; blockId++)
+					for (int blockId = 0; blockId < stack_GUI.DSPBlocks.Count && stack_bn != null; blockId++)
 					{
 						DSPBlock block_GUI = stack_GUI.DSPBlocks[blockId];
 						if (block_GUI.HasUserDesription())
