@@ -10,13 +10,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
 
         /// <summary>
         /// Converts a zoom factor to whole steps of 0.01 for this message format, e.g. 1.25F /
-        /// 0.01F gives about 125. The cast truncates toward zero, so float rounding can land one
-        /// step low, e.g. 124 instead of 125.
+        /// 0.01F gives about 125. The quotient is rounded to the nearest whole step, so float
+        /// rounding still gives 125.
         /// </summary>
         private static long zoomFactorFromFloatToInt(float floatZoom)
 	    {
 		const float minZoomConvertFlaoatToIntSchema_v_1_8_5 = 0.01F;
-		return (long)(floatZoom / minZoomConvertFlaoatToIntSchema_v_1_8_5);
+		return (long)System.Math.Round(floatZoom / minZoomConvertFlaoatToIntSchema_v_1_8_5);
 	    }
 
         /// <summary>
