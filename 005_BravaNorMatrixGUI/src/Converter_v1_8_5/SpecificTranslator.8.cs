@@ -672,7 +672,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_8_5
                     v1_8_5.LstBlockSerialToLogic serialToLogicLst = new v1_8_5.LstBlockSerialToLogic();
                     serialToLogicLst.Value = new List<v1_8_5.BlockSerialToLogic>();
 
-                    for (int k = 0; k < stack_gui.DSPBlocks.Count; k++)
+                    for (int k = 0; stack_bn != null && k < stack_gui.DSPBlocks.Count; k++)
                     {
                         DSPLibrary.DSPBlock block = stack_gui.DSPBlocks[k];
 
