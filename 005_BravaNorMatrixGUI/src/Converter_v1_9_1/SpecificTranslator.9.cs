@@ -528,7 +528,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                     lstSerialToLogic.Value = new List<BNCoder_v1_9_1.BlockSerialToLogic>();
 
                     // We also need a description of every block because of potentially varying length
-                    for (int j = 0; j < stack_GUI.DSPBlocks.Count; j++)
+                    for (int j = 0; stack_BN != null && j < stack_GUI.DSPBlocks.Count; j++)
                     {
                         DSPBlock block_GUI = stack_GUI.DSPBlocks[j];
 
