@@ -45,7 +45,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.CustomDataGrid
 
             // The width starts at minus the horizontal padding so the note wraps inside it. For
             // example, cells of 100 and 150 with padding 5+5 give 240.
-            var rect = new Size(0, -grid.InfoTextPadding.Horizontal);
+            var rect = new Size(-grid.InfoTextPadding.Horizontal, 0);
             foreach (DataGridViewCell cell in Cells) rect.Width += cell.Size.Width;
             rect = TextRenderer.MeasureText(InfoText, grid.Font, rect, TextFormatFlags.WordBreak);
             return height + rect.Height + grid.InfoTextPadding.Vertical;
@@ -59,9 +59,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls.CustomDataGrid
             if (!grid.DisplayInfoText || string.IsNullOrEmpty(InfoText)) return;
 
             var rect = rowBounds;
-            var size = new Size(rect.Width, -grid.InfoTextPadding.Horizontal);
+            var size = new Size(rect.Width - grid.InfoTextPadding.Horizontal, 0);
             size = TextRenderer.MeasureText(InfoText, grid.Font, size, TextFormatFlags.WordBreak);
             rect.X += grid.InfoTextPadding.Left;
+            rect.Width -= grid.InfoTextPadding.Horizontal;
             // The note sits at the row's bottom, above the bottom padding, in the space
             // GetPreferredHeight added.
             rect.Y = rect.Bottom - size.Height - grid.InfoTextPadding.Bottom;
