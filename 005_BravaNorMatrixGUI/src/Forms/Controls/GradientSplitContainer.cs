@@ -123,12 +123,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls
       secondColorBounds.Height -= firstColorBounds.Height;
       secondColorBounds.Y += firstColorBounds.Height;
 
-      // Only the part inside the clip is drawn, so an image is drawn unscaled from the clipped
+      // Only the part inside the clip is drawn, so an image is drawn unscaled from the fill area's
       // corner, not tiled.
+      Rectangle imageBounds = secondColorBounds;
       secondColorBounds = Rectangle.Intersect(secondColorBounds, e.ClipRectangle);
       if (secondColorBounds.Height > 0)
         if (BackgroundImage != null)
-          e.Graphics.DrawImageUnscaledAndClipped(this.BackgroundImage, secondColorBounds);
+          e.Graphics.DrawImageUnscaledAndClipped(this.BackgroundImage, imageBounds);
         else
           using (SolidBrush brush = new SolidBrush(_PanelColor))
       e.Graphics.FillRectangle(brush, secondColorBounds);
@@ -186,7 +187,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
           firstGradientLargerThanRectangle = bounds.Height > (firstGradientWidth + secondGradientWidth);
         }
 
-        if (firstGradientLargerThanRectangle)
+        if (firstGradientLargerThanRectangle && firstGradientWidth > 0)
         {
           using (Brush b = new SolidBrush(firstEndColor))
           {
