@@ -122,6 +122,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         {
             // Each hover rebuilds the list from the current buffer, so it shows the latest
             // UpdateData.
+            foreach (ToolStripItem oldItem in DropDownItems.Cast<ToolStripItem>().ToList())
+                oldItem.Dispose();
             DropDownItems.Clear();
             HyperProjectRessourceToolStripPanel panel = new HyperProjectRessourceToolStripPanel(_ressourceUsageBuffer);
             panel.Padding = new Padding(20, 0, 0, 0);
