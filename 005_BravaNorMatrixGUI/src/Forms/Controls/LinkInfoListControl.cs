@@ -73,7 +73,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 				{
 					Canvas.LinkActivated += new ProjectCanvas.ItemChangedHandler(Canvas_LinkActivated);
                     Canvas.VisibleLayer = DrawingLayers.Audio;
-					if (Canvas.Project.Configuration.Links.Count > 0) Canvas.ActiveLink = Canvas.Project.Configuration.Links[0];
+					if (Canvas.Project != null && Canvas.Project.Configuration != null && Canvas.Project.Configuration.Links.Count > 0) Canvas.ActiveLink = Canvas.Project.Configuration.Links[0];
 				}
 				LoadList();
 			}
@@ -109,7 +109,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 			int linkId = GetSelectedLinkId();
             list.SuspendLayout();
             list.Rows.Clear();
-            if (Canvas != null && Canvas.Project != null)
+            if (Canvas != null && Canvas.Project != null && Canvas.Project.Configuration != null)
             {
                 foreach (DSPLink link in Canvas.Project.Configuration.Links)
                 {
