@@ -83,7 +83,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             Localize();
             Canvas = canvas;
             OriginalNotes = new NoteCollection { note };
-            SubscribeEvents();
             Localize();
             SetButtonIcons();
             UpdateControls();
@@ -259,6 +258,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 UpdateFontColorBtnColor(onlyOneNote, firstNote);
                 UpdateSelectedNoteTextAlignHorizontal(onlyOneNote, firstNote);
                 UpdateSelectedNoteTextAlignVertical(onlyOneNote, firstNote);
+                UpdateHAlignSelection();
+                UpdateVAlignSelection();
                 UpdatetextBoxControl(onlyOneNote, firstNote);
             }
         }
