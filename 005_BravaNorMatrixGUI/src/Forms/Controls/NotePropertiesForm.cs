@@ -32,6 +32,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             noteControl = new NoteControl(canvas, note) ;
             noteControl.ClosingRequested += NoteControl_ClosingRequested;
             canvas.ItemDeleted += Canvas_ItemDeleted;
+            FormClosing += (s, e) => canvas.ItemDeleted -= Canvas_ItemDeleted;
             this.SetStyle(ControlStyles.ContainerControl, true);
             Controls.Add(noteControl);
             FormClosing += NotePropertiesForm_FormClosing;
@@ -51,9 +52,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (item is Note && (!noteControl.OriginalNotes?.Any() ?? false))
                 Close();
 
-            // Unsubscribes after the first deletion event from this canvas, whether or not the
-            // form closed, so later deletions no longer reach this form.
-            if (sender is ProjectCanvas canvas)
+            // Unsubscribes once the form has closed, so later deletions no longer reach this form.
+            if (IsDisposed && sender is ProjectCanvas canvas)
             {
                 canvas.ItemDeleted -= Canvas_ItemDeleted;
             }
