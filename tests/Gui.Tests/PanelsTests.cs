@@ -72,6 +72,48 @@ namespace Gui.Tests
         }
 
         [Fact]
+        public void CrossoverValueNodesNameTheirOwnChannel()
+        {
+            DSPProject project = DSPProject.CreateNewProject(ProductID.MX16Series);
+            DSPBlock crossover = EditingTests.Drop(project, DSPBlockType.Crossover).GetMasterBlock();
+            Program.MainForm = new MainFrame();
+            try
+            {
+                Program.MainForm.NewProject(project);
+                // Channel 1's high pass is not presetable, so the first value node is channel 2's.
+                PresetParameter[] highPass = Flatten(Program.MainForm.PresetControl.treeView.Nodes).Select(n => n.Tag).OfType<PresetParameter>()
+                    .Where(p => p.Block == crossover && p.Id.ParameterType == ParameterType.FrequencyHP).ToArray();
+                Assert.Equal(Enumerable.Range(1, crossover.AudioSources.Count - 1), highPass.Select(p => p.Id.Index1));
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void StartPresetShowsThePresetOfThatId()
+        {
+            DSPBlock[] levels;
+            PresetControlPanel panel = OpenTwoLevels(out levels);
+            try
+            {
+                for (int i = 1; i <= 10; i++)
+                {
+                    panel.ShownPresetName = "P" + i;
+                    Assert.True(panel.Save(true));
+                }
+                panel.Configuration_StartPresetChanged(null, 1);
+                ComboBox combo = (ComboBox)typeof(PresetControlPanel).GetField("cmbStartPreset", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+                Assert.Equal("1 - P1", combo.SelectedItem);
+            }
+            finally
+            {
+                Program.MainForm.Dispose();
+            }
+        }
+
+        [Fact]
         public void CsvExportImportsBackIntoThePreset()
         {
             DSPBlock[] levels;

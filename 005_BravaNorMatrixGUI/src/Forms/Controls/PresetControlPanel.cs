@@ -1285,7 +1285,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             // The preset counts as modified when the old node was checked or partly checked and
             // the rebuilt node has at least as many descendants. A node that lost descendants does
             // not set the flag.
-            if (oldState != CheckState.Unchecked && nodeAfterUpdate.GetNodeCount(true) >= nodeToUpdate.GetNodeCount(true))
+            if (oldState != CheckState.Unchecked && nodeAfterUpdate != null && nodeAfterUpdate.GetNodeCount(true) >= nodeToUpdate.GetNodeCount(true))
             {
                 PresetModified = true;
             }
@@ -1460,7 +1460,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     newLevel1Node.Nodes.Add(newValueNode);
 
                     //Set Value node.
-                    SetBlockParameterValue(newValueNode, parameter, nodeIdTmp.IndexIn, 0);
+                    SetBlockParameterValue(newValueNode, parameter, iIn, 0);
                     nodeIdTmp.IndexIn++;
                 }
             }
@@ -1966,7 +1966,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
             else
             {
-                cmbStartPreset.SelectedIndex = cmbStartPreset.FindString(presetId.ToString(), 1);
+                cmbStartPreset.SelectedIndex = cmbStartPreset.FindString(presetId.ToString() + " - ", 1);
             }
 
             _previousStartPresetComboboxIndex = cmbStartPreset.SelectedIndex;
@@ -2143,7 +2143,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         break;
                     case DialogResult.Yes:
                     case DialogResult.OK:
-                        Save(false);
+                        if (!Save(false))
+                            return;
                         PresetModified = false;
                         break;
                     case DialogResult.Cancel:
@@ -2968,6 +2969,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (preset.Name == null)
                 return false;
 
+            if (IsWriteProtected(preset))
+            {
+                MessageBox.Show("This preset is protected! Please duplicate and then you can save it under a different name.");
+                return false;
+            }
+
             // If unique name save as new preset else overwrite existing preset.
             if (presetCtrlData.Project.Configuration.Presets.IsUniqueName(preset.Name))
             {
@@ -3066,7 +3073,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         break;
                     case DialogResult.Yes:
                     case DialogResult.OK:
-                        Save(false);
+                        if (!Save(false))
+                            return;
                         break;
                     case DialogResult.Cancel:
                     case DialogResult.Retry:
@@ -3080,9 +3088,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             {
                 if (Canvas.isOnlineMode)
                 {
-                    if (((Preset)listBox.SelectedRows[0].Cells["Preset"].Value).Id > 0)
+                    if (preset.Id > 0)
                     {
-                        Program.MainForm.targetConnection.sendPresetCall(((Preset)listBox.SelectedRows[0].Cells["Preset"].Value).Id);
+                        Program.MainForm.targetConnection.sendPresetCall(preset.Id);
                     }
                 }
                 else
