@@ -88,6 +88,21 @@ namespace Gui.Tests
         }
 
         [Fact]
+        public void WireConnectionModeOffersTheOutputsOfTheSourceStackOnly()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack generator = Drop(project, DSPBlockType.Generator, 0, 0);
+            DSPStack level = Drop(project, DSPBlockType.Level, 6, 2);
+            TestCanvas canvas = Canvas(project);
+            // As the wire connector marks its two stacks.
+            generator.RunTimeInfo.SourceStack = true;
+            canvas.WireConnectionMode = true;
+
+            Assert.True(canvas.IsPortEnabled(generator.GetFreeSourcePort(PortType.AudioLine, true)));
+            Assert.False(canvas.IsPortEnabled(level.GetFreeSourcePort(PortType.AudioLine, true)));
+        }
+
+        [Fact]
         public void RoutingTakesTheWireAroundAStackInTheWay()
         {
             DSPProject project = DSPProject.CreateNewProject();

@@ -438,9 +438,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 			{
 				if (!port.DSPBlock.DSPStack.RunTimeInfo.SourceStack)
 					return false;
-
-				if (port.DSPBlock.DSPStack.RunTimeInfo.SourceStack)
-					return false;
 			}
 
 			if (!port.IsVisible)
