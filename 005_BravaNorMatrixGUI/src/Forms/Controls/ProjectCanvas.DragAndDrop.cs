@@ -715,8 +715,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             OnProjectChanged();
           }
         }
-        // Only a failed layout deletes the bundle. An error is shown unless the user cancelled.
-        if(addProcessResult == false)
+        // A cancelled dialog or a failed layout deletes the bundle. An error is shown unless the user cancelled.
+        if(addProcessResult != true)
         {
           wireBundleDragAndDrop.WireBundle.Delete();
           if (window.DialogResult != DialogResult.Cancel)
