@@ -156,6 +156,27 @@ namespace Gui.Tests
         }
 
         [Fact]
+        public void GangSplitByAnotherChannelIsDrawn()
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            DSPStack level = Drop(project, DSPBlockType.Level, 3, 1);
+            Assert.True(level.AddChannels(2, PortWireFamily.AudioSource));
+            level.ShowDetail = true;
+            // Channels 1 and 3 ganged, as the canvas gangs two selected blocks.
+            level.DSPBlocks[0].GangId = level.DSPBlocks[2].GangId = level.DSPBlocks[0].BlockId;
+            Canvas(project);
+            string file = Path.Combine(Path.GetTempPath(), "canvas-gang-test.png");
+            Thread export = new Thread(() =>
+            {
+                using (ProjectCanvasExport exporter = new ProjectCanvasExport(project))
+                    exporter.ExportAsImage(file, ProjectCanvasExport.ExportImageType.PNG);
+            }) { IsBackground = true };
+            export.Start();
+            Assert.True(export.Join(20000));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void ExportedPictureShowsTheStacks()
         {
             DSPProject project = DSPProject.CreateNewProject();

@@ -1670,7 +1670,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         DSPBlock block = stack.DSPBlocks[i];
 
                         if (block.IsInGang)
-                            i = this.DrawOutlineAroundDetailedGang(g, stack, block.GangId, opacity);
+                            i = Math.Max(i, this.DrawOutlineAroundDetailedGang(g, stack, block.GangId, opacity));
                     }
                 }
 
