@@ -81,8 +81,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
                 format.Trimming = StringTrimming.EllipsisCharacter;
                 format.FormatFlags = StringFormatFlags.LineLimit;
 
+                using (Font noteFont = GetFont(note, Canvas))
+                {
                 // The measured size is not used below.
-                var textSize = g.MeasureString(note.Text, GetFont(note, Canvas), clientArea, format);
+                var textSize = g.MeasureString(note.Text, noteFont, clientArea, format);
 
                 // Centres the client area vertically; with the 1-pixel margin this shifts the text
                 // down half a pixel.
@@ -91,7 +93,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
 
                 using (SolidBrush brshText = new SolidBrush(GetTextColor(note)))
                 {
-                    ProjectRenderer.DrawString(g, note.Text, GetFont(note, Canvas), brshText, textRect, format);
+                    ProjectRenderer.DrawString(g, note.Text, noteFont, brshText, textRect, format);
+                }
                 }
             }
         }
@@ -121,7 +124,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
 
         public static Font GetFont(Note note, ProjectCanvas canvas)
         {
-            // Created even when a named font is found; the unused one is not disposed.
+            // Created even when a named font is found; the unused one is disposed.
             Font defaultFont = new Font(canvas.Font.FontFamily, note.FontSize);
 
             // The literal "Default" selects the canvas font family at the note's size.
@@ -134,7 +137,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
             {
                 var family = installedFonts.Families.FirstOrDefault(f => f.Name == note.FontName);
                 // Falls back to the canvas family when the named font is not installed.
-                return family is null ? defaultFont : new Font(family, note.FontSize);
+                if (family is null)
+                {
+                    return defaultFont;
+                }
+                defaultFont.Dispose();
+                return new Font(family, note.FontSize);
             }
 
         }
