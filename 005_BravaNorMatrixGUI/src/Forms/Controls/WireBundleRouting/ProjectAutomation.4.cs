@@ -530,9 +530,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         {
             if (autoPositionInfo.CurrentCollisionChecker.IsStackCollidingWithWireBundle(bundle.SinkStack, bundle))
             {
-                // The null-conditional applies only to bundle. Null TurningLocations would throw
-                // here, and bundle has already been dereferenced above.
-                if(bundle?.TurningLocations.Any() ?? false)
+                // Null TurningLocations falls back to a fresh straight layout, and bundle has
+                // already been dereferenced above.
+                if(bundle?.TurningLocations?.Any() ?? false)
                 {
                     bundle.TurningLocations[bundle.TurningLocations.Count - 1] = WireBundleLayout.DefaultLastTurningLocation(bundle.SinkStack);
                 }
@@ -551,7 +551,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         {
             if (autoPositionInfo.CurrentCollisionChecker.IsStackCollidingWithWireBundle(bundle.SourceStack, bundle))
             {
-                if (bundle?.TurningLocations.Any() ?? false)
+                if (bundle?.TurningLocations?.Any() ?? false)
                 {
                     bundle.TurningLocations[0] = WireBundleLayout.DefaultFirstTurningLocation(bundle.SourceStack);
                 }
