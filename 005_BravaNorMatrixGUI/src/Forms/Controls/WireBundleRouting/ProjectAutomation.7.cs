@@ -356,7 +356,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
             /// <summary>
             /// Needs at least five segments, because segment 4 is read. On success either all turns
-            /// are cleared or the last two are removed.
+            /// are cleared or turns 2 and 3 are removed (the last two when there are only three).
             /// </summary>
             private static void TryFlattenLineSegments2And4(Func<WireBundleLine, bool> positionValidator, WireBundle wireBundle, List<WireBundleLine> lines)
             {
@@ -374,12 +374,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     }
                     else
                     {
-                        AutoSizeTracing.Logger("Flattening Bundle Remove first two turns: " + wireBundle?.ToString());
-                        // The log line names turns 0 and 1, but the two entries actually removed
-                        // are the last two.
-                        AutoSizeTracing.LoggerVerbose($"Removing at: {wireBundle.TurningLocations[0]} and {wireBundle.TurningLocations[1]}");
-                        wireBundle.TurningLocations.RemoveAt(wireBundle.TurningLocations.Count - 1);
-                        wireBundle.TurningLocations.RemoveAt(wireBundle.TurningLocations.Count - 1);
+                        AutoSizeTracing.Logger("Flattening Bundle Remove turns 2 and 3: " + wireBundle?.ToString());
+                        // Removing the same index twice drops two neighbouring entries, because the
+                        // list shifts down after each removal. With only three turns, turn 1 now lies
+                        // on the sink row, so the last two go.
+                        int removeAt = wireBundle.TurningLocations.Count == 3 ? 1 : 2;
+                        AutoSizeTracing.LoggerVerbose($"Removing at: {wireBundle.TurningLocations[removeAt]} and {wireBundle.TurningLocations[removeAt + 1]}");
+                        wireBundle.TurningLocations.RemoveAt(removeAt);
+                        wireBundle.TurningLocations.RemoveAt(removeAt);
                     }
                 }
             }
