@@ -418,19 +418,18 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             }
 
             /// <summary>
-            /// The checker's result is returned as it is, without negation, unlike the single-line
-            /// predicates above.
+            /// The checker's result is negated, like the single-line predicates above.
             /// </summary>
             internal bool BundleOfLineHasNoStackCollision(WireBundleLine line)
             {
-                var noCollisions = collisionChecker.IsWireBundleCollidingWithAnyStack(line.WireBundle);
+                var noCollisions = !collisionChecker.IsWireBundleCollidingWithAnyStack(line.WireBundle);
 
                 return noCollisions;
             }
 
             internal bool BundleOfLineLinesHasNoWireCollision(WireBundleLine line)
             {
-                var noCollisions = collisionChecker.IsWireBundleCollidingWithAnyWireBundle(line.WireBundle);
+                var noCollisions = !collisionChecker.IsWireBundleCollidingWithAnyWireBundle(line.WireBundle);
                 return noCollisions;
             }
 
