@@ -185,10 +185,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			if (l1.IsHorizontal != l2.IsHorizontal || l1 == l2)
 				return false;
 
-			// The pair is skipped only when it is on the exclusion list and also cannot collide.
+			// The pair is skipped when it is on the exclusion list or cannot collide.
 			// With the flag false, as every caller in this class passes it, the exclusion list is
 			// not consulted for the pair at all.
-			if (checkIfBundlesCanCollide && IsCollisionExcluded(l1.WireBundle, l2.WireBundle, exlucedCollisions) && !CanBundlesCollide(l1.WireBundle, l2.WireBundle))
+			if (checkIfBundlesCanCollide && (IsCollisionExcluded(l1.WireBundle, l2.WireBundle, exlucedCollisions) || !CanBundlesCollide(l1.WireBundle, l2.WireBundle)))
 				return false;
 
 			bool isColliding;

@@ -146,10 +146,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
                 if (l1.IsHorizontal != l2.IsHorizontal || l1 == l2) return false;
 
-                // The kind check runs only when the pair is both listed in the excluded collisions
-                // and of different kind or not drawable; a pair that is not listed is never
-                // skipped here.
-                if (checkIfBundlesCanCollide && IsCollisionExcluded(l1.WireBundle, l2.WireBundle, exlucedCollisions) && !CanBundlesCollide(l1.WireBundle, l2.WireBundle)) return false;
+                // With the kind check on, a pair is skipped when it is listed in the excluded
+                // collisions or when it is of different kind or not drawable.
+                if (checkIfBundlesCanCollide && (IsCollisionExcluded(l1.WireBundle, l2.WireBundle, exlucedCollisions) || !CanBundlesCollide(l1.WireBundle, l2.WireBundle))) return false;
 
 
 
