@@ -31,7 +31,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             // An empty bundle sorts before any non-empty one, so later steps can always read
             // element 0.
             if (x.Count == 0)
-                return -1;
+                return y.Count == 0 ? 0 : -1;
 
             if (y.Count == 0)
                 return 1;
@@ -56,7 +56,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             List<DSPWireBundleRunTime.WireBundleLine> yWireSlices = AreaCalculator.GetWireBundleLines(y[0]);
 
             if (xWireSlices.Count < 1)
-                return -1;
+                return yWireSlices.Count < 1 ? 0 : -1;
 
             if (yWireSlices.Count < 1)
                 return 1;
@@ -101,7 +101,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             y[0].RunTime.StraightLine = yWireSlices.Count <= 2;
 
             if (xWireSlices.Count <= 1)
-                return -1;
+                return yWireSlices.Count <= 1 ? 0 : -1;
 
             if (yWireSlices.Count <= 1)
                 return 1;
@@ -155,7 +155,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
             // Hidden blocks, or bundles with no block at the far end, sort first.
             if (xStack == null || xStack.RunTimeInfo.Hide)
-                return -1;
+                return yStack == null || yStack.RunTimeInfo.Hide ? 0 : -1;
 
             if (yStack == null || yStack.RunTimeInfo.Hide)
                 return 1;
