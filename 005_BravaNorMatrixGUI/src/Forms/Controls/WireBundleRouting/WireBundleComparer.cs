@@ -40,7 +40,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			public int Compare(IList<WireBundle> x, IList<WireBundle> y)
 			{
 				if (x == y) return 0;
-				if (x.Count == 0) return -1;
+				if (x.Count == 0) return y.Count == 0 ? 0 : -1;
 				if (y.Count == 0) return 1;
 				bool sinkWires = Family == PortWireFamily.AudioSink || Family == PortWireFamily.ControlSink;
 				if (SortMode == StackWireLocations.SortAlghorithm.GuessByStackLocation) return CompareByStack(x, y, sinkWires);
@@ -57,7 +57,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			{
 				List<WireBundleLine> linesX = AreaCalculator.GetWireBundleLines(x[0], true);
 				List<WireBundleLine> linesY = AreaCalculator.GetWireBundleLines(y[0], true);
-				if (linesX.Count < 1) return -1;
+				if (linesX.Count < 1) return linesY.Count < 1 ? 0 : -1;
 				if (linesY.Count < 1) return 1;
 				// For sink wires the segments are taken from the end of the line list, for source
 				// wires from the start. Fewer than two segments give null here.
@@ -94,7 +94,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				List<WireBundleLine> linesY = AreaCalculator.GetWireBundleLines(y[0], true);
 				x[0].RunTime.StraightLine = linesX.Count <= 2;
 				y[0].RunTime.StraightLine = linesY.Count <= 2;
-				if (linesX.Count <= 1) return -1;
+				if (linesX.Count <= 1) return linesY.Count <= 1 ? 0 : -1;
 				if (linesY.Count <= 1) return 1;
 				if (sinkWires)
 				{
@@ -137,7 +137,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
 				// A hidden entry stack makes every pair compare equal.
 				if (entryStackY.RunTimeInfo.Hide) return 0;
-				if ((exitStackX == null) || exitStackX.RunTimeInfo.Hide) return -1;
+				if ((exitStackX == null) || exitStackX.RunTimeInfo.Hide) return (exitStackY == null) || exitStackY.RunTimeInfo.Hide ? 0 : -1;
 				if ((exitStackY == null) || exitStackY.RunTimeInfo.Hide) return 1;
 				Rectangle rectFrom1 = new Rectangle(exitStackX.Location, exitStackX.RunTimeInfo.Size);
 				Rectangle rectFrom2 = new Rectangle(exitStackY.Location, exitStackY.RunTimeInfo.Size);
