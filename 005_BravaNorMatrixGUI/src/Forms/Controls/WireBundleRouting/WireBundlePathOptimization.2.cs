@@ -704,12 +704,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     }
                     else
                     {
-                        AutoSizeTracing.Logger("Flattening Bundle Remove first two turns: " + wireBundle);
+                        AutoSizeTracing.Logger("Flattening Bundle Remove turns 2 and 3: " + wireBundle);
 
-
-                        AutoSizeTracing.LoggerVerbose(String.Format("Removing at: {0} and {1}", wireBundle.TurningLocations[0], wireBundle.TurningLocations[1]));
-                        wireBundle.TurningLocations.RemoveAt(wireBundle.TurningLocations.Count - 1);
-                        wireBundle.TurningLocations.RemoveAt(wireBundle.TurningLocations.Count - 1);
+                        // With only three turns, turn 1 now lies on the sink row, so the last two go.
+                        int removeAt = wireBundle.TurningLocations.Count == 3 ? 1 : 2;
+                        AutoSizeTracing.LoggerVerbose(String.Format("Removing at: {0} and {1}", wireBundle.TurningLocations[removeAt], wireBundle.TurningLocations[removeAt + 1]));
+                        wireBundle.TurningLocations.RemoveAt(removeAt);
+                        wireBundle.TurningLocations.RemoveAt(removeAt);
                     }
 
                 }
