@@ -193,9 +193,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                                 if (wireBundleLine.Orientation == otherLine.Orientation) //lines of the same orientation do not cross
                                     continue;
                                 
-                                // Bundles chained end to end through a shared stack are not
-                                // compared.
-                                if (wb.SourceStack == otherBundle.SinkStack || wb.SinkStack == otherBundle.SourceStack)
+                                // Bundles that connect the same pair of stacks in opposite
+                                // directions are not compared.
+                                if (wb.SourceStack == otherBundle.SinkStack && wb.SinkStack == otherBundle.SourceStack)
                                     continue;
 
                                 //... we are not concerned with hidden wire crossings anymore because they are auto corrected

@@ -114,7 +114,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 									if (wbl1.Orientation == wbl2.Orientation) continue;
 									// Wires that directly connect the same pair of stacks in
 									// opposite directions are never untangled against each other.
-									if (bundle.SourceStack == wireBundle2.SinkStack || bundle.SinkStack == wireBundle2.SourceStack)
+									if (bundle.SourceStack == wireBundle2.SinkStack && bundle.SinkStack == wireBundle2.SourceStack)
 									{
 										continue;
 									}
