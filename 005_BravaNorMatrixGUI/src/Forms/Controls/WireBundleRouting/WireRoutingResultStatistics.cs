@@ -51,13 +51,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             }
 
             var isTooSlow = AutoSizeResultEvaluation.AutoSizeTooSlow(History);
-            var promptPropertiesChanged = isTooSlow == IsTooSlow;
+            var promptPropertiesChanged = isTooSlow != IsTooSlow;
             IsTooSlow = isTooSlow;
 
             // A result counts as failed here when automatic mode is active and the layout
-            // succeeded.
-            var isFailed = newResult.WireRoutingMode.IsAutomaticModeActive && newResult.SuccessfullyLayedOut;
-            promptPropertiesChanged |= isFailed == IsFailed;
+            // did not succeed.
+            var isFailed = newResult.WireRoutingMode.IsAutomaticModeActive && !newResult.SuccessfullyLayedOut;
+            promptPropertiesChanged |= isFailed != IsFailed;
             IsFailed = isFailed;
 
             return promptPropertiesChanged;
