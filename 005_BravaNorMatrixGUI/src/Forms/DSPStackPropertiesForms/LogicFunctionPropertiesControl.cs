@@ -44,7 +44,7 @@ namespace BravaNor.MatrixGUI.Forms.DSPStackPropertiesForms
             if (idxOfBlockOpenForControlConnections == -1)
                 minNumberOfControlInputs = 2;
             else
-                minNumberOfControlInputs = idxOfBlockOpenForControlConnections + 1;
+                minNumberOfControlInputs = Math.Max(2, idxOfBlockOpenForControlConnections + 1);
             numericUpDownCtrlIns.Minimum = minNumberOfControlInputs;
             numericUpDownCtrlIns.Maximum = 64;
         }
