@@ -361,8 +361,8 @@ namespace BravaNor.MatrixGUI.Forms
                 {
                     // close all project windows
                     var tabItem = docTabStrip.SelectedItem;
-                    // Closes project tabs one by one through the current selection until none is
-                    // selected or the strip is empty.
+                    // Closes project tabs one by one, the selected one first, until no project tab
+                    // is left or the strip is empty.
                     while(tabItem != null && docTabStrip.Items.Count > 0) {
 
                         // Only tabs holding exactly one ProjectCanvas are closed here; other tabs
@@ -378,9 +378,16 @@ namespace BravaNor.MatrixGUI.Forms
                             }
                             docTabStrip.RemoveTab(tabItem);
                         }
-                        // Removing a tab changes the selection, so the next candidate is read
-                        // again.
-                        tabItem = docTabStrip.SelectedItem;
+                        // The next candidate is the first remaining tab holding a project canvas.
+                        tabItem = null;
+                        foreach (var nextItem in docTabStrip.Items)
+                        {
+                            if (nextItem.Controls.Count == 1 && nextItem.Controls[0] is ProjectCanvas)
+                            {
+                                tabItem = nextItem;
+                                break;
+                            }
+                        }
                         if(tabItem == null) {
                             break;
                         }
