@@ -166,6 +166,10 @@ namespace BravaNor.MatrixGUI.Forms
             if (interfaceStack.RequiresHardwareStack())
             {
                 InitInterfaceStack(interfaceStack);
+                if (this.interfaceStack == null)
+                {
+                    return;
+                }
                 showInterfaceStackProperties = false;
 
                 // if there are multiple connections visible, select connections between both stacks to
