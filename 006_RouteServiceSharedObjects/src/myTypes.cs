@@ -170,7 +170,7 @@ namespace RouteServiceSharedObjects
     [Serializable]
     public struct NL_INTERFACE_OFFLOAD_ROD
     {
-        public uint values;
+        public byte values;
     }
 
     /// <summary>

@@ -40,7 +40,7 @@ typedef struct {
           dwForwardMetric1, dwForwardMetric2, dwForwardMetric3, dwForwardMetric4, dwForwardMetric5;
 } MIB_IPFORWARDROW;
 
-/* As RouteServiceSharedObjects.myTypes marshals it (its offload fields are 4 bytes each there). */
+/* As RouteServiceSharedObjects.myTypes marshals it. */
 typedef struct {
     uint16_t Family;
     uint64_t InterfaceLuid;
@@ -55,8 +55,8 @@ typedef struct {
     int32_t LinkLocalAddressBehavior;
     DWORD LinkLocalAddressTimeout, ZoneIndices[16], SitePrefixLength, Metric, NlMtu;
     uint8_t Connected, SupportsWakeUpPatterns, SupportsNeighborDiscovery, SupportsRouterDiscovery;
-    DWORD ReachableTime, TransmitOffload, ReceiveOffload;
-    uint8_t DisableDefaultRoutes;
+    DWORD ReachableTime;
+    uint8_t TransmitOffload, ReceiveOffload, DisableDefaultRoutes;
 } MIB_IPINTERFACE_ROW;
 
 static __thread DWORD last_error;
