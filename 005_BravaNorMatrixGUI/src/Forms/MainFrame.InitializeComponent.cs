@@ -296,7 +296,7 @@ namespace BravaNor.MatrixGUI.Forms
             this.loadProjectToDeviceToolStripMenuItem.Image = global::BravaNor.MatrixGUI.Properties.Resources.GreenLED;
             resources.ApplyResources(this.loadProjectToDeviceToolStripMenuItem, "loadProjectToDeviceToolStripMenuItem");
             this.loadProjectToDeviceToolStripMenuItem.Name = "loadProjectToDeviceToolStripMenuItem";
-            this.loadProjectToDeviceToolStripMenuItem.Click += new System.EventHandler(this.projektAufGerätLadenToolStripMenuItem_Click);
+            this.loadProjectToDeviceToolStripMenuItem.Click += new System.EventHandler(this.loadProjectToDeviceToolStripMenuItem_Click);
             //
             // goOfflineToolStripMenuItem
             //
@@ -305,7 +305,7 @@ namespace BravaNor.MatrixGUI.Forms
             this.goOfflineToolStripMenuItem.Image = global::BravaNor.MatrixGUI.Properties.Resources.RedLED;
             resources.ApplyResources(this.goOfflineToolStripMenuItem, "goOfflineToolStripMenuItem");
             this.goOfflineToolStripMenuItem.Name = "goOfflineToolStripMenuItem";
-            this.goOfflineToolStripMenuItem.Click += new System.EventHandler(this.mitProjektOfflineGehenToolStripMenuItem_Click);
+            this.goOfflineToolStripMenuItem.Click += new System.EventHandler(this.goOfflineToolStripMenuItem_Click);
             //
             // toolStripStatusConnection
             //
@@ -685,7 +685,7 @@ namespace BravaNor.MatrixGUI.Forms
             //
             this.UserManualToolStripMenuItem.Name = "UserManualToolStripMenuItem";
             resources.ApplyResources(this.UserManualToolStripMenuItem, "UserManualToolStripMenuItem");
-            this.UserManualToolStripMenuItem.Click += new System.EventHandler(this.handbuchToolStripMenuItem_Click);
+            this.UserManualToolStripMenuItem.Click += new System.EventHandler(this.userManualToolStripMenuItem_Click);
             //
             // ExampleProjectsToolStripMenuItem
             //

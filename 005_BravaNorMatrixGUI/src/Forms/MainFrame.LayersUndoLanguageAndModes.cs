@@ -488,7 +488,7 @@ namespace BravaNor.MatrixGUI.Forms
 
 
 
-        private void contextMenuCanvas_UpdateDeviceListe()
+        private void contextMenuCanvas_UpdateDeviceList()
         {
             toolStripEditingDevice.DropDown.Items.Clear();
 

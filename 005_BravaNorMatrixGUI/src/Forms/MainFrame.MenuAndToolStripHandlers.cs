@@ -69,7 +69,7 @@ namespace BravaNor.MatrixGUI.Forms
             toolStripEditingDevice.Text = AppResources.MenuSelectedDevice;
             toolStripEditingDevice.Enabled = GetActiveProjectCanvas().EditViewSwitchingAvailable;
 
-            contextMenuCanvas_UpdateDeviceListe();
+            contextMenuCanvas_UpdateDeviceList();
 
             toolStripManageDevices.Text = AppResources.MenuProjectHyperSetup;
             toolStripMenuItemNoteAdd.Text = AppResources.NoteAdd;
@@ -145,7 +145,7 @@ namespace BravaNor.MatrixGUI.Forms
             }
         }
 
-        private void mitProjektOfflineGehenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void goOfflineToolStripMenuItem_Click(object sender, EventArgs e)
         {
             goOffline();
         }
@@ -157,7 +157,7 @@ namespace BravaNor.MatrixGUI.Forms
             Program.MainForm.targetConnection.goOfflineWithProject();
         }
 
-        private void projektAufGerätLadenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void loadProjectToDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             TryLoadActiveProjectToTarget();
         }
@@ -414,7 +414,7 @@ namespace BravaNor.MatrixGUI.Forms
             catch { }
         }
 
-        private void handbuchToolStripMenuItem_Click(object sender, EventArgs e)
+        private void userManualToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LoadPdfHelpFile();
         }
