@@ -452,13 +452,13 @@ namespace BravaNor.MatrixGUI.Forms
         /// <summary>
         /// The activate and deactivate items act as a pair, so exactly one of them is checked.
         /// </summary>
-        private void UpdateWireRoutingModeCheckedState(bool isAutomaticWireOptimizatioEnabled)
+        private void UpdateWireRoutingModeCheckedState(bool isAutomaticWireOptimizationEnabled)
         {
             toolStripMenuItemActivateWireRouting.Text = AppResources.AutoWireRoutingActivate;
-            toolStripMenuItemActivateWireRouting.CheckState = isAutomaticWireOptimizatioEnabled ? CheckState.Checked : CheckState.Unchecked;
+            toolStripMenuItemActivateWireRouting.CheckState = isAutomaticWireOptimizationEnabled ? CheckState.Checked : CheckState.Unchecked;
 
             toolStripMenuItemDeactivateWireRouting.Text = AppResources.AutoWireRoutingDeactivate;
-            toolStripMenuItemDeactivateWireRouting.CheckState = !isAutomaticWireOptimizatioEnabled ? CheckState.Checked : CheckState.Unchecked;
+            toolStripMenuItemDeactivateWireRouting.CheckState = !isAutomaticWireOptimizationEnabled ? CheckState.Checked : CheckState.Unchecked;
         }
 
         #endregion

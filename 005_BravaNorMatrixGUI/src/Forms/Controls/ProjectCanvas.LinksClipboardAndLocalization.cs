@@ -490,7 +490,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             return !isOnlineMode && !WireConnectionMode && this.CanHandleClipboardContent();
         }
 
-        internal void CopySelectecObjectsToClipboard()
+        internal void CopySelectedObjectsToClipboard()
         {
             var projectCopyPasteController = new ProjectCopyPasteController();
             projectCopyPasteController.Copy(SelectedObjects, ProjectClipboard);
@@ -581,7 +581,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
         private void toolStripMenuItemCopyObjects()
         {
-            CopySelectecObjectsToClipboard();            
+            CopySelectedObjectsToClipboard();            
         }
 
         private void toolStripMenuItemCopyParameter()

@@ -474,7 +474,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
         #endregion
 
-        #region private int initalWireCount
+        #region private int initialWireCount
         /// <summary>
         /// -1 until an end is first set, so RestartWiring before that always rebuilds the bundle.
         /// </summary>

@@ -102,13 +102,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 						// the new reference, which cascades the push through the whole array.
 						AutoPositionStacks(stack, stacks, autoPositionInfo);
 					}
-					ResetBundlesOfMovedStacksIfNessescary(autoPositionInfo, point);
+					ResetBundlesOfMovedStacksIfNecessary(autoPositionInfo, point);
 				}
 			}
 			return result;
 		}
 
-		private static void ResetBundlesOfMovedStacksIfNessescary(AutoPositionInfo autoPositionInfo, Point distance)
+		private static void ResetBundlesOfMovedStacksIfNecessary(AutoPositionInfo autoPositionInfo, Point distance)
 		{
 			// ist der abhängige Stack verschoben worden?
 			IEnumerable<WireBundle> dependingBundles = null;
