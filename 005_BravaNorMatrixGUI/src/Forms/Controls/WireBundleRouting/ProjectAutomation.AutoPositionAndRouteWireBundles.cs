@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 						autoPositionInfo.MovedStacks.Add(stack);
 						// keine automatische Anpassung der Wirings
 						// gilt nur für automatische Layout-Generierung, nicht fürs manuelle Verschieben eines Stacks
-						StackWireLocations.SetStackWireLocations(stack, StackWireLocations.SortAlghorithm.GuessByStackLocation, true);
+						StackWireLocations.SetStackWireLocations(stack, StackWireLocations.SortAlgorithm.GuessByStackLocation, true);
 						// The moved stack may now collide with others. The recursion uses it as
 						// the new reference, which cascades the push through the whole array.
 						AutoPositionStacks(stack, stacks, autoPositionInfo);
@@ -254,7 +254,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				AutoSizeTracing.Logger("Moving stack: " + stack);
 			}
 			AutoSizeTracing.Logger("Setting stack wire position guessing by position and rerouting bundles");
-			StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.GuessByStackLocation, autoPositionInfo.IsWireRoutingEnabled);
+			StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.GuessByStackLocation, autoPositionInfo.IsWireRoutingEnabled);
 		}
 
 		protected bool MakeWireBundleFlexible(WireBundle wireBundle, WireBundleLine line, bool preferHorizontal)

@@ -559,7 +559,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         private partial class StackWireLocations
         {
             internal static bool SetStackWireLocations(AutoPositionInfo autoPositionInfo,
-                    SortAlghorithm sortMode, bool relayoutOnChange, bool withInvolvedStacks = false)
+                    SortAlgorithm sortMode, bool relayoutOnChange, bool withInvolvedStacks = false)
             {
                 bool isChanged = false;
                 // Without preferred stacks nothing is changed, even when withInvolvedStacks is
@@ -574,10 +574,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                         // Involved stacks are sorted only on the side that took part in the
                         // collision, via the SourceOnly and SinkOnly flags.
                         foreach (DSPStack s in autoPositionInfo.InvolvedSourceStacks)
-                            isChanged |= SetStackWireLocations(s, sortMode | SortAlghorithm.SourceOnly, relayoutOnChange);
+                            isChanged |= SetStackWireLocations(s, sortMode | SortAlgorithm.SourceOnly, relayoutOnChange);
 
                         foreach (DSPStack s in autoPositionInfo.InvolvedSinkStacks)
-                            isChanged |= SetStackWireLocations(s, sortMode | SortAlghorithm.SinkOnly, relayoutOnChange);
+                            isChanged |= SetStackWireLocations(s, sortMode | SortAlgorithm.SinkOnly, relayoutOnChange);
                     }
                 }
                 return isChanged;

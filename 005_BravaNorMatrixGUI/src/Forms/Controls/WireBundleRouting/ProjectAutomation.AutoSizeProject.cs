@@ -315,7 +315,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     {
                         AutoSizeTracing.CurrentStep = "Optimizing Wire Routing - General";
                         WireBundlePathOptimization.SetAutoPositionStateForOpimization(autoPositionInfo);
-                        WireBundlePathOptimization.OptimizeAll(autoPositionInfo, StackWireLocations.SortAlghorithm.None);
+                        WireBundlePathOptimization.OptimizeAll(autoPositionInfo, StackWireLocations.SortAlgorithm.None);
 
                         if (IsExtraTreatmentForDragAndDropStackEnabled && autoPositionInfo.PreferStacks != null)
                         {

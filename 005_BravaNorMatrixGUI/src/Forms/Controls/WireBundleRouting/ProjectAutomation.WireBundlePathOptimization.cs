@@ -81,12 +81,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                             // Wire slots on this stack are first guessed from stack positions, on
                             // the source side only, and then refined by OptimizeAll with the same
                             // side restriction.
-                            StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.GuessByStackLocation | StackWireLocations.SortAlghorithm.SourceOnly, true, false);
+                            StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.GuessByStackLocation | StackWireLocations.SortAlgorithm.SourceOnly, true, false);
 
                             // The first result that is not true stops the loop, and the later sink
                             // and crossing passes are skipped through the checks on this same
                             // flag.
-                            autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlghorithm.SourceOnly);
+                            autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlgorithm.SourceOnly);
                             if (autoPositionInfo.Result.SuccessfullyLayedOutNullable != true)
                                 break;
                         }
@@ -105,9 +105,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                                 continue;
                             autoPositionInfo.PreferStacks = new List<DSPStack>() { stack };
                             AutoSizeTracing.CurrentStep = "Optimizing Wire Routing - Realtime stack drag - sink stacks";
-                            StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.GuessByStackLocation | StackWireLocations.SortAlghorithm.SinkOnly, true, false);
+                            StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.GuessByStackLocation | StackWireLocations.SortAlgorithm.SinkOnly, true, false);
 
-                            autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlghorithm.SinkOnly);
+                            autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlgorithm.SinkOnly);
                             if (autoPositionInfo.Result.SuccessfullyLayedOutNullable != true)
                                 break;
                         }
@@ -123,7 +123,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                         // Crossing removal and collision solving run only if re-sorting by
                         // vertical wire order actually changed something; otherwise the earlier
                         // result stands.
-                        if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByVerticalWireOrder, false, false))
+                        if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByVerticalWireOrder, false, false))
                         {
                             autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
                             if (autoPositionInfo.Result.SuccessfullyLayedOutNullable == true)
@@ -145,7 +145,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             /// sortMode is ORed into every sort, so SourceOnly or SinkOnly restricts all steps.
             /// Returns false as soon as a collision solve fails.
             /// </summary>
-            internal static bool OptimizeAll(AutoPositionInfo autoPositionInfo, StackWireLocations.SortAlghorithm sortMode = StackWireLocations.SortAlghorithm.None)
+            internal static bool OptimizeAll(AutoPositionInfo autoPositionInfo, StackWireLocations.SortAlgorithm sortMode = StackWireLocations.SortAlgorithm.None)
             {
                 AutoSizeTracing.Logger("Trying to sorting Stack wires intelligently and AutoRouteWires again");
                 AutoSizeTracing.LoggerVerbose($"Sort Mode : {sortMode}");
@@ -154,7 +154,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 // When the sort reports no change, the collision solve is skipped and success
                 // stays true.
                 if (StackWireLocations.SetStackWireLocations(autoPositionInfo,
-                                                             StackWireLocations.SortAlghorithm.ByIntelligentWireRouting | sortMode, false, false))
+                                                             StackWireLocations.SortAlgorithm.ByIntelligentWireRouting | sortMode, false, false))
                 {
                     success = CollisionSolver(autoPositionInfo);
                 }
@@ -168,14 +168,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     AutoSizeTracing.Logger("Success! Next -> Check, if we can optimize the sort order positioning of bundles connected to multiblock-stacks");
                     // Sorting again after the loops and crossings have been moved can pick better
                     // slot orders, which are then cleaned up by one more loop and crossing pass.
-                    if (success && StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByIntelligentWireRouting | sortMode, false, false))
+                    if (success && StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByIntelligentWireRouting | sortMode, false, false))
                         success = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
 
 
                     if (success)
                     {
                         AutoSizeTracing.Logger("Success! Next -> Optimize vertical order");
-                        if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByVerticalWireOrder | sortMode, false, false))
+                        if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByVerticalWireOrder | sortMode, false, false))
                         {
                             success = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
                         }

@@ -96,7 +96,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 														bool flag3 = wireBundle2.SinkStack == wireBundle.SinkStack && wireBundle2.RunTime.SinkLocation == wireBundle.RunTime.SinkLocation && !wireBundle.SinkStack.RunTimeInfo.Hide;
 														if (flag3)
 														{
-															bool flag4 = !ProjectAutomation.StackWireLocations.SetStackWireLocations(wireBundle.SinkStack, ProjectAutomation.StackWireLocations.SortAlghorithm.GuessByStackLocation | ProjectAutomation.StackWireLocations.SortAlghorithm.SinkOnly, true);
+															bool flag4 = !ProjectAutomation.StackWireLocations.SetStackWireLocations(wireBundle.SinkStack, ProjectAutomation.StackWireLocations.SortAlgorithm.GuessByStackLocation | ProjectAutomation.StackWireLocations.SortAlgorithm.SinkOnly, true);
 															// If re-sorting fails, the bundle is blacklisted for
 															// this recursion and the whole call reports
 															// NotPossible. If it succeeds, ContinueWires asks

@@ -486,7 +486,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             bool hadStacksToResetWireLocations = configuration.AllStacks.Any(b => b.RunTimeInfo.ResetWireLocations);
             foreach (var stack in configuration.AllStacks.Where(b => b.RunTimeInfo.ResetWireLocations))
             {
-                ProjectAutomation.StackWireLocations.SetStackWireLocations(stack, ProjectAutomation.StackWireLocations.SortAlghorithm.GuessByStackLocation);
+                ProjectAutomation.StackWireLocations.SetStackWireLocations(stack, ProjectAutomation.StackWireLocations.SortAlgorithm.GuessByStackLocation);
                 stack.RunTimeInfo.ResetWireLocations = false;
             }
 
@@ -541,7 +541,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     stack.RunTimeInfo.InitPortWires(false);
 
                     // calculate wire line locations
-                    ProjectAutomation.StackWireLocations.SetStackWireLocations(stack, ProjectAutomation.StackWireLocations.SortAlghorithm.GuessByStackLocation);
+                    ProjectAutomation.StackWireLocations.SetStackWireLocations(stack, ProjectAutomation.StackWireLocations.SortAlgorithm.GuessByStackLocation);
 
                     foreach (PortWires portWires in stack.RunTimeInfo.PortWires)
                     {

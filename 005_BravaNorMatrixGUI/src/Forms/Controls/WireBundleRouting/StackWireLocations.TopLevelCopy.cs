@@ -11,18 +11,18 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
     class StackWireLocations
     {
         [FlagsAttribute]
-        internal enum SortAlghorithm
+        internal enum SortAlgorithm
         {
             None = 0,
             GuessByStackLocation = 0b0001,
             ByVerticalWireOrder = 0b0010,
             ByIntelligentWireRouting = 0b0011,
-            AlghorithmMask = 0b00001111,
+            AlgorithmMask = 0b00001111,
             SourceOnly = 0b00010000,
             SinkOnly = 0b00100000
         }
 
-        internal static bool SetStackWireLocations(AutoPositionInfo autoPositionInfo, SortAlghorithm sortMode, bool relayoutOnChange, bool withInvolvedStacks = false)
+        internal static bool SetStackWireLocations(AutoPositionInfo autoPositionInfo, SortAlgorithm sortMode, bool relayoutOnChange, bool withInvolvedStacks = false)
         {
             bool locationRaised = false;
             if (autoPositionInfo.PreferStacks != null)
@@ -32,15 +32,15 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 if (withInvolvedStacks)
                 {
                     foreach (DSPStack stack in autoPositionInfo.InvolvedSourceStacks)
-                        locationRaised |= StackWireLocations.SetStackWireLocations(stack, sortMode | SortAlghorithm.SourceOnly, relayoutOnChange);
+                        locationRaised |= StackWireLocations.SetStackWireLocations(stack, sortMode | SortAlgorithm.SourceOnly, relayoutOnChange);
                     foreach (DSPStack stack in autoPositionInfo.InvolvedSinkStacks)
-                        locationRaised |= StackWireLocations.SetStackWireLocations(stack, sortMode | SortAlghorithm.SinkOnly, relayoutOnChange);
+                        locationRaised |= StackWireLocations.SetStackWireLocations(stack, sortMode | SortAlgorithm.SinkOnly, relayoutOnChange);
                 }
             }
             return locationRaised;
         }
 
-        internal static bool SetStackWireLocations(DSPStack stack, SortAlghorithm sortMode, bool relayoutOnChange = false)
+        internal static bool SetStackWireLocations(DSPStack stack, SortAlgorithm sortMode, bool relayoutOnChange = false)
         {
             if (stack.RunTimeInfo.Hide) return false;
             bool locationRaised = false;
@@ -51,12 +51,12 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 int locationCounter = 0;
                 bool hasNoTurningLocation = true;
                 bool isInputSide = i == 0 || i == 2;
-                if ((isInputSide) && (sortMode & SortAlghorithm.SinkOnly) == SortAlghorithm.SinkOnly) continue;
-                if ((!isInputSide) && (sortMode & SortAlghorithm.SourceOnly) == SortAlghorithm.SourceOnly) continue;
+                if ((isInputSide) && (sortMode & SortAlgorithm.SinkOnly) == SortAlgorithm.SinkOnly) continue;
+                if ((!isInputSide) && (sortMode & SortAlgorithm.SourceOnly) == SortAlgorithm.SourceOnly) continue;
 
-                ICollection<WireBundleCollection> wbColl = WireBundleComparer.GetSortedWireBundles(stack, (PortWireFamily)i, sortMode & SortAlghorithm.AlghorithmMask);
+                ICollection<WireBundleCollection> wbColl = WireBundleComparer.GetSortedWireBundles(stack, (PortWireFamily)i, sortMode & SortAlgorithm.AlgorithmMask);
 
-                if ((sortMode & SortAlghorithm.AlghorithmMask) == SortAlghorithm.ByVerticalWireOrder && wbColl.Count > 0)
+                if ((sortMode & SortAlgorithm.AlgorithmMask) == SortAlgorithm.ByVerticalWireOrder && wbColl.Count > 0)
                 {
                     WireBundleCollection[] wbArr = new WireBundleCollection[wbColl.Count];
                     foreach (WireBundleCollection wbc in wbColl)

@@ -16,18 +16,18 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			/// wire order, sink families only".
 			/// </summary>
 			[Flags]
-			internal enum SortAlghorithm
+			internal enum SortAlgorithm
 			{
 				None = 0,
 				GuessByStackLocation = 0x01,
 				ByVerticalWireOrder = 0x02,
 				/// <summary>
 				/// Equals GuessByStackLocation | ByVerticalWireOrder, so test it only after masking
-				/// with AlghorithmMask and comparing for equality, never with a bit test.
+				/// with AlgorithmMask and comparing for equality, never with a bit test.
 				/// </summary>
 				ByIntelligentWireRouting = 0x03,
 
-				AlghorithmMask = 0x0F,
+				AlgorithmMask = 0x0F,
 				SourceOnly = 0x10,
 				SinkOnly = 0x20
 			}
@@ -37,7 +37,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			/// order; returns true if any bundle's index changed. Hidden stacks are skipped and
 			/// report no change.
 			/// </summary>
-			internal static bool SetStackWireLocations(DSPStack stack, SortAlghorithm sortMode, bool relayoutOnChange = false)
+			internal static bool SetStackWireLocations(DSPStack stack, SortAlgorithm sortMode, bool relayoutOnChange = false)
 			{
 				if (stack.RunTimeInfo.Hide) return false;
 
@@ -54,15 +54,15 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 					bool isSourceFamily = (familyNumber == (int)PortWireFamily.AudioSource || familyNumber == (int)PortWireFamily.ControlSource);
 					// SinkOnly skips source families and SourceOnly skips sink families; setting
 					// both skips every family.
-					if (isSourceFamily && (sortMode & SortAlghorithm.SinkOnly) == SortAlghorithm.SinkOnly) continue;
-					if (!isSourceFamily && (sortMode & SortAlghorithm.SourceOnly) == SortAlghorithm.SourceOnly) continue;
+					if (isSourceFamily && (sortMode & SortAlgorithm.SinkOnly) == SortAlgorithm.SinkOnly) continue;
+					if (!isSourceFamily && (sortMode & SortAlgorithm.SourceOnly) == SortAlgorithm.SourceOnly) continue;
 
-					ICollection<IList<WireBundle>> wireGroupsSorted = WireBundleComparer.GetSortedWireBundles(stack, (PortWireFamily)familyNumber, sortMode & SortAlghorithm.AlghorithmMask);
+					ICollection<IList<WireBundle>> wireGroupsSorted = WireBundleComparer.GetSortedWireBundles(stack, (PortWireFamily)familyNumber, sortMode & SortAlgorithm.AlgorithmMask);
 
 					// Straight-line groups keep their current location as a fixed slot, and bent
 					// groups fill the remaining free slots in sorted order. This relies on the
 					// StraightLine flags set by CompareByWireOrder during the sort just made.
-					if ((sortMode & SortAlghorithm.AlghorithmMask) == SortAlghorithm.ByVerticalWireOrder && wireGroupsSorted.Count > 0)
+					if ((sortMode & SortAlgorithm.AlgorithmMask) == SortAlgorithm.ByVerticalWireOrder && wireGroupsSorted.Count > 0)
 					{
 						IList<WireBundle>[] list = new IList<WireBundle>[wireGroupsSorted.Count];
 						foreach (IList<WireBundle> bundles in wireGroupsSorted)

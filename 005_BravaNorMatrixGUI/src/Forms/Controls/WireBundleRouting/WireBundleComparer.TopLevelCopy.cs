@@ -10,13 +10,13 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         #region Private Accessors
 
         private readonly PortWireFamily Family;
-        private readonly StackWireLocations.SortAlghorithm SortMode;
+        private readonly StackWireLocations.SortAlgorithm SortMode;
 
         #endregion
 
         #region Default Constructors
 
-        public WireBundleComparer(PortWireFamily family, StackWireLocations.SortAlghorithm sortMode)
+        public WireBundleComparer(PortWireFamily family, StackWireLocations.SortAlgorithm sortMode)
         {
             Family = family;
             SortMode = sortMode;
@@ -41,10 +41,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             // sink block.
             bool sinkWires = Family == PortWireFamily.SinkWires || Family == PortWireFamily.SinkOverViewWires;
 
-            if (SortMode == StackWireLocations.SortAlghorithm.GuessByStackLocation)
+            if (SortMode == StackWireLocations.SortAlgorithm.GuessByStackLocation)
                 return CompareByStack(x, y, sinkWires);
 
-            if (SortMode == StackWireLocations.SortAlghorithm.ByIntelligentWireRouting)
+            if (SortMode == StackWireLocations.SortAlgorithm.ByIntelligentWireRouting)
                 return CompareByRouting(x, y, sinkWires);
 
             return CompareByWireOrder(x, y, sinkWires);
@@ -285,7 +285,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         
         #endregion
 
-        internal static List<WireBundleCollection> GetSortedWireBundles(DSPStack stack, PortWireFamily family, StackWireLocations.SortAlghorithm sortMode)
+        internal static List<WireBundleCollection> GetSortedWireBundles(DSPStack stack, PortWireFamily family, StackWireLocations.SortAlgorithm sortMode)
         {
             // Indexes the per-family wire dictionary by the family value; the result is a new
             // list, so the block's own dictionary is not reordered.

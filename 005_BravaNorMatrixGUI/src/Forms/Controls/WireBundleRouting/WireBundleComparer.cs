@@ -20,14 +20,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			/// <summary>
 			/// Defines sort mode.
 			/// </summary>
-			private readonly StackWireLocations.SortAlghorithm SortMode;
+			private readonly StackWireLocations.SortAlgorithm SortMode;
 
 			/// <summary>
 			/// The WireBundleComparer.
 			/// </summary>
 			/// <param name="family">Wire family</param>
 			/// <param name="sortMode">Sort mode</param>
-			public WireBundleComparer(PortWireFamily family, StackWireLocations.SortAlghorithm sortMode)
+			public WireBundleComparer(PortWireFamily family, StackWireLocations.SortAlgorithm sortMode)
 			{
 				Family = family;
 				SortMode = sortMode;
@@ -43,8 +43,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 				if (x.Count == 0) return y.Count == 0 ? 0 : -1;
 				if (y.Count == 0) return 1;
 				bool sinkWires = Family == PortWireFamily.AudioSink || Family == PortWireFamily.ControlSink;
-				if (SortMode == StackWireLocations.SortAlghorithm.GuessByStackLocation) return CompareByStack(x, y, sinkWires);
-				if (SortMode == StackWireLocations.SortAlghorithm.ByIntelligentWireRouting) return CompareByRouting(x, y, sinkWires);
+				if (SortMode == StackWireLocations.SortAlgorithm.GuessByStackLocation) return CompareByStack(x, y, sinkWires);
+				if (SortMode == StackWireLocations.SortAlgorithm.ByIntelligentWireRouting) return CompareByRouting(x, y, sinkWires);
 				return CompareByWireOrder(x, y, sinkWires);
 			}
 
@@ -238,7 +238,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 			/// Sorts a copy of the group values; the PortWires entry is cast to a SortedList and
 			/// must be one.
 			/// </summary>
-			internal static List<IList<WireBundle>> GetSortedWireBundles(DSPStack stack, PortWireFamily family, StackWireLocations.SortAlghorithm sortMode)
+			internal static List<IList<WireBundle>> GetSortedWireBundles(DSPStack stack, PortWireFamily family, StackWireLocations.SortAlgorithm sortMode)
 			{
 				List<IList<WireBundle>> wireGroupsSorted =
 					new List<IList<WireBundle>>(stack.RunTimeInfo.PortWires[(int)family].Values);

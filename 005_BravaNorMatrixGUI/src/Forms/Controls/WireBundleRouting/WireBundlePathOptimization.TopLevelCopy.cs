@@ -442,9 +442,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                         //All stacks are broken up for this to work
 
                         StackWireLocations.SetStackWireLocations(autoPositionInfo,
-                            StackWireLocations.SortAlghorithm.GuessByStackLocation | StackWireLocations.SortAlghorithm.SourceOnly, true);
+                            StackWireLocations.SortAlgorithm.GuessByStackLocation | StackWireLocations.SortAlgorithm.SourceOnly, true);
 
-                        autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlghorithm.SourceOnly);
+                        autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlgorithm.SourceOnly);
 
                         // The first failure stops this loop. All later stages are guarded by ==
                         // true, so they are skipped as well.
@@ -467,9 +467,9 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                         //All stacks are broken up for this to work
 
                         StackWireLocations.SetStackWireLocations(autoPositionInfo,
-                            StackWireLocations.SortAlghorithm.GuessByStackLocation | StackWireLocations.SortAlghorithm.SinkOnly, true);
+                            StackWireLocations.SortAlgorithm.GuessByStackLocation | StackWireLocations.SortAlgorithm.SinkOnly, true);
 
-                        autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlghorithm.SinkOnly);
+                        autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeAll(autoPositionInfo, StackWireLocations.SortAlgorithm.SinkOnly);
 
                         if (autoPositionInfo.Result.SuccessfullyLayedOutNullable != true)
                             break;
@@ -482,7 +482,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
                     // Crossing optimization and the collision solver run only if the stack wire
                     // locations were actually set.
-                    if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByVerticalWireOrder, false))
+                    if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByVerticalWireOrder, false))
                     {
                         autoPositionInfo.Result.SuccessfullyLayedOutNullable = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
 
@@ -500,7 +500,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         }
 
         internal static bool OptimizeAll(AutoPositionInfo autoPositionInfo, 
-            StackWireLocations.SortAlghorithm sortMode = StackWireLocations.SortAlghorithm.None)
+            StackWireLocations.SortAlgorithm sortMode = StackWireLocations.SortAlgorithm.None)
         {
             //as soon as this value changes, success is set to false
             AutoSizeTracing.Logger("Trying to sorting Stack wires intelligently and AutoRouteWires again");
@@ -511,7 +511,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             bool success = true;
             
             //Try to prevent bundles from crossing wherever possible
-            if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByIntelligentWireRouting | sortMode, false))
+            if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByIntelligentWireRouting | sortMode, false))
             {
                 success = CollisionSolver(autoPositionInfo);
             }
@@ -526,7 +526,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
                 AutoSizeTracing.Logger("Success! Next -> Check, if we can optimize the sort order positioning of bundles connected to multiblock-stacks");
 
-                if (success && StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByIntelligentWireRouting | sortMode, false))
+                if (success && StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByIntelligentWireRouting | sortMode, false))
                     success = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
 
                 if (success)
@@ -534,7 +534,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                     //do this again
                     AutoSizeTracing.Logger("Success! Next -> Optimize vertical order");
 
-                    if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlghorithm.ByVerticalWireOrder | sortMode, false))
+                    if (StackWireLocations.SetStackWireLocations(autoPositionInfo, StackWireLocations.SortAlgorithm.ByVerticalWireOrder | sortMode, false))
                     {
                         success = OptimizeMultipleBundlesAndCrossing(autoPositionInfo);
                     }
