@@ -602,7 +602,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     _Data.presetTreeNodes.Add(audioParentNode);
 
                     TouchNewNodes(audioParentNode);
-                    CheckParentsIfAppropiate(audioParentNode);
+                    CheckParentsIfAppropriate(audioParentNode);
                 }
 
 
@@ -636,7 +636,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     _Data.presetTreeNodes.Add(controlParentNode);
 
                     TouchNewNodes(controlParentNode);
-                    CheckParentsIfAppropiate(controlParentNode);
+                    CheckParentsIfAppropriate(controlParentNode);
                 }
 
                 TreeNode linkNodes = new TreeNode(AppResources.LabelLinks, 0, 0);
@@ -694,7 +694,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     _Data.presetTreeNodes.Add(linkNodes);
 
                     TouchNewNodes(linkNodes);
-                    CheckParentsIfAppropiate(linkNodes);
+                    CheckParentsIfAppropriate(linkNodes);
                 }
 
             }
@@ -846,7 +846,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     }
 
                     TouchNewNodes(newBlockNode);
-                    CheckParentsIfAppropiate(newBlockNode);
+                    CheckParentsIfAppropriate(newBlockNode);
 
                     _Data.presetTreeImageList.Images.Add(GetStackImage(stack, _Data.presetTreeImageList.ImageSize));
                     TreeNodeIndex.Add(newBlockNode);
@@ -901,7 +901,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                             if (AddStackBlocks(node, block.DSPStack, _Data.presetTreeImageList.Images.Count))
                             {
                                 TouchNewNodes(node);
-                                CheckParentsIfAppropiate(node);
+                                CheckParentsIfAppropriate(node);
 
                                 TreeNodeIndex.Add(node);
                             }
@@ -979,7 +979,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                             parentNode.Nodes.Add(newNode);
                         }
                         TouchNewNodes(newNode);
-                        CheckParentsIfAppropiate(newNode);
+                        CheckParentsIfAppropriate(newNode);
 
                         if (link.LinkedBlocks.Count > 0)
                             _Data.presetTreeImageList.Images.Add(GetStackImage(link.LinkedBlocks[0].DSPStack, _Data.presetTreeImageList.ImageSize));
@@ -1069,7 +1069,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     }
                     else
                     {
-                        CheckNodesIfAppropiate(nodeToBeDeleted);
+                        CheckNodesIfAppropriate(nodeToBeDeleted);
                     }
                 }
 
@@ -1117,7 +1117,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                         }
                         else
                         {
-                            CheckNodesIfAppropiate(nodeToBeDeleted);
+                            CheckNodesIfAppropriate(nodeToBeDeleted);
                         }
                     }
                 }
@@ -1198,7 +1198,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                     nodeToBeDeleted = parentNode.Parent;
                     presetCtrlData.presetTreeNodes.Remove(parentNode);
                 }
-                CheckNodesIfAppropiate(nodeToBeDeleted);
+                CheckNodesIfAppropriate(nodeToBeDeleted);
             }
 
             if (found)
@@ -1638,7 +1638,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 return;
 
             CheckChildren(e.Node, treeView.GetCheckState(e.Node));
-            CheckParentsIfAppropiate(e.Node);
+            CheckParentsIfAppropriate(e.Node);
             PresetModified = true;
         }
 
@@ -2208,7 +2208,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 return false;
             }
             treeView.SetCheckState(node, CheckState.Checked);
-            CheckParentsIfAppropiate(node);
+            CheckParentsIfAppropriate(node);
             return true;
         }
 
@@ -2224,7 +2224,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         /// or partly checked gives Indeterminate, and none gives Unchecked. Three children with one
         /// checked make the parent Indeterminate.
         /// </summary>
-        protected void CheckParentsIfAppropiate(TreeNode node)
+        protected void CheckParentsIfAppropriate(TreeNode node)
         {
             if (node.Parent == null)
                 return;
@@ -2247,14 +2247,14 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             }
             treeView.SetCheckState(node.Parent, (checkIt) ? CheckState.Checked : ((anyChecked || anyIndetermined) ? (CheckState.Indeterminate) : (CheckState.Unchecked)));
 
-            CheckParentsIfAppropiate(node.Parent);
+            CheckParentsIfAppropriate(node.Parent);
         }
 
         /// <summary>
         /// Applies the same rule starting at the node itself and walking up to the root. A node
         /// without children becomes Unchecked rather than Checked.
         /// </summary>
-        protected void CheckNodesIfAppropiate(TreeNode node)
+        protected void CheckNodesIfAppropriate(TreeNode node)
         {
             if (node == null)
                 return;
@@ -2283,7 +2283,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
             treeView.SetCheckState(node, (checkIt) ? CheckState.Checked : ((anyChecked || anyIndetermined) ? (CheckState.Indeterminate) : (CheckState.Unchecked)));
 
-            CheckNodesIfAppropiate(node.Parent);
+            CheckNodesIfAppropriate(node.Parent);
         }
 
         /// <summary>

@@ -525,7 +525,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 							DelayRemoveCurrentStackButton();
 					}
 
-					Cursor = GetAppropiateMouseCursor(e.Location);
+					Cursor = GetAppropriateMouseCursor(e.Location);
 
 					if (_MouseMode == MouseMode.DraggingWire)
 					{
@@ -598,7 +598,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 			displayCenter.Y -= (WorldAfter.Y - WorldBefore.Y);
 			SetDisplayCenter(displayCenter, _ZoomFactor);
 
-			Cursor = GetAppropiateMouseCursor(e.Location);
+			Cursor = GetAppropriateMouseCursor(e.Location);
 			OnMouseWheelEvent(e);
 			OnZoomFactorChanged();
 		} // OnMouseWheel

@@ -520,7 +520,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
 
         /// <summary>The cursor that tells what a press at the location would do.</summary>
-        protected virtual Cursor GetAppropiateMouseCursor(Point location)
+        protected virtual Cursor GetAppropriateMouseCursor(Point location)
         {
             if (_MouseMode == MouseMode.MovingCanvas)
                 return CustomCursors.HandMove;

@@ -266,7 +266,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (_MouseMode == MouseMode.Nothing)
                 OnControlMouseEvent(e, MouseEventType.MouseDown);
 
-            this.Cursor = GetAppropiateMouseCursor(e.Location);
+            this.Cursor = GetAppropriateMouseCursor(e.Location);
 
             base.OnMouseDown(e);
         }
@@ -412,7 +412,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 
             _DragBoxFromMouseDown = Rectangle.Empty;
 
-            this.Cursor = GetAppropiateMouseCursor(e.Location);
+            this.Cursor = GetAppropriateMouseCursor(e.Location);
 
 
             // ContextMenuStrip was set to null just above, so the menu is always rebuilt on

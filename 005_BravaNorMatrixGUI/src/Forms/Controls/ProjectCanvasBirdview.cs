@@ -188,11 +188,11 @@ namespace BravaNor.MatrixGUI.Forms.Controls
         }
         #endregion
         
-        #region  protected virtual Cursor GetAppropiateMouseCursor()
-        protected override Cursor GetAppropiateMouseCursor(Point location)
+        #region  protected virtual Cursor GetAppropriateMouseCursor()
+        protected override Cursor GetAppropriateMouseCursor(Point location)
         {
             Cursor result =
-                base.GetAppropiateMouseCursor(location);
+                base.GetAppropriateMouseCursor(location);
 
             if (this._MouseMode != MouseMode.MovingCanvas &&
                 _Canvas != null)
@@ -462,7 +462,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             if (_Canvas == null)
                 return;
 
-            this.Cursor = GetAppropiateMouseCursor(e.Location);
+            this.Cursor = GetAppropriateMouseCursor(e.Location);
 
             // Panning is skipped while the project is in auto-zoom. Any mouse move below clears
             // auto-zoom, so panning starts from the next move.
