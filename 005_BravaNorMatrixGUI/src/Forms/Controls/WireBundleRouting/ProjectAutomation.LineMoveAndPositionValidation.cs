@@ -130,7 +130,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
                 // Siblings are only checked against stacks (collisionToExclude is null), so
                 // pushing a sibling may leave it touching other wires. This recurses through
                 // MoveLine, which may push that sibling's own siblings in turn.
-                Func<WireBundleLine, bool> positionValidator = WireBundlePositionValidator.GetOnlyNoStackCollisionvalid(line.WireBundle.SourceStack.Configuration, null);
+                Func<WireBundleLine, bool> positionValidator = WireBundlePositionValidator.GetNoStackCollisionValidator(line.WireBundle.SourceStack.Configuration, null);
                 bool success = true;
                 // A sibling right of the line that the new position reaches or passes is set one
                 // step past it, e.g. newPosition 1000 with step 128 puts the sibling at 1128. A
@@ -477,7 +477,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
             /// <summary>
             /// True if the line and the adjacent stack-wire lines has no stack collision.
             /// </summary>
-            internal static Func<WireBundleLine, bool> GetOnlyNoStackCollisionvalid(DSPConfiguration configuration, WireRoutingCollisionStateHolder collisionToExclude)
+            internal static Func<WireBundleLine, bool> GetNoStackCollisionValidator(DSPConfiguration configuration, WireRoutingCollisionStateHolder collisionToExclude)
             {
                 var positionValidator = new WireBundlePositionValidator(configuration, collisionToExclude);
                 return positionValidator.LineAndAdjacentLinesHasNoStackCollision;

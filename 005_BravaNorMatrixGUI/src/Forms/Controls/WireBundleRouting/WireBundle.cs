@@ -344,7 +344,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
       {
         // The pushed sibling is checked only against stacks, with nothing excluded. Its move is
         // committed on its own, so it stays moved even if the outer move is then rejected.
-        var noStackCollisionValid = WireBundlePositionValidator.GetOnlyNoStackCollisionvalid(line.WireBundle.SourceStack.Configuration, null);
+        var noStackCollisionValid = WireBundlePositionValidator.GetNoStackCollisionValidator(line.WireBundle.SourceStack.Configuration, null);
         bool wasMoveOk = true;
 
         // cancel move of upper line if lines would have the same position after the move
@@ -642,7 +642,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
       return validator.LineAndAdjacentLinesHasNoWireCollision;
     }
 
-    internal static Func<WireBundleLine, bool> GetOnlyNoStackCollisionvalid(DSPConfiguration configuration, WireRoutingCollisionStateHolder collisionToExclude)
+    internal static Func<WireBundleLine, bool> GetNoStackCollisionValidator(DSPConfiguration configuration, WireRoutingCollisionStateHolder collisionToExclude)
     {
       var validator = new WireBundlePositionValidator(configuration, collisionToExclude);
       return validator.LineAndAdjacentLinesHasNoStackCollision;
