@@ -708,7 +708,7 @@ namespace BravaNor.MatrixGUI.Forms
             splitContainerMain.SplitterMoved += splitContainerMain_SplitterMoved;
         }
 
-        private  void MainFrame_OnAutoWireRoutingStatusChanged(BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.WireRoutinResultStatusChangedArgs args)
+        private  void MainFrame_OnAutoWireRoutingStatusChanged(BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting.WireRoutingResultStatusChangedArgs args)
         {
             // Routing results arrive for every canvas through a static event. Only the active
             // canvas updates the status strip, and results for other canvases are only logged.

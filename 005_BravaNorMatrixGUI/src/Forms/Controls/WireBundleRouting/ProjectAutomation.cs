@@ -130,7 +130,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
 
         // an event that notifys listeners about changes of the auto routing result status.
-        public static event Action<WireRoutinResultStatusChangedArgs> OnAutoWireRoutingResultStatusChanged;
+        public static event Action<WireRoutingResultStatusChangedArgs> OnAutoWireRoutingResultStatusChanged;
 
         /// <summary>
         /// notyfies all receipients of the event OnAutoWireRoutingResultStatusChanged
@@ -138,7 +138,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
         /// <param name="canvas">the project canvas</param>
         internal static void InvokeOnAutoWireRoutingStatusChanged(ProjectCanvas canvas)
         {
-            WireRoutinResultStatusChangedArgs args = new WireRoutinResultStatusChangedArgs(canvas);
+            WireRoutingResultStatusChangedArgs args = new WireRoutingResultStatusChangedArgs(canvas);
             OnAutoWireRoutingResultStatusChanged?.Invoke(args);
         }
 

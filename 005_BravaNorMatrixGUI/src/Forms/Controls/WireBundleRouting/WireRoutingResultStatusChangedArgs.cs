@@ -3,11 +3,11 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
     /// <summary>
     /// Carries the canvas whose routing result status changed.
     /// </summary>
-    public class WireRoutinResultStatusChangedArgs
+    public class WireRoutingResultStatusChangedArgs
     {
         public readonly ProjectCanvas Canvas;
 
-        public WireRoutinResultStatusChangedArgs(ProjectCanvas canvas)
+        public WireRoutingResultStatusChangedArgs(ProjectCanvas canvas)
         {
             this.Canvas = canvas;
         }
