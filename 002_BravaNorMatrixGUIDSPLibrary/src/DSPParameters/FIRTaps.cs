@@ -21,7 +21,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPParameters
         {
             valueMin = Int32.MinValue;
             valueMax = Int32.MaxValue;
-            valueDefault = (int)0;
+            valueDefault = 0;
 
             Type = ParameterType.FIRTaps;
 
