@@ -879,7 +879,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     }
                     break;
 
-                case 3: // band pass
+                case 3: // notch
                     {
                         double cosW = Math.Cos(omega);
                         double alpha = Math.Sin(omega) / (2 * this.octave2Qfactor(bwOctaves));
@@ -892,7 +892,7 @@ namespace BravaNor.MatrixGUI.Parameter
                     }
                     break;
 
-                case 4: // notch
+                case 4: // all pass
                     {
                         double cosW = Math.Cos(omega);
                         double alpha = Math.Sin(omega) / (2 * this.octave2Qfactor(bwOctaves));
