@@ -6,7 +6,7 @@ using org.bn.types;
 namespace BravaNor.MatrixGUI.BNCoder_v1_8_5 {
     /**
 	 * 
-	 *                     Threshold ::= [APPLICATION 180] INTEGER
+	 *                     Threshold ::= [APPLICATION 436] INTEGER
 	 *                 
 	 */
     [ASN1BoxedType (Name = "Threshold")]
