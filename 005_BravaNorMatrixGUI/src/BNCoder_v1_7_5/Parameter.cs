@@ -11,7 +11,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
 	/// ASN1 definition:
 	/// </para>
 	/// <code>
-	/// Parameter ::= [130] CHOICE
+	/// Parameter ::= [APPLICATION 130] CHOICE
 	/// {
 	///    attack               Attack,
 	///    bypass               Bypass,
@@ -102,7 +102,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_7_5
 		private ParameterChoiceType val;
 		
 		/// <summary>
-		/// Tag 130 in the application class matches the [130] in the definition above. The tag sits
+		/// Tag 130 in the application class matches the [APPLICATION 130] in the definition above. The tag sits
 		/// on this boxed element, not on the alternatives inside the choice.
 		/// </summary>
 		[ASN1Element(Name = "Parameter", IsOptional =  false , HasTag =  true, Tag = 130, TagClass = TagClasses.Application, HasDefaultValue =  false)]
