@@ -97,7 +97,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary
 
 			}
 
-			//gang's master block should maintain its GangId property so it's easier to find the remaining ganged blocks (if any) on Undo
+			// The block leaves its gang: setting IsInGang to false sets its GangId to -1 (a master's was already cleared before the loop above)
 			block.IsInGang = false;
 
 			CheckGangs();
