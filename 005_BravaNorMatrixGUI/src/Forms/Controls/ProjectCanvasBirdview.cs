@@ -377,8 +377,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
                 this.Capture = true;
             }
 
-            // When the click falls outside the current view, the canvas is recentred there. If it
-            // is still outside, every object is zoomed into view.
+            // When the click falls outside the current view, the canvas is recentred there and then
+            // every object is zoomed into view.
             if (_MouseMode == MouseMode.MovingCanvas)
             {
                 //in the single canvas mode, I experienced that dragging a block would
@@ -442,8 +442,10 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             _DisplayCenterMovingOffset.Y -= worldMouseClick.Y;
             bool contains = displayRect.Contains(worldMouseClick);
 
-            // Zoom 0 means no zoom change. The main canvas is only moved when the zoom changes or
-            // the click is outside the current view.
+            // A click passes zoom 0 and moves the main canvas only when it lies outside the current
+            // view; SetDisplayCenter then raises zoom 0 to its minimum 0.01 (ValidateZoomFactor), so
+            // such a click also zooms the canvas all the way out (OnMouseDown then zooms to all objects).
+            // A wheel zoom (non-zero) always moves it.
             if (zoom != 0 || !contains)
                 _Canvas.SetDisplayCenter(worldMouseClick, zoom);
             
