@@ -1172,7 +1172,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
 		/// is outside the bounding box, the center will be moved to fit within the box.
 		///</summary>
 		///<param name="displayCenter">The center</param>
-		///<param name="zoom"> Zoom factor between 0.1f and 5f.</param>
+		///<param name="zoom"> Zoom factor; ValidateZoomFactor holds it between 0.01f and 10f.</param>
 		public void SetDisplayCenter( PointF displayCenter, float zoom )
 		{
 			// The zoom is clamped before comparing, so a request outside the range that clamps to
