@@ -83,18 +83,18 @@ namespace BravaNor.MatrixGUI.Forms.Controls.ProjectRendererInternal
 
                 using (Font noteFont = GetFont(note, Canvas))
                 {
-                // The measured size is not used below.
-                var textSize = g.MeasureString(note.Text, noteFont, clientArea, format);
+                    // The measured size is not used below.
+                    var textSize = g.MeasureString(note.Text, noteFont, clientArea, format);
 
-                // Centres the client area vertically; with the 1-pixel margin this shifts the text
-                // down half a pixel.
-                var textRect = new RectangleF(rect.Left, rect.Top + ((rect.Height - clientArea.Height) / 2), clientArea.Width, clientArea.Height);
-                textRect.Inflate(-magicNoteTextMargin.Width, -magicNoteTextMargin.Height);
+                    // Centres the client area vertically; with the 1-pixel margin this shifts the text
+                    // down half a pixel.
+                    var textRect = new RectangleF(rect.Left, rect.Top + ((rect.Height - clientArea.Height) / 2), clientArea.Width, clientArea.Height);
+                    textRect.Inflate(-magicNoteTextMargin.Width, -magicNoteTextMargin.Height);
 
-                using (SolidBrush brshText = new SolidBrush(GetTextColor(note)))
-                {
-                    ProjectRenderer.DrawString(g, note.Text, noteFont, brshText, textRect, format);
-                }
+                    using (SolidBrush brshText = new SolidBrush(GetTextColor(note)))
+                    {
+                        ProjectRenderer.DrawString(g, note.Text, noteFont, brshText, textRect, format);
+                    }
                 }
             }
         }
