@@ -22,7 +22,7 @@ namespace RouteService.Tests
         void StartService()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory, config = new DirectoryInfo(bin).Parent.Name;
-            string exeDir = Path.GetFullPath(Path.Combine(bin, "../../../../../004_RouteService/bin", config, "net48"));
+            string exeDir = Path.GetFullPath(Path.Combine(bin, "../../../../../RouteService/bin", config, "net48"));
             var psi = new ProcessStartInfo("mono-service", "--no-daemon -d:" + exeDir + " -l:" + dir + "/lock RouteService.exe") { UseShellExecute = false };
             psi.EnvironmentVariables["WINAPI_STUB_DIR"] = dir;
             Directory.CreateDirectory(dir);
