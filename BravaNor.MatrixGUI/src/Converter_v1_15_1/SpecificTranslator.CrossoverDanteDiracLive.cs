@@ -41,14 +41,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             // The loop runs Count times and advances the enumerator once per pass, so each entry
             // is visited exactly once.
-            IEnumerator<BN.LstFilterDesignCrossoverValue> BNObejctEnumLstFilterDesignCrossover = lstFilterDesignCrossover.Value.GetEnumerator();
+            IEnumerator<BN.LstFilterDesignCrossoverValue> lstFilterDesignCrossoverBNEnum = lstFilterDesignCrossover.Value.GetEnumerator();
             for (int i = 0; i < lstFilterDesignCrossover.Value.Count; i++)
             {
-                BNObejctEnumLstFilterDesignCrossover.MoveNext();
+                lstFilterDesignCrossoverBNEnum.MoveNext();
                 // The encoded Index chooses the channel; an index outside the block's sources is
                 // passed through unchecked.
-                blockGUI.SetParameter(typeGUI, (int)BNObejctEnumLstFilterDesignCrossover.Current.Value.Index.Value, 0,
-                    (int)BNObejctEnumLstFilterDesignCrossover.Current.Value.Value.Value.Value);
+                blockGUI.SetParameter(typeGUI, (int)lstFilterDesignCrossoverBNEnum.Current.Value.Index.Value, 0,
+                    (int)lstFilterDesignCrossoverBNEnum.Current.Value.Value.Value.Value);
             }
         }
 
@@ -95,12 +95,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setCrossoverFilterOrderParams(BN.LstFilterOrder lstFilterOrderBN, DSPLib.DSPAudioBlocks.DSPAudioCrossoverBlock blockGUI, DSPLib.ParameterType typeGUI)
         {
-            IEnumerator<BN.LstFilterOrderValue> BNObejctEnumLstFilterOrder = lstFilterOrderBN.Value.GetEnumerator();
+            IEnumerator<BN.LstFilterOrderValue> lstFilterOrderBNEnum = lstFilterOrderBN.Value.GetEnumerator();
             for (int i = 0; i < lstFilterOrderBN.Value.Count; i++)
             {
-                BNObejctEnumLstFilterOrder.MoveNext();
-                blockGUI.SetParameter(typeGUI, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
-                    (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value);
+                lstFilterOrderBNEnum.MoveNext();
+                blockGUI.SetParameter(typeGUI, (int)lstFilterOrderBNEnum.Current.Value.Index.Value, 0,
+                    (int)lstFilterOrderBNEnum.Current.Value.Value.Value);
             }
         }
 
@@ -381,13 +381,13 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         {
             // Entries are applied by their stored Index, not by list position, so the encoded list
             // may arrive in any order and still set the right channel.
-            IEnumerator<BN.LstBypassValue> BNObejctEnumLstFilterOrder = lstBypassBN.Value.GetEnumerator();
+            IEnumerator<BN.LstBypassValue> lstBypassBNEnum = lstBypassBN.Value.GetEnumerator();
             for (int i = 0; i < lstBypassBN.Value.Count; i++)
             {
-                BNObejctEnumLstFilterOrder.MoveNext();
+                lstBypassBNEnum.MoveNext();
                 // The output index is always 0; only the input index varies per entry.
-                blockGUI.SetParameter(DSPLib.ParameterType.Bypass, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
-                    (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value.Value.Value);
+                blockGUI.SetParameter(DSPLib.ParameterType.Bypass, (int)lstBypassBNEnum.Current.Value.Index.Value, 0,
+                    (int)lstBypassBNEnum.Current.Value.Value.Value.Value.Value);
             }
         }
         private static BN.LstBypass getLstBypass_bn(DSPLib.DSPBlock blockGUI)
@@ -418,12 +418,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setLstMinPhaseParam(BN.LstMinPhase lstMinPhaseBN, DSPLib.DSPBlock blockGUI)
         {
-            IEnumerator<BN.LstMinPhaseValue> BNObejctEnumLstFilterOrder = lstMinPhaseBN.Value.GetEnumerator();
+            IEnumerator<BN.LstMinPhaseValue> lstMinPhaseBNEnum = lstMinPhaseBN.Value.GetEnumerator();
             for (int i = 0; i < lstMinPhaseBN.Value.Count; i++)
             {
-                BNObejctEnumLstFilterOrder.MoveNext();
-                blockGUI.SetParameter(DSPLib.ParameterType.MinPhase, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
-                    (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value.Value.Value);
+                lstMinPhaseBNEnum.MoveNext();
+                blockGUI.SetParameter(DSPLib.ParameterType.MinPhase, (int)lstMinPhaseBNEnum.Current.Value.Index.Value, 0,
+                    (int)lstMinPhaseBNEnum.Current.Value.Value.Value.Value.Value);
             }
         }
         private static BN.LstMinPhase getLstMinPhase_bn(DSPLib.DSPBlock blockGUI)
@@ -454,12 +454,12 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
         /// </summary>
         private static void setLstFIRTapsCountParams(BN.LstFIRTapsCount lstFIRTapsCountBN, DSPLib.DSPAudioBlocks.DSPAudioDiracLiveBlock blockGUI, DSPLib.ParameterType typeGUI)
         {
-            IEnumerator<BN.LstFIRTapsCountValue> BNObejctEnumLstFilterOrder = lstFIRTapsCountBN.Value.GetEnumerator();
+            IEnumerator<BN.LstFIRTapsCountValue> lstFIRTapsCountBNEnum = lstFIRTapsCountBN.Value.GetEnumerator();
             for (int i = 0; i < lstFIRTapsCountBN.Value.Count; i++)
             {
-                BNObejctEnumLstFilterOrder.MoveNext();
-                blockGUI.SetParameter(typeGUI, (int)BNObejctEnumLstFilterOrder.Current.Value.Index.Value, 0,
-                    (int)BNObejctEnumLstFilterOrder.Current.Value.Value.Value);
+                lstFIRTapsCountBNEnum.MoveNext();
+                blockGUI.SetParameter(typeGUI, (int)lstFIRTapsCountBNEnum.Current.Value.Index.Value, 0,
+                    (int)lstFIRTapsCountBNEnum.Current.Value.Value.Value);
             }
         }
     }
