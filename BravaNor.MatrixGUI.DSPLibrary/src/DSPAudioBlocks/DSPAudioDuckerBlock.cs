@@ -88,31 +88,9 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
                 foreach (Wire wire in AudioSinks[1].GetWires())
                     Configuration.DeleteWire(wire);
 
-                // These loops also run over sink 0 and source 0. Their relevant wires were already
-                // detached above, so only wires still attached are removed.
-                foreach (Port port in AudioSinks)
-                {
-                    foreach (Wire wire in port.GetWires())
-                        Configuration.DeleteWire(wire);
-                }
-
-                foreach (Port port in AudioSources)
-                {
-                    foreach (Wire wire in port.GetWires())
-                        Configuration.DeleteWire(wire);
-                }
-
-                foreach (Port port in ControlSinks)
-                {
-                    foreach (Wire wire in port.GetWires())
-                        Configuration.DeleteWire(wire);
-                }
-
-                foreach (Port port in ControlSources)
-                {
-                    foreach (Wire wire in port.GetWires())
-                        Configuration.DeleteWire(wire);
-                }
+                // This also runs over sink 0 and source 0, and over the control ports. Their relevant
+                // wires were already detached above, so only wires still attached are removed.
+                FreeAllPorts();
             }
             else
             {
