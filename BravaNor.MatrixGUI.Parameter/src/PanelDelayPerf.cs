@@ -250,18 +250,6 @@ namespace BravaNor.MatrixGUI.Parameter
                 numUpDownDistanceMeter.IncrementValue = (decimal)(float)Constants.sampleToMeter(1, upsamplingFactor);
                 numUpDownDistanceFoot.IncrementValue = (decimal)(float)Constants.sampleToFoot(1, upsamplingFactor);
                 limitedFilterRange = false;
-                maxDelayMicroSeconds = (decimal)(float)Constants.SampleToMicroSeconds(valueMaxSample);
-                maxDelayMilliSeconds = (decimal)(float)Constants.SampleToMilliSeconds(valueMaxSample);
-                numUpDownDelay.MaxValue = (timeDomain == DelayUnit.MicroSeconds) ? maxDelayMicroSeconds : maxDelayMilliSeconds;
-                numUpDownDistanceMeter.MaxValue = (decimal)(float)Constants.sampleToMeter(valueMaxSample, upsamplingFactor);
-                numUpDownDistanceFoot.MaxValue = (decimal)(float)Constants.sampleToFoot(valueMaxSample, upsamplingFactor);
-
-                // Writing the parameter only on change avoids raising SingleParameterModified with
-                // an unchanged value.
-                if (paramDelay.GetParameterValue() != currentSampleValue)
-                {
-                    paramDelay.SetParameter(0, 0, currentSampleValue);
-                }
             }
             else if (this.currentUpsamplingFactor == 1 || this.currentUpsamplingFactor == 2)
             {
@@ -291,30 +279,33 @@ namespace BravaNor.MatrixGUI.Parameter
                     numUpDownDistanceMeter.IncrementValue = (decimal)(float)Constants.sampleToMeter(1, upsamplingFactor);
                     numUpDownDistanceFoot.IncrementValue = (decimal)(float)Constants.sampleToFoot(1, upsamplingFactor);
                 }
-                // Maximum time and distance are derived again because the same sample count spans
-                // less time at a higher factor.
-                maxDelayMicroSeconds = (decimal)(float)Constants.SampleToTime(valueMaxSample, DelayUnit.MicroSeconds, upsamplingFactor);
-                maxDelayMilliSeconds = (decimal)(float)Constants.SampleToTime(valueMaxSample, DelayUnit.MilliSeconds, upsamplingFactor);
-                if (timeDomain == DelayUnit.MicroSeconds)
-                {
-                    numUpDownDelay.MaxValue = maxDelayMicroSeconds;
-                }
-                else
-                {
-                    numUpDownDelay.MaxValue = maxDelayMilliSeconds;
-                }
-                numUpDownDistanceMeter.MaxValue = (decimal)(float)Constants.sampleToMeter(valueMaxSample, upsamplingFactor);
-                numUpDownDistanceFoot.MaxValue = (decimal)(float)Constants.sampleToFoot(valueMaxSample, upsamplingFactor);
-                if (paramDelay.GetParameterValue() != currentSampleValue)
-                {
-                    paramDelay.SetParameter(0, 0, currentSampleValue);
-                }
             }
             else
             {
                 // Only upsampling settings 0, 1 and 2 are handled; any other value stops the panel
                 // from being built or updated.
                 throw new Exception("Invalid Upsampling Factor");
+            }
+            // Maximum time and distance are derived again because the same sample count spans
+            // less time at a higher factor (and the whole range again at factor 1).
+            maxDelayMicroSeconds = (decimal)(float)Constants.SampleToTime(valueMaxSample, DelayUnit.MicroSeconds, upsamplingFactor);
+            maxDelayMilliSeconds = (decimal)(float)Constants.SampleToTime(valueMaxSample, DelayUnit.MilliSeconds, upsamplingFactor);
+            if (timeDomain == DelayUnit.MicroSeconds)
+            {
+                numUpDownDelay.MaxValue = maxDelayMicroSeconds;
+            }
+            else
+            {
+                numUpDownDelay.MaxValue = maxDelayMilliSeconds;
+            }
+            numUpDownDistanceMeter.MaxValue = (decimal)(float)Constants.sampleToMeter(valueMaxSample, upsamplingFactor);
+            numUpDownDistanceFoot.MaxValue = (decimal)(float)Constants.sampleToFoot(valueMaxSample, upsamplingFactor);
+
+            // Writing the parameter only on change avoids raising SingleParameterModified with
+            // an unchanged value.
+            if (paramDelay.GetParameterValue() != currentSampleValue)
+            {
+                paramDelay.SetParameter(0, 0, currentSampleValue);
             }
         }
         private void PanelDelayPerf_DelayParameterModified(DSPLibrary.Parameter parameter, int indexIn, int indexOut)
