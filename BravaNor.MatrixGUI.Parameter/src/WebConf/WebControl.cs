@@ -74,23 +74,14 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
         }
 
         #region IXmlSerializable
-        private static XmlSerializer childSerializer;
-        private static readonly object childSerializerLock = new object();
-
-        private static XmlSerializer GetChildSerializer()
-        {
-            lock (childSerializerLock) {
-                if (childSerializer == null) {
-                    XmlAttributes overrideAttributes = new XmlAttributes();
-                    XmlRootAttribute element = new XmlRootAttribute("control");
-                    overrideAttributes.XmlRoot = element;
-                    XmlAttributeOverrides overrides = new XmlAttributeOverrides();
-                    overrides.Add(typeof(WebControl), overrideAttributes);
-                    childSerializer = new XmlSerializer(typeof(WebControl), overrides);
-                }
-                return childSerializer;
-            }
-        }
+        private static readonly Lazy<XmlSerializer> childSerializer = new Lazy<XmlSerializer>(() => {
+            XmlAttributes overrideAttributes = new XmlAttributes();
+            XmlRootAttribute element = new XmlRootAttribute("control");
+            overrideAttributes.XmlRoot = element;
+            XmlAttributeOverrides overrides = new XmlAttributeOverrides();
+            overrides.Add(typeof(WebControl), overrideAttributes);
+            return new XmlSerializer(typeof(WebControl), overrides);
+        });
 
         /// <summary>
         /// Writes attributes, then child controls under a "control" root override. An
@@ -110,7 +101,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
             writer.WriteAttributeString("id", this.id);
 
             if (controls.Count > 0) {
-                XmlSerializer serializer = GetChildSerializer();
+                XmlSerializer serializer = childSerializer.Value;
                 foreach (WebControl control in controls) {
                     serializer.Serialize(writer, control);
                 }
@@ -151,7 +142,7 @@ namespace BravaNor.MatrixGUI.Parameter.WebConf
             reader.Read();
             if (!isEmpty) {
                 reader.MoveToContent();
-                XmlSerializer serializer = GetChildSerializer();
+                XmlSerializer serializer = childSerializer.Value;
                 while (reader.NodeType != XmlNodeType.EndElement && reader.NodeType != XmlNodeType.None) {
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "control") {
                         this.controls.Add((WebControl)serializer.Deserialize(reader));
