@@ -32,6 +32,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             noteControl = new NoteControl(canvas, note) ;
             noteControl.ClosingRequested += NoteControl_ClosingRequested;
             canvas.ItemDeleted += Canvas_ItemDeleted;
+            // Closing the form ends the subscription, so later deletions no longer reach it.
             FormClosing += (s, e) => canvas.ItemDeleted -= Canvas_ItemDeleted;
             this.SetStyle(ControlStyles.ContainerControl, true);
             Controls.Add(noteControl);
@@ -51,12 +52,6 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             noteControl.GetNotesByIdFromNewProject();
             if (item is Note && (!noteControl.OriginalNotes?.Any() ?? false))
                 Close();
-
-            // Unsubscribes once the form has closed, so later deletions no longer reach this form.
-            if (IsDisposed && sender is ProjectCanvas canvas)
-            {
-                canvas.ItemDeleted -= Canvas_ItemDeleted;
-            }
         }
 
         /// <summary>
