@@ -356,7 +356,8 @@ namespace BravaNor.MatrixGUI.Forms.Controls
             {
                 // IndexOf returns -1 when the font name is not in the installed list, and that
                 // clears the selection.
-                FontSelection.SelectedIndex = FontSelection.Items.IndexOf(NoteRenderer.GetFont(firstNote, Canvas).Name);
+                using (Font font = NoteRenderer.GetFont(firstNote, Canvas))
+                    FontSelection.SelectedIndex = FontSelection.Items.IndexOf(font.Name);
             }
         }
 
