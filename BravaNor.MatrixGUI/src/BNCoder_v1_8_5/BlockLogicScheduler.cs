@@ -124,7 +124,7 @@ namespace BravaNor.MatrixGUI.BNCoder_v1_8_5{
 
 
 			/// <summary>
-			/// StringType 24 selects the GraphicString type to match the schema comment. Non-UCS
+			/// StringType 24 is the ASN.1 universal tag for GeneralizedTime, as in every version. Non-UCS
 			/// means a single-byte character form, not a Unicode string.
 			/// </summary>
 			[ASN1String( Name ="", StringType =  24, IsUCS =  false )]	
