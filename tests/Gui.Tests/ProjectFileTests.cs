@@ -97,5 +97,31 @@ namespace Gui.Tests
             Assert.NotNull(read.Configuration.AudioStacks.GetStackById(level.StackId));
             Assert.True(File.Exists(Path.Combine(dir, "convert_old.log")));
         }
+
+        [Fact]
+        public void FileThatIsNotOpenedIsNotHeld()
+        {
+            DSPStack mixer, level;
+            string newer = Path.Combine(dir, "newer.hvy"), cut = Path.Combine(dir, "cut.hvy");
+            using (FileStream stream = File.Create(newer))
+                org.bn.CoderFactory.getInstance().newEncoder("BER").encode(new BravaNor.MatrixGUI.BNCoder_v1_15_1.HarIfVersion { Value =
+                    new BravaNor.MatrixGUI.BNCoder_v1_15_1.HarIfVersion.HarIfVersionSequenceType { Major = 9, Control = 9, Gui = 9 } }, stream);
+            // an older version's file cut short: its conversion fails
+            using (FileStream stream = File.Create(cut))
+                new CodecMgr(CodecVersion.BNCoder_v1_14_1).CodecTranslator.EncodeProject(stream,
+                    BravaNor.MatrixGUI.Converter_v1_14_1.SpecificTranslator.ProjectGuiToBN(ProjectWithAWire(out mixer, out level), false));
+            File.WriteAllBytes(cut, File.ReadAllBytes(cut).Take(200).ToArray());
+
+            // the messages that say so are closed
+            using (Timer timer = new Timer { Interval = 50, Enabled = true })
+            {
+                timer.Tick += (sender, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) form.Close(); };
+                foreach (string file in new[] { newer, cut })
+                {
+                    Assert.Null(Program.MainForm.OpenFileStream(file, false));
+                    using (File.Open(file, FileMode.Open, FileAccess.Write, FileShare.None)) { }
+                }
+            }
+        }
     }
 }

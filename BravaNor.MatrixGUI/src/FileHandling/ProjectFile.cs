@@ -18,8 +18,18 @@ namespace BravaNor.MatrixGUI.FileHandling
 			// Version detection must read from the start of the file.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			CodecVersion version = CodecMgr.getCodecVersion(stream);
-			codecMgr = new CodecMgr(version);
+			CodecVersion version;
+			try
+			{
+				version = CodecMgr.getCodecVersion(stream);
+				codecMgr = new CodecMgr(version);
+			}
+			catch
+			{
+				// No codec reads the file: the stream is not handed out, so it is closed here.
+				stream.Dispose();
+				throw;
+			}
 
 			switch (version)
 			{

@@ -85,13 +85,14 @@ namespace BravaNor.MatrixGUI.Forms
             DSPProject project = null;
 
             ProjectFile pf = new ProjectFile(fullFileName);
+            FileStream fileStream = null;
 
             try
             {
-                FileStream fileStream = pf.open();
+                fileStream = pf.open();
                 // The stream stays open after reading and is tracked, so that the project file
                 // stays held while its canvas is open; it is released by
-                // DisposeOpenFileStreamsForProject.
+                // DisposeOpenFileStreamsForProject, or below when no project is opened.
                 openProjectFileStreams.Add(fileStream);
 
                 if (pf.state == ProjectFile.ProjectFileState.ProjectFileCorrect)
@@ -196,6 +197,12 @@ namespace BravaNor.MatrixGUI.Forms
             }
             catch (Exception ex)
             {
+                if (fileStream != null)
+                {
+                    fileStream.Dispose();
+                    openProjectFileStreams.Remove(fileStream);
+                }
+
                 if (ex is DirectoryNotFoundException || ex is FileNotFoundException)
                 {
                     return null;
