@@ -208,8 +208,8 @@ namespace BravaNor.MatrixGUI.DSPLibrary
                 {
                     DSPBlock current = block;
                     // The loop variable is copied for the lambda, which captures only the current
-                    // block.
-                    if (preset.PresetParameters.Exists(p => p.Block.BlockId == current.BlockId && p.Block.DSPStack.StackId == current.DSPStack.StackId))
+                    // block. Link entries have no block.
+                    if (preset.PresetParameters.Exists(p => p.Block != null && p.Block.BlockId == current.BlockId && p.Block.DSPStack.StackId == current.DSPStack.StackId))
                         return true;
                 }
             }

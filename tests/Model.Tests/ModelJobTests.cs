@@ -105,6 +105,7 @@ namespace Model.Tests
 
             project.Configuration.Presets.RemoveItemsParametersFromPresets(level);
             Assert.Null(preset.PresetParameters.Single().Block);
+            Assert.False(project.Configuration.Presets.IsPartOfPresets(level.DSPBlocks));
         }
 
         [Fact]
