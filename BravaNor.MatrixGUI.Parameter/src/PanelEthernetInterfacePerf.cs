@@ -71,6 +71,7 @@ namespace BravaNor.MatrixGUI.Parameter
 
 			paramTransportProto = block.GetParameter(ParameterType.TransportProtocolNet);
 			currentTransport = (TransportProtocolNet.EnumTransportProtocolNet) paramTransportProto.GetParameterValue();
+			paramTransportProto.SingleParameterModified += paramTransportProto_SingleParameterModified;
 
 			paramPortType = (PortTypeNet) block.GetParameter(ParameterType.PortTypeNet);
 			currentPortType = (PortTypeNet.EnumPortTypeNet) paramPortType.GetParameterValue();
@@ -629,6 +630,8 @@ namespace BravaNor.MatrixGUI.Parameter
 				numUpDownPort.RevertChanges -= numUpDownPort_RevertChanges;
 				paramPort.SingleParameterModified -= paramPort_SingleParameterModified;
 				paramSerialProtocolID.SingleParameterModified -= paramSerialProtocolID_SingleParameterModified;
+				paramTransportProto.SingleParameterModified -= paramTransportProto_SingleParameterModified;
+				paramPortType.SingleParameterModified -= paramPortType_SingleParameterModified;
 			}
 			catch { }
 		}

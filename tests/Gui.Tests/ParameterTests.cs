@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BravaNor.MatrixGUI;
 using BravaNor.MatrixGUI.DSPLibrary;
 using BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks;
+using BravaNor.MatrixGUI.DSPLibrary.DSPParameters;
 using BravaNor.MatrixGUI.Forms;
 using BravaNor.MatrixGUI.Forms.Controls;
 using BravaNor.MatrixGUI.Interop;
@@ -230,6 +231,9 @@ namespace Gui.Tests
                 Click(panel, "Undo");
                 StandIn.WaitFor(() => server.GetParameterValue(ParameterType.PortNet, 0, 0) == port);
                 Assert.Equal(port, server.GetParameterValue(ParameterType.PortNet, 0, 0));
+                // a transport set from outside the window: UDP makes the port a client
+                server.GetParameter(ParameterType.TransportProtocolNet).SetParameterValue(0, 0, (int)TransportProtocolNet.EnumTransportProtocolNet.UDP);
+                Assert.Equal((int)PortTypeNet.EnumPortTypeNet.Client, server.GetParameterValue(ParameterType.PortTypeNet, 0, 0));
             }
             finally
             {
