@@ -128,7 +128,7 @@ namespace BravaNor.MatrixGUI.DSPLibrary.DSPAudioBlocks
             Parameter NumBand = this.GetParameter(ParameterType.NumBand);
             //NumBand
             int currentValue = NumBand.GetParameterValue(0, 0);
-            // At one band the arrays are not shrunk, yet NumBand still drops by one.
+            // At one band the arrays are not shrunk, and NumBand refuses to go below its minimum of 1.
             if (currentValue > 1)
             {
                 this.RemoveLastParameterArrayEntry(ParameterType.BypassBand);
