@@ -191,6 +191,45 @@ namespace Codecs.Tests
             }
         }
 
+        // Each stack's blocks with the types of their control and audio ports, sinks before sources.
+        static string Ports(DSPProject project)
+        {
+            Func<PortCollection, string> types = ports => string.Join(",", ports.Cast<Port>().Select(p => p.PortType));
+            return string.Join("\n", project.Configuration.AllStacks.OrderBy(s => s.StackId).Select(s => s.StackId + ":" + s.DSPStackType + "{" + string.Join(";",
+                s.DSPBlocks.Cast<DSPBlock>().Select(b => b.BlockId + "[" + types(b.ControlSinks) + ">" + types(b.ControlSources) + " " + types(b.AudioSinks) + ">" + types(b.AudioSources) + "]")) + "}"));
+        }
+
+        // A logic input (logic hardware port) and an analog control input (analog hardware port) in a
+        // file of each version: the program reads the ports as written, and a save as 1.15.1 keeps them.
+        [Theory]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_7_5.SpecificTranslator))]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_8_5.SpecificTranslator))]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_10_1.SpecificTranslator)), InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_11_1.SpecificTranslator))]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_12_1.SpecificTranslator))]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_14_1.SpecificTranslator)), InlineData(typeof(V15))]
+        public void HardwareControlPortsKeepTheirTypeInAFileOfEachVersion(Type translator)
+        {
+            DSPProject project = DSPProject.CreateNewProject();
+            Drop(project, DSPBlockType.LogicInput);
+            Drop(project, DSPBlockType.AnalogControlInput);
+            // Older versions knew no Dante hardware stacks.
+            foreach (DSPStack dante in project.Configuration.AllStacks.Where(s => s.DSPStackType.ToString().Contains("Dante")).ToList())
+                project.Configuration.RemoveStack(dante);
+            CodecTranslator writer = (CodecTranslator)Activator.CreateInstance(translator);
+            string file = Path.GetTempFileName();
+            using (FileStream fs = File.Create(file))
+                writer.EncodeProject(fs, writer.ProjectGuiToBN(project));
+            DSPProject back;
+            using (FileStream fs = File.OpenRead(file))
+                back = new CodecMgr(CodecMgr.getCodecVersion(fs)).CodecTranslator.GetGuiProject(fs);
+            File.Delete(file);
+
+            // Reading fills in today's Dante stacks.
+            Func<DSPProject, string> ports = p => string.Join("\n", Ports(p).Split('\n').Where(l => !l.Contains("Dante")));
+            Assert.Equal(ports(project), ports(back));
+            Assert.Equal(ports(project), ports(SavedAndReopened(back)));
+        }
+
         [Fact]
         public void DeviceRequestAndReplyTravelAsHarIfMessages()
         {

@@ -444,18 +444,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
                     return DSPLibrary.PortType.AudioHardware;
-                // The four logic hardware types decode to AnalogHardwareInputSink, and the two
-                // analog hardware types below decode to LogicHardwareInputSink; toPortTypeBN maps
-                // those editor types back to the matching names, so changing one side changes how
-                // both directions pair up.
                 case PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return DSPLibrary.PortType.ControlLevelHardware;
+                    return DSPLibrary.PortType.ControlLogicHardware;
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return DSPLibrary.PortType.ControlLogicHardware;
+                    return DSPLibrary.PortType.ControlLevelHardware;
                 
                 // Any device value not listed stops the whole decode with an exception, unlike the
                 // encode direction, which only logs and falls back.

@@ -536,20 +536,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_11_1
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
                     return DSPLibrary.PortType.AudioHardware;
 
-                // All logic hardware input and output types load as ANALOG_HW_INPUT_SINK, and
-                // toPortTypeBN writes that back as analogHardwareInputSink.
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
-                    return DSPLibrary.PortType.ControlLevelHardware;
+                    return DSPLibrary.PortType.ControlLogicHardware;
 
-                // Analog hardware input types load as LOGIC_HW_INPUT_SINK, which is written back
-                // as logicHardwareInputSink. Together with the case above, a load followed by a
-                // save swaps these two kinds.
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_11_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return DSPLibrary.PortType.ControlLogicHardware;
+                    return DSPLibrary.PortType.ControlLevelHardware;
 
                 default:
                     throw new Exception("Unknown ASN1 Port type.");

@@ -139,14 +139,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    // Logic hardware types decode as analogHardwareInputSink, and analog hardware
-                    // types decode as logicHardwareInputSink. The pairing is not symmetric with
-                    // toPortTypeBN, so encoding and then decoding swaps these two families.
-                    return PortType.ControlLevelHardware;
+                    return PortType.ControlLogicHardware;
 
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_12_1.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return PortType.ControlLogicHardware;
+                    return PortType.ControlLevelHardware;
 
                 default:
                     // Unlike encoding, decoding has no fallback; an unlisted BN type stops the

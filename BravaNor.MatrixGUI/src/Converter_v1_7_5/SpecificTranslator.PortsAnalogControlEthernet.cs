@@ -304,15 +304,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_7_5
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    // Logic hardware kinds come back as analogHardwareInputSink here;
-                    // round-tripping a logicHardwareInputSink through toPortTypeBN and back yields
-                    // analogHardwareInputSink.
-                    return PortType.ControlLevelHardware;
+                    return PortType.ControlLogicHardware;
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNCoder_v1_7_5.PortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    // Analog hardware kinds come back as logicHardwareInputSink, so the two
-                    // hardware mappings cross each other on decode.
-                    return PortType.ControlLogicHardware;
+                    return PortType.ControlLevelHardware;
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
             }
