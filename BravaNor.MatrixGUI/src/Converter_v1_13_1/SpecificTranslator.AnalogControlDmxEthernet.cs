@@ -49,14 +49,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_13_1
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.audioSink;
 				case PortType.ControlLevelHardware:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
-						logicHardwareInputSink;
+						analogHardwareInputSink;
 				case PortType.ControlLevel:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.analogSink;
 				case PortType.ControlLogic:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.logicSink;
 				case PortType.ControlLogicHardware:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.
-						analogHardwareInputSink;
+						logicHardwareInputSink;
 				case PortType.ControlSerial:
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSink;
 					return BravaNor.MatrixGUI.BNCoder_v1_13_1.PortType.PortTypeEnumType.EnumType.serialSource;

@@ -207,10 +207,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
 			{
 				case DSPLibrary.PortType.AudioHardware: return PortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
 				case DSPLibrary.PortType.AudioLine: return PortType.PortTypeEnumType.EnumType.audioSink;
-				case DSPLibrary.PortType.ControlLevelHardware: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
+				case DSPLibrary.PortType.ControlLevelHardware: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
 				case DSPLibrary.PortType.ControlLevel: return PortType.PortTypeEnumType.EnumType.analogSink;
 				case DSPLibrary.PortType.ControlLogic: return PortType.PortTypeEnumType.EnumType.logicSink;
-				case DSPLibrary.PortType.ControlLogicHardware: return PortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
+				case DSPLibrary.PortType.ControlLogicHardware: return PortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
 				case DSPLibrary.PortType.ControlSerial: return PortType.PortTypeEnumType.EnumType.serialSink;
 				case DSPLibrary.PortType.Generic: return PortType.PortTypeEnumType.EnumType.serialSource;
 				// Unmapped GUI types are logged and encoded as audioSink instead of failing, so
