@@ -203,7 +203,7 @@ namespace Codecs.Tests
         // file of each version: the program reads the ports as written, and a save as 1.15.1 keeps them.
         [Theory]
         [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_6_5.SpecificTranslator)), InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_7_5.SpecificTranslator))]
-        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_8_5.SpecificTranslator))]
+        [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_8_5.SpecificTranslator)), InlineData(typeof(V91))]
         [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_10_1.SpecificTranslator)), InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_11_1.SpecificTranslator))]
         [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_12_1.SpecificTranslator)), InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_13_1.SpecificTranslator))]
         [InlineData(typeof(BravaNor.MatrixGUI.Converter_v1_14_1.SpecificTranslator)), InlineData(typeof(V15))]

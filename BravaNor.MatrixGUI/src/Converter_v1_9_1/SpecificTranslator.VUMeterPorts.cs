@@ -409,7 +409,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
         }
 
         /// <summary>
-        /// Only seven GUI port types have a mapping. Any other type, including the one that
+        /// Only six GUI port types have a mapping. Any other type, including the one that
         /// audioSink or audioSource decode to, is traced and written as audioSink.
         /// </summary>
         static BNPortType.PortTypeEnumType.EnumType toPortTypeBN(GUIPortType portTypeGUI)
@@ -417,13 +417,15 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
             switch (portTypeGUI)
             {
-                case GUIPortType.ControlLevel:
+                case GUIPortType.ControlLevelHardware:
                     return BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSink;
-                case GUIPortType.AudioLine:
+                case GUIPortType.AudioHardware:
                     return BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSink;
-                case GUIPortType.ControlLogic:
+                case GUIPortType.ControlLogicHardware:
                     return BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSink;
+                case GUIPortType.ControlLevel:
                     return BNPortType.PortTypeEnumType.EnumType.analogSink;
+                case GUIPortType.ControlLogic:
                     return BNPortType.PortTypeEnumType.EnumType.logicSink;
                 case GUIPortType.ControlSerial:
                     return BNPortType.PortTypeEnumType.EnumType.serialSink;
@@ -436,8 +438,9 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
 
         /// <summary>
         /// Decoding folds source and sink kinds into GUI types, so a round trip need not give back
-        /// the type written: analogHardwareInputSink decodes to logicSink, but logicSink encodes to
-        /// logicHardwareInputSink. Both serialSink and serialSource decode to serialSink.
+        /// the type written: analogHardwareInputSource decodes to the analog hardware type, which
+        /// encodes as analogHardwareInputSink. Both serialSink and serialSource decode to the
+        /// serial type, which encodes as serialSink.
         /// </summary>
         static GUIPortType toPortTypeGUI(BNPortType portTypeBN)
         {
@@ -459,19 +462,19 @@ namespace BravaNor.MatrixGUI.Converter_v1_9_1
                 case BNPortType.PortTypeEnumType.EnumType.serialSource:
                     return GUIPortType.ControlSerial;
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSink:
-                    return GUIPortType.AudioLine;
+                    return GUIPortType.AudioHardware;
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareInputSource:
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareOutputSink:
                 case BNPortType.PortTypeEnumType.EnumType.audioHardwareOutputSource:
-                    return GUIPortType.AudioLine;
+                    return GUIPortType.AudioHardware;
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSink:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareInputSource:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareOutputSink:
                 case BNPortType.PortTypeEnumType.EnumType.logicHardwareOutputSource:
-                    return GUIPortType.ControlLevel;
+                    return GUIPortType.ControlLogicHardware;
                 case BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSink:
                 case BNPortType.PortTypeEnumType.EnumType.analogHardwareInputSource:
-                    return GUIPortType.ControlLogic;
+                    return GUIPortType.ControlLevelHardware;
                 default:
                     throw new Exception("Unknown ASN1 Port type.");
             }
