@@ -165,6 +165,7 @@ namespace Gui.Tests
             DSPBlock level;
             DSPProject project = LevelProject(out level);
             DSPBlock meter = Drop(project, DSPBlockType.VUMeter).GetMasterBlock();
+            DSPBlock crossover = Drop(project, DSPBlockType.Crossover).GetMasterBlock();
             Assert.True(connection.GoOnlineWithProject(project));
             WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded && connection.projectInfo.name == project.Properties.Name);
 
@@ -177,7 +178,9 @@ namespace Gui.Tests
             connection.sendRenameProject("Hall");
             WaitFor(() => connection.projectInfo.name == "Hall");
 
-            // A fader move goes to the device and comes back as its notification.
+            // A crossover's high-pass frequency (120.0 Hz) goes to the device, and so does a fader
+            // move, which comes back as its notification.
+            Assert.Equal(1, crossover.SetParameter(ParameterType.FrequencyHP, 0, 0, 1200));
             Parameter fader = level.GetParameter(ParameterType.Level);
             int value = (fader.valueMin + fader.valueMax) / 2;
             level.SetParameter(ParameterType.Level, 0, 0, value);
@@ -185,6 +188,7 @@ namespace Gui.Tests
 
             DSPProject downloaded = connection.LoadProjectFromTarget(sender => { });
             Assert.Equal(value, downloaded.Configuration.GetBlockById(new DSPBlockId(level.StackId, level.BlockId, -1)).GetParameterValue(ParameterType.Level, 0, 0));
+            Assert.Equal(1200, downloaded.Configuration.GetBlockById(new DSPBlockId(crossover.StackId, crossover.BlockId, -1)).GetParameterValue(ParameterType.FrequencyHP, 0, 0));
 
             connection.goOfflineWithProject();
             Assert.False(project.Configuration.IsOnline);

@@ -268,9 +268,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectRs232Flowctrl(concreteRS232FlowControl);
                     break;
 
-                // Only the generator, LC4 and low-pass frequencies are mapped here. A high-pass
-                // frequency type has no case in this switch.
+                // The generator, LC4, high-pass and low-pass frequencies all use the Frequency
+                // alternative.
                 case ParameterType.Frequency:
+                case ParameterType.FrequencyHP:
                 case ParameterType.FrequencyLP:
                     BNCoder_v1_15_1.Frequency concreteFrequency = new BNCoder_v1_15_1.Frequency();
                     concreteFrequency.Value = (int)value;
