@@ -166,6 +166,7 @@ namespace Gui.Tests
             DSPProject project = LevelProject(out level);
             DSPBlock meter = Drop(project, DSPBlockType.VUMeter).GetMasterBlock();
             DSPBlock crossover = Drop(project, DSPBlockType.Crossover).GetMasterBlock();
+            DSPBlock mixer = Drop(project, DSPBlockType.Mixer).GetMasterBlock(), dynamics = Drop(project, DSPBlockType.Dynamics).GetMasterBlock();
             Assert.True(connection.GoOnlineWithProject(project));
             WaitFor(() => connection.ProjectState == Connection.ProjectStateEnum.loaded && connection.projectInfo.name == project.Properties.Name);
 
@@ -178,9 +179,12 @@ namespace Gui.Tests
             connection.sendRenameProject("Hall");
             WaitFor(() => connection.projectInfo.name == "Hall");
 
-            // A crossover's high-pass frequency (120.0 Hz) goes to the device, and so does a fader
-            // move, which comes back as its notification.
+            // A crossover's high-pass frequency (120.0 Hz), a mixer node level and a compressor
+            // threshold go to the device, and so does a fader move, which comes back as its
+            // notification.
             Assert.Equal(1, crossover.SetParameter(ParameterType.FrequencyHP, 0, 0, 1200));
+            Assert.Equal(1, mixer.SetParameter(ParameterType.NodeLevel, 0, 0, -60));
+            Assert.Equal(1, dynamics.SetParameter(ParameterType.Threshold_Compressor, 0, 0, -300));
             Parameter fader = level.GetParameter(ParameterType.Level);
             int value = (fader.valueMin + fader.valueMax) / 2;
             level.SetParameter(ParameterType.Level, 0, 0, value);
@@ -189,6 +193,8 @@ namespace Gui.Tests
             DSPProject downloaded = connection.LoadProjectFromTarget(sender => { });
             Assert.Equal(value, downloaded.Configuration.GetBlockById(new DSPBlockId(level.StackId, level.BlockId, -1)).GetParameterValue(ParameterType.Level, 0, 0));
             Assert.Equal(1200, downloaded.Configuration.GetBlockById(new DSPBlockId(crossover.StackId, crossover.BlockId, -1)).GetParameterValue(ParameterType.FrequencyHP, 0, 0));
+            Assert.Equal(-60, downloaded.Configuration.GetBlockById(new DSPBlockId(mixer.StackId, mixer.BlockId, -1)).GetParameterValue(ParameterType.NodeLevel, 0, 0));
+            Assert.Equal(-300, downloaded.Configuration.GetBlockById(new DSPBlockId(dynamics.StackId, dynamics.BlockId, -1)).GetParameterValue(ParameterType.Threshold_Compressor, 0, 0));
 
             connection.goOfflineWithProject();
             Assert.False(project.Configuration.IsOnline);

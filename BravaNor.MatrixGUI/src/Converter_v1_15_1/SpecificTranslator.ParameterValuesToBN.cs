@@ -60,7 +60,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectUartBaudrate(concreteUartBaudrate);
                     break;
 
-                // BYPASS_ALT and BYPASS build exactly the same Bypass message, so the device
+                // Bypass and BypassBand build exactly the same Bypass message, so the device
                 // receives no distinction between them.
                 case ParameterType.Bypass:
                     BNCoder_v1_15_1.Bypass concreteBypass_alt = new BNCoder_v1_15_1.Bypass();
@@ -77,6 +77,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectBypass(concreteBypass_alt);
                     break;
 
+                case ParameterType.BypassBand:
                     BNCoder_v1_15_1.Bypass concreteBypass = new BNCoder_v1_15_1.Bypass();
                     concreteBypass.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteBypass.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -138,6 +139,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // passed as-is with no unit conversion here. DELAY_7 and DELAY_8 have no case, so
                 // they reach the default and throw.
                 case ParameterType.Delay:
+                case ParameterType.NodeDelay:
                     BNCoder_v1_15_1.Delay concreteDelay = new BNCoder_v1_15_1.Delay();
                     concreteDelay.Value = (int)value;
                     concreteParameter.Value.selectDelay(concreteDelay);
@@ -278,9 +280,10 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectFrequency(concreteFrequency);
                     break;
 
-                // LEVEL_INPUT_A and INPLEVELINPUTGAIN share the numeric Gain alternative. Line
-                // gain below uses an enum and mic gain a separate integer alternative.
+                // Gain and GainOut share the numeric Gain alternative. Line gain below uses an
+                // enum and mic gain a separate integer alternative.
                 case ParameterType.Gain:
+                case ParameterType.GainOut:
                     BNCoder_v1_15_1.Gain concreteGain = new BNCoder_v1_15_1.Gain();
                     concreteGain.Value = (int)value;
                     concreteParameter.Value.selectGain(concreteGain);
@@ -356,6 +359,11 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // Many level-like GUI types, including the mic phantom and mic gain entries of the
                 // input level block, are encoded with the generic Level alternative.
                 case ParameterType.Level:
+                case ParameterType.LevelIn:
+                case ParameterType.LevelMax:
+                case ParameterType.LevelMin:
+                case ParameterType.LevelOut:
+                case ParameterType.NodeLevel:
                     BNCoder_v1_15_1.Level concreteLevel = new BNCoder_v1_15_1.Level();
                     concreteLevel.Value = (int)value;
                     concreteParameter.Value.selectLevel(concreteLevel);
@@ -437,6 +445,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                 // Input-level, microphone and line-level-device mutes all encode to the same Mute
                 // alternative.
                 case ParameterType.Mute:
+                case ParameterType.MuteIn:
+                case ParameterType.MuteOut:
                     BNCoder_v1_15_1.Mute concreteMute = new BNCoder_v1_15_1.Mute();
                     concreteMute.Value = new BNCoder_v1_15_1.OnOffValue();
                     concreteMute.Value.Value = new BNCoder_v1_15_1.OnOffValue.OnOffValueEnumType();
@@ -528,6 +538,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     break;
 
                 case ParameterType.Ratio:
+                case ParameterType.RatioCompressor:
+                case ParameterType.RatioExpander:
                     BNCoder_v1_15_1.Ratio concreteRatio = new BNCoder_v1_15_1.Ratio();
                     concreteRatio.Value = (int)value;
                     concreteParameter.Value.selectRatio(concreteRatio);
@@ -573,12 +585,14 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     break;
 
                 // The string value is sent unchanged, and a null value stays null.
-                case ParameterType.StringLst:
+                case ParameterType.StringForTrue:
+                case ParameterType.StringForFalse:
                     BNCoder_v1_15_1.SerialControlTextValue concreteSerialControlTextValue = new BNCoder_v1_15_1.SerialControlTextValue();
                     concreteSerialControlTextValue.Value = (string)value;
                     concreteParameter.Value.selectSerialControlTextValue(concreteSerialControlTextValue);
                     break;
 
+                case ParameterType.StringLst:
                     BNCoder_v1_15_1.LstSerialControlTextValue concreteLstSerialControlTextValue = new BNCoder_v1_15_1.LstSerialControlTextValue();
                     concreteLstSerialControlTextValue.Value = new List<BNCoder_v1_15_1.SerialControlTextValue>();
                     // This first instance is replaced in both branches before it is added, so only
@@ -635,9 +649,18 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectSync(concreteSync);
                     break;
 
-                // These GUI types, several of them on/off or peak values by name, are all encoded
-                // as an integer Threshold. The value must therefore be a boxed int here, not an
-                // OnOffValue enum.
+                // The dynamics, ducker, AGC and lower/upper thresholds and the ducker range are all
+                // encoded as an integer Threshold, so the value must be a boxed int here.
+                case ParameterType.Range_Ducker:
+                case ParameterType.ThresholdLower:
+                case ParameterType.ThresholdUpper:
+                case ParameterType.Threshold_AGC:
+                case ParameterType.Threshold_AGC_Target:
+                case ParameterType.Threshold_Compressor:
+                case ParameterType.Threshold_Ducker:
+                case ParameterType.Threshold_Expander:
+                case ParameterType.Threshold_Limiter:
+                case ParameterType.Threshold_NoiseGate:
                     BNCoder_v1_15_1.Threshold concreteThreshold = new BNCoder_v1_15_1.Threshold();
                     concreteThreshold.Value = (int)value;
                     concreteParameter.Value.selectThreshold(concreteThreshold);
