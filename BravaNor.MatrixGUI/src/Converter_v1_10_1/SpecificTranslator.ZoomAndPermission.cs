@@ -50,7 +50,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_10_1
 					returnCode = BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType.nobody;
 					break;
 					
-				// URL-control-only visibility is encoded as the GUI-only level.
+				// GUI-only is encoded as the GUI-only level of the same name.
 				case DSPLibrary.PermissionType.GUIOnly:
 					returnCode = BNCoder_v1_10_1.PermissionType.PermissionTypeEnumType.EnumType.guiOnly;
 					break;
