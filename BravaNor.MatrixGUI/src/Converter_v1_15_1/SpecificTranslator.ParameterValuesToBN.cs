@@ -135,9 +135,8 @@ namespace BravaNor.MatrixGUI.Converter_v1_15_1
                     concreteParameter.Value.selectDecisionSecurity(concreteDecisionSecurity);
                     break;
 
-                // All listed delay variants map to the single Delay alternative, and the value is
-                // passed as-is with no unit conversion here. DELAY_7 and DELAY_8 have no case, so
-                // they reach the default and throw.
+                // The block delay and the mixer node delay map to the single Delay alternative, and
+                // the value is passed as-is with no unit conversion here.
                 case ParameterType.Delay:
                 case ParameterType.NodeDelay:
                     BNCoder_v1_15_1.Delay concreteDelay = new BNCoder_v1_15_1.Delay();
