@@ -1071,7 +1071,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_12_1
 
 								break;
 
-							case DSPBlockType.Delay:
+							case DSPBlockType.LogicDelay:
 
 								// Logic delay, function and scheduler blocks abort the conversion
 								// instead of being dropped.

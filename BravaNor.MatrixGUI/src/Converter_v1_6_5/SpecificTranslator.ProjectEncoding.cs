@@ -695,7 +695,7 @@ namespace BravaNor.MatrixGUI.Converter_v1_6_5
                                 break;
                             // These control block types stop the whole translation with an
                             // exception.
-                            case DSPBlockType.Delay:
+                            case DSPBlockType.LogicDelay:
                                 throw new Exception("Logic Delay Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
                             case DSPBlockType.LogicFunction:
                                 throw new Exception("Logic Function Block is currently not supported!\nMethod to convert to ASN1 must be implemented.");
