@@ -79,7 +79,7 @@ namespace BravaNor.MatrixGUI.Forms.Controls.WireBundleRouting
 
 
         WireRoutingResultValue WireRoutingResultStatus { get; set; }
-        public bool IsValid => WireRoutingResultStatus.HasFlag(WireRoutingResultValue.Valid);
+        public bool IsValid => WireRoutingResultStatus == WireRoutingResultValue.None;
 
         public bool CanBlockingCollisionsBeSolved
         {
